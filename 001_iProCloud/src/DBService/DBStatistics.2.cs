@@ -1,0 +1,12 @@
+using iProCloud.Util;
+using iProCloud.Global;
+using MySql.Data;
+using MySql.Data.MySqlClient;
+
+namespace iProCloud.DBService
+{
+    public partial class DBStatistics : ISqlDataAccess
+    {
+
+    }
+}
