@@ -1,0 +1,25 @@
+#!/usr/bin/env bash
+# Installs what the build and the program need if missing, builds every project and runs the tests.
+set -e
+top=$(cd "$(dirname "$0")/.." && pwd)
+cd "$top"
+need=""
+command -v mono >/dev/null || need="$need mono-devel"
+[ -f /usr/lib/mono/4.5/System.Windows.Forms.DataVisualization.dll ] || need="$need libmono-system-windows-forms-datavisualization4.0a-cil"
+[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/x86_64-linux-gnu/libgdiplus.so.0 ] || need="$need libgdiplus"
+command -v xvfb-run >/dev/null || need="$need xvfb xauth"
+command -v mariadbd >/dev/null || need="$need mariadb-server mariadb-client"
+if [ -n "$need" ]; then
+  apt-get update -qq >/dev/null
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
+fi
+dotnet build iProCloud.slnx -c Release -nologo -v q
+bash tools/db.sh
+export MONO_IOMAP=all
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+xvfb-run -a mono "$runner" tests/bin/Release/iProCloud.Tests.dll -noappdomain -parallel none | tee /tmp/xunit.out
+line=$(grep -E '^=== TEST EXECUTION SUMMARY|Total: [0-9]+' /tmp/xunit.out | tail -1)
+total=$(echo "$line" | sed -nE 's/.*Total: ([0-9]+).*/\1/p'); failed=$(echo "$line" | sed -nE 's/.*Failed: ([0-9]+).*/\1/p')
+errors=$(echo "$line" | sed -nE 's/.*Errors: ([0-9]+).*/\1/p'); skipped=$(echo "$line" | sed -nE 's/.*Skipped: ([0-9]+).*/\1/p')
+echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
+[ "${total:-0}" -gt 0 ] && [ "$failed" = "0" ] && [ "$errors" = "0" ]

@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Starts the program: MariaDB with the project's database, then iProCloud.exe under Mono (under Xvfb when there is no display).
+set -e
+top=$(cd "$(dirname "$0")/.." && pwd)
+cd "$top"
+bash tools/db.sh
+[ -f 001_iProCloud/bin/Release/iProCloud.exe ] || dotnet build iProCloud.slnx -c Release -nologo -v q
+export MONO_IOMAP=all
+cd 001_iProCloud/bin/Release
+if [ -n "$DISPLAY" ]; then exec mono iProCloud.exe "$@"; else exec xvfb-run -a -s "-screen 0 1920x1080x24" mono iProCloud.exe "$@"; fi
