@@ -1,4 +1,4 @@
-using System.Collections.Generic; using System.Data; using MySql.Data.MySqlClient; using iProCloud.MySqlLibrary; using iProCloud.Util; namespace iProCloud.DBService
+using System.Collections.Generic; using System.Data; using MySql.Data.MySqlClient; using iProCloud.Util; namespace iProCloud.DBService
 {
     partial class dbGALRERIAEdi : ISqlDataAccess
     {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using KwFramework.Data;
+using LGIMSCID;
 
 using DevExpress.XtraEditors;
 

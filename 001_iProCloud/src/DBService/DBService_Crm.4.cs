@@ -5,7 +5,6 @@ using MySql.Data.MySqlClient;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using ICSharpCode.SharpZipLib.Zip;
-using Saraff.Twain;
 using System;
 using System.Windows.Forms;
 

@@ -1,15 +1,7 @@
-using AxTASBASEOPENAPILib;
 using DevExpress.Utils;
-using DevExpress.Utils.DPI;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Commands;
-using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DirectShowLib;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

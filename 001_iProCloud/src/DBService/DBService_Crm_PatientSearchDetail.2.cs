@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using iProCloud.Application;
 using MySql.Data.MySqlClient;
 using iProCloud.Util;
 

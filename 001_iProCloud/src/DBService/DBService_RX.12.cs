@@ -4,7 +4,6 @@ using System.Runtime;
 using System.Net.Mail;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;
-using DevExpress.XtraScheduler;
 using System.Diagnostics; // 추가
 using iProCloud.Util;
 

@@ -1,12 +1,8 @@
-using AForge.Video.DirectShow;
 using System;
 using System.Windows.Forms;
-using iProCloud.Logic;
 using MySql.Data.MySqlClient;
 using iProCloud.Model;
-using AForge.Imaging;
 using System.Runtime.InteropServices.ComTypes;
-using AxTASBASEOPENAPILib;
 
 namespace iProCloud.DBService
 {

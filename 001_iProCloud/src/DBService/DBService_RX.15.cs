@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using MySql.Data.MySqlClient;
 using System.Data;
-using static iProCloud.Util;
+using iProCloud.Util;
 
 namespace iProCloud.DBService
 {

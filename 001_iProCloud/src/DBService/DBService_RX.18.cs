@@ -7,7 +7,6 @@ using RestSharp;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-using iProCloud.API; 
 using iProCloud.Model;
 using MySql.Data.MySqlClient;
 using iProCloud.Util;

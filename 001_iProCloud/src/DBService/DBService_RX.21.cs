@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Runtime.Remoting.Messaging;
 using System.Security.Policy;
-using static DevExpress.Utils.Svg.CommonSvgImages;
 
 namespace iProCloud.DBService
 {

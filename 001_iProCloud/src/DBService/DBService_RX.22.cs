@@ -12,13 +12,10 @@ using System.Drawing.Text;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
 using System.Diagnostics.Eventing.Reader;
-using DevExpress.Office.PInvoke;
 using DevExpress.XtraBars.Docking2010.Customization;
-using DevExpress.Utils.CommonDialogs;
 using System.IO.Compression;
 using System.Security.Principal;
 using DevExpress.XtraGrid.Columns;
-using iProCloud.DBService.View;
 using System.Net.Sockets;
 using System.Diagnostics.Eventing;
 

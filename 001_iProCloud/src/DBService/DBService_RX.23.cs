@@ -13,7 +13,7 @@ namespace iProCloud.DBService
 		#region Class : 시스템
 
 		#region str_CreateAfterSendSMS_Save - 옵션 설정에 따른 문자전송
-		public class str_CreateAfterSendSMS_Save : DataBase
+		public partial class str_CreateAfterSendSMS_Save : DataBase
 		{
 			//접수저장
 			private DataTable MsgQVisitAddProc(List<MySqlParameter> param)

@@ -5,10 +5,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using iProCloud.Lib.iPackLib.Convert;
-using iProCloud.Lib.iPackLib.iORMClass;
 using iProCloud.Util;
-using Security;
 
 namespace iProCloud.DBService
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;
 
-using iProCloud.Dao;
 using iProCloud.Util;
 using System.Resources;
 using System.Globalization;

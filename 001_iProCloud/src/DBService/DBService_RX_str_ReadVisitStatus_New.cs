@@ -1,6 +1,4 @@
 using iProCloud;
-using iProCloud.Calc;
-using iProCloud.Service;
 using iProCloud.Util;
 using System;
 using System.Collections.Generic;

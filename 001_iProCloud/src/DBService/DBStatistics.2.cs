@@ -1,5 +1,4 @@
 using iProCloud.Util;
-using iProCloud.Global;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 

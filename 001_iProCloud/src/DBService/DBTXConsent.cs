@@ -6,7 +6,6 @@ using System.Linq;
 using MySql.Data.MySqlClient;
 
 using iProCloud.DBService;
-using iProCloud.Commons;
 using iProCloud.Util;
 
 namespace iProCloud.DBService

@@ -5,7 +5,6 @@ using System.Data;
 using MySql.Data.MySqlClient;
 
 using iProCloud.DBService;
-using iProCloud.Commons;
 using iProCloud.Util;
 
 namespace iProCloud.DBService

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data;
 using iProCloud.Util;
-using iProCloud.Global;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 

@@ -9,7 +9,7 @@ namespace iProCloud.DBService {
     /// Data access for automobile-insurance review results (N020 tables). Both methods take a
     /// ready-made MySqlParameter list and return a multi-table DataSet.
     /// </summary>
-    class dbGALRERIAEdi : ISqlDataAccess {
+    partial class dbGALRERIAEdi : ISqlDataAccess {
         /// <summary>
         /// EDI 저장할 데이터 조회
         /// </summary>

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using DevExpress.XtraPrinting.Native;
 
 namespace iProCloud.DBService
 {

@@ -9,7 +9,7 @@ namespace iProCloud.DBService
 	/// <summary>
 	/// dbGALRERIA 테이블에 대한 데이터 액세스용 함수를 정의합니다.
 	/// </summary>
-	internal class dbGALRERIAEdi : ISqlDataAccess
+	internal partial class dbGALRERIAEdi : ISqlDataAccess
 	{
 		#region EDI 통합조회 관련 함수
 

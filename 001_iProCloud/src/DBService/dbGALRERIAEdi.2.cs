@@ -1,4 +1,3 @@
-using iProCloud.Commons;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;

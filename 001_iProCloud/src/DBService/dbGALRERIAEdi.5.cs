@@ -1,11 +1,7 @@
-using DevExpress.XtraCharts;
-using iProCloud.UI;
 using MySql.Data.MySqlClient;
-using Saraff.Twain;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection.Emit;
-using iProCloud.UI.Insurance;
 
 namespace iProCloud.DBService
 {

@@ -1,7 +1,6 @@
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;
 using System.Data;
-using iProCloud.Resource;
 using iProCloud.Util;
 namespace iProCloud.DBService
 {

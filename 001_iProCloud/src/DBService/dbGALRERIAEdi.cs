@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using MySql.Data.MySqlClient;
-using iProCloud.GALRERIA.EDI.CreateNonTreatReport;
+using static iProCloud.GALRERIA.EDI.CreateNonTreatReport;
 
 namespace iProCloud.DBService
 {

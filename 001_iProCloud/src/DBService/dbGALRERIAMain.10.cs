@@ -5,8 +5,6 @@ using System.Linq;
 using iProCloud;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
-using iProCloud.Calc;
-using DevExpress.XtraRichEdit.Layout;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -14,15 +12,8 @@ using Microsoft.Win32;
 
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering;
-using iProCloud.Calc.Job;
-using DirectShowLib;
-using AForge.Video.DirectShow;
 using System.Security.Policy;
-using DevExpress.CodeParser;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraLayout.Filtering;
-using DevExpress.XtraPrinting.Native;
 
 namespace iProCloud.DBService
 {

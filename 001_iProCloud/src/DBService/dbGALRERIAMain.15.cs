@@ -1,4 +1,3 @@
-using iProCloud.Core;
 using iProCloud.Util;
 using System;
 using System.Collections.Generic;

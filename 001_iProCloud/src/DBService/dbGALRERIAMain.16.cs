@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MySql.Data.MySqlClient;
-using DevExpress.DataAccess.Native.Data;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.DataProcessing;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraGrid.Menu;
-using iProCloud.Defines;
 using iProCloud.Util;
 using System.Data.SqlTypes;
 using System.Security.Policy;
@@ -17,13 +13,7 @@ using System.Data.Common;
 using System.Security.Cryptography;
 using RestSharp;
 using Newtonsoft.Json;
-using TwainDotNet.TwainNative;
-using DevExpress.XtraCharts.Native;
-using static iProCloud.Forms.Record.Prescription;
-using DevExpress.XtraPrinting.Native;
 using System.Windows;
-using TwainDotNet;
-using DevExpress.CodeParser;
 
 namespace iProCloud.DBService
 {

@@ -1,16 +1,11 @@
-using iProCloud.ComInterface;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
 using System.Collections.Generic;
-using iProCloud.Engine.Service;
 using System.Linq;
-using welroRen.Cardiation;
-using welroRen.Component;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using welroRen.APPInterface;
 using System.Windows.Forms;
 
 namespace iProCloud.DBService

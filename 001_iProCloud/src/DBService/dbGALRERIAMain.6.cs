@@ -7,10 +7,8 @@ using MySqlX.XDevAPI.Relational;
 using iProCloud.Util;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using iProCloud.Service;
 using System.Xml.Linq;
 using velbeVex;
-using DevExpress.XtraCharts;
 
 namespace iProCloud.DBService
 {

@@ -4,7 +4,6 @@ using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using static iProCloud.DBService.dbCommon;
 
 namespace iProCloud.DBService
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using BaseInterface;
 using ICSharpCode.SharpZipLib.Zip;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;

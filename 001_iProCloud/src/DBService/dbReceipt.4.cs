@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using MySql.Data.MySqlClient;
 using iProCloud.Util;
-using iProCloud.Service;
 
 namespace iProCloud.DBService
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using welroRen;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
-using iProCloud.Queries;
 using System.Runtime.Remoting.Channels;
 
 namespace iProCloud.DBService

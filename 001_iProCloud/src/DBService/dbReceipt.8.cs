@@ -4,7 +4,6 @@ using System.Linq;
 using System.Collections;
 using iProCloud.Util;
 using System.Collections.Generic;
-using welroRen.DBUtil;
 using MySql.Data.MySqlClient;
 
 namespace iProCloud.DBService

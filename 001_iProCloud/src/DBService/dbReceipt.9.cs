@@ -1,5 +1,4 @@
 using welroRen;
-using welroRen.CreditInformationManager;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;

@@ -25,4 +25,34 @@ namespace iProCloud.Interface
     {
         void RefreshReport();
     }
+
+    internal interface GALRERIARefresh
+    {
+        void RefreshGalreriaTreatment(bool bundleClick = false);
+    }
+
+    internal interface GALRERIAPrice
+    {
+        void DisplayPrice();
+    }
+
+    internal interface GALRERIATreatDate
+    {
+        void RefreshGalreriaCalendar(string strPatientID);
+    }
+
+    internal interface GALRERIATooth
+    {
+        void RefreshGalreriaTooth(string strToothNum, bool bolImpChk);
+    }
+
+    internal interface GALRERIANoteBind
+    {
+        void NoteBinding(string strNote);
+    }
+
+    internal interface GALRERIAHistoryClick
+    {
+        void HistoryClick(string strTreatDate);
+    }
 }

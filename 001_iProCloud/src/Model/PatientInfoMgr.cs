@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Windows.Controls;
+//TMPusing System.Windows.Controls;
 
 namespace iProCloud.Model 
 {

@@ -1,4 +1,3 @@
-using iProCloud.Values;
 using System;
 using System.Collections.Generic;
 

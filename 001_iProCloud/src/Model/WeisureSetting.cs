@@ -1,5 +1,4 @@
 using iProCloud.Util;
-using iProCloud.Values;
 using System.Data;
 
 namespace iProCloud.Model

@@ -13,7 +13,7 @@ using MySql.Data.MySqlClient;
 
 namespace iProCloud.RXPopUp
 {
-    public class CreateAppSetting : iProCloud.PopupForm
+    public class CreateAppSetting : iProCloud.RXPopUp.PopupForm
     {
         /// <summary>
         /// The number of per-PC rows found on load. Zero means no row exists yet for this machine.

@@ -81,7 +81,7 @@ namespace iProCloud.Util
                     break;
             }
 
-            g.DrawString(alphabet, RXCommon.mFontBAlphabet, foreBrush, xFix, -2f);
+            g.DrawString(alphabet, RXCommon.RXCommon.mFontBAlphabet, foreBrush, xFix, -2f);
 
             backgroundBrush.Dispose();
             foreBrush.Dispose();

@@ -301,7 +301,7 @@ namespace iProCloud.Util
         /// </summary>
         /// <param name="Query"></param>
         /// <returns></returns>
-        public static Dictionary<int, string> ExecuteData(string Query, string valueField)
+        public static Dictionary<int, string> ExecuteData(string Query, object valueField)
         {
             Dictionary<int, string> dic = new Dictionary<int, string>();
             // Keys are 1-based row positions in reader order, not values from the database.
@@ -317,7 +317,7 @@ namespace iProCloud.Util
                         {
                             while (dr.Read())
                             {
-                                dic.Add(cnt, dr.GetString(valueField));
+                                dic.Add(cnt, dr.GetString(valueField.ToString()));
                                 cnt++;
                             }
                             dr.Close();

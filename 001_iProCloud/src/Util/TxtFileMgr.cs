@@ -1,7 +1,7 @@
 namespace iProCloud.Util
 {
     using System;
-    using System.Windows;
+    using System.Windows.Forms;
 
     public class TxtFileMgr
     {

@@ -7,8 +7,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraScheduler;
 using iProCloud.Interface;
-using iProCloud.iProControl.Billing;
-using iProCloud.iProControl.DataProvider;
 using System;
 using System.Security.AccessControl;
 using System.Windows.Forms;

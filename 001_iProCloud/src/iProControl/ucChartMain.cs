@@ -1,12 +1,10 @@
 using DevExpress.XtraEditors;
-using iProCloud.DAC.Data;
 using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.iProControl.ComControl;
 using iProCloud.iProControl.GalreriaControl;
 using iProCloud.iProControl.TxControl;
 using iProCloud.Model;
-using iProCloud.Paging;
 using iProCloud.TX.TXPopUp;
 using iProCloud.TXPopUp;
 using iProCloud.Util;

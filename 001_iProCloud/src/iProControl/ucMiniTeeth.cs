@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using iProCloud.DBService;
 using iProCloud.JX;
-using iProCloud.EmrToday;
 using DevExpress.Utils.Drawing;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using iProCloud.CustomEventArgs;
 using System.Linq;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;

@@ -6,7 +6,6 @@ using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.OralExam;
 using iProCloud.OralExam.Report;
-using iProCloud.OralExam.Setting;
 using iProCloud.Util;
 using welroRen;
 using welroRen.Control;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using DevExpress.XtraToolbox;
 using System.Windows.Forms;
-using iProCloud.Class.util;
-using iProCloud.Class.iProControl;
 using System.Text.RegularExpressions;
 
 namespace iProCloud.iProControl.ComControl

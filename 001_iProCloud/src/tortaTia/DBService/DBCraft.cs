@@ -1,5 +1,4 @@
-using tortaTia.DBService.Interface;
-using tortaTia.Util;
+using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;
@@ -8,7 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     /// <summary>
     /// Data access for lab orders and their settings. Each Execute method dispatches on a page id

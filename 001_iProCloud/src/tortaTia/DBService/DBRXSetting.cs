@@ -4,9 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 
 using MySql.Data.MySqlClient;
-using tortaTia.Util;
+using iProCloud.Util;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     /// <summary>
     /// This class routes each pageid and tag pair to one query. Any pair it does not handle throws

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 
 using MySql.Data.MySqlClient;
-using tortaTia.Util;
+using iProCloud.Util;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     /// <summary>
     /// Reads treatment plans, images and payments, with their signatures and notes, for a patient's

@@ -4,7 +4,7 @@ using System.Data;
 
 using MySql.Data.MySqlClient;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     /// <summary>
     /// Every member of this class throws NotImplementedException, so routing any request here fails

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using MySql.Data.MySqlClient;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
-    public partial class DBService_RX : Util.ISqlDataAccess
+    public partial class DBService_RX : ISqlDataAccess
     {
 		/// <summary>
 		/// 예약조회

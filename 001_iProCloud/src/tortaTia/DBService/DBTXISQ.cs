@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 
 using MySql.Data.MySqlClient;
-using tortaTia.Util;
+using iProCloud.Util;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     /// <summary>
     /// Data access for implant stability findings, stored under the exam type '9060', with one

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using MySql.Data.MySqlClient;
-using tortaTia.Util;
+using iProCloud.Util;
 using System.Data;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     public class DBTreatPlan : ISqlDataAccess
     {

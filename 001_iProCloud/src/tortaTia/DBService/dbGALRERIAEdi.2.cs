@@ -5,10 +5,10 @@ using System.Data;
 using MySql.Data.MySqlClient;
 
 
-using tortaTia.GALRERIA.EDI.CreateNonTreatReport;
+using static iProCloud.GALRERIA.EDI.CreateNonTreatReport;
 
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     partial class dbGALRERIAEdi : ISqlDataAccess
     {

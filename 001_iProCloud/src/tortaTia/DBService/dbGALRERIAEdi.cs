@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using System.Data;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     internal partial class dbGALRERIAEdi : ISqlDataAccess
     {
@@ -53,13 +53,13 @@ namespace tortaTia.DBService
                 sqlStr += "ORDER BY CodeKind, Code; ";
             }
 
-            return tortaTia.Util.Sql.ExecuteData(sqlStr, param);
+            return Util.Sql.ExecuteData(sqlStr, param);
         }
         private DataSet getNewSaveChk()
         {
             string sqlStr = "SELECT MaterialCode, BuyDate FROM TreatMaterialIO WHERE Valid = 'Y'";
 
-            return tortaTia.Util.Sql.ExecuteDataSet(sqlStr, null);
+            return Util.Sql.ExecuteDataSet(sqlStr, null);
         }
         private DataSet GetMaterialInfo(List<MySqlParameter> param)
         {
@@ -92,7 +92,7 @@ namespace tortaTia.DBService
             sqlStr += "AND d.Valid = 'Y'";
             sqlStr += "AND c.Valid = 'Y'; ";
 
-            return tortaTia.Util.Sql.ExecuteDataSet(sqlStr, param);
+            return Util.Sql.ExecuteDataSet(sqlStr, param);
         }
         private DataSet LoadSelMaterial(List<MySqlParameter> param)
         {
@@ -110,7 +110,7 @@ namespace tortaTia.DBService
             // Returns only the most recent valid purchase of the material.
             sqlStr += @"ORDER BY BuyDate DESC  LIMIT 1";
 
-            return tortaTia.Util.Sql.ExecuteDataSet(sqlStr, param);
+            return Util.Sql.ExecuteDataSet(sqlStr, param);
         }
         private DataSet LoadSelMaterial2(List<MySqlParameter> param)
         {
@@ -133,7 +133,7 @@ namespace tortaTia.DBService
             sqlStr += @"AND b.Valid = 'Y'";
             sqlStr += @"ORDER BY BuyDate DESC  LIMIT 1";
 
-            return tortaTia.Util.Sql.ExecuteDataSet(sqlStr, param);
+            return Util.Sql.ExecuteDataSet(sqlStr, param);
         }
         private DataSet InsertMaterial(List<MySqlParameter> param)
         {
@@ -148,7 +148,7 @@ namespace tortaTia.DBService
             }
             sqlStr += "DELETE FROM TreatMaterial WHERE MaterialCode = @iMaterialCode AND Valid = 'N';";
 
-            return tortaTia.Util.Sql.ExecuteDataSet(sqlStr, param);
+            return Util.Sql.ExecuteDataSet(sqlStr, param);
         }
         private int DeleteMateriaIO(List<MySqlParameter> param)
         {
@@ -165,7 +165,7 @@ namespace tortaTia.DBService
                 // Counts the other valid purchases of the same material on the same date. The
                 // price-history row for that date is invalidated only when none of them remain.
                 string ChkStr = "SELECT count(*) Cnt FROM TreatMaterialIO WHERE MaterialCode = @iMaterialCode AND BuyDate =   @iBuyDate AND Seq <> @iSeq AND Valid = 'Y' ";
-                if (tortaTia.Util.Sql.ExecuteScalar(ChkStr, param) == 0)
+                if (Util.Sql.ExecuteScalar(ChkStr, param) == 0)
                 {
                     sqlStr += @"
 			UPDATE MTreatmaterialTime
@@ -205,7 +205,7 @@ namespace tortaTia.DBService
 												ORDER BY BuyDate LIMIT 1), '99991231'), INTERVAL 1 DAY),'-','');   ";
 
             }
-            return tortaTia.Util.Sql.ExecuteNonQuery(sqlStr, param);
+            return Util.Sql.ExecuteNonQuery(sqlStr, param);
         }
         private DataSet getMakeString(List<MySqlParameter> param)
         {
@@ -214,7 +214,7 @@ namespace tortaTia.DBService
             string sqlStr = @"SELECT StartPos, Size, ColumnName, IFNULL(DeleteColumn, '') DeleteColumn FROM resultformat WHERE Version = @iVersion AND Format = @iFormat ORDER BY StartPos;  ";
             sqlStr += @"SELECT Column_Name FROM information_schema.columns WHERE table_schema = @iDataBase and table_name = @iTableName;  ";
 
-            return tortaTia.Util.Sql.ExecuteDataSet(sqlStr, param);
+            return Util.Sql.ExecuteDataSet(sqlStr, param);
         }
         private DataSet GetF010Data(List<MySqlParameter> param)
         {
@@ -267,7 +267,7 @@ namespace tortaTia.DBService
 												  AND x.Div = '7ET'
 												);  ";
 
-            return tortaTia.Util.Sql.ExecuteDataSet(sqlStr, param);
+            return Util.Sql.ExecuteDataSet(sqlStr, param);
         }
     }
 }

@@ -1,6 +1,6 @@
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
-    using tortaTia.Util;
+    using iProCloud.Util;
     using MySql.Data.MySqlClient;
     using System;
     using System.Collections.Generic;

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using MySql.Data.MySqlClient;
-using tortaTia.Util;
-using tortaTia.Model;
+using iProCloud.Util;
+using iProCloud.Model;
 
-namespace tortaTia.DBService
+namespace iProCloud.DBService
 {
     public class dbReceiptReport : ISqlDataAccess
     {

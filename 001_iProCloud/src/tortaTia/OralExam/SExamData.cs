@@ -1,4 +1,4 @@
-namespace tortaTia.OralExam
+namespace iProCloud.OralExam
 {
     /// <summary>
     /// Plain data record for one exam row; every field except DemandPrice is held as a string.

@@ -3,11 +3,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using tortaTia.Model;
-using tortaTiaAPI.ConsentForm;
+using iProCloud.Model;
+using iProCloudAPI.ConsentForm;
 using welroRen.Control;
 
-namespace tortaTia.RX
+namespace iProCloud.RX
 {
     public partial class CreateConsentForm1 : Form
     {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace tortaTia.RX
+namespace iProCloud.RX
 {
     partial class CreateHealthApproval
     {
@@ -46,8 +46,8 @@ namespace tortaTia.RX
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.btnRead = new DevExpress.XtraEditors.SimpleButton();
             this.BtnFunctionExcel = new DevExpress.XtraEditors.SimpleButton();
-            this.ucSearchDate1 = new tortaTia.iProControl.ComControl.ucSearchDate();
-            this.ucTextHelpPatient1 = new tortaTia.iProControl.ComControl.ucTextHelpPatient();
+            this.ucSearchDate1 = new iProCloud.iProControl.ComControl.ucSearchDate();
+            this.ucTextHelpPatient1 = new iProCloud.iProControl.ComControl.ucTextHelpPatient();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.GrdPatient = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -243,7 +243,7 @@ namespace tortaTia.RX
             this.ucSearchDate1.TitleFontColor = System.Drawing.Color.Black;
             this.ucSearchDate1.TodayButtonVisible = false;
             this.ucSearchDate1.UseDevSkin = true;
-            this.ucSearchDate1.DTDateChanged += new tortaTia.iProControl.ComControl.ucSearchDate.KEventHandleChangedDate(this.ucSearchDate1_DTDateChanged);
+            this.ucSearchDate1.DTDateChanged += new iProCloud.iProControl.ComControl.ucSearchDate.KEventHandleChangedDate(this.ucSearchDate1_DTDateChanged);
             // 
             // ucTextHelpPatient1
             // 
@@ -261,7 +261,7 @@ namespace tortaTia.RX
             this.ucTextHelpPatient1.Size = new System.Drawing.Size(276, 28);
             this.ucTextHelpPatient1.TabIndex = 3;
             this.ucTextHelpPatient1.TabStop = false;
-            this.ucTextHelpPatient1.DTSelectedValue += new tortaTia.iProControl.ComControl.ucTextHelpPatient.PatientHelpEventHandler(this.ucTextHelpPatient1_DTSelectedValue);
+            this.ucTextHelpPatient1.DTSelectedValue += new iProCloud.iProControl.ComControl.ucTextHelpPatient.PatientHelpEventHandler(this.ucTextHelpPatient1_DTSelectedValue);
             // 
             // panelControl1
             // 
@@ -663,8 +663,8 @@ namespace tortaTia.RX
         private DevExpress.XtraGrid.Columns.GridColumn ColTelNo;
         private DevExpress.XtraGrid.Columns.GridColumn ColCellPhone;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
-        private tortaTia.iProControl.ComControl.ucTextHelpPatient ucTextHelpPatient1;
-        private tortaTia.iProControl.ComControl.ucSearchDate ucSearchDate1;
+        private iProCloud.iProControl.ComControl.ucTextHelpPatient ucTextHelpPatient1;
+        private iProCloud.iProControl.ComControl.ucSearchDate ucSearchDate1;
         private DevExpress.XtraGrid.Columns.GridColumn ColDentFlag;
         private DevExpress.XtraEditors.SimpleButton BtnFunctionExcel;
         private DevExpress.XtraEditors.SimpleButton btnRead;

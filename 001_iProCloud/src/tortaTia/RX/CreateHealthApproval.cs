@@ -1,12 +1,12 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using tortaTia.Common;
-using tortaTia.DBService;
-using tortaTia.Interface;
-using tortaTia.iProControl.ComControl;
-using tortaTia.Model;
-using tortaTia.Util;
+using iProCloud.Common;
+using iProCloud.DBService;
+using iProCloud.Interface;
+using iProCloud.iProControl.ComControl;
+using iProCloud.Model;
+using iProCloud.Util;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using System;
@@ -14,7 +14,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace tortaTia.RX
+namespace iProCloud.RX
 {
     public partial class CreateHealthApproval : DevExpress.XtraEditors.XtraForm
     {
@@ -152,7 +152,7 @@ namespace tortaTia.RX
             // runs.
             if (!RequestM5())
             {
-                tortaTia.Common.InsInfoMgr.HealthAppLog(mstrMessageCode, mstrMessage, "M5");
+                iProCloud.Common.InsInfoMgr.HealthAppLog(mstrMessageCode, mstrMessage, "M5");
             }
 
             // These values are read before DeleteRow, which moves focus to another row.

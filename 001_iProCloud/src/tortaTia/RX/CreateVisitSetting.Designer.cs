@@ -1,4 +1,4 @@
-namespace tortaTia.RX
+namespace iProCloud.RX
 {
     partial class CreateVisitSetting
     {

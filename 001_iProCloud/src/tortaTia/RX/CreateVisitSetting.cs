@@ -1,15 +1,15 @@
 using System;
 using DevExpress.XtraEditors;
-using tortaTia.iProControl.ComControl;
+using iProCloud.iProControl.ComControl;
 using System.Collections.Generic;
-using tortaTia.Model;
+using iProCloud.Model;
 using System.Windows.Forms;
 
-namespace tortaTia.RX
+namespace iProCloud.RX
 {
     public partial class CreateVisitSetting : iProSetting
     {
-        tortaTia.RXPopUp.CreateVisitColor VisitColor;
+        iProCloud.RXPopUp.CreateVisitColor VisitColor;
         /// <summary>
         /// Stays Cancel unless a reset or the colour page returns OK; it never goes back to Cancel
         /// once set.
@@ -22,11 +22,11 @@ namespace tortaTia.RX
 
             Title = "접수 설정";
 
-            List<tortaTia.Model.PageInfo> MenuInfo = new List<tortaTia.Model.PageInfo>();
+            List<iProCloud.Model.PageInfo> MenuInfo = new List<iProCloud.Model.PageInfo>();
 
-            tortaTia.Model.PageInfo menu;
+            iProCloud.Model.PageInfo menu;
 
-            menu = new tortaTia.Model.PageInfo();
+            menu = new iProCloud.Model.PageInfo();
             menu.PageName = "접수색상";
             menu.PageID = "VisitColor";
             MenuInfo.Add(menu);
@@ -105,7 +105,7 @@ namespace tortaTia.RX
         //설정 화면의 타이틀 메뉴에 들어갈 화면을 로딩해준다.
         private void settingControl()
         {
-            VisitColor = new tortaTia.RXPopUp.CreateVisitColor();
+            VisitColor = new iProCloud.RXPopUp.CreateVisitColor();
             VisitColor.SaveButtonVisible(false);
             VisitColor.FormBorderStyle = FormBorderStyle.None;
             // A Form must stop being top-level before it can be added to Controls and hosted

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-namespace tortaTia.RXPopUp
+namespace iProCloud.RXPopUp
 {
-    public partial class CreateAppTimeSetting : tortaTia.RXPopUp.PopupForm
+    public partial class CreateAppTimeSetting : PopupForm
     {
 
         #region - DELEGATE PART -

@@ -4,10 +4,10 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using tortaTia.Util;
+using iProCloud.Util;
 using MySql.Data.MySqlClient;
 
-namespace tortaTia.RXPopUp
+namespace iProCloud.RXPopUp
 {
     public class PatientChartIDChange : Form
     {

@@ -1,4 +1,4 @@
-namespace tortaTia.RXPopUp
+namespace iProCloud.RXPopUp
 {
     partial class ReadPhone
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-namespace tortaTia.RXPopUp
+namespace iProCloud.RXPopUp
 {
     public partial class ReadPhone : Form
     { 

@@ -7,8 +7,8 @@ using System.Web;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using RestSharp;
-using tortaTia.DBService;
-namespace tortaTia.SMS
+using iProCloud.DBService;
+namespace iProCloud.SMS
 {
     public partial class CreateKMsgTemplate : DevExpress.XtraEditors.XtraForm
     {

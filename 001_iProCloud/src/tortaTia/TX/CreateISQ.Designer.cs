@@ -1,4 +1,4 @@
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     partial class CreateISQ
     {

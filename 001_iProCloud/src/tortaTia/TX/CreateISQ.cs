@@ -1,9 +1,9 @@
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using tortaTia.DBService;
-using tortaTia.iProControl.ExamControl;
-using tortaTia.Model;
-using tortaTia.Util;
+using iProCloud.DBService;
+using iProCloud.iProControl.ExamControl;
+using iProCloud.Model;
+using iProCloud.Util;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
@@ -12,7 +12,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     public partial class CreateISQ : DevExpress.XtraEditors.XtraForm
     {

@@ -5,11 +5,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
-using tortaTia.DBService;
-using tortaTia.garsaVikControl;
-using tortaTia.Model;
-using tortaTia.TX.TXPopUp;
-using tortaTia.Util;
+using iProCloud.DBService;
+using iProCloud.iProControl;
+using iProCloud.Model;
+using iProCloud.TX.TXPopUp;
+using iProCloud.Util;
 
 using welroRen.Control;
 using welroRen.VariableMgr;
@@ -24,7 +24,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     // Ortho Charting 화면 클래스
     public partial class CreateOrthoChart : XtraForm

@@ -5,14 +5,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using tortaTia.DBService;
-using tortaTia.Model;
-using tortaTia.Util;
+using iProCloud.DBService;
+using iProCloud.Model;
+using iProCloud.Util;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     public partial class CreateOrthoChart : DevExpress.XtraEditors.XtraForm
     {
@@ -50,7 +50,7 @@ namespace tortaTia.TX
                 iProMessageBox.Show(VariableMgr.Message.MESSAGE_AUTHOR_ERR, "권한오류", MessageBoxButtons.OK);
                 return;
             }
-            using (var frm = new tortaTia.TXPopUp.CreateNext())
+            using (var frm = new iProCloud.TXPopUp.CreateNext())
             {
                 // Unlike the interim chart, this date keeps the short date format unchanged.
                 frm.TreatDate = DateTime.Now.ToShortDateString();
@@ -146,7 +146,7 @@ namespace tortaTia.TX
                     int mKey = Convert.ToInt32(gridView1.GetRowCellDisplayText(this.gridView1.FocusedRowHandle, "NextKey"));
                     if (mKey > 0)
                     {
-                        using (var frm = new tortaTia.TXPopUp.CreateNext())
+                        using (var frm = new iProCloud.TXPopUp.CreateNext())
                         {
                             frm.TreatDate = DateTime.Now.ToShortDateString();
                             frm.TreatDoctor = cboDoctor.SearchCode;
@@ -223,7 +223,7 @@ namespace tortaTia.TX
             if (dt.Rows[0][0].ToString().Equals("OK"))
             {
                 Main.MakeWorkLog(this.Text, PatientInfo.ID, PatientInfo.ChartID, "진료완료로 변경", 301, PatientInfo.VisitID);
-                ((tortaTia.Interface.IVisit)Program.MainForm).SendVisitReload();
+                ((iProCloud.Interface.IVisit)Program.MainForm).SendVisitReload();
             }
         }
 
@@ -353,7 +353,7 @@ namespace tortaTia.TX
 
             // The list is not reloaded after this dialog closes, so a doctor change appears only
             // after the next refresh.
-            using (var frm = new tortaTia.TXPopUp.TxChangeDoctor(txChart.MasterKey, txChart.MDate))
+            using (var frm = new iProCloud.TXPopUp.TxChangeDoctor(txChart.MasterKey, txChart.MDate))
             {
                 frm.StartPosition = FormStartPosition.CenterParent;
                 frm.ShowDialog();

@@ -9,9 +9,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
-using tortaTia.DBService;
-using tortaTia.iProControl;
-using tortaTia.iProControl.TabletControl;
+using iProCloud.DBService;
+using iProCloud.iProControl;
+using iProCloud.iProControl.TabletControl;
 using velbeVex;
 using welroRen;
 using welroRen.Control;
@@ -43,7 +43,7 @@ using RestSharp;
 
 #pragma warning disable CS0168
 
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     public partial class CreateOrthoChart : DevExpress.XtraEditors.XtraForm
     {
@@ -299,7 +299,7 @@ namespace tortaTia.TX
             //뉴 페드 초기 설정
             tablet3.ShowEllipse = true;
             tablet3.tabletMode = true;
-            if (tablet3.BackgroundImage == null) tablet3.setBackgroudBitmapResize(new Bitmap(tortaTia.Properties.Resources.backImage));
+            if (tablet3.BackgroundImage == null) tablet3.setBackgroudBitmapResize(new Bitmap(iProCloud.Properties.Resources.backImage));
 
             // An exam id must exist before the chart and treatment data load, and before a later
             // save can refer to it.
@@ -319,7 +319,7 @@ namespace tortaTia.TX
             getCaution();
         }
 
-        private void CboDoctor_DTComboSelectedValue(object sender, tortaTia.iProControl.ucDoctorCombo.ComboBoxEventArgs e)
+        private void CboDoctor_DTComboSelectedValue(object sender, iProCloud.iProControl.ucDoctorCombo.ComboBoxEventArgs e)
         {
             // The chosen doctor is kept in TreatDoctor. The diagnosis tab uses that value to
             // preselect the signing doctor.

@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using tortaTia.Interface;
-using tortaTia.TX.TXSetting;
-using tortaTia.TXPopUp;
-using tortaTia.Util;
+using iProCloud.Interface;
+using iProCloud.TX.TXSetting;
+using iProCloud.TXPopUp;
+using iProCloud.Util;
 
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     public partial class CreateTxPlan : DevExpress.XtraEditors.XtraForm, IParam, ITXPlanImageChart
     {

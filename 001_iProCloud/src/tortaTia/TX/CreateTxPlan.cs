@@ -1,7 +1,7 @@
-using tortaTia.DBService;
-using tortaTia.Interface;
-using tortaTia.Model;
-using tortaTia.TXPopUp;
+using iProCloud.DBService;
+using iProCloud.Interface;
+using iProCloud.Model;
+using iProCloud.TXPopUp;
 using welroRen;
 using welroRen.Control;
 using welroRen.Utility;
@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     public partial class CreateTxPlan : DevExpress.XtraEditors.XtraForm, IParam, ITXPlanImageChart
     {

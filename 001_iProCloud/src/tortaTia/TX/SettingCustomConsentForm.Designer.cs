@@ -1,4 +1,4 @@
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     partial class SettingCustomConsentForm
     {
@@ -18,11 +18,11 @@ namespace tortaTia.TX
             this.components = new System.ComponentModel.Container();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnReturn = new tortaTia.iProControl.ComControl.IButton();
-            this.btnSavePicList = new tortaTia.iProControl.ComControl.IButton();
+            this.btnReturn = new iProCloud.iProControl.ComControl.IButton();
+            this.btnSavePicList = new iProCloud.iProControl.ComControl.IButton();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.pnlFont = new System.Windows.Forms.Panel();
-            this.btnFont = new tortaTia.iProControl.ComControl.IButton();
+            this.btnFont = new iProCloud.iProControl.ComControl.IButton();
             this.cboFont = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -222,8 +222,8 @@ namespace tortaTia.TX
         private System.Windows.Forms.ToolStripMenuItem tsmChangeFont;
         private System.Windows.Forms.ToolStripMenuItem tsmSelectImage;
         private System.Windows.Forms.ToolStripMenuItem tsmDelete;
-        private tortaTia.iProControl.ComControl.IButton btnSavePicList;
-        private tortaTia.iProControl.ComControl.IButton btnReturn;
-        private tortaTia.iProControl.ComControl.IButton btnFont;
+        private iProCloud.iProControl.ComControl.IButton btnSavePicList;
+        private iProCloud.iProControl.ComControl.IButton btnReturn;
+        private iProCloud.iProControl.ComControl.IButton btnFont;
     }
 }

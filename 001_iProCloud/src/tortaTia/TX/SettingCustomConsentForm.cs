@@ -7,15 +7,15 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using tortaTia.DBService;
-using tortaTia.iProControl.ComControl;
-using tortaTia.Model;
-using tortaTia.NAS;
+using iProCloud.DBService;
+using iProCloud.iProControl.ComControl;
+using iProCloud.Model;
+using iProCloud.NAS;
 using welroRen.Control;
 using welroRen.Util;
 using MySql.Data.MySqlClient;
 
-namespace tortaTia.TX
+namespace iProCloud.TX
 {
     public partial class SettingCustomConsentForm : XtraForm
     {

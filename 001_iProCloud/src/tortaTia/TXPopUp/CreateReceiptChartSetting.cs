@@ -3,24 +3,24 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-namespace tortaTia.TXPopUp {
+namespace iProCloud.TXPopUp {
     /// <summary>
     /// Reads and writes the three TX/J01 etccode rows 038, 039 and 041 as radio button choices.
     /// </summary>
     public class CreateReceiptChartSetting : DevExpress.XtraEditors.XtraForm {
         private System.Windows.Forms.Panel panel2;
         private DevExpress.XtraEditors.PanelControl panelControl25;
-        private tortaTia.iProControl.ComControl.IRadioButton rdoTxplanNo;
-        private tortaTia.iProControl.ComControl.IRadioButton rdoTxplanYes;
+        private iProCloud.iProControl.ComControl.IRadioButton rdoTxplanNo;
+        private iProCloud.iProControl.ComControl.IRadioButton rdoTxplanYes;
         private DevExpress.XtraEditors.LabelControl labelControl42;
         private DevExpress.XtraEditors.PanelControl panelControl26;
-        private tortaTia.iProControl.ComControl.IRadioButton rdoReceiptReturn;
-        private tortaTia.iProControl.ComControl.IRadioButton rdoReceiptNo;
-        private tortaTia.iProControl.ComControl.IRadioButton rdoReceiptYes;
+        private iProCloud.iProControl.ComControl.IRadioButton rdoReceiptReturn;
+        private iProCloud.iProControl.ComControl.IRadioButton rdoReceiptNo;
+        private iProCloud.iProControl.ComControl.IRadioButton rdoReceiptYes;
         private DevExpress.XtraEditors.LabelControl labelControl43;
         private DevExpress.XtraEditors.PanelControl panelControl28;
-        private tortaTia.iProControl.ComControl.IRadioButton rdoReceiptplanNo;
-        private tortaTia.iProControl.ComControl.IRadioButton rdoReceiptplanYes;
+        private iProCloud.iProControl.ComControl.IRadioButton rdoReceiptplanNo;
+        private iProCloud.iProControl.ComControl.IRadioButton rdoReceiptplanYes;
         private DevExpress.XtraEditors.LabelControl labelControl45;
         private DevExpress.XtraEditors.SimpleButton btnClose;
         private DevExpress.XtraEditors.SimpleButton btnSave;
@@ -90,17 +90,17 @@ namespace tortaTia.TXPopUp {
         private void InitializeComponent() {
             this.panel2 = new System.Windows.Forms.Panel();
             this.panelControl25 = new DevExpress.XtraEditors.PanelControl();
-            this.rdoTxplanNo = new tortaTia.iProControl.ComControl.IRadioButton();
-            this.rdoTxplanYes = new tortaTia.iProControl.ComControl.IRadioButton();
+            this.rdoTxplanNo = new iProCloud.iProControl.ComControl.IRadioButton();
+            this.rdoTxplanYes = new iProCloud.iProControl.ComControl.IRadioButton();
             this.labelControl42 = new DevExpress.XtraEditors.LabelControl();
             this.panelControl26 = new DevExpress.XtraEditors.PanelControl();
-            this.rdoReceiptReturn = new tortaTia.iProControl.ComControl.IRadioButton();
-            this.rdoReceiptNo = new tortaTia.iProControl.ComControl.IRadioButton();
-            this.rdoReceiptYes = new tortaTia.iProControl.ComControl.IRadioButton();
+            this.rdoReceiptReturn = new iProCloud.iProControl.ComControl.IRadioButton();
+            this.rdoReceiptNo = new iProCloud.iProControl.ComControl.IRadioButton();
+            this.rdoReceiptYes = new iProCloud.iProControl.ComControl.IRadioButton();
             this.labelControl43 = new DevExpress.XtraEditors.LabelControl();
             this.panelControl28 = new DevExpress.XtraEditors.PanelControl();
-            this.rdoReceiptplanNo = new tortaTia.iProControl.ComControl.IRadioButton();
-            this.rdoReceiptplanYes = new tortaTia.iProControl.ComControl.IRadioButton();
+            this.rdoReceiptplanNo = new iProCloud.iProControl.ComControl.IRadioButton();
+            this.rdoReceiptplanYes = new iProCloud.iProControl.ComControl.IRadioButton();
             this.labelControl45 = new DevExpress.XtraEditors.LabelControl();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();

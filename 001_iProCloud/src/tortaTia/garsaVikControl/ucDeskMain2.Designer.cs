@@ -1,4 +1,4 @@
-namespace tortaTia.garsaVikControl
+namespace iProCloud.iProControl
 {
     partial class ucDeskMain2
     {
@@ -59,7 +59,7 @@ namespace tortaTia.garsaVikControl
             // 
             this.docPatient.Caption = "환자정보";
             this.docPatient.ControlName = "Patient";
-            this.docPatient.ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucPatient";
+            this.docPatient.ControlTypeName = "iProCloud.iProControl.RxControl.ucPatient";
             this.docPatient.FreeLayoutHeight.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Pixel;
             this.docPatient.FreeLayoutHeight.UnitValue = 425D;
             this.docPatient.FreeLayoutWidth.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Pixel;
@@ -69,7 +69,7 @@ namespace tortaTia.garsaVikControl
             // 
             this.docPatientCC.Caption = "CC";
             this.docPatientCC.ControlName = "PatientCC";
-            this.docPatientCC.ControlTypeName = "tortaTia.garsaVikControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC";
+            this.docPatientCC.ControlTypeName = "iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC";
             this.docPatientCC.FloatLocation = new System.Drawing.Point(-1546, 361);
             this.docPatientCC.FloatSize = new System.Drawing.Size(127, 343);
             this.docPatientCC.FreeLayoutWidth.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Pixel;
@@ -81,7 +81,7 @@ namespace tortaTia.garsaVikControl
             // 
             this.docPatientMemo.Caption = "메모";
             this.docPatientMemo.ControlName = "PatientMemo";
-            this.docPatientMemo.ControlTypeName = "tortaTia.garsaVikControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_Memo";
+            this.docPatientMemo.ControlTypeName = "iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_Memo";
             this.docPatientMemo.FloatLocation = new System.Drawing.Point(-1413, 395);
             this.docPatientMemo.FloatSize = new System.Drawing.Size(127, 727);
             this.docPatientMemo.FreeLayoutWidth.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Pixel;
@@ -93,7 +93,7 @@ namespace tortaTia.garsaVikControl
             // 
             this.docReceipt.Caption = "수납";
             this.docReceipt.ControlName = "Receipt";
-            this.docReceipt.ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucReceipt";
+            this.docReceipt.ControlTypeName = "iProCloud.iProControl.RxControl.ucReceipt";
             this.docReceipt.Properties.AllowClose = DevExpress.Utils.DefaultBoolean.True;
             this.docReceipt.Properties.AllowDragging = DevExpress.Utils.DefaultBoolean.True;
             this.docReceipt.Properties.ShowCloseButton = DevExpress.Utils.DefaultBoolean.True;
@@ -102,13 +102,13 @@ namespace tortaTia.garsaVikControl
             // 
             this.docPatientInfo.Caption = "기타환자정보";
             this.docPatientInfo.ControlName = "PatientInfo";
-            this.docPatientInfo.ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucPatientInfo";
+            this.docPatientInfo.ControlTypeName = "iProCloud.iProControl.RxControl.ucPatientInfo";
             // 
             // docVisit
             // 
             this.docVisit.Caption = "접수";
             this.docVisit.ControlName = "Visit";
-            this.docVisit.ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucVisitList";
+            this.docVisit.ControlTypeName = "iProCloud.iProControl.RxControl.ucVisitList";
             this.docVisit.Properties.AllowClose = DevExpress.Utils.DefaultBoolean.True;
             this.docVisit.Properties.ShowCloseButton = DevExpress.Utils.DefaultBoolean.True;
             // 
@@ -116,7 +116,7 @@ namespace tortaTia.garsaVikControl
             // 
             this.docAppTime.Caption = "예약";
             this.docAppTime.ControlName = "AppTime";
-            this.docAppTime.ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucSimpleAppointment";
+            this.docAppTime.ControlTypeName = "iProCloud.iProControl.RxControl.ucSimpleAppointment";
             this.docAppTime.FloatLocation = new System.Drawing.Point(-1222, 140);
             this.docAppTime.FloatSize = new System.Drawing.Size(470, 353);
             this.docAppTime.Properties.AllowClose = DevExpress.Utils.DefaultBoolean.True;

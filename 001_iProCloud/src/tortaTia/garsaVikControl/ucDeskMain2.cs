@@ -4,19 +4,19 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using tortaTia.Util;
-using tortaTia.Util.RXCommon;
-using tortaTia.Model;
-using tortaTia.Interface;
-using tortaTia.RX;
-using tortaTia.RXPopUp;
+using iProCloud.Util;
+using iProCloud.Util.RXCommon;
+using iProCloud.Model;
+using iProCloud.Interface;
+using iProCloud.RX;
+using iProCloud.RXPopUp;
 using DevExpress.XtraBars.Docking2010.Base;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
-using tortaTia.garsaVikControl.RxControl;
+using iProCloud.iProControl.RxControl;
 using welroRen.Control;
 
-namespace tortaTia.garsaVikControl
+namespace iProCloud.iProControl
 {
     public partial class ucDeskMain2 : DevExpress.XtraEditors.XtraUserControl, ICommon, ISelectSubMenu, ISearchPatient, INewPatient
     {
@@ -95,9 +95,9 @@ namespace tortaTia.garsaVikControl
                 if (documentManager1.View.Documents[i].ControlName.Equals("AppTime"))
                 {
                     if (mAppointmentSetting.UseOldApp.Equals("G"))
-                        documentManager1.View.Documents[i].ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucAppointment_garsavik";
+                        documentManager1.View.Documents[i].ControlTypeName = "iProCloud.iProControl.RxControl.ucAppointment_garsavik";
                     else
-                        documentManager1.View.Documents[i].ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucAppointment_echart";
+                        documentManager1.View.Documents[i].ControlTypeName = "iProCloud.iProControl.RxControl.ucAppointment_echart";
                     break;
                 }
             }
@@ -202,8 +202,8 @@ namespace tortaTia.garsaVikControl
                 if (!mCCNextClose)
                 {
                     ((ICommon)docPatientCC.Control).SendSearchedPatientInfo(_patientID);
-                    (docPatientCC.Control as tortaTia.garsaVikControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC).PatientInfo = Main.SelectPatientInfo;
-                    (docPatientCC.Control as tortaTia.garsaVikControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC).Focus();
+                    (docPatientCC.Control as iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC).PatientInfo = Main.SelectPatientInfo;
+                    (docPatientCC.Control as iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC).Focus();
                 }
                 if (!mMemoClose) ((ICommon)docPatientMemo.Control).SendSearchedPatientInfo(_patientID);
                 ((ICommon)docPatientInfo.Control).SendSearchedPatientInfo(_patientID);
@@ -263,7 +263,7 @@ namespace tortaTia.garsaVikControl
                     if (e.Document.ControlName.Equals("PatientCC"))
                     {
                         ((ICommon)e.Control).SendSearchedPatientInfo(_patientID);
-                        (e.Control as tortaTia.garsaVikControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC).PatientInfo = Main.SelectPatientInfo;
+                        (e.Control as iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC).PatientInfo = Main.SelectPatientInfo;
                     }
                     else if (e.Document.ControlName.Equals("PatientMemo")) ((ICommon)e.Control).SendSearchedPatientInfo(_patientID);
                     else if (e.Document.ControlName.Equals("AppTime"))
@@ -344,7 +344,7 @@ namespace tortaTia.garsaVikControl
             }
             else if (menu.Equals("ReadReceiptMaterial"))
             {
-                using (tortaTia.Receipt.ReadReceiptMaterial frm = new tortaTia.Receipt.ReadReceiptMaterial())
+                using (iProCloud.Receipt.ReadReceiptMaterial frm = new iProCloud.Receipt.ReadReceiptMaterial())
                 {
                     frm.StartPosition = FormStartPosition.CenterParent;
                     frm.ShowDialog();
@@ -377,7 +377,7 @@ namespace tortaTia.garsaVikControl
             }
             else if (menu.Equals("Setting"))
             {
-                using (tortaTia.RX.RXSetting.CreateRXSetting frm = new tortaTia.RX.RXSetting.CreateRXSetting())
+                using (iProCloud.RX.RXSetting.CreateRXSetting frm = new iProCloud.RX.RXSetting.CreateRXSetting())
                 {
                     frm.StartPosition = FormStartPosition.CenterParent;
                     frm.ShowDialog();
@@ -596,7 +596,7 @@ namespace tortaTia.garsaVikControl
                 docPatientCC = new DevExpress.XtraBars.Docking2010.Views.Widget.Document(this.components);
                 docPatientCC.Caption = "CC";
                 docPatientCC.ControlName = "PatientCC";
-                docPatientCC.ControlTypeName = "tortaTia.garsaVikControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC"; 
+                docPatientCC.ControlTypeName = "iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_CC"; 
                 docPatientCC.FloatLocation = new Point(-1546, 361);
                 docPatientCC.FloatSize = new Size(127, 343);
                 docPatientCC.FreeLayoutWidth.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Pixel;
@@ -609,7 +609,7 @@ namespace tortaTia.garsaVikControl
                 docPatientMemo = new DevExpress.XtraBars.Docking2010.Views.Widget.Document(this.components);
                 docPatientMemo.Caption = "메모";
                 docPatientMemo.ControlName = "PatientMemo";
-                docPatientMemo.ControlTypeName = "tortaTia.garsaVikControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_Memo";
+                docPatientMemo.ControlTypeName = "iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage.ucPatient_Memo";
                 docPatientMemo.FloatLocation = new Point(-1413, 395);
                 docPatientMemo.FloatSize = new Size(127, 727);
                 docPatientMemo.FreeLayoutWidth.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Pixel;
@@ -622,7 +622,7 @@ namespace tortaTia.garsaVikControl
                 docReceipt = new DevExpress.XtraBars.Docking2010.Views.Widget.Document(this.components);
                 docReceipt.Caption = "수납";
                 docReceipt.ControlName = "Receipt";
-                docReceipt.ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucReceipt";
+                docReceipt.ControlTypeName = "iProCloud.iProControl.RxControl.ucReceipt";
                 docReceipt.Properties.AllowClose = DevExpress.Utils.DefaultBoolean.True;
                 docReceipt.Properties.AllowDragging = DevExpress.Utils.DefaultBoolean.True;
                 docReceipt.Properties.ShowCloseButton = DevExpress.Utils.DefaultBoolean.True;
@@ -634,7 +634,7 @@ namespace tortaTia.garsaVikControl
                 docAppTime.ControlName = "AppTime";
                 // The appointment type follows the same "G" rule as the constructor, so a reset
                 // never brings back the designer's default type.
-                docAppTime.ControlTypeName = "tortaTia.garsaVikControl.RxControl." + (mAppointmentSetting.UseOldApp.Equals("G") ? "ucAppointment_garsavik" : "ucAppointment_echart");
+                docAppTime.ControlTypeName = "iProCloud.iProControl.RxControl." + (mAppointmentSetting.UseOldApp.Equals("G") ? "ucAppointment_garsavik" : "ucAppointment_echart");
                 docAppTime.FloatLocation = new Point(-1222, 140);
                 docAppTime.FloatSize = new Size(470, 353);
                 docAppTime.Properties.AllowClose = DevExpress.Utils.DefaultBoolean.True;
@@ -645,7 +645,7 @@ namespace tortaTia.garsaVikControl
                 docVisit = new DevExpress.XtraBars.Docking2010.Views.Widget.Document(this.components);
                 docVisit.Caption = "접수";
                 docVisit.ControlName = "Visit";
-                docVisit.ControlTypeName = "tortaTia.garsaVikControl.RxControl.ucVisitList";
+                docVisit.ControlTypeName = "iProCloud.iProControl.RxControl.ucVisitList";
                 docVisit.Properties.AllowClose = DevExpress.Utils.DefaultBoolean.True;
                 docVisit.Properties.ShowCloseButton = DevExpress.Utils.DefaultBoolean.True;
                 // 

@@ -1,4 +1,4 @@
-namespace tortaTia.garsaVikControl
+namespace iProCloud.iProControl
 {
     partial class ucSelectTeeth
     {

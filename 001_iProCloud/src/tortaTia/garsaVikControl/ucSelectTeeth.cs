@@ -12,7 +12,7 @@ using System.Linq;
 
 #endregion
 
-namespace tortaTia.garsaVikControl
+namespace iProCloud.iProControl
 {
     public partial class ucSelectTeeth : DevExpress.XtraEditors.XtraUserControl
     {

@@ -1,4 +1,4 @@
-namespace tortaTia.OralExam.Report
+namespace iProCloud.OralExam.Report
 {
     partial class PrintYouthExamResult3
     {

@@ -1,10 +1,10 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using tortaTia.Model;
+using iProCloud.Model;
 using System;
 using System.Collections.Generic;
 using welroRen;
-namespace tortaTia.OralExam.Report
+namespace iProCloud.OralExam.Report
 {
     public partial class PrintYouthExamResult3 : DevExpress.XtraReports.UI.XtraReport
     {

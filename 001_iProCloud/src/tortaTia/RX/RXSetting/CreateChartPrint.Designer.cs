@@ -1,4 +1,4 @@
-namespace tortaTia.RX.RXSetting
+namespace iProCloud.RX.RXSetting
 {
     partial class CreateChartPrint
     {
@@ -19,7 +19,7 @@ namespace tortaTia.RX.RXSetting
         {
             this.pnlMenu = new DevExpress.XtraEditors.PanelControl();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.btnFont = new tortaTia.garsaVikControl.ComControl.IButton();
+            this.btnFont = new iProCloud.iProControl.ComControl.IButton();
             this.chkVisible = new DevExpress.XtraEditors.CheckEdit();
             this.spinYPoint = new DevExpress.XtraEditors.SpinEdit();
             this.spinXPoint = new DevExpress.XtraEditors.SpinEdit();
@@ -30,9 +30,9 @@ namespace tortaTia.RX.RXSetting
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.plContents = new DevExpress.XtraEditors.PanelControl();
             this.pnlButton = new DevExpress.XtraEditors.PanelControl();
-            this.btnImport = new tortaTia.garsaVikControl.ComControl.IButton();
-            this.btnExport = new tortaTia.garsaVikControl.ComControl.IButton();
-            this.btnPreview = new tortaTia.garsaVikControl.ComControl.IButton();
+            this.btnImport = new iProCloud.iProControl.ComControl.IButton();
+            this.btnExport = new iProCloud.iProControl.ComControl.IButton();
+            this.btnPreview = new iProCloud.iProControl.ComControl.IButton();
             this.fontDialog1 = new System.Windows.Forms.FontDialog();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMenu)).BeginInit();
@@ -308,9 +308,9 @@ namespace tortaTia.RX.RXSetting
         private DevExpress.XtraEditors.PanelControl pnlMenu;
         private DevExpress.XtraEditors.PanelControl plContents;
         private DevExpress.XtraEditors.PanelControl pnlButton;
-        private tortaTia.garsaVikControl.ComControl.IButton btnImport;
-        private tortaTia.garsaVikControl.ComControl.IButton btnExport;
-        private tortaTia.garsaVikControl.ComControl.IButton btnPreview;
+        private iProCloud.iProControl.ComControl.IButton btnImport;
+        private iProCloud.iProControl.ComControl.IButton btnExport;
+        private iProCloud.iProControl.ComControl.IButton btnPreview;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
         private DevExpress.XtraEditors.SpinEdit spinXPoint;
@@ -320,7 +320,7 @@ namespace tortaTia.RX.RXSetting
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.SpinEdit spinYPoint;
         private DevExpress.XtraEditors.CheckEdit chkVisible;
-        private tortaTia.garsaVikControl.ComControl.IButton btnFont;
+        private iProCloud.iProControl.ComControl.IButton btnFont;
         private System.Windows.Forms.FontDialog fontDialog1;
         private DevExpress.XtraEditors.PanelControl panelControl1;
     }

@@ -1,11 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using tortaTia.Common;
-using tortaTia.DBService;
+using iProCloud.Common;
+using iProCloud.DBService;
 using tortaTia.EMR.Report;
-using tortaTia.garsaVikControl.ComControl;
-using tortaTia.Model;
-using tortaTia.RX.Report;
+using iProCloud.iProControl.ComControl;
+using iProCloud.Model;
+using iProCloud.RX.Report;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
@@ -17,7 +17,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.ComponentModel;
 
-namespace tortaTia.RX.RXSetting
+namespace iProCloud.RX.RXSetting
 {
     public partial class CreateChartPrint : XtraForm
     {
@@ -26,7 +26,7 @@ namespace tortaTia.RX.RXSetting
             get { return _dialogResult; }
         }
 
-        private tortaTia.DBService.DBRXSetting _dbRXSetting;
+        private iProCloud.DBService.DBRXSetting _dbRXSetting;
         DataTable mdt = null;
 
         string mstrPreViewFlag = "N";

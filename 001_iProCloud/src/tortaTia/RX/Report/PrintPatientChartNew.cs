@@ -5,15 +5,15 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using tortaTia.Model;
+using iProCloud.Model;
 using MySql.Data.MySqlClient;
 
 
-namespace tortaTia.RX.Report
+namespace iProCloud.RX.Report
 {
     public class PrintPatientChartNew : DevExpress.XtraReports.UI.XtraReport
     {
-        private tortaTia.DBService.DBRXSetting _dbRXSetting;
+        private iProCloud.DBService.DBRXSetting _dbRXSetting;
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
         private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
@@ -29,7 +29,7 @@ namespace tortaTia.RX.Report
             InitializeComponent();
          
             this.mstrID = astrID;
-            _dbRXSetting = new tortaTia.DBService.DBRXSetting();
+            _dbRXSetting = new iProCloud.DBService.DBRXSetting();
             // The preview marker string skips loading patient and insurance data. Labels then show
             // the sample Text column, and PA and IM stay null.
             if (mstrID != "미리보기")

@@ -1,4 +1,4 @@
-namespace tortaTia.RXPopUp.App
+namespace iProCloud.RXPopUp.App
 {
     partial class CreateAppList
     {
@@ -18,9 +18,9 @@ namespace tortaTia.RXPopUp.App
         private void InitializeComponent()
         {
             this.pnlFillTop1 = new System.Windows.Forms.Panel();
-            this.cboDoctor = new tortaTia.iProControl.ucCombo();
+            this.cboDoctor = new iProCloud.iProControl.ucCombo();
             this.pnlChair = new DevExpress.XtraEditors.PanelControl();
-            this.cboChair = new tortaTia.iProControl.ucCombo();
+            this.cboChair = new iProCloud.iProControl.ucCombo();
             this.label3 = new System.Windows.Forms.Label();
             this.button75 = new System.Windows.Forms.Button();
             this.lbloff = new System.Windows.Forms.Label();
@@ -29,7 +29,7 @@ namespace tortaTia.RXPopUp.App
             this.lblAppCount = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.lblAppCountTip = new System.Windows.Forms.Label();
-            this.ucAppCalendar = new tortaTia.iProControl.ucCalendar();
+            this.ucAppCalendar = new iProCloud.iProControl.ucCalendar();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
             this.btnSelect = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
@@ -445,7 +445,7 @@ namespace tortaTia.RXPopUp.App
         private System.Windows.Forms.Button button75;
         private System.Windows.Forms.Label lbloffTip;
         private System.Windows.Forms.Label lblAppCountTip;
-        private tortaTia.iProControl.ucCalendar ucAppCalendar;
+        private iProCloud.iProControl.ucCalendar ucAppCalendar;
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private DevExpress.XtraGrid.GridControl GrdAppList;
         private DevExpress.XtraGrid.Views.Grid.GridView GrdviewAppList;
@@ -459,8 +459,8 @@ namespace tortaTia.RXPopUp.App
         private System.Windows.Forms.Label lblAppCount;
         private DevExpress.XtraEditors.PanelControl pnlChair;
         private System.Windows.Forms.Label label3;
-        private tortaTia.iProControl.ucCombo cboDoctor;
-        private tortaTia.iProControl.ucCombo cboChair;
+        private iProCloud.iProControl.ucCombo cboDoctor;
+        private iProCloud.iProControl.ucCombo cboChair;
         private DevExpress.XtraEditors.SimpleButton btnSelect;
         private DevExpress.XtraEditors.SimpleButton btnClose;
     }

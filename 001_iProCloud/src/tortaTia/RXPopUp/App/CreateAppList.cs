@@ -1,4 +1,4 @@
-using tortaTia.iProControl;
+using iProCloud.iProControl;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,7 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace tortaTia.RXPopUp.App
+namespace iProCloud.RXPopUp.App
 {
     public partial class CreateAppList : DevExpress.XtraEditors.XtraForm
     {

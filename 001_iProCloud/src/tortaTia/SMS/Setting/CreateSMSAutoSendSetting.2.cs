@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using tortaTia.Model;
-using tortaTia.Util;
+using iProCloud.Model;
+using iProCloud.Util;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using RestSharp;
@@ -15,10 +15,10 @@ using System.Linq;
 using DevExpress.Utils;
 using System.Security.Cryptography;
 
-using tortaTia.DBService;
-using tortaTiaAPI;
+using iProCloud.DBService;
+using iProCloudAPI;
 
-namespace tortaTia.SMS.Setting
+namespace iProCloud.SMS.Setting
 {
     public partial class CreateSMSAutoSendSetting : DevExpress.XtraEditors.XtraForm
     {

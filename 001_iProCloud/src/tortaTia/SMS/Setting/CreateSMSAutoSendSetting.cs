@@ -7,7 +7,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using garsaVik_Function;
 using garsaVik_Function.Functions;
-using tortaTia.Util;
+using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
@@ -17,7 +17,7 @@ using welroRen;
 using welroRen.Control;
 using DevExpress.XtraBars;
 using System.Drawing.Imaging;
-using static tortaTia.SMS.Setting.CreateSMSAutoSendSetting;
+using static iProCloud.SMS.Setting.CreateSMSAutoSendSetting;
 using System.Linq;
 using System.Drawing.Drawing2D;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
@@ -25,14 +25,14 @@ using System.Security.Policy;
 using garsaVik_Function.Auth;
 using Point = System.Drawing.Point;
 using Dentop.FTP.Client;
-using tortaTia.Util.Request;
+using iProCloud.Util.Request;
 using System.Net.Http;
 using welroRen.Util;
-using tortaTiaAPI;
+using iProCloudAPI;
 using Newtonsoft.Json;
 using DevExpress.XtraScheduler;
 
-namespace tortaTia.SMS.Setting
+namespace iProCloud.SMS.Setting
 {
     public partial class CreateSMSAutoSendSetting : DevExpress.XtraEditors.XtraForm
     {

@@ -7,10 +7,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.ViewInfo;
-using tortaTia.Interface;
-using tortaTia.Model;
-using tortaTia.RX;
-using tortaTia.Util;
+using iProCloud.Interface;
+using iProCloud.Model;
+using iProCloud.RX;
+using iProCloud.Util;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using System;
@@ -20,7 +20,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 
-namespace tortaTia.garsaVikControl.RxControl
+namespace iProCloud.iProControl.RxControl
 {
     internal partial class CRMTp_Main : UserControl, ICommon
     {

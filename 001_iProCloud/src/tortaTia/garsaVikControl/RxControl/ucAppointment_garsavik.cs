@@ -12,12 +12,12 @@ using DevExpress.XtraScheduler.Services;
 using DevExpress.Data.Linq;
 using DevExpress.Data.Linq.Helpers;
 
-using tortaTia.Model;
+using iProCloud.Model;
 using tortaTia.Calc;
 using tortaTia.Controller;
-using tortaTia.Interface;
-using tortaTia.Util;
-using tortaTia.Util.RXCommon;
+using iProCloud.Interface;
+using iProCloud.Util;
+using iProCloud.Util.RXCommon;
 
 
 using System.Drawing;
@@ -38,9 +38,9 @@ using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
 using DateTime = System.DateTime;
 using System.Xml.Linq;
-using tortaTia.RX.RXApi;
+using iProCloud.RX.RXApi;
 
-namespace tortaTia.garsaVikControl.RxControl
+namespace iProCloud.iProControl.RxControl
 {
     /// <summary>
     /// RX 예약 시간 설정 

@@ -1,4 +1,4 @@
-namespace tortaTia.garsaVikControl.RxControl
+namespace iProCloud.iProControl.RxControl
 {
    
     partial class ucPatientInfo

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms; 
 using System.Drawing; 
 using System.ComponentModel; 
-using tortaTia.Model; 
-namespace tortaTia.garsaVikControl.TxControl; 
+using iProCloud.Model; 
+namespace iProCloud.iProControl.TxControl; 
 public class ucPerio : UserControl 
 { 
 	private IContainer components; 

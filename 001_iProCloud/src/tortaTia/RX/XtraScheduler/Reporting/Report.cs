@@ -1,4 +1,4 @@
-namespace tortaTia.RX.XtraScheduler.Reporting
+namespace iProCloud.RX.XtraScheduler.Reporting
 {
     using System;
     using System.Collections.Generic;

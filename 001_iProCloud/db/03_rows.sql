@@ -1,0 +1,59 @@
+INSERT INTO Clinic (ClinicName, ChiefName, ClinicKind, Address, TelNo, BizNo, ClinicNo, NetworkFlag, AutoLogoutYN, Version, OnlyTxYN, AddDate)
+SELECT '치과', '원장', '', '', '', '', '', 'N', 'N', '', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
+
+INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, DefaultFlag, ManagerYN, EnterDate, AddId, AddDate)
+SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
+
+INSERT INTO GroupAuthor (GroupID, Name, Valid, DisSeq, AddID, AddDate)
+SELECT 1, '관리자', 'Y', 1, 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GroupAuthor WHERE GroupID = 1);
+
+INSERT INTO UserTable (LoginID, DoctorID, PassWdData, GroupAuthorID, Valid, AddId, AddDate)
+SELECT 'admin', '0001', 'ac9689e2272427085e35b9d3e3e8bed88cb3434828b43b86fc0596cad4c6e270', '1', 'Y', 'admin', NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM UserTable WHERE LoginID = 'admin' AND Valid = 'Y');
+
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('JX', 'J06', '0', '의사', 1, 'Y', 'Y', 'admin', NOW()),
+('JX', 'J06', '3', '치과위생사', 2, 'Y', 'Y', 'admin', NOW());
+
+INSERT IGNORE INTO SDummy (N)
+WITH RECURSIVE n AS (SELECT 1 AS i UNION ALL SELECT i + 1 FROM n WHERE i < 99) SELECT LPAD(i, 2, '0') FROM n;
+
+INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
+SELECT * FROM (
+          SELECT 'M0001' f, 'ReadConsentForm' c, '동의서' n, '0' t, 1 s
+UNION ALL SELECT 'M0002', 'ReadReceiptMaterial', '재료 수납', '0', 2
+UNION ALL SELECT 'M0003', 'CreateBoard', '게시판', '0', 3
+UNION ALL SELECT 'M0004', 'ReadMaterialContainer', '재료관리', '0', 4
+UNION ALL SELECT 'M0005', 'CreateWarning', '주의사항', '0', 5
+UNION ALL SELECT 'M0006', 'Setting', '설정', '0', 99
+UNION ALL SELECT 'M0101', 'Setting', '설정', '1', 99
+UNION ALL SELECT 'M0301', 'CreateRootPipeTreat', '근관치료', '3', 1
+UNION ALL SELECT 'M0302', 'CreatePerioChart', '치주차트', '3', 2
+UNION ALL SELECT 'M0303', 'CreatePulpTest', '치수검사', '3', 3
+UNION ALL SELECT 'M0304', 'CreateTxSign', '전자서명', '3', 4
+UNION ALL SELECT 'M0305', 'CreateOrthoChart', '교정차트', '3', 5
+UNION ALL SELECT 'M0306', 'CreateTxPlan', '치료계획', '3', 6
+UNION ALL SELECT 'M0307', 'CreateOral', '구강건강교육', '3', 7
+UNION ALL SELECT 'M0308', 'CreateCraft', '기공의뢰', '3', 8
+UNION ALL SELECT 'M0309', 'CreateISQ', 'ISQ측정', '3', 9
+UNION ALL SELECT 'M0310', 'CreateConsentForm', '동의서', '3', 10
+UNION ALL SELECT 'M0311', 'CreateDTTimer', '타이머', '3', 11
+UNION ALL SELECT 'M0312', 'CreateRefer', '의뢰서', '3', 12
+UNION ALL SELECT 'M0313', 'CreateUploadImageFile', '이미지 올리기', '3', 13
+UNION ALL SELECT 'M0314', 'CreatePrescription', '처방전', '3', 14
+UNION ALL SELECT 'M0315', 'Setting', '설정', '3', 99
+UNION ALL SELECT 'M0401', 'ReadGalreriaTreatment', '보험 조회', '4', 1
+UNION ALL SELECT 'M0402', 'CreateGalreriaTreatment', '보험입력', '4', 2
+UNION ALL SELECT 'M0403', 'ReadPrescription', '처방 조회', '4', 3
+UNION ALL SELECT 'M0404', 'CreatePrescription', '처방전', '4', 4
+UNION ALL SELECT 'M0405', 'Setting', '설정', '4', 99
+UNION ALL SELECT 'M0801', 'Setting', '설정', '8', 99
+UNION ALL SELECT 'M0901', 'ReadCustomerSql', '사용자 쿼리', '9', 1
+UNION ALL SELECT 'M1001', 'CreateCraftMaterial', '기공 재료', '10', 1
+UNION ALL SELECT 'M1002', 'Setting', '설정', '10', 99
+UNION ALL SELECT 'M1101', 'Setting', '설정', '11', 99
+) m WHERE NOT EXISTS (SELECT 1 FROM SubMenu);
+
+INSERT INTO MenuInfo (FormID, FormName)
+SELECT DISTINCT CallFormID, CallFormName FROM SubMenu
+ WHERE CallFormID <> 'Setting' AND NOT EXISTS (SELECT 1 FROM MenuInfo x WHERE x.FormID = SubMenu.CallFormID);

@@ -1,0 +1,425 @@
+// Stand-in for DevExpress (DevExpress.XtraBars.Docking, .Docking2010): dock panels as docked Panels; the widget view lays its
+// documents out in nested panels following its container tree, creating each document's control through QueryControl.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars.Docking
+{
+    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
+    public enum DockVisibility { Visible, Hidden, AutoHide }
+
+    public class DockPanelOptions
+    {
+        public bool AllowFloating { get; set; } = true;
+        public bool FloatOnDblClick { get; set; } = true;
+        public bool ShowAutoHideButton { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
+        public bool ShowMinimizeButton { get; set; } = true;
+    }
+
+    public class DockingOptions
+    {
+        public bool ShowCaptionOnMouseHover { get; set; }
+    }
+
+    public class ControlContainer : Panel
+    {
+        public ControlContainer() { Dock = System.Windows.Forms.DockStyle.Fill; }
+    }
+
+    public class DockPanel : Panel
+    {
+        DockingStyle dock;
+        DockVisibility visibility;
+        public DockPanel() { }
+        public new DockingStyle Dock
+        {
+            get => dock;
+            set
+            {
+                dock = value;
+                base.Dock = value == DockingStyle.Top ? System.Windows.Forms.DockStyle.Top : value == DockingStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom
+                    : value == DockingStyle.Left ? System.Windows.Forms.DockStyle.Left : value == DockingStyle.Right ? System.Windows.Forms.DockStyle.Right
+                    : value == DockingStyle.Fill ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.None;
+            }
+        }
+        public DockVisibility Visibility { get => visibility; set { visibility = value; Visible = value != DockVisibility.Hidden; } }
+        public Guid ID { get; set; }
+        public DockPanelOptions Options { get; } = new DockPanelOptions();
+        public Size OriginalSize { get => Size; set => Size = value; }
+        public bool FloatVertical { get; set; }
+        public Size FloatSize { get; set; }
+        public Point FloatLocation { get; set; }
+        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
+        public new void Show() => Visibility = DockVisibility.Visible;
+        public new void Hide() => Visibility = DockVisibility.Hidden;
+        public void Close() => Hide();
+    }
+
+    public class DockManager : Component, ISupportInitialize
+    {
+        public DockManager() { }
+        public DockManager(IContainer container) { container?.Add(this); }
+        public ContainerControl Form { get; set; }
+        public DockingOptions DockingOptions { get; } = new DockingOptions();
+        public List<DockPanel> RootPanels { get; } = new List<DockPanel>();
+        public List<string> TopZIndexControls { get; } = new List<string>();
+        public event DockPanelCancelEventHandler StartDocking;
+        public event SizingEventHandler Sizing;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class DockPanelCancelEventArgs : CancelEventArgs
+    {
+        public DockPanelCancelEventArgs(DockPanel panel) { Panel = panel; }
+        public DockPanel Panel { get; }
+    }
+    public delegate void DockPanelCancelEventHandler(object sender, DockPanelCancelEventArgs e);
+
+    public class SizingEventArgs : EventArgs
+    {
+        public SizingEventArgs(DockPanel panel, Size newSize) { Panel = panel; NewSize = newSize; }
+        public DockPanel Panel { get; }
+        public Size NewSize { get; }
+        public bool Cancel { get; set; }
+    }
+    public delegate void SizingEventHandler(object sender, SizingEventArgs e);
+
+    public class CustomHeaderButton
+    {
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010
+{
+    public enum ButtonStyle { PushButton, CheckButton }
+
+    public class BaseButtonEventArgs : EventArgs
+    {
+        public BaseButtonEventArgs(object button) { Button = button; }
+        public object Button { get; }
+    }
+
+    public class ButtonEventArgs : BaseButtonEventArgs
+    {
+        public ButtonEventArgs(object button) : base(button) { }
+    }
+
+    /// <summary>Holds one view and shows it in ContainerControl.</summary>
+    public class DocumentManager : Component, ISupportInitialize
+    {
+        Views.BaseView view;
+        public DocumentManager() { }
+        public DocumentManager(IContainer container) { container?.Add(this); }
+        public Control ContainerControl { get; set; }
+        public Views.BaseView View { get => view; set { view = value; if (value != null) value.Manager = this; } }
+        public List<Views.BaseView> ViewCollection { get; } = new List<Views.BaseView>();
+        public DevExpress.XtraBars.BarAndDockingController BarAndDockingController { get; set; }
+        public int MaxThumbnailCount { get; set; }
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
+        public void BeginInit() { }
+        public void EndInit() => view?.Attach();
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010.Views
+{
+    public class BaseDocumentProperties
+    {
+        public bool AllowClose { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool AllowDragging { get; set; } = true;
+        public bool AllowFloat { get; set; } = true;
+        public bool AllowMaximize { get; set; } = true;
+        public bool AllowResize { get; set; } = true;
+        public bool AllowDock { get; set; } = true;
+        public bool AllowActivate { get; set; } = true;
+        public bool ShowBorders { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
+        public bool ShowMinimizeButton { get; set; } = true;
+    }
+
+    public class BaseDocument : Component, ISupportInitialize
+    {
+        public BaseDocument() { }
+        public BaseDocument(IContainer container) { container?.Add(this); }
+        public string Caption { get; set; }
+        public string ControlName { get; set; }
+        public string ControlTypeName { get; set; }
+        public Control Control { get; set; }
+        public object Tag { get; set; }
+        public Size FloatSize { get; set; }
+        public Point FloatLocation { get; set; }
+        public BaseDocumentProperties Properties { get; } = new BaseDocumentProperties();
+        public bool IsVisible => Control != null && Control.Visible;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class DocumentCollection : List<BaseDocument>
+    {
+        public void AddRange(BaseDocument[] documents) => base.AddRange(documents);
+    }
+
+    public class QueryControlEventArgs : EventArgs
+    {
+        public QueryControlEventArgs(BaseDocument document) { Document = document; }
+        public BaseDocument Document { get; }
+        public Control Control { get; set; }
+    }
+    public delegate void QueryControlEventHandler(object sender, QueryControlEventArgs e);
+
+    public class DocumentEventArgs : EventArgs
+    {
+        public DocumentEventArgs(BaseDocument document) { Document = document; }
+        public BaseDocument Document { get; }
+    }
+    public delegate void DocumentEventHandler(object sender, DocumentEventArgs e);
+
+    public class BaseView : Component, ISupportInitialize
+    {
+        public BaseView() { }
+        public BaseView(IContainer container) { container?.Add(this); }
+        public DocumentManager Manager { get; internal set; }
+        public DocumentCollection Documents { get; } = new DocumentCollection();
+        public BaseDocumentProperties DocumentProperties { get; } = new BaseDocumentProperties();
+        public event QueryControlEventHandler QueryControl;
+        public event DocumentEventHandler EndDocking, DocumentClosed, DocumentAdded;
+        protected int initCount;
+
+        public void BeginInit() => initCount++;
+        public void EndInit() { if (initCount > 0) initCount--; if (initCount == 0) Attach(); }
+        public void BeginUpdate() => initCount++;
+        public void EndUpdate() => EndInit();
+
+        /// <summary>Creates the document's control through QueryControl (once).</summary>
+        internal Control Query(BaseDocument d)
+        {
+            if (d.Control == null || d.Control.IsDisposed)
+            {
+                var e = new QueryControlEventArgs(d);
+                QueryControl?.Invoke(this, e);
+                d.Control = e.Control;
+            }
+            return d.Control;
+        }
+
+        internal virtual void Attach() { }
+
+        public void SaveLayoutToXml(string path) => SaveLayoutToStream(path);
+        public void RestoreLayoutFromXml(string path) { }
+        public void SaveLayoutToRegistry(string path) { }
+        public void RestoreLayoutFromRegistry(string path) { }
+        void SaveLayoutToStream(string path) => new XDocument(new XElement("Layout", Documents.Select(d => new XElement("Document", new XAttribute("ControlName", d.ControlName ?? ""))))).Save(path);
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
+{
+    /// <summary>A node of a view's container tree: either holds one document (Element) or child nodes side by side.</summary>
+    public class DockingContainer
+    {
+        public DockingContainer() { Nodes = new DockingContainerCollection(); }
+        public DockingContainerCollection Nodes { get; }
+        public Orientation Orientation { get; set; }
+        public DevExpress.XtraBars.Docking2010.Views.Widget.ContainerLength Size { get; } = new DevExpress.XtraBars.Docking2010.Views.Widget.ContainerLength();
+    }
+
+    public class DockingContainerCollection : List<DockingContainer>
+    {
+        public void AddRange(DockingContainer[] nodes) => base.AddRange(nodes);
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010.Views.Widget
+{
+    using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+
+    public enum LengthUnitType { Star, Pixel }
+    public enum LayoutMode { StackLayout, TableLayout, FlowLayout, FreeLayout }
+
+    public class Length
+    {
+        public double UnitValue { get; set; } = 1;
+        public LengthUnitType UnitType { get; set; }
+    }
+
+    public class ContainerLength
+    {
+        public Length Width { get; } = new Length();
+        public Length Height { get; } = new Length();
+    }
+
+    public class Document : BaseDocument
+    {
+        public Document() { }
+        public Document(IContainer container) : base(container) { }
+        public int ColumnIndex { get; set; }
+        public int ColumnSpan { get; set; } = 1;
+        public int RowIndex { get; set; }
+        public int RowSpan { get; set; } = 1;
+        public Length FreeLayoutWidth { get; } = new Length();
+        public Length FreeLayoutHeight { get; } = new Length();
+        public int Height { get; set; }
+        public int Width { get; set; }
+    }
+
+    public class WidgetDockingContainer : DockingContainer
+    {
+        public Document Element { get; set; }
+    }
+
+    public class StackGroup
+    {
+        public List<Document> Items { get; } = new List<Document>();
+        public Length Length { get; } = new Length();
+    }
+
+    public class RowDefinition
+    {
+        public Length Length { get; } = new Length();
+    }
+
+    public class ColumnDefinition
+    {
+        public Length Length { get; } = new Length();
+    }
+
+    public class FreeLayoutProperties
+    {
+        public List<Document> FreeLayoutItems { get; } = new List<Document>();
+    }
+
+    public class FlowLayoutProperties
+    {
+        public List<Document> FlowLayoutItems { get; } = new List<Document>();
+    }
+
+    public class LoadingIndicatorProperties
+    {
+        public int CaptionToDescriptionDistance { get; set; }
+    }
+
+    public class StackGroupCollection : List<StackGroup> { public void AddRange(StackGroup[] groups) => base.AddRange(groups); }
+    public class RowDefinitionCollection : List<RowDefinition> { public void AddRange(RowDefinition[] rows) => base.AddRange(rows); }
+    public class ColumnDefinitionCollection : List<ColumnDefinition> { public void AddRange(ColumnDefinition[] columns) => base.AddRange(columns); }
+
+    public class WidgetView : BaseView
+    {
+        Panel host;
+
+        public WidgetView() { }
+        public WidgetView(IContainer container) : base(container) { }
+        public WidgetDockingContainer RootContainer { get; } = new WidgetDockingContainer();
+        public LayoutMode LayoutMode { get; set; }
+        public FreeLayoutProperties FreeLayoutProperties { get; } = new FreeLayoutProperties();
+        public FlowLayoutProperties FlowLayoutProperties { get; } = new FlowLayoutProperties();
+        public LoadingIndicatorProperties LoadingIndicatorProperties { get; } = new LoadingIndicatorProperties();
+        public StackGroupCollection StackGroups { get; } = new StackGroupCollection();
+        public RowDefinitionCollection Rows { get; } = new RowDefinitionCollection();
+        public ColumnDefinitionCollection Columns { get; } = new ColumnDefinitionCollection();
+        public Orientation Orientation { get; set; }
+
+        /// <summary>Lays the documents out in the manager's container once it has a handle (controls are made on demand).</summary>
+        internal override void Attach()
+        {
+            var c = Manager?.ContainerControl;
+            if (c == null || initCount > 0) return;
+            if (c.IsHandleCreated) Build(c);
+            else { EventHandler h = null; h = (s, e) => { c.HandleCreated -= h; Build(c); }; c.HandleCreated += h; }
+        }
+
+        void Build(Control c)
+        {
+            c.SuspendLayout();
+            if (host != null) { foreach (var d in Documents) d.Control?.Parent?.Controls.Remove(d.Control); host.Dispose(); }
+            host = new Panel { Dock = DockStyle.Fill };
+            var used = new HashSet<Document>();
+            if (RootContainer.Nodes.Count > 0) host.Controls.Add(BuildNode(RootContainer, used));
+            var rest = Documents.OfType<Document>().Where(d => !used.Contains(d)).ToList();
+            if (rest.Count > 0)
+            {
+                var root = new WidgetDockingContainer { Orientation = Orientation.Horizontal };
+                foreach (var d in rest) root.Nodes.Add(new WidgetDockingContainer { Element = d });
+                host.Controls.Add(BuildNode(root, used));
+            }
+            c.Controls.Add(host);
+            host.BringToFront();
+            c.ResumeLayout(true);
+        }
+
+        Control BuildNode(DockingContainer node, HashSet<Document> used)
+        {
+            if (node is WidgetDockingContainer w && w.Element != null)
+            {
+                used.Add(w.Element);
+                var cell = new Panel { Dock = DockStyle.Fill, Tag = node };
+                var ctl = Query(w.Element);
+                if (ctl != null) { ctl.Dock = DockStyle.Fill; cell.Controls.Add(ctl); }
+                if (DocumentProperties.ShowBorders && !string.IsNullOrEmpty(w.Element.Caption))
+                    cell.Controls.Add(new Label { Text = w.Element.Caption, Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft });
+                return cell;
+            }
+            var panel = new WidgetLayoutPanel(node) { Dock = DockStyle.Fill, Tag = node };
+            foreach (var child in node.Nodes) { var cc = BuildNode(child, used); cc.Dock = DockStyle.None; cc.Tag = child; panel.Controls.Add(cc); }
+            return panel;
+        }
+    }
+
+    /// <summary>Places its children side by side (Horizontal) or stacked (Vertical): pixel lengths as given, star lengths share the rest.</summary>
+    internal class WidgetLayoutPanel : Panel
+    {
+        readonly DockingContainer node;
+        public WidgetLayoutPanel(DockingContainer node) { this.node = node; }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            bool horz = node.Orientation == Orientation.Horizontal;
+            var kids = Controls.Cast<Control>().ToList();
+            Length L(Control k) => horz ? ((DockingContainer)k.Tag).Size.Width : ((DockingContainer)k.Tag).Size.Height;
+            int total = horz ? ClientSize.Width : ClientSize.Height;
+            double pixels = kids.Where(k => L(k).UnitType == LengthUnitType.Pixel).Sum(k => L(k).UnitValue);
+            double stars = kids.Where(k => L(k).UnitType == LengthUnitType.Star).Sum(k => L(k).UnitValue);
+            double scale = pixels > total && stars == 0 && pixels > 0 ? total / pixels : 1;
+            if (stars > 0 && pixels > total * 0.75) scale = total * 0.75 / pixels;
+            double free = Math.Max(0, total - pixels * scale);
+            int pos = 0;
+            for (int i = 0; i < kids.Count; i++)
+            {
+                var l = L(kids[i]);
+                int len = l.UnitType == LengthUnitType.Pixel ? (int)(l.UnitValue * scale) : stars > 0 ? (int)(free * l.UnitValue / stars) : 0;
+                if (i == kids.Count - 1) len = Math.Max(len, total - pos);
+                kids[i].Bounds = horz ? new Rectangle(pos, 0, len, ClientSize.Height) : new Rectangle(0, pos, ClientSize.Width, len);
+                pos += len;
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010.Customization
+{
+    public class FlyoutAction
+    {
+        public string Caption { get; set; }
+        public string Description { get; set; }
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
+{
+    public class WindowsUIView : DevExpress.XtraBars.Docking2010.Views.BaseView { }
+}

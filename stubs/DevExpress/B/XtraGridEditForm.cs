@@ -1,0 +1,69 @@
+// Stand-in for DevExpress (DevExpress.XtraGrid.EditForm.Helpers.Controls): the grid's popup edit form, a plain form with a
+// text box per visible column and update/cancel buttons in a PanelControl inside an EditFormContainer.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid.EditForm.Helpers.Controls
+{
+    public class EditFormContainer : Panel { }
+    public class EditFormUpdateButton : SimpleButton { }
+    public class EditFormCancelButton : SimpleButton { }
+
+    internal class EditFormForm : Form
+    {
+        internal readonly GridView View;
+        internal readonly Dictionary<GridColumn, Control> BindableControls = new Dictionary<GridColumn, Control>();
+
+        internal EditFormForm(GridView view, int rowHandle)
+        {
+            View = view;
+            Text = view.ViewCaption ?? "";
+            Width = view.OptionsEditForm.PopupEditFormWidth;
+            StartPosition = FormStartPosition.CenterParent;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            var container = new EditFormContainer { Dock = DockStyle.Fill };
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            var cols = view.Columns.Where(c => c.OptionsEditForm.Visible != DevExpress.Utils.DefaultBoolean.False && (c.Visible || c.OptionsEditForm.VisibleIndex > 0))
+                .OrderBy(c => c.OptionsEditForm.VisibleIndex != 0 ? c.OptionsEditForm.VisibleIndex : c.VisibleIndex).ToList();
+            foreach (var c in cols)
+            {
+                var box = new TextBox { Dock = DockStyle.Fill, Text = Convert.ToString(view.GetRowCellValue(rowHandle, c)), ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly };
+                if (c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit) { box.Multiline = true; box.Height = 60; }
+                table.Controls.Add(new Label { Text = c.OptionsEditForm.Caption ?? c.Caption, AutoSize = true, Anchor = AnchorStyles.Left });
+                table.Controls.Add(box);
+                BindableControls[c] = box;
+            }
+            var panel = new PanelControl { Dock = DockStyle.Bottom, Height = 40 };
+            var update = new EditFormUpdateButton { Text = "Update", Width = 80, Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            var cancel = new EditFormCancelButton { Text = "Cancel", Width = 80, Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            panel.Controls.Add(update);
+            panel.Controls.Add(cancel);
+            panel.Resize += (s, e) => { cancel.Location = new System.Drawing.Point(panel.Width - 90, 8); update.Location = new System.Drawing.Point(panel.Width - 180, 8); };
+            update.Click += (s, e) =>
+            {
+                foreach (var kv in BindableControls.Where(k => !((TextBox)k.Value).ReadOnly))
+                {
+                    object v = kv.Value.Text;
+                    var t = Nullable.GetUnderlyingType(kv.Key.ColumnType) ?? kv.Key.ColumnType;
+                    if (t != typeof(object) && t != typeof(string)) { try { v = kv.Value.Text.Length == 0 ? null : Convert.ChangeType(kv.Value.Text, t); } catch (FormatException) { continue; } }
+                    view.SetRowCellValue(rowHandle, kv.Key, v);
+                }
+                if (view.UpdateCurrentRow()) { DialogResult = DialogResult.OK; Close(); }
+            };
+            cancel.Click += (s, e) => { DialogResult = DialogResult.Cancel; Close(); };
+            container.Controls.Add(table);
+            container.Controls.Add(panel);
+            Controls.Add(container);
+            Height = Math.Min(600, cols.Count * 30 + 110);
+            AcceptButton = update;
+            CancelButton = cancel;
+        }
+    }
+}

@@ -1,0 +1,646 @@
+// Stand-in for DevExpress (DevExpress.XtraGrid.Views.Base): views that work on the GridControl's bound list (DataView, IList).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ScrollVisibility { Never, Auto, Always }
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
+    public class BaseView : Component, ISupportInitialize
+    {
+        public GridControl GridControl { get; set; }
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public string ViewCaption { get; set; }
+        public string LevelName { get; set; }
+        public bool Editable => true;
+        public bool IsDetailView => false;
+        public BaseView ParentView => null;
+        public bool IsLoading => false;
+        protected int initCount;
+
+        public event EventHandler Click, DoubleClick, GotFocus, LostFocus, DataSourceChanged, Layout;
+        public event MouseEventHandler MouseDown, MouseUp, MouseMove, MouseWheel;
+        public event EventHandler MouseEnter, MouseLeave;
+        public event KeyEventHandler KeyDown, KeyUp;
+        public event KeyPressEventHandler KeyPress;
+
+        internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
+        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
+        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
+        internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+        internal void RaiseMouseMove(MouseEventArgs e) => MouseMove?.Invoke(this, e);
+        internal void RaiseMouseEnter(EventArgs e) => MouseEnter?.Invoke(this, e);
+        internal void RaiseMouseLeave(EventArgs e) => MouseLeave?.Invoke(this, e);
+        internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
+        internal void RaiseKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
+        internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
+        internal void RaiseGotFocus(EventArgs e) => GotFocus?.Invoke(this, e);
+        internal void RaiseLostFocus(EventArgs e) => LostFocus?.Invoke(this, e);
+
+        public virtual void BeginInit() => initCount++;
+        public virtual void EndInit() { if (initCount > 0) initCount--; }
+        public virtual void BeginUpdate() => initCount++;
+        public virtual void EndUpdate() => EndInit();
+        public virtual void BeginDataUpdate() { }
+        public virtual void EndDataUpdate() => RefreshData();
+        public virtual void RefreshData() { }
+        public virtual void LayoutChanged() => GridControl?.Invalidate(true);
+        public void Invalidate() => GridControl?.Invalidate(true);
+        public void Focus() => GridControl?.Focus();
+        public bool IsFocusedView => GridControl != null && GridControl.ContainsFocus;
+        public bool PostEditor() => GridControl?.Grid.EndEdit() ?? true;
+    }
+
+    /// <summary>A view over the bound list: row handles are positions in the list as shown.</summary>
+    public class ColumnView : BaseView
+    {
+        int focused = GridControl.InvalidRowHandle;
+        bool rebuilding;
+        DataGridView wired;
+        readonly Dictionary<Tuple<object, string>, object> unbound = new Dictionary<Tuple<object, string>, object>();
+
+        public ColumnView() { Columns = new GridColumnCollection(this); }
+        public ColumnView(GridControl grid) : this() { GridControl = grid; }
+
+        public GridColumnCollection Columns { get; }
+        public object DataSource => GridControl?.List;
+        internal IList List => GridControl?.List;
+        internal DataGridView Grid => GridControl?.Grid;
+        public int RowCount => List?.Count ?? 0;
+        public int DataRowCount => RowCount;
+        public GridColumn FocusedColumn { get; set; }
+        public string ActiveFilterString
+        {
+            get => List is DataView dv ? dv.RowFilter : "";
+            set { if (List is DataView dv) dv.RowFilter = value ?? ""; }
+        }
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => Grid?.EditingControl?.Tag as DevExpress.XtraEditors.BaseEdit;
+        public bool IsEditing => Grid?.IsCurrentCellInEditMode ?? false;
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+        public List<GridColumnSortInfo> SortInfo { get; } = new List<GridColumnSortInfo>();
+        public int SortedColumnsCount => SortInfo.Count;
+        public object EditingValue { get => Grid?.CurrentCell?.EditedFormattedValue; set { if (Grid?.CurrentCell != null) Grid.CurrentCell.Value = value; } }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
+        public event ValidateRowEventHandler ValidateRow;
+        public event RowObjectEventHandler RowUpdated;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor, HiddenEditor, ColumnFilterChanged;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+
+        internal PropertyDescriptor GetProperty(string field)
+        {
+            var list = List;
+            if (list == null || string.IsNullOrEmpty(field)) return null;
+            return ListBindingHelper.GetListItemProperties(list).Find(field, true);
+        }
+
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
+        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        public bool IsGroupRow(int rowHandle) => false;
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+        public bool IsFirstRow => FocusedRowHandle == 0;
+        public bool IsLastRow => FocusedRowHandle == RowCount - 1;
+
+        public int FocusedRowHandle
+        {
+            get => focused >= RowCount ? (RowCount > 0 ? RowCount - 1 : GridControl.InvalidRowHandle) : focused;
+            set { if (!IsValidRowHandle(value)) value = RowCount > 0 && value >= RowCount ? RowCount - 1 : value; SetFocus(value, true); }
+        }
+
+        void SetFocus(int handle, bool moveGrid)
+        {
+            int prev = focused;
+            focused = handle;
+            if (moveGrid) MoveGrid(handle);
+            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+        }
+
+        void MoveGrid(int handle)
+        {
+            var g = Grid;
+            if (g == null || wired != g || handle < 0 || handle >= g.Rows.Count) return;
+            var col = g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
+            if (col == null || (g.CurrentCell != null && g.CurrentCell.RowIndex == handle)) return;
+            try { rebuilding = true; g.CurrentCell = g.Rows[handle].Cells[col.Index]; } catch (InvalidOperationException) { } finally { rebuilding = false; }
+        }
+
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[rowHandle] : null;
+        public object GetFocusedRow() => GetRow(FocusedRowHandle);
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+
+        public int GetDataSourceRowIndex(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            if (row is DataRowView drv) return drv.Row.Table.Rows.IndexOf(drv.Row);
+            return row == null ? -1 : rowHandle;
+        }
+        public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
+
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            var list = List;
+            if (list is DataView dv)
+            {
+                if (dataSourceIndex < 0 || dataSourceIndex >= dv.Table.Rows.Count) return GridControl.InvalidRowHandle;
+                var r = dv.Table.Rows[dataSourceIndex];
+                for (int i = 0; i < dv.Count; i++) if (dv[i].Row == r) return i;
+                return GridControl.InvalidRowHandle;
+            }
+            return dataSourceIndex >= 0 && dataSourceIndex < RowCount ? dataSourceIndex : GridControl.InvalidRowHandle;
+        }
+
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (int i = 0; i < RowCount; i++) if (Equals(GetRowCellValue(i, fieldName), value)) return i;
+            return GridControl.InvalidRowHandle;
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var row = GetRow(rowHandle);
+            if (row == null) return null;
+            if (row is DataRowView drv)
+            {
+                if (drv.Row.Table.Columns.Contains(fieldName)) return drv.Row.RowState == DataRowState.Deleted ? null : drv[fieldName];
+            }
+            else
+            {
+                var pd = GetProperty(fieldName);
+                if (pd != null) return pd.GetValue(row);
+            }
+            unbound.TryGetValue(Tuple.Create(row, fieldName), out object v);
+            var col = Columns.ColumnByFieldName(fieldName);
+            if (col != null && CustomUnboundColumnData != null)
+            {
+                var e = new CustomColumnDataEventArgs(col, GetDataSourceRowIndex(rowHandle), v, true);
+                CustomUnboundColumnData(this, e);
+                v = e.Value;
+            }
+            return v;
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var row = GetRow(rowHandle);
+            if (row == null) return;
+            if (row is DataRowView drv && drv.Row.Table.Columns.Contains(fieldName))
+                drv.Row[fieldName] = value ?? DBNull.Value;
+            else
+            {
+                var pd = row is DataRowView ? null : GetProperty(fieldName);
+                if (pd != null && !pd.IsReadOnly) pd.SetValue(row, value);
+                else unbound[Tuple.Create(row, fieldName)] = value;
+                if (Grid != null && rowHandle < Grid.Rows.Count) Grid.InvalidateRow(rowHandle);
+            }
+            var col = Columns.ColumnByFieldName(fieldName);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col, value));
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
+        public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
+        public void SetFocusedValue(object value) => SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            if (column == null) return "";
+            object v = GetRowCellValue(rowHandle, column);
+            var e = new CustomColumnDisplayTextEventArgs(column, v, column.DisplayFormat.GetDisplayText(v), GetDataSourceRowIndex(rowHandle));
+            CustomColumnDisplayText?.Invoke(this, e);
+            return e.DisplayText;
+        }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
+        public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
+
+        public void SelectRow(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = true; }
+        public void UnselectRow(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = false; }
+        public void SelectAll() => Grid?.SelectAll();
+        public void ClearSelection() => Grid?.ClearSelection();
+        public bool IsRowSelected(int rowHandle) { var g = Grid; return g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && g.Rows[rowHandle].Selected; }
+        public int SelectedRowsCount => GetSelectedRows().Length;
+
+        public int[] GetSelectedRows()
+        {
+            var g = Grid;
+            var rows = g == null ? new int[0] : g.Rows.Cast<DataGridViewRow>().Where(r => r.Selected).Select(r => r.Index).OrderBy(i => i).ToArray();
+            if (rows.Length == 0 && IsValidRowHandle(FocusedRowHandle) && (g == null || g.Rows.Count == 0)) rows = new[] { FocusedRowHandle };
+            return rows;
+        }
+
+        public void DeleteRow(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            if (row is DataRowView drv) drv.Row.Delete();
+            else if (row != null && !List.IsFixedSize && !List.IsReadOnly) List.RemoveAt(rowHandle);
+            RefreshData();
+        }
+
+        public void DeleteSelectedRows()
+        {
+            foreach (int h in GetSelectedRows().OrderByDescending(i => i)) DeleteRow(h);
+        }
+
+        public virtual void AddNewRow()
+        {
+            var list = List;
+            int handle = GridControl.InvalidRowHandle;
+            if (list is DataView dv)
+            {
+                var r = dv.Table.NewRow();
+                dv.Table.Rows.Add(r);
+                for (int i = 0; i < dv.Count; i++) if (dv[i].Row == r) handle = i;
+            }
+            else if (list is IBindingList bl && bl.AllowNew) { bl.AddNew(); handle = bl.Count - 1; }
+            RefreshData();
+            if (handle != GridControl.InvalidRowHandle) { FocusedRowHandle = handle; OnInitNewRow(handle); }
+        }
+
+        protected virtual void OnInitNewRow(int rowHandle) { }
+
+        public bool CloseEditor() { var g = Grid; return g == null || g.EndEdit(); }
+        public void HideEditor() => Grid?.CancelEdit();
+        public void ShowEditor() => Grid?.BeginEdit(true);
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            var e = new ValidateRowEventArgs(FocusedRowHandle, GetFocusedRow());
+            ValidateRow?.Invoke(this, e);
+            if (!e.Valid) return false;
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, GetFocusedRow()));
+            return true;
+        }
+        public void CancelUpdateCurrentRow() => Grid?.CancelEdit();
+
+        public void MoveFirst() => FocusedRowHandle = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
+        public void MoveLast() => FocusedRowHandle = RowCount - 1;
+        public void MoveLastVisible() => MoveLast();
+        public void MoveNext() { if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
+        public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
+        public void MoveBy(int delta) => FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, FocusedRowHandle + delta));
+
+        public void ClearColumnsFilter() { if (List is DataView dv && ActiveFilterEnabled) ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+        public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) c.SortOrder = DevExpress.Data.ColumnSortOrder.None; }
+        public void BestFitColumns() => Grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+        public void BestFitColumns(bool visibleRowsOnly) => BestFitColumns();
+        public void RefreshRow(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.InvalidateRow(rowHandle); }
+
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            var list = List;
+            if (list == null) return;
+            int i = 0;
+            foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list))
+                Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.Name, VisibleIndex = i++ });
+        }
+
+        public override void EndInit() { base.EndInit(); if (initCount == 0) ColumnsChanged(); }
+
+        public override void RefreshData()
+        {
+            var g = Grid;
+            if (g == null || GridControl.DataSource == null || g.BindingContext == null) { g?.Invalidate(); return; }
+            if (g.BindingContext[GridControl.DataSource, GridControl.DataMember] is CurrencyManager cm) cm.Refresh();
+            g.Invalidate();
+        }
+
+        internal void ColumnsChanged()
+        {
+            if (initCount == 0 && GridControl != null && GridControl.MainView == this && wired == GridControl.Grid) BuildColumns();
+        }
+
+        /// <summary>Binds the DataGridView to the grid's data and this view's visible columns.</summary>
+        internal void Rebuild()
+        {
+            var g = Grid;
+            if (g == null) return;
+            if (wired != g) Wire(g);
+            rebuilding = true;
+            try
+            {
+                g.DataSource = null;
+                BuildColumns();
+                g.DataMember = GridControl.DataMember;
+                g.DataSource = GridControl.DataSource;
+            }
+            finally { rebuilding = false; }
+            int count = RowCount;
+            int handle = count == 0 ? GridControl.InvalidRowHandle : (focused >= 0 && focused < count ? focused : 0);
+            SetFocus(handle, true);
+        }
+
+        internal virtual bool Editable2 => true;
+        internal virtual bool MultiSelect2 => false;
+
+        void BuildColumns()
+        {
+            var g = Grid;
+            g.Columns.Clear();
+            g.ReadOnly = !Editable2;
+            g.MultiSelect = MultiSelect2;
+            foreach (var c in VisibleColumns)
+            {
+                var type = c.ColumnType;
+                DataGridViewColumn dc = type == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                dc.DataPropertyName = c.FieldName;
+                dc.HeaderText = c.Caption;
+                dc.Width = Math.Max(c.Width, 5);
+                dc.Tag = c;
+                dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                dc.Frozen = false;
+                dc.SortMode = c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+                if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString)) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
+                dc.DefaultCellStyle.Alignment = Align(c.AppearanceCell.TextOptions.HAlignment);
+                dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment);
+                g.Columns.Add(dc);
+            }
+        }
+
+        static DataGridViewContentAlignment Align(HorzAlignment h) =>
+            h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+
+        internal GridColumn ColumnAt(int dgvColumn)
+        {
+            var g = Grid;
+            return g != null && dgvColumn >= 0 && dgvColumn < g.Columns.Count ? g.Columns[dgvColumn].Tag as GridColumn : null;
+        }
+
+        void Wire(DataGridView g)
+        {
+            wired = g;
+            g.CurrentCellChanged += (s, e) =>
+            {
+                if (rebuilding || g.CurrentCell == null) return;
+                var col = ColumnAt(g.CurrentCell.ColumnIndex);
+                if (col != FocusedColumn) { var prev = FocusedColumn; FocusedColumn = col; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, col)); }
+                if (g.CurrentCell.RowIndex != focused) SetFocus(g.CurrentCell.RowIndex, false);
+            };
+            g.CellValueChanged += (s, e) => { if (!rebuilding && e.RowIndex >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex), g[e.ColumnIndex, e.RowIndex].Value)); };
+            g.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (g.CurrentCell != null && CellValueChanging != null)
+                    CellValueChanging(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), g.CurrentCell.EditedFormattedValue));
+                if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            g.CellBeginEdit += (s, e) => { var ce = new CancelEventArgs(); ShowingEditor?.Invoke(this, ce); e.Cancel = ce.Cancel; };
+            g.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
+            g.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
+            g.DataError += (s, e) => e.ThrowException = false;
+            g.CellFormatting += (s, e) => OnCellFormatting(e);
+            g.CellPainting += (s, e) =>
+            {
+                if (CustomDrawCell == null || e.RowIndex < 0 || ColumnAt(e.ColumnIndex) == null) return;
+                var a = new AppearanceObject { ForeColor = e.CellStyle.ForeColor, BackColor = e.CellStyle.BackColor, Font = e.CellStyle.Font };
+                var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, ColumnAt(e.ColumnIndex), e.Value, e.FormattedValue?.ToString());
+                CustomDrawCell(this, args);
+                if (args.Handled) e.Handled = true;
+            };
+            g.Click += (s, e) => RaiseClick(e);
+            g.DoubleClick += (s, e) => RaiseDoubleClick(e is MouseEventArgs ? e : new MouseEventArgs(Control.MouseButtons, 2, g.PointToClient(Control.MousePosition).X, g.PointToClient(Control.MousePosition).Y, 0));
+            g.MouseDown += (s, e) => RaiseMouseDown(e);
+            g.MouseUp += (s, e) => { RaiseMouseUp(e); OnGridMouseUp(e); };
+            g.MouseMove += (s, e) => RaiseMouseMove(e);
+            g.MouseEnter += (s, e) => RaiseMouseEnter(e);
+            g.MouseLeave += (s, e) => RaiseMouseLeave(e);
+            g.KeyDown += (s, e) => RaiseKeyDown(e);
+            g.KeyUp += (s, e) => RaiseKeyUp(e);
+            g.KeyPress += (s, e) => RaiseKeyPress(e);
+            g.GotFocus += (s, e) => RaiseGotFocus(e);
+            g.LostFocus += (s, e) => RaiseLostFocus(e);
+            g.CellMouseClick += (s, e) => OnCellMouseClick(e);
+            WireDrag(g);
+        }
+
+        /// <summary>Row drag and drop for a view given a DragDropBehavior: the dragged data is the selected row handles.</summary>
+        void WireDrag(DataGridView g)
+        {
+            Point down = Point.Empty;
+            DevExpress.Utils.DragDrop.DragDropBehavior Behavior() => DevExpress.Utils.Behaviors.BehaviorManager.Find<DevExpress.Utils.DragDrop.DragDropBehavior>(this);
+            g.MouseDown += (s, e) => down = e.Button == MouseButtons.Left && g.HitTest(e.X, e.Y).RowIndex >= 0 ? e.Location : Point.Empty;
+            g.MouseMove += (s, e) =>
+            {
+                var b = Behavior();
+                if (down.IsEmpty || e.Button != MouseButtons.Left || b == null || !b.AllowDrag) return;
+                if (Math.Abs(e.X - down.X) < SystemInformation.DragSize.Width && Math.Abs(e.Y - down.Y) < SystemInformation.DragSize.Height) return;
+                down = Point.Empty;
+                g.AllowDrop = b.AllowDrop;
+                g.DoDragDrop(new DataObject(typeof(int[]).FullName, new DragRows { View = this, Rows = GetSelectedRows() }), DragDropEffects.Move);
+            };
+            DevExpress.Utils.DragDrop.DragOverEventArgs Args(DragEventArgs e, DevExpress.Utils.DragDrop.DragOverEventArgs a)
+            {
+                var rows = e.Data.GetData(typeof(int[]).FullName) as DragRows;
+                var pt = g.PointToClient(new Point(e.X, e.Y));
+                var t = g.HitTest(pt.X, pt.Y);
+                a.Data = rows?.Rows; a.Source = rows?.View; a.Target = this; a.Location = pt; a.Cursor = Cursors.Default;
+                a.Action = rows == null ? DevExpress.Utils.DragDrop.DragDropActions.None : DevExpress.Utils.DragDrop.DragDropActions.Move;
+                a.InsertType = t.RowIndex < 0 ? DevExpress.Utils.DragDrop.InsertType.After
+                    : pt.Y < g.GetRowDisplayRectangle(t.RowIndex, false).Top + g.Rows[t.RowIndex].Height / 2 ? DevExpress.Utils.DragDrop.InsertType.Before : DevExpress.Utils.DragDrop.InsertType.After;
+                return a;
+            }
+            g.DragOver += (s, e) =>
+            {
+                var b = Behavior();
+                if (b == null || !b.AllowDrop) { e.Effect = DragDropEffects.None; return; }
+                var a = Args(e, new DevExpress.Utils.DragDrop.DragOverEventArgs());
+                b.Events?.RaiseDragOver(b, a);
+                e.Effect = a.Action == DevExpress.Utils.DragDrop.DragDropActions.None || a.InsertType == DevExpress.Utils.DragDrop.InsertType.None ? DragDropEffects.None : DragDropEffects.Move;
+            };
+            g.DragDrop += (s, e) =>
+            {
+                var b = Behavior();
+                if (b == null) return;
+                b.Events?.RaiseDragDrop(b, (DevExpress.Utils.DragDrop.DragDropEventArgs)Args(e, new DevExpress.Utils.DragDrop.DragDropEventArgs()));
+            };
+            g.HandleCreated += (s, e) => { var b = Behavior(); if (b != null) g.AllowDrop = b.AllowDrop; };
+        }
+
+        class DragRows
+        {
+            public ColumnView View;
+            public int[] Rows;
+        }
+
+        protected virtual void OnGridMouseUp(MouseEventArgs e) { }
+        internal virtual void OnCellMouseClick(DataGridViewCellMouseEventArgs e) { }
+
+        internal virtual void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            var col = ColumnAt(e.ColumnIndex);
+            if (col == null || e.RowIndex < 0) return;
+            if (GetProperty(col.FieldName) == null) e.Value = GetRowCellValue(e.RowIndex, col);
+            if (CustomColumnDisplayText != null)
+            {
+                var a = new CustomColumnDisplayTextEventArgs(col, e.Value, col.DisplayFormat.GetDisplayText(e.Value), GetDataSourceRowIndex(e.RowIndex));
+                CustomColumnDisplayText(this, a);
+                e.Value = a.DisplayText;
+                e.FormattingApplied = true;
+            }
+        }
+    }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class FocusedColumnChangedEventArgs : EventArgs
+    {
+        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn) { PrevFocusedColumn = prevFocusedColumn; FocusedColumn = focusedColumn; }
+        public GridColumn PrevFocusedColumn { get; }
+        public GridColumn FocusedColumn { get; }
+    }
+    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class RowEventArgs : EventArgs
+    {
+        public RowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void RowEventHandler(object sender, RowEventArgs e);
+
+    public class RowObjectEventArgs : RowEventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) : base(rowHandle) { Row = row; }
+        public object Row { get; }
+    }
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+
+    public class ValidateRowEventArgs : RowObjectEventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+    }
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+
+    public class ColumnEventArgs : EventArgs
+    {
+        public ColumnEventArgs(GridColumn column) { Column = column; }
+        public GridColumn Column { get; }
+    }
+    public delegate void ColumnEventHandler(object sender, ColumnEventArgs e);
+
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex)
+        { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+        public string DisplayText { get; set; }
+        public int ListSourceRowIndex { get; }
+        public int GroupRowHandle => 0;
+        public bool IsForGroupRow => false;
+    }
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object value, bool isGetData)
+        { Column = column; ListSourceRowIndex = listSourceRowIndex; Value = value; IsGetData = isGetData; }
+        public GridColumn Column { get; }
+        public int ListSourceRowIndex { get; }
+        public object Value { get; set; }
+        public bool IsGetData { get; }
+        public bool IsSetData => !IsGetData;
+    }
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
+    public class CustomDrawEventArgs : EventArgs
+    {
+        public CustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance) { Graphics = graphics; Bounds = bounds; Appearance = appearance; }
+        public Graphics Graphics { get; }
+        public DevExpress.Utils.Drawing.GraphicsCache Cache => new DevExpress.Utils.Drawing.GraphicsCache(Graphics);
+        public Rectangle Bounds { get; }
+        public AppearanceObject Appearance { get; }
+        public bool Handled { get; set; }
+        public void DefaultDraw() { }
+    }
+
+    public class RowCellCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
+            : base(graphics, bounds, appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public string DisplayText { get; set; }
+    }
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
+    public class RowObjectCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public RowObjectCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(graphics, bounds, appearance) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
+
+    public class ColumnViewAppearances
+    {
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject Empty { get; } = new AppearanceObject();
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+        public AppearanceObject FilterPanel { get; } = new AppearanceObject();
+        public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
+    }
+
+    public class ColumnViewOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AutoPopulateColumns { get; set; } = true;
+        public bool AutoSelectAllInEditor { get; set; } = true;
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
+        public DefaultBoolean AllowPixelScrolling { get; set; }
+    }
+
+    public class ColumnViewOptionsFind
+    {
+        public bool AllowFindPanel { get; set; } = true;
+        public bool ShowSearchNavButtons { get; set; } = true;
+        public string FindNullPrompt { get; set; }
+    }
+}

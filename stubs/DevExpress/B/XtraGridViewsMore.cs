@@ -1,0 +1,224 @@
+// Stand-in for DevExpress (DevExpress.XtraGrid.Views.BandedGrid, .Tile, .Card, .Layout): these views show and work like the grid view
+// on the bound list; bands, tiles and cards keep what the code sets.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.TableLayout;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class BandedGridColumn : GridColumn
+    {
+        public GridBand OwnerBand { get; internal set; }
+        public int RowIndex { get; set; }
+        public int ColVIndex { get; set; }
+        public bool AutoFillDown { get; set; }
+    }
+
+    public class BandedGridColumnCollection : List<BandedGridColumn>
+    {
+        readonly GridBand band;
+        internal BandedGridColumnCollection(GridBand band) { this.band = band; }
+        public new void Add(BandedGridColumn column) { column.OwnerBand = band; base.Add(column); }
+        public void AddRange(BandedGridColumn[] columns) { foreach (var c in columns) Add(c); }
+    }
+
+    public class OptionsBand
+    {
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool ShowCaption { get; set; } = true;
+    }
+
+    public class GridBand
+    {
+        public GridBand() { Columns = new BandedGridColumnCollection(this); Children = new GridBandCollection(); }
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public int Width { get; set; } = 75;
+        public int MinWidth { get; set; }
+        public bool Visible { get; set; } = true;
+        public int VisibleIndex { get; set; }
+        public int RowCount { get; set; } = 1;
+        public object Tag { get; set; }
+        public FixedStyle Fixed { get; set; }
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public OptionsBand OptionsBand { get; } = new OptionsBand();
+        public BandedGridColumnCollection Columns { get; }
+        public GridBandCollection Children { get; }
+    }
+
+    public class GridBandCollection : List<GridBand>
+    {
+        public void AddRange(GridBand[] bands) => base.AddRange(bands);
+        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
+    }
+
+    public class BandedGridViewAppearances : GridViewAppearances
+    {
+        public AppearanceObject BandPanel { get; } = new AppearanceObject();
+        public AppearanceObject BandPanelBackground { get; } = new AppearanceObject();
+    }
+
+    public class BandedGridView : GridView
+    {
+        public BandedGridView() { }
+        public BandedGridView(GridControl grid) : base(grid) { }
+        public GridBandCollection Bands { get; } = new GridBandCollection();
+        public new BandedGridViewAppearances Appearance { get; } = new BandedGridViewAppearances();
+        public int BandPanelRowHeight { get; set; } = -1;
+        public int MinBandPanelRowCount { get; set; } = 1;
+
+        public new BandedGridHitInfo CalcHitInfo(Point pt)
+        {
+            var hi = base.CalcHitInfo(pt);
+            return new BandedGridHitInfo { View = hi.View, HitPoint = hi.HitPoint, RowHandle = hi.RowHandle, Column = hi.Column, HitTest = hi.HitTest, Band = (hi.Column as BandedGridColumn)?.OwnerBand };
+        }
+        public new BandedGridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+    }
+
+    public class AdvBandedGridView : BandedGridView
+    {
+        public AdvBandedGridView() { }
+        public AdvBandedGridView(GridControl grid) : base(grid) { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
+{
+    public class BandedGridHitInfo : GridHitInfo
+    {
+        public DevExpress.XtraGrid.Views.BandedGrid.GridBand Band { get; set; }
+        public bool InBandPanel => false;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Tile
+{
+    public enum TileViewLayoutMode { Default, List, Kanban }
+    public enum TileViewOrientation { Default, Horizontal, Vertical }
+
+    public class TileViewItemElementAppearances
+    {
+        public AppearanceObject Normal { get; } = new AppearanceObject();
+        public AppearanceObject Hovered { get; } = new AppearanceObject();
+        public AppearanceObject Pressed { get; } = new AppearanceObject();
+        public AppearanceObject Selected { get; } = new AppearanceObject();
+    }
+
+    public class TileItemElementImageOptions
+    {
+        public DevExpress.XtraEditors.TileItemContentAlignment ImageAlignment { get; set; }
+        public DevExpress.XtraEditors.TileItemImageScaleMode ImageScaleMode { get; set; }
+        public Size ImageSize { get; set; }
+    }
+
+    public class TileViewItemElement
+    {
+        public GridColumn Column { get; set; }
+        public string Text { get; set; }
+        public int RowIndex { get; set; }
+        public int ColumnIndex { get; set; }
+        public DevExpress.XtraEditors.TileItemContentAlignment TextAlignment { get; set; }
+        public TileItemElementImageOptions ImageOptions { get; } = new TileItemElementImageOptions();
+        public TileViewItemElementAppearances Appearance { get; } = new TileViewItemElementAppearances();
+    }
+
+    public class TileViewItemElementCollection : List<TileViewItemElement> { }
+
+    public class TileViewOptionsTiles
+    {
+        public Size ItemSize { get; set; } = new Size(248, 120);
+        public int IndentBetweenItems { get; set; } = -1;
+        public int IndentBetweenGroups { get; set; } = -1;
+        public Padding Padding { get; set; }
+        public Padding ItemPadding { get; set; }
+        public HorzAlignment HorizontalContentAlignment { get; set; }
+        public VertAlignment VerticalContentAlignment { get; set; }
+        public int ColumnCount { get; set; }
+        public int RowCount { get; set; }
+        public Orientation Orientation { get; set; }
+        public TileViewLayoutMode LayoutMode { get; set; }
+    }
+
+    public class TileView : ColumnView
+    {
+        public TileView() { }
+        public TileView(GridControl grid) : base(grid) { }
+        public TileViewOptionsTiles OptionsTiles { get; } = new TileViewOptionsTiles();
+        public TileViewItemElementCollection TileTemplate { get; } = new TileViewItemElementCollection();
+        public List<TableRowDefinition> TileRows { get; } = new List<TableRowDefinition>();
+        public List<TableColumnDefinition> TileColumns { get; } = new List<TableColumnDefinition>();
+        public List<TableSpan> TileSpans { get; } = new List<TableSpan>();
+        public ColumnViewAppearances Appearance { get; } = new ColumnViewAppearances();
+        public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
+        public event TileViewItemClickEventHandler ItemClick;
+
+        public DevExpress.XtraGrid.Views.Tile.ViewInfo.TileViewHitInfo CalcHitInfo(Point pt)
+        {
+            var hi = new DevExpress.XtraGrid.Views.Tile.ViewInfo.TileViewHitInfo();
+            var g = Grid;
+            if (g == null) return hi;
+            var t = g.HitTest(pt.X, pt.Y);
+            if (t.Type == DataGridViewHitTestType.Cell) { hi.RowHandle = t.RowIndex; hi.Column = ColumnAt(t.ColumnIndex); }
+            return hi;
+        }
+
+        internal override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ItemClick?.Invoke(this, new TileViewItemClickEventArgs(new TileViewItem(this, e.RowIndex)));
+        }
+    }
+
+    /// <summary>One tile: the row it shows; the indexer reads a field of that row.</summary>
+    public class TileViewItem
+    {
+        readonly TileView view;
+        public TileViewItem(TileView view, int rowHandle) { this.view = view; RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public object this[string fieldName] => view.GetRowCellValue(RowHandle, fieldName);
+    }
+
+    public class TileViewItemClickEventArgs : EventArgs
+    {
+        public TileViewItemClickEventArgs(TileViewItem item) { Item = item; }
+        public TileViewItem Item { get; }
+    }
+    public delegate void TileViewItemClickEventHandler(object sender, TileViewItemClickEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Tile.ViewInfo
+{
+    public class TileViewHitInfo
+    {
+        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+        public GridColumn Column { get; set; }
+        public bool InItem => RowHandle >= 0;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Card
+{
+    public class CardView : ColumnView
+    {
+        public CardView() { }
+        public CardView(GridControl grid) : base(grid) { }
+        public ColumnViewAppearances Appearance { get; } = new ColumnViewAppearances();
+        public string CardCaptionFormat { get; set; }
+        public int CardWidth { get; set; } = 200;
+    }
+
+    public class CardCaptionCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public CardCaptionCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(graphics, bounds, appearance) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public string CardCaption { get; set; }
+    }
+}
