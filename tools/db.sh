@@ -20,8 +20,14 @@ GRANT ALL PRIVILEGES ON zenrorel01.* TO 'zenrorel'@'localhost';
 GRANT ALL PRIVILEGES ON zenrorel01.* TO 'zenrorel'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL
+# CI starts from a fresh database; elsewhere the schema is loaded into an empty database, and run again
+# (its statements only add what is missing) when the schema files change.
+[ "${CI:-}" = "true" ] && mariadb -uroot -e "DROP DATABASE zenrorel01; CREATE DATABASE zenrorel01 CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;"
+sum=$(cat "$top"/001_iProCloud/db/*.sql 2>/dev/null | md5sum | cut -c1-32)
+mark=/var/lib/mysql/zenrorel01.schema
 tables=$(mariadb -uroot -N -e "SELECT COUNT(*) FROM information_schema.tables WHERE table_schema='zenrorel01'")
-if [ "$tables" = "0" ]; then
+if [ "$tables" = "0" ] || [ "$(cat $mark 2>/dev/null)" != "$sum" ]; then
   for f in "$top"/001_iProCloud/db/*.sql; do [ -f "$f" ] && mariadb -uroot zenrorel01 < "$f"; done
+  echo "$sum" > $mark
 fi
 exit 0

@@ -57,7 +57,7 @@ namespace welroRen
 
         public static void SelectDoctor()
         {
-            using (MySqlConnection conn = new MySqlConnection(VariableMgr.DentopConnectionString.ConnectionString))
+            using (MySqlConnection conn = new MySqlConnection(VariableMgr.ZenrorelConnectionString.ConnectionString))
             {
                 try
                 {

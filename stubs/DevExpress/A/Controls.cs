@@ -19,6 +19,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum StyleIndeterminate { Grayed, Unchecked }
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class EditorButtonImageOptions
     {
@@ -142,12 +143,11 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>Raised when an item's CheckState changes.</summary>
         public event EventHandler ItemChanged;
         protected override void InsertItem(int index, CheckedListBoxItem item) { item.Owner = (s, e) => ItemChanged?.Invoke(s, e); base.InsertItem(index, item); }
-        public void Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public void Add(object value) => base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
         public void Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
         public void Add(object value, string description) => Add(new CheckedListBoxItem(value, description));
         public void Add(object value, string description, CheckState checkState, bool enabled) => Add(new CheckedListBoxItem(value, description, checkState, enabled));
         public List<object> GetCheckedValues() { var l = new List<object>(); foreach (var i in this) if (i.CheckState == CheckState.Checked) l.Add(i.Value); return l; }
-        public CheckedListBoxItem this[object value] { get { foreach (var i in this) if (Equals(i.Value, value)) return i; return null; } }
     }
 
     public class LookUpColumnInfo

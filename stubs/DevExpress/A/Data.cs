@@ -45,6 +45,20 @@ namespace DevExpress.XtraEditors.Mask
 namespace DevExpress.Data
 {
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+
+    public class SelectionChangedEventArgs : EventArgs
+    {
+        public SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
+        public System.ComponentModel.CollectionChangeAction Action { get; }
+        public int ControllerRow { get; }
+    }
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+
+    /// <summary>The key of a group row: the data row its children start at.</summary>
+    public class GroupRowInfo
+    {
+        public int ChildControllerRow { get; set; }
+    }
 }
 
 namespace DevExpress.Data.Filtering

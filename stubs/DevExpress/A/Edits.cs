@@ -127,6 +127,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         protected override Size DefaultSize => new Size(100, 20);
+        /// <summary>Raised when the mouse wheel spins the value.</summary>
+        public event SpinEventHandler Spin;
         protected override Control CreateInner()
         {
             var t = new TextBoxMaskBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
@@ -587,21 +589,13 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < n; i++) p.Controls[i].SetBounds(i % cols * w + 2, i / cols * h, w - 2, Math.Min(h, Math.Max(Font.Height + 6, 20)) + (h > 24 ? (h - 24) / 2 : 0) * 0);
         }
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutItems(); }
-        protected override void UpdateInner()
-        {
-            selectedIndex = Properties.Items.GetItemIndexByValue(EditValue);
-            if (Inner is Panel p) foreach (RadioButton rb in p.Controls) rb.Checked = (int)rb.Tag == selectedIndex;
-        }
+        protected override void UpdateInner() => UpdateRadios();
         public int SelectedIndex
         {
             get => selectedIndex;
-            set
-            {
-                if (value == selectedIndex) return;
-                if (SetEditValue(value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null)) { selectedIndex = value; UpdateRadios(); Properties.RaiseSelectedIndexChanged(this); }
-            }
+            set { if (value != selectedIndex) SetEditValue(value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null); }
         }
-        void UpdateRadios() { if (Inner is Panel p) foreach (RadioButton rb in p.Controls) rb.Checked = (int)rb.Tag == selectedIndex; }
+        void UpdateRadios() { int i = Properties.Items.GetItemIndexByValue(EditValue); if (Inner is Panel p) foreach (RadioButton rb in p.Controls) rb.Checked = (int)rb.Tag == i; }
         protected override void OnEditValueChanged()
         {
             int old = selectedIndex;
@@ -671,8 +665,8 @@ namespace DevExpress.XtraEditors
             if (EditValue != null) foreach (var v in EditValue.ToString().Split(Properties.SeparatorChar)) set.Add(v.Trim());
             bool old = Syncing; Syncing = true;
             foreach (var i in Properties.Items) i.CheckState = set.Contains(Convert.ToString(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
-            Syncing = old;
             if (MaskBox != null) MaskBox.Text = DisplayText;
+            Syncing = old;
         }
         public override string DisplayText
         {

@@ -89,7 +89,6 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml }
     public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Delete) { } }
     public class SearchButton : EditorButton { public SearchButton() : base(ButtonPredefines.Glyph) { } }
 
@@ -109,7 +108,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public class RepositoryItemRichTextEdit : RepositoryItemMemoEdit
     {
-        public DocumentFormat DocumentFormat { get; set; }
+        public DevExpress.XtraRichEdit.DocumentFormat DocumentFormat { get; set; }
         public int MaxHeight { get; set; }
         public bool ShowCaretInReadOnly { get; set; } = true;
         public override BaseEdit CreateEditor() => new RichTextEdit();

@@ -243,7 +243,6 @@ namespace DevExpress.XtraEditors.Repository
         public void PopulateColumns() { }
         public override BaseEdit CreateEditor() => new LookUpEdit(this);
     }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemLookUpEditBase
     {
@@ -365,6 +364,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Padding ContentPadding { get; set; }
+        public Point Offset { get; set; }
         public string Text { get; set; }
     }
 

@@ -26,4 +26,6 @@ namespace DevExpress.Utils.Svg
         public static SvgImage FromFile(string path) { using (var s = File.OpenRead(path)) return new SvgImage(s); }
         public static SvgImage FromStream(Stream stream) => new SvgImage(stream);
     }
+
+    public class SvgImageInfo { }
 }

@@ -130,25 +130,30 @@ namespace DevExpress.Utils
     }
     public enum ToolTipLocation { Default, BottomCenter, BottomLeft, BottomRight, TopCenter, TopLeft, TopRight, LeftCenter, RightCenter }
 
-    /// <summary>SVG images by index and by name.</summary>
-    public class SvgImageCollection : Component, ISupportInitialize
+    /// <summary>Images of type TImage by index and by name.</summary>
+    public class ImageCollection<TImage, TInfo> : Component, ISupportInitialize where TImage : class
     {
-        readonly List<Svg.SvgImage> images = new List<Svg.SvgImage>();
+        readonly List<TImage> images = new List<TImage>();
         readonly List<string> names = new List<string>();
-        public SvgImageCollection() { }
-        public SvgImageCollection(IContainer container) { container?.Add(this); }
         public Size ImageSize { get; set; } = new Size(16, 16);
         public int Count => images.Count;
-        public Svg.SvgImage this[int index] => index >= 0 && index < images.Count ? images[index] : null;
-        public Svg.SvgImage this[string name] => this[names.IndexOf(name)];
-        public void Add(string name, Svg.SvgImage image) { names.Add(name); images.Add(image); }
-        public void Add(Svg.SvgImage image) => Add("", image);
-        /// <summary>An image from resources: an SvgImage or its bytes.</summary>
-        public void Add(string name, object image) => Add(name, image as Svg.SvgImage ?? (image is byte[] b ? new Svg.SvgImage(new System.IO.MemoryStream(b)) : null));
-        /// <summary>A built-in image by its URI (not available here: the entry stays empty).</summary>
-        public void Add(string name, string imageUri) => Add(name, (Svg.SvgImage)null);
+        public TImage this[int index] => index >= 0 && index < images.Count ? images[index] : null;
+        public TImage this[string name] => this[names.IndexOf(name)];
+        public void Add(string name, TImage image) { names.Add(name); images.Add(image); }
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    /// <summary>SVG images by index and by name.</summary>
+    public class SvgImageCollection : ImageCollection<Svg.SvgImage, Svg.SvgImageInfo>
+    {
+        public SvgImageCollection() { }
+        public SvgImageCollection(IContainer container) { container?.Add(this); }
+        public void Add(Svg.SvgImage image) => base.Add("", image);
+        /// <summary>An image from resources: an SvgImage or its bytes.</summary>
+        public void Add(string name, object image) => base.Add(name, image as Svg.SvgImage ?? (image is byte[] b ? new Svg.SvgImage(new System.IO.MemoryStream(b)) : null));
+        /// <summary>A built-in image by its URI (not available here: the entry stays empty).</summary>
+        public void Add(string name, string imageUri) => base.Add(name, null);
     }
 
     public class SimpleContextButton

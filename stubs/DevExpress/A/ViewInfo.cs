@@ -19,6 +19,23 @@ namespace DevExpress.Utils.Drawing
         public Rectangle Bounds { get; set; }
         public ObjectState State { get; set; }
     }
+
+    public class GlyphElementInfoArgs : ObjectInfoArgs { }
+    public class SortedShapeObjectInfoArgs : ObjectInfoArgs { }
+    public class DrawElementInfo
+    {
+        public ObjectInfoArgs ElementInfo { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+    public class DrawElementInfoCollection : System.Collections.Generic.List<DrawElementInfo>
+    {
+        public DrawElementInfo Find(System.Type elementInfoType) => base.Find(e => elementInfoType.IsInstanceOfType(e.ElementInfo));
+    }
+}
+
+namespace DevExpress.Utils.Paint
+{
+    public class BorderPainter { }
 }
 
 namespace DevExpress.XtraEditors.Drawing

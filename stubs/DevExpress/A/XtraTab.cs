@@ -161,7 +161,7 @@ namespace DevExpress.XtraTab
                 else { base.Appearance = TabAppearance.Normal; SizeMode = TabSizeMode.Normal; }
             }
         }
-        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { if (value != null && value.PageVisible) SelectedTab = value; } }
+        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { if (value != null && value.PageVisible) { SelectedTab = value; RaiseChanged(); } } }
         public int SelectedTabPageIndex { get => TabPages.IndexOf(SelectedTabPage); set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; } }
         public void BeginInit() { }
         public void EndInit() { }

@@ -27,7 +27,10 @@ namespace DevExpress.XtraBars.Navigation
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class TabNavigationPage : NavigationPageBase { }
+    public class TabNavigationPage : NavigationPageBase
+    {
+        public bool PageVisible { get => Visible || (Parent as TabPane)?.SelectedPage != this; set { if (!value) Visible = false; } }
+    }
 
     public class TabPaneAppearances
     {
@@ -181,6 +184,8 @@ namespace DevExpress.XtraBars.Navigation
         public string Hint { get; set; }
         public int Height { get; set; }
         public AccordionContentContainer ContentContainer { get; set; }
+        public AccordionElementStateAppearance Appearance { get; } = new AccordionElementStateAppearance();
+        public bool VisibleInFooter { get; set; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
         public AccordionControlElementCollection Elements { get; }
         public AccordionControlElement OwnerElement { get; internal set; }
@@ -283,7 +288,7 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var el in elements)
             {
                 if (!el.Visible) continue;
-                var a = el.Style == ElementStyle.Group ? Appearance.Group.Default : Appearance.Item.Default;
+                var a = el.Appearance.Default.Options.UseFont || el.Appearance.Default.Options.UseForeColor ? el.Appearance.Default : el.Style == ElementStyle.Group ? Appearance.Group.Default : Appearance.Item.Default;
                 var n = new TreeNode(el.Text) { Tag = el };
                 if (a.Options.UseFont) n.NodeFont = a.Font;
                 if (a.Options.UseForeColor) n.ForeColor = a.ForeColor;

@@ -31,9 +31,12 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Controls.Add(Grid);
+            Grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= EditorKey; e.Control.KeyDown += EditorKey; };
         }
 
-        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
+        void EditorKey(object sender, KeyEventArgs e) => EditorKeyDown?.Invoke(this, e);
+
+        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; RefreshDataSource(); } }
         public BaseView MainView
         {
@@ -46,6 +49,17 @@ namespace DevExpress.XtraGrid
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public bool UseEmbeddedNavigator { get; set; }
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+        public ViewRepositoryCollection Views => ViewCollection;
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public bool IsFocused => ContainsFocus;
+        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
+        public event EventHandler DataSourceChanged;
+        public event KeyEventHandler EditorKeyDown;
+        public BaseView GetViewAt(Point pt) => ClientRectangle.Contains(pt) ? mainView : null;
+        public void ExportToXls(string filePath) => DevExpress.XtraPivotGrid.PivotGridControl.Export(Grid, filePath);
+        public void ExportToXlsx(string filePath) => ExportToXls(filePath);
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public void BeginInit() => init++;
@@ -61,6 +75,12 @@ namespace DevExpress.XtraGrid
             if (init > 0) return;
             if (mainView is ColumnView cv) cv.Rebuild();
         }
+    }
+
+    public class ControlNavigator
+    {
+        public string Name { get; set; }
+        public Padding Margin { get; set; }
     }
 
     public class ViewRepositoryCollection : List<BaseView>
@@ -110,9 +130,9 @@ namespace DevExpress.XtraGrid
         public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
-    public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
+    public class GridColumnSummaryItemCollection : List<GridSummaryItem>
     {
-        public void AddRange(GridColumnSummaryItem[] items) => base.AddRange(items);
+        public void AddRange(GridSummaryItem[] items) => base.AddRange(items);
     }
 
     public class GridGroupSummaryItemCollection : List<GridSummaryItem>

@@ -32,6 +32,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
+        public bool ImmediateUpdateAutoFilter { get; set; } = true;
     }
 
     public class OptionsColumnEditForm
@@ -40,6 +41,14 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get; set; }
         public string Caption { get; set; }
         public int ColumnSpan { get; set; } = 1;
+        public bool UseEditorColRowSpan { get; set; } = true;
+    }
+
+    public class GridColumnImageOptions
+    {
+        public System.Drawing.StringAlignment Alignment { get; set; }
+        public System.Drawing.Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
     }
 
     public class GridColumn : Component
@@ -78,7 +87,10 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public GridColumnSummaryItemCollection Summary { get; }
-        public GridColumnSummaryItem SummaryItem => Summary.FirstOrDefault();
+        public GridColumnSummaryItem SummaryItem => Summary.OfType<GridColumnSummaryItem>().FirstOrDefault();
+        public int ColumnHandle => AbsoluteIndex;
+        public string CustomizationCaption { get; set; }
+        public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
         public string SummaryText => SummaryItem?.SummaryValue?.ToString() ?? "";
         public FixedStyle Fixed { get; set; }
         public ColumnGroupInterval GroupInterval { get; set; }

@@ -78,6 +78,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridGroupRowInfo : GridRowInfo
     {
         public string GroupText { get; set; }
+        public string GroupValueText { get; set; }
+        public object RowKey { get; set; }
         public object EditValue { get; set; }
         public GridColumn Column { get; set; }
     }

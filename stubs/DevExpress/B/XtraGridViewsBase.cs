@@ -27,6 +27,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDetailView => false;
         public BaseView ParentView => null;
         public bool IsLoading => false;
+        public int RowCount => (this as ColumnView)?.DataRowCountInternal ?? 0;
+        public int DetailHeight { get; set; } = 350;
+        public bool SynchronizeClones { get; set; } = true;
         protected int initCount;
 
         public event EventHandler Click, DoubleClick, GotFocus, LostFocus, DataSourceChanged, Layout;
@@ -70,14 +73,16 @@ namespace DevExpress.XtraGrid.Views.Base
         DataGridView wired;
         readonly Dictionary<Tuple<object, string>, object> unbound = new Dictionary<Tuple<object, string>, object>();
 
-        public ColumnView() { Columns = new GridColumnCollection(this); }
+        public ColumnView() { Columns = CreateColumns(); }
+        protected virtual GridColumnCollection CreateColumns() => new GridColumnCollection(this);
         public ColumnView(GridControl grid) : this() { GridControl = grid; }
 
         public GridColumnCollection Columns { get; }
         public object DataSource => GridControl?.List;
         internal IList List => GridControl?.List;
         internal DataGridView Grid => GridControl?.Grid;
-        public int RowCount => List?.Count ?? 0;
+        public new int RowCount => List?.Count ?? 0;
+        internal int DataRowCountInternal => RowCount;
         public int DataRowCount => RowCount;
         public GridColumn FocusedColumn { get; set; }
         public string ActiveFilterString
@@ -303,6 +308,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveLastVisible() => MoveLast();
         public void MoveNext() { if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
+        public void MakeRowVisible(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && !g.Rows[rowHandle].Displayed) g.FirstDisplayedScrollingRowIndex = rowHandle; }
         public void MoveBy(int delta) => FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, FocusedRowHandle + delta));
 
         public void ClearColumnsFilter() { if (List is DataView dv && ActiveFilterEnabled) ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
@@ -435,6 +441,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.GotFocus += (s, e) => RaiseGotFocus(e);
             g.LostFocus += (s, e) => RaiseLostFocus(e);
             g.CellMouseClick += (s, e) => OnCellMouseClick(e);
+            g.SelectionChanged += (s, e) => { if (!rebuilding) OnSelectionChanged(); };
+            g.CellValidating += (s, e) => { if (g.IsCurrentCellInEditMode) e.Cancel = !OnValidatingEditor(e); };
             WireDrag(g);
         }
 
@@ -488,6 +496,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual void OnGridMouseUp(MouseEventArgs e) { }
+        internal virtual void OnSelectionChanged() { }
+        internal virtual bool OnValidatingEditor(DataGridViewCellValidatingEventArgs e) => true;
         internal virtual void OnCellMouseClick(DataGridViewCellMouseEventArgs e) { }
 
         internal virtual void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -599,6 +609,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
             : base(graphics, bounds, appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; }
+        public object Cell { get; set; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public object CellValue { get; }
@@ -609,6 +620,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class RowObjectCustomDrawEventArgs : CustomDrawEventArgs
     {
         public RowObjectCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(graphics, bounds, appearance) { RowHandle = rowHandle; }
+        public object Info { get; set; }
         public int RowHandle { get; }
     }
     public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);

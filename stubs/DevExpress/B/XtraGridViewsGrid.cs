@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraGrid.Views.Grid): the grid view, its options and events, on the GridControl's DataGridView.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -63,6 +64,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupedColumns { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public bool ShowBands { get; set; } = true;
+        public bool ShowHorzLines { get; set; } = true;
+        public bool ShowVertLines { get; set; } = true;
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public GroupDrawMode GroupDrawMode { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
@@ -219,6 +222,34 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int TopRowIndex { get => Grid?.FirstDisplayedScrollingRowIndex ?? 0; set { if (Grid != null && value >= 0 && value < Grid.Rows.Count) Grid.FirstDisplayedScrollingRowIndex = value; } }
         public int GroupCount => 0;
+        public int FixedLineWidth { get; set; } = 2;
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public GridColumn AutoFillColumn { get; set; }
+        public string PreviewFieldName { get; set; }
+        public GridViewAppearances PaintAppearance => Appearance;
+        public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; } = new GridOptionsScrollAnnotations();
+        public bool IsEditFormVisible => Application.OpenForms.OfType<DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormForm>().Any(f => f.View == this);
+        public Form CustomizationForm { get; private set; }
+        public object FocusedValue { get => GetFocusedValue(); set => SetFocusedValue(value); }
+        public List<GridColumn> SortedColumns => SortInfo.Select(s => s.Column).ToList();
+        public ActiveFilterInfo ActiveFilter => new ActiveFilterInfo(this);
+        public void InvalidateFooter() => Invalidate();
+        public void SaveLayoutToXml(string path) => new System.Xml.Linq.XDocument(new System.Xml.Linq.XElement("View", Columns.Select(c =>
+            new System.Xml.Linq.XElement("Column", new System.Xml.Linq.XAttribute("FieldName", c.FieldName), new System.Xml.Linq.XAttribute("VisibleIndex", c.VisibleIndex), new System.Xml.Linq.XAttribute("Width", c.Width))))).Save(path);
+        public void RestoreLayoutFromXml(string path)
+        {
+            if (!System.IO.File.Exists(path)) return;
+            foreach (var x in System.Xml.Linq.XDocument.Load(path).Root.Elements("Column"))
+            {
+                var c = Columns.ColumnByFieldName((string)x.Attribute("FieldName"));
+                if (c == null) continue;
+                c.VisibleIndex = (int)x.Attribute("VisibleIndex");
+                c.Width = (int)x.Attribute("Width");
+            }
+        }
+        public event EventHandler ShowCustomizationForm, HideCustomizationForm;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
         public GridColumn PressedColumn => null;
 
         public event RowCellClickEventHandler RowCellClick;
@@ -269,8 +300,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetVisibleRowHandle(int rowVisibleIndex) => rowVisibleIndex;
         public int GetVisibleIndex(int rowHandle) => rowHandle;
         public void SelectCell(int rowHandle, GridColumn column) { var g = Grid; int c = g == null ? -1 : g.Columns.Cast<DataGridViewColumn>().Where(x => x.Tag == column).Select(x => x.Index).FirstOrDefault(); if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && c >= 0) g[c, rowHandle].Selected = true; }
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
+        /// <summary>A small list of the columns with check boxes that show or hide them.</summary>
+        public void ShowCustomization()
+        {
+            if (CustomizationForm != null) return;
+            var f = new Form { Text = "Customization", FormBorderStyle = FormBorderStyle.SizableToolWindow, Size = new Size(220, 300), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
+            var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            foreach (var c in Columns.Where(c => c.OptionsColumn.ShowInCustomizationForm)) list.Items.Add(new ColumnItem(c), c.Visible);
+            list.ItemCheck += (s, e) => ((ColumnItem)list.Items[e.Index]).Column.Visible = e.NewValue == CheckState.Checked;
+            f.Controls.Add(list);
+            f.FormClosed += (s, e) => { CustomizationForm = null; HideCustomizationForm?.Invoke(this, EventArgs.Empty); };
+            CustomizationForm = f;
+            ShowCustomizationForm?.Invoke(this, EventArgs.Empty);
+            f.Show(GridControl?.FindForm());
+        }
+        public void HideCustomization() => CustomizationForm?.Close();
+
+        class ColumnItem
+        {
+            public ColumnItem(GridColumn c) { Column = c; }
+            public GridColumn Column;
+            public override string ToString() => Column.CustomizationCaption ?? Column.Caption;
+        }
         public void FocusInvalidRow() => FocusedRowHandle = GridControl.InvalidRowHandle;
 
         /// <summary>Shows the focused row's visible columns in a plain popup form with update and cancel buttons.</summary>
@@ -311,6 +362,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex, hi));
         }
 
+        internal override void OnSelectionChanged() => SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, -1));
+
+        internal override bool OnValidatingEditor(DataGridViewCellValidatingEventArgs e)
+        {
+            if (ValidatingEditor == null) return true;
+            var a = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(e.FormattedValue);
+            ValidatingEditor(this, a);
+            if (!a.Valid && !string.IsNullOrEmpty(a.ErrorText)) MessageBox.Show(a.ErrorText);
+            return a.Valid;
+        }
+
         protected override void OnGridMouseUp(MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
@@ -339,6 +401,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DragDrop.DragDropActions Action { get; set; }
         public Cursor Cursor { get; set; }
         public bool Handled { get; set; }
+    }
+
+    public class GridOptionsScrollAnnotations
+    {
+        public DefaultBoolean ShowSelectedRows { get; set; }
+        public DefaultBoolean ShowFocusedRow { get; set; }
+    }
+
+    public class ActiveFilterInfo
+    {
+        readonly ColumnView view;
+        internal ActiveFilterInfo(ColumnView view) { this.view = view; }
+        public void Clear() => view.ActiveFilterString = "";
+        public bool IsEmpty => string.IsNullOrEmpty(view.ActiveFilterString);
     }
 
     public class StyleFormatConditionCollection : System.Collections.Generic.List<StyleFormatCondition>
@@ -471,6 +547,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class FooterCellCustomDrawEventArgs : CustomDrawEventArgs
     {
         public FooterCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(graphics, bounds, appearance) { Column = column; }
+        public object Info { get; set; }
+        public object Painter { get; set; }
         public GridColumn Column { get; }
         public int RowHandle { get; set; }
     }
@@ -479,6 +557,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
     {
         public ColumnHeaderCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(graphics, bounds, appearance) { Column = column; }
+        public object Info { get; set; }
+        public object Painter { get; set; }
         public GridColumn Column { get; }
     }
     public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);

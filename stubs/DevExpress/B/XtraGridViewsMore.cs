@@ -22,10 +22,18 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool AutoFillDown { get; set; }
     }
 
-    public class BandedGridColumnCollection : List<BandedGridColumn>
+    public class BandedGridColumnCollection : GridColumnCollection
+    {
+        public BandedGridColumnCollection(ColumnView view) : base(view) { }
+        public new BandedGridColumn this[string fieldName] => ColumnByFieldName(fieldName) as BandedGridColumn;
+        public new BandedGridColumn this[int index] => base[index] as BandedGridColumn;
+        public new BandedGridColumn AddField(string fieldName) => (BandedGridColumn)Add(new BandedGridColumn { FieldName = fieldName });
+    }
+
+    public class GridBandColumnCollection : List<BandedGridColumn>
     {
         readonly GridBand band;
-        internal BandedGridColumnCollection(GridBand band) { this.band = band; }
+        internal GridBandColumnCollection(GridBand band) { this.band = band; }
         public new void Add(BandedGridColumn column) { column.OwnerBand = band; base.Add(column); }
         public void AddRange(BandedGridColumn[] columns) { foreach (var c in columns) Add(c); }
     }
@@ -39,7 +47,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class GridBand
     {
-        public GridBand() { Columns = new BandedGridColumnCollection(this); Children = new GridBandCollection(); }
+        public GridBand() { Columns = new GridBandColumnCollection(this); Children = new GridBandCollection(); }
+        public BandedGridView View { get; internal set; }
         public string Name { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; } = 75;
@@ -51,13 +60,15 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public FixedStyle Fixed { get; set; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
-        public BandedGridColumnCollection Columns { get; }
+        public GridBandColumnCollection Columns { get; }
         public GridBandCollection Children { get; }
     }
 
     public class GridBandCollection : List<GridBand>
     {
-        public void AddRange(GridBand[] bands) => base.AddRange(bands);
+        internal BandedGridView View;
+        public new void Add(GridBand band) { band.View = View; base.Add(band); }
+        public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
         public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
     }
 
@@ -69,9 +80,11 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class BandedGridView : GridView
     {
-        public BandedGridView() { }
-        public BandedGridView(GridControl grid) : base(grid) { }
-        public GridBandCollection Bands { get; } = new GridBandCollection();
+        public BandedGridView() { Bands = new GridBandCollection { View = this }; }
+        public BandedGridView(GridControl grid) : base(grid) { Bands = new GridBandCollection { View = this }; }
+        public GridBandCollection Bands { get; }
+        public new BandedGridColumnCollection Columns => (BandedGridColumnCollection)base.Columns;
+        protected override GridColumnCollection CreateColumns() => new BandedGridColumnCollection(this);
         public new BandedGridViewAppearances Appearance { get; } = new BandedGridViewAppearances();
         public int BandPanelRowHeight { get; set; } = -1;
         public int MinBandPanelRowCount { get; set; } = 1;

@@ -21,6 +21,7 @@ namespace DevExpress.XtraScheduler
     public interface IPersistentObject
     {
         object Id { get; }
+        CustomFieldCollection CustomFields { get; }
     }
 
     public class TimeInterval
@@ -254,8 +255,16 @@ namespace DevExpress.XtraScheduler
         public string Caption { get; set; }
     }
 
+    public enum AppointmentTimeVisibility { Auto, Always, Never }
+    public enum AppointmentStatusDisplayType { Never, Time, Bounds }
+
     public class AppointmentDisplayOptions
     {
+        public AppointmentTimeVisibility StartTimeVisibility { get; set; }
+        public AppointmentTimeVisibility EndTimeVisibility { get; set; }
+        public AppointmentStatusDisplayType StatusDisplayType { get; set; }
+        public bool SnapToCells { get; set; } = true;
+        public bool AppointmentAutoHeight { get; set; }
         public bool ShowShadows { get; set; } = true;
         public bool ShowRecurrence { get; set; } = true;
         public bool ShowReminder { get; set; } = true;
@@ -462,7 +471,7 @@ namespace DevExpress.XtraScheduler
                 double top = (a.Start - day - vt.Start).Ticks / (double)Scale.Ticks, h = Math.Max(1, (a.End - a.Start).Ticks / (double)Scale.Ticks);
                 var rect = new Rectangle(Ruler + c * colW + 2, Header + (int)(top * SlotHeight), colW - 4, (int)(h * SlotHeight) - 1);
                 var appearance = new AppearanceObject { BackColor = Color.FromArgb(220, 235, 255) };
-                var vi = new AppointmentViewInfo(a, appearance) { Bounds = rect };
+                var vi = new AppointmentViewInfo(a, appearance) { Bounds = rect, Resource = res[c], Selected = SelectedAppointments.Contains(a) };
                 AppointmentViewInfoCustomizing?.Invoke(this, new AppointmentViewInfoCustomizingEventArgs(vi));
                 var text = new AppointmentDisplayTextEventArgs(vi, a.Subject);
                 InitAppointmentDisplayText?.Invoke(this, text);
@@ -470,7 +479,8 @@ namespace DevExpress.XtraScheduler
                 CustomDrawAppointment?.Invoke(this, cd);
                 if (cd.Handled) continue;
                 using (var b = new SolidBrush(appearance.BackColor)) g.FillRectangle(b, rect);
-                g.DrawRectangle(SelectedAppointments.Contains(a) ? Pens.Blue : SystemPens.ControlDark, rect);
+                if (vi.Status.Brush != null) g.FillRectangle(vi.Status.Brush, rect.Left, rect.Top, 5, rect.Height);
+                g.DrawRectangle(vi.Selected ? Pens.Blue : SystemPens.ControlDark, rect);
                 TextRenderer.DrawText(g, text.Text, Font, rect, appearance.ForeColor.IsEmpty ? Color.Black : appearance.ForeColor, TextFormatFlags.WordBreak);
             }
         }
@@ -534,7 +544,10 @@ namespace DevExpress.XtraScheduler
         public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
-    public class AppointmentImageInfoCollection : List<AppointmentImageInfo> { }
+    public class AppointmentImageInfoCollection : List<AppointmentImageInfo>
+    {
+        public ImageList.ImageCollection Images { get; set; }
+    }
 
     public class AppointmentImagesEventArgs : EventArgs
     {
@@ -629,6 +642,7 @@ namespace DevExpress.XtraScheduler
     {
         SchedulerControl scheduler;
         public DateNavigator() { DateSelected += (s, e) => { if (scheduler != null) { scheduler.Start = e.Start; scheduler.Invalidate(); } }; }
+        public event EventHandler TodayClick;
         public SchedulerControl SchedulerControl { get => scheduler; set => scheduler = value; }
         public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
         public void BeginInit() { }
@@ -644,6 +658,13 @@ namespace DevExpress.XtraScheduler.Drawing
         public TimeInterval Interval { get; set; }
         public Rectangle Bounds { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public string ToolTipText { get; set; }
+    }
+
+    public class AppointmentStatusViewInfo
+    {
+        public Brush Brush { get; private set; }
+        public void SetBrush(Brush brush) => Brush = brush;
     }
 
     public class SelectableIntervalViewInfo : SchedulerViewCellBase { }
@@ -673,6 +694,9 @@ namespace DevExpress.XtraScheduler.Drawing
         internal AppearanceObject Appearance2;
         public new AppearanceObject Appearance => Appearance2;
         public string DisplayText { get; set; }
+        public Rectangle InnerBounds => Rectangle.Inflate(Bounds, -1, -1);
+        public AppointmentStatusViewInfo Status { get; } = new AppointmentStatusViewInfo();
+        public bool Selected { get; set; }
     }
 
     public class ResourceHeader : SchedulerViewCellBase

@@ -170,6 +170,7 @@ namespace DevExpress.XtraTreeList
         }
 
         public void RefreshDataSource() => LoadNodes();
+        public void SetFocusedNode(TreeListNode node) => FocusedNode = node;
         public void ClearNodes() { Nodes.ClearAll(); FocusedNode = null; }
         public void ExpandAll() => Tree.ExpandAll();
         public void CollapseAll() => Tree.CollapseAll();
@@ -351,6 +352,9 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode FirstNode => Nodes.FirstNode;
         public TreeListNode LastNode => Nodes.LastNode;
         TreeListNodes ParentNodes => ParentNode?.Nodes ?? TreeList.Nodes;
+
+        public object this[object column] { get => GetValue(column); set => SetValue(column, value); }
+        public bool Focused { get => TreeList.FocusedNode == this; set { if (value) TreeList.FocusedNode = this; } }
 
         public object GetValue(object column)
         {

@@ -88,18 +88,7 @@ namespace DevExpress.XtraPrinting
                 for (int i = 0; i < pages.Count; i++)
                     pages[i].Save(i == 0 ? path : Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path) + (i + 1) + Path.GetExtension(path)), format);
             }
-            else if (format.Guid == ImageFormat.Tiff.Guid && pages.Count > 1)
-            {
-                ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Tiff.Guid);
-                var ep = new EncoderParameters(1);
-                ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.MultiFrame);
-                pages[0].Save(path, codec, ep);
-                ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.FrameDimensionPage);
-                for (int i = 1; i < pages.Count; i++) pages[0].SaveAdd(pages[i], ep);
-                ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.Flush);
-                pages[0].SaveAdd(ep);
-            }
-            else
+            else if (format.Guid != ImageFormat.Tiff.Guid || pages.Count == 1 || !SaveFrames(pages, path))
             {
                 // One picture holding every page, one under the other.
                 using (var all = new Bitmap(pages.Max(b => b.Width), pages.Sum(b => b.Height)))
@@ -115,6 +104,27 @@ namespace DevExpress.XtraPrinting
                 }
             }
             pages.ForEach(b => b.Dispose());
+        }
+
+        /// <summary>Writes a TIFF file with one frame per page; false where the graphics library cannot.</summary>
+        static bool SaveFrames(List<Bitmap> pages, string path)
+        {
+            try
+            {
+                ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Tiff.Guid);
+                var ep = new EncoderParameters(1);
+                ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.MultiFrame);
+                pages[0].Save(path, codec, ep);
+                ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.FrameDimensionPage);
+                for (int i = 1; i < pages.Count; i++) pages[0].SaveAdd(pages[i], ep);
+                ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.Flush);
+                pages[0].SaveAdd(ep);
+                return true;
+            }
+            catch (Exception e) when (e is NotImplementedException || e is System.Runtime.InteropServices.ExternalException)
+            {
+                return false;
+            }
         }
 
         /// <summary>Writes a PDF holding one JPEG picture per page.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraRichEdit, DevExpress.XtraToolbox, DevExpress.Export, DevExpress.DataAccess):
+// Stand-in for DevExpress (DevExpress.XtraRichEdit, DevExpress.XtraToolbox, DevExpress.Export, DevExpress.DataAccess, DevExpress.Services):
 // the few small types the project names from these namespaces.
 using System.ComponentModel;
 
@@ -24,4 +24,16 @@ namespace DevExpress.Export
 namespace DevExpress.DataAccess.Sql
 {
     public class SqlDataSource : Component { }
+}
+
+namespace DevExpress.Services
+{
+    /// <summary>Handles a control's mouse input; a control's GetService gives its own.</summary>
+    public interface IMouseHandlerService
+    {
+        void OnMouseDown(System.Windows.Forms.MouseEventArgs e);
+        void OnMouseMove(System.Windows.Forms.MouseEventArgs e);
+        void OnMouseUp(System.Windows.Forms.MouseEventArgs e);
+        void OnMouseWheel(System.Windows.Forms.MouseEventArgs e);
+    }
 }

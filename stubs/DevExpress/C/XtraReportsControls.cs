@@ -460,6 +460,21 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
+    /// <summary>Shows a picture of a Windows Forms control where it stands.</summary>
+    public class WinControlContainer : XRControl
+    {
+        public System.Windows.Forms.Control WinControl { get; set; }
+
+        internal override void EmitContent(ReportBuilder b, RectangleF r)
+        {
+            System.Windows.Forms.Control c = WinControl;
+            if (c == null || c.Width <= 0 || c.Height <= 0) return;
+            var bmp = new Bitmap(c.Width, c.Height);
+            c.DrawToBitmap(bmp, new Rectangle(0, 0, c.Width, c.Height));
+            b.Add(r, null, g => g.DrawImage(bmp, r));
+        }
+    }
+
     /// <summary>Ends the page where it stands.</summary>
     public class XRPageBreak : XRControl
     {

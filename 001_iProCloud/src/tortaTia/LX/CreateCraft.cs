@@ -3,7 +3,7 @@ using DevExpress.UserSkins;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using tortaTia.Command;
-using tortaTia.DBService;
+using iProCloud.DBService;
 using tortaTia.Model;
 using tortaTia.Report;
 using tortaTia.Template;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using tortaTia.Util;
 using tortaTia.DataSource;
-using tortaTia.DBService;
+using iProCloud.DBService;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;

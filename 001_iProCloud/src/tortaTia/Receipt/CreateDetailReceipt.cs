@@ -4,7 +4,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using tortaTia.Common;
-using tortaTia.DBService;
+using iProCloud.DBService;
 using tortaTia.GALRERIAPopUp;
 using tortaTia.Model;
 using tortaTia.Util;

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using tortaTia.DBService;
+using iProCloud.DBService;
 using tortaTia.Interface;
 using tortaTia.Util;
 using MySql.Data.MySqlClient;

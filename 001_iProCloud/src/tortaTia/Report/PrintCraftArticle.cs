@@ -7,7 +7,7 @@ using System.Drawing.Text;
 using DevExpress.XtraReports.UI;
 using MySql.Data.MySqlClient;
 
-using tortaTia.DBService;
+using iProCloud.DBService;
 using tortaTia.Util;
 
 namespace tortaTia.Report

@@ -1,4 +1,3 @@
-using DevExpress.Drawing.Internal;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -7,7 +6,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid;
-using tortaTia.garsaVikControl;
+using iProCloud.iProControl;
 using welroRen;
 using welroRen.Control;
 using Microsoft.Win32;
@@ -24,7 +23,7 @@ using System.Text;
 using System.Windows.Forms;
 
 
-namespace tortaTia.Util
+namespace iProCloud.Util
 
 {
     // 용도: Gridview에 대한 각종 메소드 및 기능

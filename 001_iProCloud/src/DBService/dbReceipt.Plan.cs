@@ -1,0 +1,68 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using MySql.Data.MySqlClient;
+using iProCloud.Util;
+
+namespace iProCloud.DBService
+{
+    public partial class dbReceipt : ISqlDataAccess
+    {
+        //진료비계획 저장: a change keeps the old plan as history (Valid 'N') and carries its receipts to the new PlanID.
+        private int DBSaveReceiptPlan(List<MySqlParameter> param)
+        {
+            bool isUpdate = param.Find(p => p.ParameterName == "@iWorkingTag").Value.ToString() == "U";
+            string qry = @"INSERT INTO ReceiptPlan (ID, PlanName, ReceiptCode, TotalPrice, DiscountPrice, DiscountRate, DiscountCode, RealPrice, Remark
+                                                  , StartDate, DoctorID, OriPlanID, Valid, AddId, AddDate)
+                           VALUES (@iID, @iPlanName, @iReceiptCode, @iTotalPrice, @iDiscountPrice, @iDiscountRate, @iDiscountCode, @iRealPrice, @iRemark
+                                 , @iStartDate, @iDoctorID, " + (isUpdate ? "@iOriPlanID" : "0") + ", 'Y', @iUserID, NOW());";
+            int planID = Sql.ExecuteInsertReturnID(qry, param);
+            if (planID > 0 && isUpdate)
+            {
+                param.Add(new MySqlParameter("@wPlanID", planID));
+                Sql.ExecuteNonQuery(@"UPDATE ReceiptPlan SET Valid = 'N', UpdId = @iUserID, UpdDate = NOW() WHERE PlanID = @iPlanID;
+                                      UPDATE Receipt SET PlanID = @wPlanID WHERE ID = @iID AND PlanID = @iPlanID AND Valid = 'Y';
+                                      UPDATE TX2223 SET PlanID = @wPlanID WHERE C20 = @iID AND PlanID = @iPlanID;", param);
+            }
+            return planID;
+        }
+
+        //진료비계획 삭제 전 수납내역 건수
+        private int CheckDeletePlan(List<MySqlParameter> param)
+        {
+            return Sql.ExecuteScalar("SELECT COUNT(*) FROM Receipt WHERE PlanID = @iPlanID AND Valid = 'Y';", param);
+        }
+
+        //진료비계획 삭제
+        private int DBDeletePlan(List<MySqlParameter> param)
+        {
+            return Sql.ExecuteNonQuery(@"UPDATE ReceiptPlan SET Valid = 'N', UpdId = @iUserID, UpdDate = NOW() WHERE PlanID = @iPlanID AND Valid = 'Y';
+                                         UPDATE TX2223 SET PlanID = '' WHERE PlanID = @iPlanID;", param);
+        }
+
+        //단말기 승인 연결할 수납목록 (CC: 카드, CB: 현금영수증); @iID narrows it to one patient.
+        private DataTable getReceiptVistList(List<MySqlParameter> param)
+        {
+            string qry = @"SELECT 'N' Chk, a.Name, a.ChartID, b.CardPrice, b.CashPrice, b.OnlinePrice, b.Done, b.Singo
+                                , CASE WHEN IFNULL(b.BeautiVat, 0) > 0 THEN 'Y' ELSE 'N' END ChkBeauti
+                                , REPLACE(IFNULL(b.Note, ''), CONCAT(CHAR(13), CHAR(10)), ' ') Note, b.ReceiptKey, b.ID
+                             FROM Receipt b JOIN Patient a ON a.ID = b.ID
+                            WHERE b.ReceiptDate = @iReceiptDate AND b.Valid = 'Y'
+                              AND IFNULL(b.CreditReceiptID, '0') IN ('', '0')
+                              AND (IFNULL(@iID, '') = '' OR b.ID = @iID)
+                              AND CASE WHEN @iServiceGubun = 'CC' THEN b.CardPrice <> 0
+                                       ELSE b.CashPrice + b.OnlinePrice <> 0 AND b.Done <> 'Y' END
+                            ORDER BY b.ReceiptKey;";
+            return Sql.ExecuteData(qry, param);
+        }
+
+        // The screens of the routes below (CreateReceiptVisitNew, ReadAdjust, ReadReceiptPlanHistory) are not in the source.
+        private DataTable getReceiptVistPatientList(List<MySqlParameter> param) { throw new NotImplementedException(); }
+        private DataTable getAdjustList(List<MySqlParameter> param) { throw new NotImplementedException(); }
+        private DataTable getAdjustLPrintList(List<MySqlParameter> param) { throw new NotImplementedException(); }
+        private DataTable getAdjustPrintDetail(List<MySqlParameter> param) { throw new NotImplementedException(); }
+        private int saveAdjust(ArrayList param) { throw new NotImplementedException(); }
+        private int deleteReceiptPlan(List<MySqlParameter> param) { throw new NotImplementedException(); }
+    }
+}
