@@ -21,11 +21,8 @@ using iProCloud.CRM;
 using iProCloud.Model;
 using iProCloud.Util;
 
-using velbeVex.IssueValue;
 
 using welroRen;
-using welroRen.classes;
-using welroRen.Classes;
 #endregion
 
 namespace iProCloud

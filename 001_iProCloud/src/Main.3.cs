@@ -21,10 +21,8 @@ using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.iProControl;
 using iProCloud.iProControl.RxControl;
-using iProCloud.Interface.Template;
 using iProCloud.Interface;
 
-using iProCloudAPI;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using Ionic.Zip;

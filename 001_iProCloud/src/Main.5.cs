@@ -2,25 +2,14 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraGrid;
 using iProCloud.Common;
-using iProCloud.ControlMgr;
-using iProCloud.Hospital.DTP.util;
-using iProCloud.Dialog;
 using iProCloud.GALRERIA;
 using iProCloud.iProControl;
 using iProCloud.Interface;
-using iProCloud.Log;
 using iProCloud.Model;
-using iProCloud.Rek;
 using iProCloud.Util;
 using welroRen;
-using welroRen.Common;
-using welroRen.CommonView;
-using welroRen.IotDevice;
 using welroRen.Model;
-using welroRen.PatientLog;
-using welroRen.Service;
-using welroRen.VariableMgr;
-using IROPLib;
+using static welroRen.VariableMgr;
 using Microsoft.Win32;
 using MySql.Data.MySqlClient;
 using System;
@@ -37,12 +26,6 @@ namespace iProCloud
 {
     public partial class Main : FluentDesignForm, ICommon, ISelectSubMenu, ITXRefresh, ITXSendHistory, IVisit, IRefreshSetting, ISearchPatient, INewPatient, IPatientIdentification, ISelectTabMenu, ITXRefreshTeethStatus, ISelectTitleBarMenu
     {
-        public static List<TxSettingItem> TxSettingItems;
-        public static List<GalreriaTreatSetting> GalreriaSettingItems;
-        public ucChartMain chartMain;
-        CreateGalreriaTreatment galreriaMain = null;
-        private ContextMenuStrip contXRay;
-        private Font fontMenu;
         public static List<XRaySetting> XRaySettings;
         public static List<MenuInfo> MenuInfos;
         public static string ClientName;

@@ -14,13 +14,11 @@ using iProCloud.Interface;
 using iProCloud.Messenger;
 using iProCloud.Model;
 using iProCloud.Util;
-using iProCloudAPI;
-using iProCloudAPI.Model;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 
-using static iProCloud.Util.RXCommon;
+using iProCloud.Util.RXCommon;
 
 namespace iProCloud
 {

@@ -3,25 +3,15 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.FluentDesignSystem;
 using iProCloud.iProControl;
-using iProCloud.iProControl.DeskControl;
 using iProCloud.iProControl.RxControl;
-using iProCloud.iProControl.UserControl;
 using iProCloud.iProControl.UserGrid.Classes;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
-using iProCloud.Visit;
 using welroRen;
 using welroRen.Control;
-using welroRen.Enum;
-using welroRen.Util;
-using KTPCBizVBLib;
 using MySqlX.XDevAPI.Common;
 using Newtonsoft.Json.Linq;
-using NPOI.POIFS.Crypt.Dsig;
-using NPOI.SS.UserModel;
-using NPOI.XSSF.UserModel;
-using NPOI.XWPF.UserModel;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -37,9 +27,7 @@ using System.Security.Principal;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
-using iProCloud.AMF.Controls;
 using System.Net.Mail;
-using iProCloud.Classes;
 using iProCloud.CRM;
 using static System.Windows.Forms.AxHost;
 using System.Management;
@@ -53,23 +41,6 @@ namespace iProCloud
         iProCloud.Interface.IVisit, iProCloud.Interface.IRefreshSetting, iProCloud.Interface.ISearchPatient, iProCloud.Interface.INewPatient, iProCloud.Interface.IPatientIdentification,
         iProCloud.Interface.ISelectTabMenu, iProCloud.Interface.ITXRefreshTeethStatus, iProCloud.Interface.ISelectTitleBarMenu
     {
-        public bool LGCIDLogin { get; set; }
-        public bool SKCIDLogin { get; set; }
-        List<RowSearchPatient> msearchPatientHistory;
-        static PatientInfo s_selectPatientInfo;
-
-        System.Windows.Forms.Timer SKCIDTimer;
-        public AxLGUBASEOPENAPILib.AxLGUBaseOpenApi LGCIDCObj = null;
-        public AxTASBASEOPENAPILib.AxTASBaseOpenApi LGCIDObj = null;
-        public ucChartMain chartMain;
-        ucSimpleAppointment appTimeMain;
-        ucDeskMain2 deskMain;
-        System.Windows.Forms.Timer loginTimer;
-        private Panel pnlTop;
-        private ContextMenuStrip ContextMenuSub;
-        private DevExpress.XtraEditors.SimpleButton btnFunction;
-        List<CID.MsgPop> msgPopList;
-
         private void SubEtcMenu_Click(object sender, EventArgs e)
         {
             if (s_selectPatientInfo == null || string.IsNullOrWhiteSpace(s_selectPatientInfo.ID)) return;
@@ -428,8 +399,8 @@ namespace iProCloud
         /// </summary>
         private void SKCIDTimer_Tick(object sender, EventArgs e)
         {
-            CID._EVTMSG msg;
-            msg = new CID._EVTMSG();
+            CID.SKCIDMgr._EVTMSG msg;
+            msg = new CID.SKCIDMgr._EVTMSG();
 
             // The IMS branch always turns the timer off before polling. The PAS branch returns
             // early when no event is waiting, leaving the timer running as it was.

@@ -13,7 +13,7 @@ using iProCloud.RX.RXApi;
 using welroRen;
 using welroRen.Control;
 using welroRen.Model;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -311,8 +311,6 @@ namespace iProCloud
             }
             set { s_selectPatientInfo = value; }
         }
-
-        public static string RegistryPath { get { return s_registryPath; } set { s_registryPath = value; } }
 
         public static DateTime DoctorRefreshTime { get; set; }
 

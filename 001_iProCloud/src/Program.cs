@@ -10,7 +10,6 @@ using iProCloud.iProControl.TxControl;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Localization;
-using DevExpress.Skins.Info;
 using DevExpress.Skins;
 
 namespace iProCloud

@@ -47,7 +47,7 @@ namespace iProCloud
             return string.IsNullOrEmpty(value) ? 0 : mKorean.GetByteCount(value);
         }
 
-        public static string DataLengthCut(string value, int length)
+        public static string DataLengthCut(this string value, int length)
         {
             if (value.DataLength() <= length) return value;
             int i = value.Length;

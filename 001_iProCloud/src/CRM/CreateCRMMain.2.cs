@@ -7,8 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using iProCloud.Calc;
-using iProCloud.Dao;
 using iProCloud.Interface;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;

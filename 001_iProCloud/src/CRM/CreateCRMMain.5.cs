@@ -15,7 +15,6 @@ using iProCloud.iProControl.CrmControl;
 using iProCloud.SMS;
 using iProCloud.Model;
 using iProCloud.Interface;
-using iProCloud.Action;
 using DevExpress.XtraGrid.Columns;
 
 namespace iProCloud.CRM

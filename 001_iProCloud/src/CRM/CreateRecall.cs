@@ -79,7 +79,7 @@ namespace iProCloud.CRM
         {
             DataTable dt = grdRecall.DataSource as DataTable;
             if (dt == null) return null;
-            string[] result = dt.AsEnumerable().Where(r => r["Chk"].ToString().Equals("True")).Select(r => r[p_column].ToString()).ToArray();
+            string[] result = dt.Select("Chk = 'True'").Select(r => r[p_column].ToString()).ToArray();
             return result.Length < 1 ? null : result;
         }
 
@@ -88,7 +88,9 @@ namespace iProCloud.CRM
         {
             DataTable dt = grdRecall.DataSource as DataTable;
             if (dt == null || dt.Select("Chk = 'True'").Length <= 0) return null;
-            return new DataView(dt.Select("Chk = 'True'").CopyToDataTable()).ToTable(true, new string[] { "Chk", "ID", "Name", "BirthDate", "LastDate", "FirstDate", "AutoSmsSend", "KaKaoSend", "CellPhone", "GSmsSend", "GCellPhone" });
+            DataTable selected = dt.Clone();
+            foreach (DataRow row in dt.Select("Chk = 'True'")) selected.ImportRow(row);
+            return new DataView(selected).ToTable(true, new string[] { "Chk", "ID", "Name", "BirthDate", "LastDate", "FirstDate", "AutoSmsSend", "KaKaoSend", "CellPhone", "GSmsSend", "GCellPhone" });
         }
 
         public object getRecallDataSource()
@@ -117,7 +119,7 @@ namespace iProCloud.CRM
 
         public void FunctionExcel()
         {
-            if (grdRecallView.RowCount > 0 && Common.InputDownComment("[CRM]리콜", "E", grdRecallView.RowCount))
+            if (grdRecallView.RowCount > 0 && Util.Common.InputDownComment("[CRM]리콜", "E", grdRecallView.RowCount))
                 GridObjectMgr.FunctionExcel(grdRecall, string.Format("{0}_{1}", "CRM 리콜", DateTime.Now.ToString("yyyyMMddHHmm")));
         }
 

@@ -14,7 +14,7 @@ using iProCloud.iProControl.ComControl;
 using iProCloud.Util;
 using iProCloud.Model;
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using iProCloud.CRM.CRMSetting;
 
 namespace iProCloud.CRM

@@ -1,5 +1,4 @@
 using iProCloud.Util;
-using velbeVex;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

@@ -174,7 +174,7 @@ namespace iProCloud.DBService
 
 				if (GetParamValue(param, "@iIdentificationchk").Equals("Y"))
 				{
-					SetParamValue(param, "@wIP", Common.getIPAddress());
+					SetParamValue(param, "@wIP", Util.Common.getIPAddress());
 					Sql.ExecuteNonQuery("Insert into IdentificationChk(ID, Gubun, IP, PCName, AddID, AddDate) SELECT @iID, '', @wIP, @wPcName, @iUserID, NOW(); ", param);
 				}
 

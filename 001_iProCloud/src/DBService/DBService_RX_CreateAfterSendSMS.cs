@@ -40,9 +40,9 @@ namespace iProCloud.DBService
                     // The name, weekday, date and time are formatted the same way as in
                     // MsgQAppAddProc, so the rebuilt text can equal the queued text in the
                     // duplicate check.
-                    string wDayName = Common.getDayName(AppInfo.Rows[0]["AppDate"].ToString(), DaysFormat);
-                    string AppDate = Common.mfnDateFormat(AppInfo.Rows[0]["AppDate"].ToString(), DFormat, !string.IsNullOrEmpty(wk_MsgID));
-                    string AppTime = Common.mfnTimeFormat(AppInfo.Rows[0]["AppTime"].ToString(), TFormat);
+                    string wDayName = Util.Common.getDayName(AppInfo.Rows[0]["AppDate"].ToString(), DaysFormat);
+                    string AppDate = Util.Common.mfnDateFormat(AppInfo.Rows[0]["AppDate"].ToString(), DFormat, !string.IsNullOrEmpty(wk_MsgID));
+                    string AppTime = Util.Common.mfnTimeFormat(AppInfo.Rows[0]["AppTime"].ToString(), TFormat);
                     string wClinicName = GetParamValue(param, "@wClinicName");
                     SetParamValue(param, "@wk_MsgID", wk_MsgID);
 
@@ -157,8 +157,8 @@ SELECT CASE WHEN (SELECT COUNT(*) FROM AppTime WHERE Seq = @iNSeq AND AppType IN
 
                     SetParamValue(param, "@wID", VisitInfo.Rows[0]["ID"].ToString());
                     string wPatientName = VisitInfo.Rows[0]["Name"].ToString();
-                    string wDayName = Common.getDayName(VisitInfo.Rows[0]["VisitDate"].ToString(), DaysFormat);
-                    string VisitDate = Common.mfnDateFormat(VisitInfo.Rows[0]["VisitDate"].ToString(), DFormat, false);
+                    string wDayName = Util.Common.getDayName(VisitInfo.Rows[0]["VisitDate"].ToString(), DaysFormat);
+                    string VisitDate = Util.Common.mfnDateFormat(VisitInfo.Rows[0]["VisitDate"].ToString(), DFormat, false);
                     string wClinicName = GetParamValue(param, "@wClinicName");
 
                     // 구버전 알림톡 메세지를 사용하는 경우, k_MsgID를 알고 새로운 구조로 가야함
@@ -461,9 +461,9 @@ SELECT CASE WHEN (SELECT COUNT(*) FROM AppTime WHERE Seq = @iNSeq AND AppType IN
                                 }
                                 else
                                 {
-                                    string AppDate = Common.mfnDateFormat(dt.Rows[0]["AppDate"].ToString(), SMSInfo.DFormat, !string.IsNullOrEmpty(SMSInfo.k_MsgID));
-                                    string AppTime = Common.mfnTimeFormat(dt.Rows[0]["AppTime"].ToString(), SMSInfo.TFormat);
-                                    string wDayName = Common.getDayName(dt.Rows[0]["AppDate"].ToString(), SMSInfo.DaysFormat);
+                                    string AppDate = Util.Common.mfnDateFormat(dt.Rows[0]["AppDate"].ToString(), SMSInfo.DFormat, !string.IsNullOrEmpty(SMSInfo.k_MsgID));
+                                    string AppTime = Util.Common.mfnTimeFormat(dt.Rows[0]["AppTime"].ToString(), SMSInfo.TFormat);
+                                    string wDayName = Util.Common.getDayName(dt.Rows[0]["AppDate"].ToString(), SMSInfo.DaysFormat);
                                     string wClinicName = GetParamValue(param, "@wClinicName");
 
                                     wtext = wtext.Replace("<이름>", dt.Rows[0]["Name"].ToString())

@@ -1,5 +1,4 @@
 using DevExpress.Data.Filtering;
-using iProCloudAPI.Calls;
 using ICSharpCode.SharpZipLib.Zip;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;

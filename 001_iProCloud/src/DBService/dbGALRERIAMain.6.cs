@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
-using iProCloudAPI;
 using MySqlX.XDevAPI.Relational;
 using iProCloud.Util;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using System.Xml.Linq;
-using velbeVex;
 
 namespace iProCloud.DBService
 {

@@ -1,4 +1,3 @@
-using DevExpress.Utils.Extensions;
 using iProCloud.Sound;
 using iProCloudAPI;
 using welroRen;

@@ -7,7 +7,7 @@ using iProCloud.Report;
 using iProCloud.Util;
 using iProCloud.GALRERIAPopUp;
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using System;
 using System.Data;
 using System.Drawing;

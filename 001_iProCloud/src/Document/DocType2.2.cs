@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.Model;
 using iProCloud.GALRERIAPopUp;
 using iProCloudAPI.DTO;
 using iProCloudAPI.DTO.Document;

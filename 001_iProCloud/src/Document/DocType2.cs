@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraReports.UI;
 
 using iProCloud.DBService;

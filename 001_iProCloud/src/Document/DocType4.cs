@@ -12,7 +12,7 @@ using iProCloud.Subject;
 using iProCloud.Util;
 using welroRen.Control;
 using welroRen.Util;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using System;
 using System.Collections.Generic;
 using System.Data;

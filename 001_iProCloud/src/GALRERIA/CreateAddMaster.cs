@@ -8,7 +8,7 @@ using iProCloud.Model;
 using iProCloud.DBService;
 using MySql.Data.MySqlClient;
 using iProCloud.iProControl;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using DevExpress.XtraEditors;
 using iProCloud.iProControl.ComControl;
 

@@ -5,7 +5,7 @@ using iProCloud.Model;
 using iProCloud.Report;
 using iProCloud.Util;
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

@@ -1,15 +1,10 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
 using iProCloud.Model;
 using welroRen;
 using welroRen.Control;
-using welroRen.Develop;
-using welroRen.Local;
-using welroRen.Program;
-using welroRen.Service;
 using iProCloud.iProControl.GalreriaControl;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;

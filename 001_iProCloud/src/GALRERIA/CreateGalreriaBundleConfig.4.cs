@@ -3,13 +3,8 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using iProCloud.Business;
 using iProCloud.Model;
-using welroRen.Authority;
 using welroRen.Control;
-using welroRen.Runtime;
-using welroRen.Setting;
-using welroRen.Util;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -17,8 +12,6 @@ using DevExpress.XtraTab.ViewInfo;
 using iProCloud.iProControl.GalreriaControl;
 using System.Collections.Generic;
 using System.Linq;
-using welroRen.Authority.Inspection;
-using DevExpress.XtraExport;
 using System.Data.Common;
 
 namespace iProCloud.GALRERIA

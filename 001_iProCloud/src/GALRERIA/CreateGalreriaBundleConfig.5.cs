@@ -7,7 +7,6 @@ using iProCloud.DBService;
 using iProCloud.iProControl.GalreriaControl;
 using iProCloud.Model;
 using iProCloud.Util;
-using iProCloud.View.Medical;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using System;

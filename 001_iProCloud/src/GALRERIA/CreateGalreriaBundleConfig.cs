@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using iProCloud.Model;
-using iProCloud.ClassStructure;
-using iProCloud.Service;
 using iProCloud.iProControl.GalreriaControl;
 using Ionic.Zip;
 using DevExpress.Utils.DragDrop;

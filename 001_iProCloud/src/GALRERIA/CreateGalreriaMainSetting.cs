@@ -9,13 +9,11 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
-using iProCloud.CalcBLL;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using iProCloud.iProControl.ComControl;
 using Microsoft.Win32;
-using DevExpress.Printing;
 using DevExpress.XtraPrintingLinks;
 using iProCloud.iProControl;
 

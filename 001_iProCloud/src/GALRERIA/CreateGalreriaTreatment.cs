@@ -20,7 +20,6 @@ using velbeVex;
 using welroRen;
 using welroRen.Control;
 using DevExpress.XtraPrinting;
-using velbeVex.EduForm;
 
 namespace iProCloud.GALRERIA
 {

@@ -8,7 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 
 namespace iProCloud.GALRERIA
 {

@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -10,10 +9,6 @@ using welroRen;
 using iProCloud.Model;
 using MySql.Data.MySqlClient;
 using iProCloud.DBService;
-using iProCloud.iProClass;
-using iProCloud.GALRERIA.GALRERIA2300;
-using iProCloud.GALRERIA.ReqFreeGalreria;
-using iProCloud.GALRERIA.Frm1500;
 using welroRen.Control;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -4,13 +4,11 @@ using System.Data;
 
 using DevExpress.XtraEditors;
 
-using iProCloud.Controls;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
 using welroRen;
 using welroRen.Control;
-using welroRen.Util;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
@@ -23,10 +21,7 @@ using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using iProCloud.iProControl;
 using iProCloud.iProControl.ComControl;
-using iProCloud.iProControl.Common;
-using DevExpress.Data.Printing;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraCharts.Printing;
 using System.Data.Odbc;
 
 namespace iProCloud.GALRERIA

@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using System.Drawing;
-using NDF;
-using NDF.Iri;
-using NDF.Gadget;
-using iProCloudAPI;
 using welroRen;
 using ICSharpCode.SharpZipLib;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using iProCloudAPI.Model;
-using iProCloud.EPC;
 
 namespace iProCloud.GALRERIA
 {

@@ -1,12 +1,9 @@
 using iProCloud.iProControl;
-using iProCloud.iProControl.ComboBoxCS;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTabbedMdi;
 using iProCloud.iProControl;
-using iProCloud.iProControl.ComboBoxCS;
 
 
 namespace iProCloud.GALRERIA

@@ -1,20 +1,15 @@
 namespace iProCloud.GALRERIA
 {
-    using DevExpress.Spreadsheet;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
-    using iProCloud.Calc;
-    using iProCloud.Control;
     using iProCloud.Model;
     using iProCloud.Properties;
     using iProCloud.Util;
     using velbeVex;
     using welroRen.Control;
-    using welroRen.VariableMgr;
-    using welroRen.Win.XtraReportMgr;
+    using static welroRen.VariableMgr;
     using MySql.Data.MySqlClient;
-    using VALDATEC.IRODll;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

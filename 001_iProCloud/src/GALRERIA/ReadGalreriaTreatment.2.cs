@@ -13,8 +13,6 @@ using iProCloud.Util;
 using iProCloud.iProControl.ComControl;
 using iProCloud.DBService;
 using DevExpress.XtraReports;
-using iProCloud.Reports;
-using static iProCloud.Global;
 using DevExpress.XtraEditors.Controls;
 using iProCloud.Model;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -7,7 +7,6 @@ using System.Text;
 using iProCloud.Util;
 using iProCloud.Model;
 using iProCloud.DBService;
-using iProCloud.Variable;
 using iProCloud.iProControl.ComControl;
 using MySql.Data.MySqlClient;
 using iProCloud.Interface;

@@ -9,7 +9,6 @@ namespace iProCloud.GALRERIAPopUp
     using iProCloud.Util;
     using welroRen;
     using welroRen.Control;
-    using welroRen.Resource;
     using MySql.Data.MySqlClient;
     using System;
     using System.Collections.Generic;

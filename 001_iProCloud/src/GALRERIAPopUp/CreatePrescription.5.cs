@@ -6,12 +6,8 @@ namespace iProCloud.GALRERIAPopUp
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using welroRen.Control;
-    using welroRen.modCommon;
-    using welroRen.Util.Common;
 
     using velbeVex;
-    using velbeVex.GALRERIA;
-    using velbeVex.COMMON;
     using MySql.Data.MySqlClient;
     using iProCloud.Util;
     using iProCloud.GALRERIA;

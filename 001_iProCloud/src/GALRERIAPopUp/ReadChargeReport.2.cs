@@ -1,14 +1,9 @@
-using DevExpress.Utils.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using iProCloud.DBService;
 using iProCloud.Interface;
-using iProCloud.Lib;
 using welroRen.Control;
-using welroRen.Library;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

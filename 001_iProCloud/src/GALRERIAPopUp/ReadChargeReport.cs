@@ -1,13 +1,6 @@
-using DevExpress.CodeParser;
-using DevExpress.Utils.DPI;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraGrid.Views.BandedGrid.Handler;
-using iProCloud.BizLogic.Galreria;
-using iProCloud.GALRERIAChart;
-using iProCloud.GALRERIAReport;
 using iProCloud.Interface;
 using iProCloud.Util;
 using welroRen.Control;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using iProCloud.DBService;
-using DevExpress.XtraScheduler.Native;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Base;

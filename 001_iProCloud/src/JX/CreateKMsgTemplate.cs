@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using iProCloud.DBService;
 using welroRen.Control;
 using iProCloud.Util;
-using iProCloud.JH;
 
 
 namespace iProCloud.JX

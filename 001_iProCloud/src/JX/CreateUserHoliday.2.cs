@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit.Model;
 using iProCloud.Model;
 using iProCloudAPI.API.Base;
 using welroRen;

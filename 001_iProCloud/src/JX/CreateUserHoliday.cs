@@ -8,13 +8,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraGrid.Views.Grid;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using welroRen.Control;
 using System.Drawing.Imaging;
 using iProCloud.Model;
 using iProCloud.iProControl.ComControl;
 using DevExpress.Utils;
-using DevExpress.XtraLayout.Utility;
 using DevExpress.XtraGrid.Columns;
 using Message = welroRen.VariableMgr.Message;
 

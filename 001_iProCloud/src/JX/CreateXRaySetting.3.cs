@@ -1,7 +1,7 @@
 using System.Collections;
 using iProCloud.Model;
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;
 using System.Windows.Forms;

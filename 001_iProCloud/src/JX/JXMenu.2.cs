@@ -5,7 +5,6 @@ using iProCloud.CRM;
 using iProCloud.CRM.CRMSetting;
 using iProCloud.GALRERIA;
 using iProCloud.Security;
-using iProCloud.Table;
 using iProCloud.TX;
 using iProCloudAPI;
 using System;

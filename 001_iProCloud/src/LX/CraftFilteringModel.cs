@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using DevExpress.Utils.Filtering;
 
 
 namespace iProCloud.LX

@@ -20,8 +20,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
-using DevExpress.XtraScheduler.Internal;
-using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
 using iProCloud.iProClass;

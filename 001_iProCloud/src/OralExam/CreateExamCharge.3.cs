@@ -20,7 +20,6 @@ using iProCloud.OralExam.Report;
 using static iProCloud.Main.frmWait;
 using Utils = iProCloud.Util.Common.Utils;
 using iProCloud.Util.Common;
-using DevExpress.Images;
 
 namespace iProCloud.OralExam
 {

@@ -13,14 +13,11 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils.Menu;
 using iProCloudAPI.Common;
 using iProCloudAPI.Exam;
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.Fields.Expression;
 using DevExpress.XtraTab;
 
 namespace iProCloud.OralExam

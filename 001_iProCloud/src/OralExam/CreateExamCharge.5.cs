@@ -1,7 +1,6 @@
 #region Using Directives
 
 using DevExpress.Utils;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

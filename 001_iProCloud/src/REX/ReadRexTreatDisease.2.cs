@@ -8,7 +8,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using MySql.Data.MySqlClient;
-using DevExpress.XtraCharts;
 using DevExpress.XtraScheduler;
 
 namespace iProCloud.REX

@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using iProCloud.iProControl.DetailControl;

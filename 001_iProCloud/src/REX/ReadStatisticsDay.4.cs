@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Web;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using System.Xml.Schema;
 using DevExpress.XtraReports.UI;

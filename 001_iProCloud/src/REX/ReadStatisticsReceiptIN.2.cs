@@ -5,7 +5,6 @@ using System.Data;
 using DevExpress.XtraEditors;
 using welroRen;
 using iProCloud.DB;
-using DevExpress.XtraCharts;
 using System.Drawing.Printing;
 using TwainDotNet.WinFroms;
 using TwainDotNet;

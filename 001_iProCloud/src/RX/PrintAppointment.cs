@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using welroRen.Control;
 using iProCloud.Model;
@@ -13,7 +12,6 @@ using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using iProCloud.Util.RXCommon;
 using iProCloud.DBService;
-using iProCloud.Control.Classes;
 using System.Data.SqlClient;
 using System.Text;
 

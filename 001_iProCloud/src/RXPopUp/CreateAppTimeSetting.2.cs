@@ -19,7 +19,6 @@ using MySql.Data.MySqlClient;
 using iProCloudAPI;
 using iProCloudAPI.Entity;
 using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraCharts;
 using DevExpress.XtraTreeList.Nodes;
 using Newtonsoft.Json;
 using welroRen;
@@ -31,7 +30,6 @@ using iProCloud.iProControl.ComControl;
 using iProCloud.iProControl;
 using System.Linq.Expressions;
 using iProCloud.Model;
-using DevExpress.XtraEditors.Frames;
 namespace iProCloud.RXPopUp
 {
     public partial class CreateAppTimeSetting : PopupForm

@@ -4,13 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using iProCloud.Model;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
-using TimeLog;
 
 namespace iProCloud.RXPopUp
 {

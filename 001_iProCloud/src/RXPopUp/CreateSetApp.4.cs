@@ -4,7 +4,6 @@ using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.Model;
 using iProCloud.Util;
-using iProCloud.Util.Function;
 using iProCloud.Util.RXCommon;
 using welroRen;
 using welroRen.Control;

@@ -14,9 +14,7 @@ using System.Linq;
 using System.Windows.Forms;
 using iProCloud.RX;
 using DevExpress.Utils;
-using iProCloud.RX.RecallManager;
 using iProCloud.RX.RXApi;
-using iProCloud.RXNote;
 using Newtonsoft.Json.Linq;
 using System.Net;
 

@@ -10,9 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
 using iProCloud.Util;
-using iProCloud.Server;
 using iProCloud.Model;
-using iProCloud.RxFrm;
 
 namespace iProCloud.RXPopUp
 {

@@ -1,12 +1,7 @@
-using iProCloud.Calss;
 using iProCloud.Receipt;
-using iProCloudAPI.Model;
-using velbeVex;
 using welroRen;
 using welroRen.Class;
 using MySqlX.XDevAPI.Relational;
-using iProCloud.Function.Cashbook;
-using DevExpress.CodeParser;
 
 namespace iProCloud.Receipt
 {

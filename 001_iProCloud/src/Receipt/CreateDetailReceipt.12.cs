@@ -7,23 +7,17 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using welroRen;
 using DevExpress.XtraGrid.Columns;
 using System.Net.Sockets;
 using DevExpress.Utils;
-using static iProCloud.CodeInfos;
 using DevExpress.XtraReports.UI;
-using Document = IRO.Document;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using Formatting = Newtonsoft.Json.Formatting;
-using iProCloud.Statistical;
 using Newtonsoft.Json;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace iProCloud.Receipt
 {

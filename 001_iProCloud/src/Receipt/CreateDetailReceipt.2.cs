@@ -1,7 +1,5 @@
-using iProCloudAPI;
 using welroRen.Control;
 using iProCloud.DBService;
-using iProCloud.Service;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,13 +15,6 @@ namespace iProCloud.Receipt
 {
     public partial class CreateDetailReceipt : XtraForm
     {
-        private Model.PatientInfo _selectPatient;
-        private dbReceipt _dbReceipt = null;
-        string _TreatDate;
-        string _ReceiptDate;
-
-        private List<Receipt> ReceiptAllList;
-
         /// <summary>
         /// Loads the patient's receipts. An empty date reloads every treatment day and rebuilds the
         /// grid. A date refreshes only that day in ReceiptAllList and in the grid row.

@@ -1,33 +1,18 @@
-using DevExpress.XtraCharts.Designer.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit.Layout.Implementation;
-using iProCloud.Contents;
-using iProCloud.Data;
-using iProCloud.Data.DataSet;
 using iProCloud.Model;
-using iProCloud.Receipt.Calendar;
-using iProCloud.Receipt.Function;
 using iProCloud.Receipt.Koces;
 using iProCloud.Receipt.Nice;
-using iProCloud.Reservation;
 using iProCloud.Util;
-using iProCloudAPI.Contents;
-using velbeVex;
-using velbeVex.Enums;
 using welroRen;
 using welroRen.Control;
-using welroRen.CustomConfigFiles;
-using welroRen.CustomConfigFiles.Model;
-using welroRen.VariableMgr;
-using KocesCodeAssemblyNET;
+using static welroRen.VariableMgr;
 using Microsoft.Ink;
 using MySql.Data.MySqlClient;
 using VALDATEC.IRO;
-using NICECODELib;
 using Saraff.Twain;
 using System;
 using System.Collections.Generic;
@@ -36,11 +21,8 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
-using iProCloud.Code.Models;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.Utils;
-using iProCloud.Code.Enums;
-using welroRen.Message;
 
 namespace iProCloud.Receipt
 {

@@ -1,16 +1,11 @@
 using DevExpress.XtraEditors;
 using iProCloud.DBService;
-using iProCloud.Etc;
-using iProCloud.Member;
 using iProCloud.Model;
 using iProCloud.Receipt.Koces;
 using iProCloud.Receipt.Nice;
 using iProCloud.Util;
-using iProCloud.Models;
 using welroRen;
 using welroRen.Control;
-using welroRen.Data;
-using welroRen.Receipt.Model;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
@@ -19,15 +14,9 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using iProCloud.Licence;
-using iProCloud.Receipt.PG;
-using welroRen.Licence;
 using DevExpress.XtraReports.UI;
 using System.IO.Ports;
 using DevExpress.XtraEditors.Controls;
-using iProCloud.Receipt.Classic;
-using iProCloud.Reservation.Print;
-using Reservation;
 
 namespace iProCloud.Receipt
 {

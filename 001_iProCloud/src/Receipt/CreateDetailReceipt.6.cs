@@ -14,12 +14,9 @@ using DevExpress.XtraGrid.Views.Base;
 using MySql.Data.MySqlClient;
 
 using iProCloud.Util;
-using welroRen.Function;
 using iProCloud.Model;
-using iProCloud.Service;
 using welroRen;
 using welroRen.Control;
-using System.Windows.Documents;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 

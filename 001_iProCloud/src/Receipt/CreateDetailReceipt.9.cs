@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Base;
 using iProCloud.Util;
 using welroRen.Control;
@@ -18,17 +17,10 @@ using Newtonsoft.Json;
 using welroRen;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data;
-using iProCloud.CodeControl;
-using velbeVex;
 using DevExpress.XtraLayout;
 using iProCloud.Properties;
-using iProCloud.Entity.HWorks;
-using iProCloud.Client;
-using DevExpress.XtraRichEdit.Forms;
 using System.Net.Sockets;
 using MySql.Data.MySqlClient;
-using iProCloud.Monitor.Monitor;
-using iProCloud.AWS;
 
 namespace iProCloud.Receipt
 {

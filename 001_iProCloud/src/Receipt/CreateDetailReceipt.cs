@@ -270,7 +270,6 @@ namespace iProCloud.Receipt
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
         private DevExpress.XtraEditors.SimpleButton btnGroupSet;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repChkPlan;
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         #region 변수

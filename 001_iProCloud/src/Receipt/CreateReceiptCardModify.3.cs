@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using iProCloud.iProControl.ucDateTimePicker;
 using welroRen;
-using welroRen.Common;
 using MySql.Data.MySqlClient;
 using EventArgs = System.EventArgs;
 

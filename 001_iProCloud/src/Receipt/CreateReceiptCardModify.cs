@@ -9,10 +9,7 @@ using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.Util;
 using DevExpress.XtraGrid.Views.Base;
-using welroRen.VariableMgr;
-using iProCloud.Main;
-using iProCloud.KKHMain;
-using iProCloud.KTPApproval;
+using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
 

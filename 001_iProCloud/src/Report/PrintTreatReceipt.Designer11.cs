@@ -4,9 +4,7 @@ namespace iProCloud.Report
     using System.Drawing;
     using System.Drawing.Printing;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrinting.BarCode;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.Parameters;
 
     public partial class PrintTreatReceipt : DevExpress.XtraReports.UI.XtraReport
     {

@@ -1,5 +1,4 @@
 using iProCloud.DBService;
-using iProCloud.Utils;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;

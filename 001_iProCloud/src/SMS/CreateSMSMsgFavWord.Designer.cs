@@ -9,15 +9,6 @@ namespace iProCloud.SMS
 {
     partial class CreateSMSMsgFavWord
     {
-        private IContainer components = (IContainer)null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-                this.components.Dispose();
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();

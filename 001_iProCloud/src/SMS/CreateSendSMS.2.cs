@@ -2,8 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using iProCloud.CRM;
 using iProCloud.DBService;
-using iProCloud.iProCloudClass;
-using iProCloud.LGU;
 using iProCloud.Util;
 using welroRen;
 using MySql.Data.MySqlClient;

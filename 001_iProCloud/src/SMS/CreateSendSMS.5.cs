@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using iProCloud.DAO;
 using System;
 using System.Linq;
 using System.Web;

@@ -6,22 +6,11 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using iPCOM.COM;
-using iPCOM.DBHelper;
-using iPCOM.SYSTEM;
-using iProCloud.Callout;
 using iProCloud.iProControl;
 using iProCloud.iProControl.ComControl;
-using iProControlCompany.AddOn.CRM;
-using iProControlCompany.AddOn.SYSTEM;
-using iProControlCompanyWizard.AddOn.COMMON;
-using iProControlCompanyWizard.AddOn.CRM;
-using iProControlCompanyWizard.AddOn.SYSTEM;
-using iProSS;
 
 namespace iProCloud.SMS
 {

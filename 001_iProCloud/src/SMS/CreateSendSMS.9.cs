@@ -9,8 +9,6 @@ using DevExpress.XtraGrid.Columns;
 
 using iProCloud.Common;
 using iProCloud.Util;
-using iProCloud.Models;
-using iProCloud.Forms;
 using velbeVex.Genaral;
 using System.Data;
 

@@ -6,10 +6,8 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using welroRen;
-using iProCloudAPI;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Native;
 
 namespace iProCloud.TELRETIA
 {

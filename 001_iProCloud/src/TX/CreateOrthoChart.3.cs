@@ -11,7 +11,7 @@ using iProCloud.DBService;
 using iProCloud.DBService.DBVariable;
 using iProCloud.TXPopUp;
 using welroRen;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using welroRen.Class;
 using welroRen.Control;
 using DevExpress.XtraEditors;

@@ -9,7 +9,6 @@ using welroRen.Code;
 using iProCloud.DBService;
 using DevExpress.XtraEditors.Controls;
 using iProCloud.TX.TXPopUp;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraGrid;
 
 namespace iProCloud.TX

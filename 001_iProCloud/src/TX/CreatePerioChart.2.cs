@@ -22,8 +22,6 @@ using iProCloud.FunctionModule;
 using iProCloud.Control;
 using iProCloud.FOO;
 using Newtonsoft.Json.Linq;
-using DevExpress.XtraReports.Layout;
-using DevExpress.XtraGrid.Registrator;
 
 namespace iProCloud.TX
 {

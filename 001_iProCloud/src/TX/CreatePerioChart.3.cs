@@ -1,7 +1,5 @@
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;

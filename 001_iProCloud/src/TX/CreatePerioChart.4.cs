@@ -1,4 +1,3 @@
-using DevExpress.XtraGrid.Views.Layout;
 using iProCloud.Model;
 using welroRen;
 using System;

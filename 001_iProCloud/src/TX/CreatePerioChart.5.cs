@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit.API.Word;
 using iProCloud.Control.Handler.TX;
 using DevExpress.Utils;
 using System.Security.Policy;

@@ -11,7 +11,6 @@ namespace iProCloud.TX
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using welroRen.Control;
     using iProCloud.Interface;
     using iProCloud.Class;

@@ -10,7 +10,7 @@ using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;

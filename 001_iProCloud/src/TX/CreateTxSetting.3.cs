@@ -18,7 +18,7 @@ using iProCloud.JX;
 using iProCloud.Model;
 using iProCloud.TXPopUp;
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 
 #endregion

@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using iProCloud.Model;
 using static iProCloud.iProControl.ComControl.ucDefaultDoctorCombo;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using welroRen.Util;

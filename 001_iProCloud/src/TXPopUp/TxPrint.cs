@@ -1,5 +1,4 @@
 using DevExpress.Drawing;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using iProCloud.BizLogic.Common;

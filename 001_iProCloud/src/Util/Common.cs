@@ -13,7 +13,6 @@ using DevExpress.Utils.DragDrop;
 
 using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.Security;
-using iProCloudAPI;
 using welroRen;
 using Newtonsoft.Json.Linq;
 

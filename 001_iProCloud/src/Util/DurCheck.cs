@@ -1,9 +1,7 @@
 using HiraDur;
 using iProCloud.Model;
 using welroRen;
-using welroRen.Core;
 using welroRen.Model;
-using welroRen.Properties;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

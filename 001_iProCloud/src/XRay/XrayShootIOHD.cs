@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Tile;
 
 using System.Threading;
 using System.Resources;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace iProCloud.XRay

@@ -11,7 +11,6 @@ namespace iProCloud.iProControl {
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraGrid.Columns;
-	using DevExpress.XtraGrid.Views.Layout;
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 	using DevExpress.XtraEditors.ViewInfo;

@@ -1,10 +1,6 @@
-using DevExpress.Data.ExpressionEditor;
-using DevExpress.XtraBars.Docking2010.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraScheduler;
 using iProCloud.Interface;
 using System;

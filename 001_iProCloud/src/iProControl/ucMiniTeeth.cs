@@ -19,7 +19,6 @@ using DevExpress.Utils.Menu;
 using iProCloud.Util;
 using iProCloud.Model;
 using iProCloud.Interface;
-using DevExpress.Export.Xl;
 using DevExpress.Utils;
 
 namespace iProCloud.iProControl {

@@ -235,7 +235,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null) return "";
             object v = GetRowCellValue(rowHandle, column);
-            var e = new CustomColumnDisplayTextEventArgs(column, v, column.DisplayFormat.GetDisplayText(v), GetDataSourceRowIndex(rowHandle));
+            var text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(v) : column.DisplayFormat.GetDisplayText(v);
+            var e = new CustomColumnDisplayTextEventArgs(column, v, text, GetDataSourceRowIndex(rowHandle));
             CustomColumnDisplayText?.Invoke(this, e);
             return e.DisplayText;
         }
@@ -308,7 +309,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveLastVisible() => MoveLast();
         public void MoveNext() { if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
-        public void MakeRowVisible(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && !g.Rows[rowHandle].Displayed) g.FirstDisplayedScrollingRowIndex = rowHandle; }
+        public void MakeRowVisible(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && !g.Rows[rowHandle].Displayed) try { g.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { } }
         public void MoveBy(int delta) => FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, FocusedRowHandle + delta));
 
         public void ClearColumnsFilter() { if (List is DataView dv && ActiveFilterEnabled) ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
@@ -419,6 +420,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             g.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             g.DataError += (s, e) => e.ThrowException = false;
+            g.DataBindingComplete += (s, e) => { if (focused >= 0 && focused < g.Rows.Count) MoveGrid(focused); };
             g.CellFormatting += (s, e) => OnCellFormatting(e);
             g.CellPainting += (s, e) =>
             {
@@ -505,6 +507,11 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnAt(e.ColumnIndex);
             if (col == null || e.RowIndex < 0) return;
             if (GetProperty(col.FieldName) == null) e.Value = GetRowCellValue(e.RowIndex, col);
+            if (col.ColumnEdit != null && string.IsNullOrEmpty(col.DisplayFormat.FormatString) && !(col.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit) && !(e.Value is bool))
+            {
+                e.Value = col.ColumnEdit.GetDisplayText(e.Value);
+                e.FormattingApplied = true;
+            }
             if (CustomColumnDisplayText != null)
             {
                 var a = new CustomColumnDisplayTextEventArgs(col, e.Value, col.DisplayFormat.GetDisplayText(e.Value), GetDataSourceRowIndex(e.RowIndex));

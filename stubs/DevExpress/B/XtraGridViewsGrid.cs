@@ -220,7 +220,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; }
         public ScrollStyleFlags ScrollStyle { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public int TopRowIndex { get => Grid?.FirstDisplayedScrollingRowIndex ?? 0; set { if (Grid != null && value >= 0 && value < Grid.Rows.Count) Grid.FirstDisplayedScrollingRowIndex = value; } }
+        public int TopRowIndex { get => Grid?.FirstDisplayedScrollingRowIndex ?? 0; set { if (Grid != null && value >= 0 && value < Grid.Rows.Count) try { Grid.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } } }
         public int GroupCount => 0;
         public int FixedLineWidth { get; set; } = 2;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }

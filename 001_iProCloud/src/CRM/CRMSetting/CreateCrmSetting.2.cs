@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

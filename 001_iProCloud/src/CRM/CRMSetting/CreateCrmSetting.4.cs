@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using iProCloud.DBService;
 using iProCloud.Model;
-using iProCloud.Model.Common;
 using iProCloud.iProControl.ComControl;
 using iProCloud.GALRERIA;
 using welroRen;

@@ -14,7 +14,6 @@ using welroRen;
 using DevExpress.XtraPrinting;
 using iProCloud.DBService;
 using MySql.Data.MySqlClient;
-using iProCloud.Repository;
 using iProCloud.Util;
 
 namespace iProCloud.GALRERIA.EDI

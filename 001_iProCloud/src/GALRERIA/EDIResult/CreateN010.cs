@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraGrid.Columns;
-using iProCloud.Function;
-using iProCloud.Resource;
 using iProCloud.GALRERIA.EDI.Common;
 
 namespace iProCloud.GALRERIA.EDIResult

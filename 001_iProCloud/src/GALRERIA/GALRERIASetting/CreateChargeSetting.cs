@@ -1,5 +1,5 @@
 using iProCloud.iProControl.ComControl;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using System;
 using System.ComponentModel;
 using System.Drawing;

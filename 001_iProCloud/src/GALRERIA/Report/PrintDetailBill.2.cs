@@ -3,7 +3,6 @@ using System.Drawing;
 using DevExpress.XtraReports.UI;
 using System.Data;
 using iProCloud.Common;
-using iProCloud.MemberInfo;
 using welroRen;
 
 namespace iProCloud.GALRERIA.Report

@@ -9,10 +9,8 @@ using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraReports.UI;
 using System.Runtime.InteropServices;
 using System.Text;
-using DevExpress.XtraPrinting.Native;
 
 using MySql.Data.MySqlClient;
-using welroRen.Crypto;
 using iProCloud.Util;
 
 namespace iProCloud.GALRERIA.Report

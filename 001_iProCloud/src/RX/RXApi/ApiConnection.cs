@@ -2,7 +2,6 @@ using iProCloud.Class;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.RXPopUp;
-using iProCloud.RXSub;
 using iProCloud.Util;
 using iProCloudAPI.Models;
 using iProCloudAPI.Util;

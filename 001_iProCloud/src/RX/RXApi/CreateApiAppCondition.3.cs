@@ -1,10 +1,6 @@
 using AxKTPCBizLib;
 using DevExpress.XtraEditors;
-using iProCloud.iProControl.Designer.DBSetControl;
 using iProCloud.Model;
-using iProCloud.Print;
-using iProCloud.Reservation;
-using iProCloud.Service;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;

@@ -7,7 +7,8 @@ using MySql.Data.MySqlClient;
 using iProCloud.Model;
 using iProCloud.Util;
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
+using iProCloud.Receipt.Nice;
 
 namespace iProCloud.Receipt.Koces
 {

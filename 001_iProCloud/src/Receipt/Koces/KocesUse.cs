@@ -11,6 +11,7 @@ using welroRen;
 using welroRen.Control;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
+using iProCloud.Receipt.Nice;
 
 namespace iProCloud.Receipt.Koces
 {

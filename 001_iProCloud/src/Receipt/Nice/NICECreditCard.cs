@@ -9,12 +9,10 @@ using System.Runtime.InteropServices;
 
 using MySql.Data.MySqlClient;
 
-using iProCloudAPI.Util;
-using iProCloudAPI.Model;
 using iProCloud.Util;
 using iProCloud.Model;
 
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using welroRen.Control;
 
 namespace iProCloud.Receipt.Nice

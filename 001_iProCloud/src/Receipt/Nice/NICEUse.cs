@@ -7,13 +7,10 @@ using System.Windows.Forms;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
-using velbeVex;
 using welroRen;
 using welroRen.Control;
 using ICSharpCode.SharpZipLib.Zip;
 using MySql.Data.MySqlClient;
-using iProCloud.Receipt.NHN.Service;
-using iProCloud.Receipt.NHN;
 
 namespace iProCloud.Receipt.Nice
 {

@@ -10,8 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.Util;
 
 using MySql.Data.MySqlClient;
-using iProCloud.SMS.Data;
-using iProCloud.SMS.Form;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using welroRen.Control;
 using DevExpress.XtraPrinting;

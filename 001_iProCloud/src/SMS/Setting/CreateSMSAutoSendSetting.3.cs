@@ -1,5 +1,4 @@
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
-using iProCloud.DataManager;
 using System;
 using System.Windows.Forms;
 using iProCloud.Model;
@@ -10,7 +9,6 @@ using MySql.Data.MySqlClient;
 using iProCloud.Util;
 using DevExpress.XtraGrid.Columns;
 using welroRen.Control;
-using iProCloud.Service;
 using static iProCloud.AlimTalk.AlimTalk;
 
 namespace iProCloud.SMS.Setting

@@ -7,7 +7,6 @@ using MySql.Data.MySqlClient;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
-using iProCloud.Setting;
 using System.Drawing.Imaging;
 using welroRen.AppSetting;
 using welroRen.Control;

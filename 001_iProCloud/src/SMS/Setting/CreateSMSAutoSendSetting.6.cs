@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using iPCLib;
-using iPCLib.Sql;
 
 namespace iProCloud.SMS.Setting
 {

@@ -13,7 +13,6 @@ using VALDATEC.IRO;
 using iProCloudAPI.Reception;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit;
 using System.Drawing.Imaging;
 using welroRen;

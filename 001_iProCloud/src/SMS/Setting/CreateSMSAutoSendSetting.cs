@@ -1,15 +1,8 @@
 using DevExpress.Utils;
 using iProCloud;
-using iProCloud.DBDAO;
 using iProCloud.DBService;
-using iProCloud.iProControl.Common;
 using iProCloud.iProControl.ComControl;
-using iProCloud.iProControl.ControlEx;
 using iProCloud.Model;
-using iProCloud.SMS.Message;
-using iProCloud.SMS.Message.ControlEx;
-using iProCloud.SMS.Service;
-using iProCloud.SMS.Service.DB;
 using iProCloudAPI;
 using welroRen;
 using welroRen.DBDAO;

@@ -16,11 +16,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using iProCloudAPI.Doctor;
 using iProCloudAPI.Patient;
-using iProCloud.Service.FTP;
 using System.IO;
 using iProCloud.Model;
 using iProCloudAPI.Common;
-using iProCloud.Generic.Message;
 
 namespace iProCloud.SMS.Setting
 {

@@ -1,9 +1,5 @@
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using iProCloud.iProClass;
-using iProCloud.iProForm;
-using iProCloud.iProForm.CrmForm;
-using iProCloud.iProForm.TakeForm;
 using iProCloudAPI;
 using welroRen;
 using KTPCBizLib;

@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using welroRen;
 using System.Collections.Generic;
-using iProCloudBaseCRM;
-using iProCloud.iProControl.MainControl;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using DevExpress.Utils.Html;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
 using iProCloud.Util;

@@ -4,19 +4,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevExpress.Data.Browsing;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Camera;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
-using iPRO.SCode.ThirdParty.KPlus.iProDental;
 
-using iProCloud.IF.Define;
 using iProCloud.GALRERIA;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Util;

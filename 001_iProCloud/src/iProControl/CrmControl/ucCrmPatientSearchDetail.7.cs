@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using iProCloud.Control;
-using iProCloud.iProControl.ClinicControl;
-using iProCloud.iProControl.ClinicControl.Common;
 using iProCloud.Util;
 
 namespace iProCloud.iProControl.CrmControl

@@ -1,7 +1,5 @@
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using iProCloud.Data.DataBase;
 using iProCloud.Util;
 using velbeVex;
 using welroRen;

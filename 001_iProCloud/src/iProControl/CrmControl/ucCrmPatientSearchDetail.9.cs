@@ -12,14 +12,10 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraCharts;
 using System.Data.SqlTypes;
 using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;
 using welroRen.Control;
-using iProCloud.Work.CommunicationMsg.Giveaway;
-using iProCloud.Work.PatientDisk;
-using iProCloud.Work.CommunicationMsg.CostMsg;
 using RestSharp;
 using Rectangle = System.Drawing.Rectangle;
 

@@ -1,6 +1,5 @@
 using iProCloud.CRM;
 using iProCloud.Model;
-using iProCloud.iProAPI.CommonLibrary;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,6 @@
 namespace iProCloud.iProControl.CrmControl
 {
     using iProCloud.DBService;
-    using iProCloud.DBService.Model;
     using iProCloud.Interface;
     using iProCloud.iProControl.ComControl;
     using welroRen;
@@ -56,9 +55,6 @@ namespace iProCloud.iProControl.CrmControl
         private Point focusedPoint;
         private DateTime time;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit rtchk;
-        private DevExpress.XtraEditors.PanelControl pnl_Overlap;
-        private DevExpress.XtraEditors.SimpleButton BtnOverlapOK;
-        private DevExpress.XtraEditors.SimpleButton BtnOverlapClose;
         private DevExpress.XtraEditors.CheckEdit ChkAll;
         private DevExpress.XtraEditors.CheckEdit chkOverlap;
         private DevExpress.XtraEditors.CheckEdit chkAgreement;
@@ -181,17 +177,8 @@ namespace iProCloud.iProControl.CrmControl
         private DevExpress.XtraEditors.LabelControl labelControl48;
         private DevExpress.XtraEditors.TextEdit txt02AppTodo;
         private System.Windows.Forms.ToolTip Ttip;
-        private DevExpress.XtraGrid.GridControl GrdOverlap;
-        private DevExpress.XtraGrid.Views.Grid.GridView GrdOverlapView;
-        private DevExpress.XtraGrid.Columns.GridColumn ColChk;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
-        private DevExpress.XtraGrid.Columns.GridColumn ColChartID;
-        private DevExpress.XtraGrid.Columns.GridColumn ColName;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn52;
-        private DevExpress.XtraGrid.Columns.GridColumn ColRowNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn54;
-        private DevExpress.XtraEditors.SimpleButton BtnOverlapOneCheck;
         private DevExpress.XtraEditors.CheckEdit chk00AllPatient;
         private DevExpress.XtraEditors.ComboBoxEdit cbo02AppUser;
         private ucDateTimePicker dte02AftDay;
@@ -250,7 +237,6 @@ namespace iProCloud.iProControl.CrmControl
         private DevExpress.XtraEditors.TextEdit txt04NoVisit;
         private DevExpress.XtraEditors.TextEdit txt06Misu;
         private DevExpress.XtraEditors.TextEdit txt06ReceiptPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
         private DevExpress.XtraEditors.LabelControl lbl05ReSearch;
         private DevExpress.XtraEditors.TextEdit txt08PhoneNum;
         private DevExpress.XtraEditors.TextEdit txt08Name;
@@ -279,7 +265,6 @@ namespace iProCloud.iProControl.CrmControl
         private DevExpress.XtraEditors.CheckEdit chkPlanB;
         private DevExpress.XtraEditors.CheckEdit chk02UnApp;
         private DevExpress.XtraEditors.CheckEdit chk03UnRecall;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn38;
         private DevExpress.XtraEditors.LabelControl labelControl15;
         private DevExpress.XtraEditors.PanelControl panelControl6;
         private DevExpress.XtraEditors.PanelControl panelControl11;
@@ -292,8 +277,6 @@ namespace iProCloud.iProControl.CrmControl
         private DevExpress.XtraEditors.TimeEdit tim02AppTimeT;
         private DevExpress.XtraEditors.TimeEdit tim02AppTimeF;
         private DevExpress.XtraEditors.CheckEdit chk02AppTime;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn59;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn60;
         private DevExpress.XtraEditors.LabelControl labelControl23;
         private DevExpress.XtraEditors.LabelControl labelControl19;
         private DevExpress.XtraEditors.CheckEdit chk00Age;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Ink;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraTreeList.Nodes;
 using iProCloud.XRay;
 using VALDATEC.IRO;
@@ -14,11 +13,9 @@ using iProCloud.iProControl.img;
 using System.Net.Mail;
 using System.Media;
 using iProCloud.iProControl.Acl;
-using DevExpress.XtraCharts;
 using velbeVex;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Drawing2D;
-using DevExpress.Printing;
 
 namespace iProCloud.iProControl.ExamControl
 {

@@ -7,12 +7,7 @@ using iProCloud.iProControl;
 using iProCloud.GALRERIAPopUp;
 using iProCloud.Interface;
 using iProCloud.Util;
-using iProCloud.Work;
-using iProCloud.Work.DetailPopup;
-using iProCloud.Work.WorkPopup;
-using iProCloud.Work.WorkReport;
 using welroRen;
-using welroRen.Common;
 using welroRen.Control;
 
 using MySql.Data.MySqlClient;
@@ -24,11 +19,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using iProCloud.Work.FormPopup;
 using iProCloud.Model;
-using iProCloud.DAL;
-using DevExpress.CodeParser;
-using DevExpress.XtraScheduler.Filtering;
 using velbeVex.ItemProperty;
 
 namespace iProCloud.iProControl.GalreriaControl

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 
 using welroRen;
-using welroRen.BizEngine;
 using welroRen.Control;
 
 using iProCloud.DBService;
@@ -16,7 +15,6 @@ using iProCloud.Model;
 using iProCloud.GALRERIAPopUp;
 using iProCloud.Interface;
 using iProCloud.Util;
-using iProCloud.CMD;
 
 using velbeVex;
 using velbeVex.ItemProperty;

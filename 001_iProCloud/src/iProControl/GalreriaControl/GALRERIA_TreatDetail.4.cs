@@ -21,7 +21,6 @@ using welroRen.Control;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
-using iProCloudAPI;
 namespace iProCloud.iProControl.GalreriaControl
 {
     public partial class GALRERIA_TreatDetail : UserControl

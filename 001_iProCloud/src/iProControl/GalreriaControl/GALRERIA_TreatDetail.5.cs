@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using iProCloud.Model;
-using welroRen.Base;
 using welroRen.Control;
 using iProCloud.Util;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,7 +12,6 @@ using iProCloud.Interface;
 using DevExpress.XtraGrid.Views.Base;
 using System.Drawing;
 using velbeVex;
-using iProCloud.Dialog;
 
 namespace iProCloud.iProControl.GalreriaControl
 {

@@ -8,10 +8,8 @@ using iProCloud.GALRERIA;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
-using velbeVex;
 using welroRen;
 using welroRen.Control;
-using welroRen.LIB;
 
 namespace iProCloud.iProControl.GalreriaControl
 {

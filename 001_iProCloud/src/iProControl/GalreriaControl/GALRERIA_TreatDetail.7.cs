@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using iProCloud.Control;
 using iProCloud.Interface;
-using iProCloud.UnionLogic;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System.Linq;

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraReports.Parameters;
 using iProCloud.TX;
 using welroRen.Control;
 using DevExpress.Utils.Svg;

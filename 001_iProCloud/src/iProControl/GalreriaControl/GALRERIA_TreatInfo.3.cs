@@ -4,20 +4,16 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;
 using iProCloud.Model;
-using iProCloud.iProPicture.Camera;
 using iProCloud.Common;
-using iProCloud.S3;
 using System.Linq;
 using System.Globalization;
 using AForge.Video.DirectShow;
 using AForge.Video;
 using welroRen;
 using welroRen.Control;
-using welroRen.Function;
 using Saraff.Twain;
 using velbeVex;
 using System.IO;
-using iProCloud.ERPopUp;
 using iProCloud.GALRERIAPopUp;
 
 namespace iProCloud.iProControl.GalreriaControl

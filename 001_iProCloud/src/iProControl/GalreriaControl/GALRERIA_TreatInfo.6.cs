@@ -2,21 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using velbeVex;
-using iProCloudAPI.Configuration;
-using iProCloud.iProCore.Handle;
-using iProCloud.Enum;
-using iProCloud.iProMTS.MARM;
-using iProCloud.Common.Handle;
-using DevExpress.XtraRichEdit.Fields;
-using iProCloud.iProCore.Common;
-using iProCloud.iProCore.Model;
-using iProCloudAPI.Handle;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Drawing2D;
-using iProCloud.iProMTS.MARM.Legacy;
-using iProCloud.Common.Form;
 
 namespace iProCloud.iProControl.GalreriaControl
 {

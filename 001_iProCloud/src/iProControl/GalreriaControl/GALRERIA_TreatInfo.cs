@@ -11,18 +11,13 @@ using iProCloud.Util;
 using iProCloud.Common;
 using MySql.Data.MySqlClient;
 using welroRen;
-using iProCloud.BillPrctNHI;
-using iProCloud.iProControl.NHIControl;
-using iProCloud.iProControl.OutBillControl;
 using VALDATEC.IRO;
 using velbeVex;
 using Newtonsoft.Json;
 using System.Net.Sockets;
-using iProCloud.Helpers.NHIC;
 using DevExpress.XtraPrintingLinks;
 using TwainDotNet.WinFroms;
 using TwainDotNet;
-using iPC = welroRen.iProControl;
 
 namespace iProCloud.iProControl.GalreriaControl
 {

@@ -18,8 +18,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.CodeParser;
-using iProCloud.iProDocu;
 using System.Threading;
 
 namespace iProCloud.iProControl.GalreriaControl

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Outlook;
-using iProCloud.RX.Admin;
-using iProCloud.RX.Application;
 using MySql.Data.MySqlClient;
 using iProCloud.RX.RXApi;
 
@@ -19,9 +16,6 @@ using System.ComponentModel;
 using System.Web;
 using Newtonsoft.Json;
 using DevExpress.XtraPrinting;
-using iProCloud.Controller;
-using iProCloud.Powerful.iProControl;
-using iProCloud.Tree;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraBars;
 using static iProCloud.Util.RXCommon;

@@ -6,13 +6,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using iProCloud.BLL;
 using iProCloud.Interface;
 using iProCloud.iProControl;
-using iProCloud.iProControl.MessageControl;
-using iProCloud.iProControl.PatientControl.WebSocket;
-using iProCloud.iProControl.Popup;
-using iProCloud.Loader;
 using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
@@ -22,10 +17,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.TimeMarkers;
-using DevExpress.XtraScheduler.HitTesting;
 using System.Runtime.Remoting.Messaging;
-using iProCloud.Util.Integration;
 using MySql.Data.MySqlClient;
 using iProCloudAPI.Model;
 using iProCloudAPI;
@@ -34,7 +26,6 @@ using RestSharp;
 using iProCloudAPI.Class;
 using static System.Collections.Specialized.BitVector32;
 using DevExpress.XtraEditors;
-using iProCloud.Util.Output;
 
 namespace iProCloud.iProControl.RxControl
 {

@@ -9,15 +9,9 @@ namespace iProCloud.iProControl.RxControl
     using System.Windows.Forms;
     using DevExpress.XtraScheduler;
     using DevExpress.XtraScheduler.Drawing;
-    using DevExpress.XtraScheduler.Services;
-    using DevExpress.XtraScheduler.Services.Implementation;
-    using DevExpress.XtraScheduler.Tools;
-    using DevExpress.XtraScheduler.UI;
-    using DevExpress.XtraScheduler.Tooltips;
     using DevExpress.XtraEditors;
     using welroRen.Control;
     using MySql.Data.MySqlClient;
-    using Util;
     using iProCloud.Model;
     using iProCloud.Util.RXCommon;
     using iProCloud.RX.RXApi;

@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;

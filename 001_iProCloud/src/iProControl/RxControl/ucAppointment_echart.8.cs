@@ -4,17 +4,13 @@ namespace iProCloud.iProControl.RxControl
     using DevExpress.Utils;
     using DevExpress.Utils.Design;
     using DevExpress.Utils.Drawing;
-    using DevExpress.Utils.Drawing.Helpers;
     using DevExpress.Utils.Menu;
     using DevExpress.Utils.Paint;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraScheduler;
     using DevExpress.XtraScheduler.Drawing;
-    using DevExpress.XtraScheduler.Internal;
-    using DevExpress.XtraScheduler.Native;
     using iProCloud;
     using iProCloud.Interface;
     using welroRen.Control;

@@ -9,15 +9,11 @@ namespace iProCloud.iProControl.RxControl
     using System.Linq;
     using System.Linq.Expressions;
     using System.Windows.Forms;
-    using iProCloud.BackService;
     using iProCloud.DBService;
-    using iProCloud.Function;
     using iProCloud.iProControl.ComControl;
-    using iProCloud.iProControl.COMControl;
     using iProCloud.Interface;
     using iProCloud.Model;
     using iProCloud.RX.RXApi;
-    using iProCloud.RX.UseDataSet;
     using iProCloud.RXPopUp;
     using iProCloud.Util;
     using static iProCloud.Util.RXCommon;
@@ -33,11 +29,7 @@ namespace iProCloud.iProControl.RxControl
     using DevExpress.XtraPrinting;
     using DevExpress.XtraScheduler;
     using DevExpress.XtraScheduler.Drawing;
-    using DevExpress.XtraScheduler.Services;
-    using DevExpress.XtraScheduler.Services.Implementation;
-    using DevExpress.XtraScheduler.UI;
     using MySql.Data.MySqlClient;
-    using DevExpress.XtraScheduler.Resources;
 
     public partial class ucAppointment_echart : RX_AppTime, ICommon
     {
@@ -66,17 +58,6 @@ namespace iProCloud.iProControl.RxControl
         public event ActionVisitPopup VisitPopupEvent;
         public event LeftCoordChanged OnLeftCoordChanged;
 
-        /// <summary>
-        /// 라스트 왼쪽시간 변경요청 이벤트
-        /// </summary>
-        /// <param name="p_prevPanelLast">지난 시간1</param>
-        /// <param name="p_appPanelLast">지난 시간2</param>
-        public delegate void LeftCoordChanged(DateTime p_prevPanelLast, DateTime p_appPanelLast);
-
-        /// <summary>
-        /// 차트와 외부 시간 연동 이벤트
-        /// </summary>
-        public delegate void NextAppDateChange(DevExpress.XtraEditors.PanelControl p_pnt);
         /// <summary>
         /// 차트와 외부 시간 연동 이벤트
         /// </summary>

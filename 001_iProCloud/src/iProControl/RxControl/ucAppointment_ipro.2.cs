@@ -1,8 +1,6 @@
-using DevExpress.CodeParser;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using iProCloud.Control;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;

@@ -1,14 +1,9 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using iProCloud.API.Tasbase.LinkSettings.Appointment;
-using iProCloud.DataConn;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.RXPopUp;
-using iProCloud.RXPopUp.SMS;
-using iProCloud.RXPopUp.WebGate;
-using iProCloud.RXPopUp.WebGate.Common;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
 using welroRen.Control;

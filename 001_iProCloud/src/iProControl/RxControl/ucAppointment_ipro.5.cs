@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using iProCloud.Util.RXCommon;
 using iProCloud.Util;
 using System;
@@ -15,11 +14,8 @@ using System.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using static iProCloud.Util.RXCommon.RX_AppTime;
-using iProCloud.Mem.RXCommon;
 using iProCloud.RX.RXApi;
-using iProCloud.RX.Dao;
 using iProCloud.Model;
-using iProCloud.BL;
 using System.Windows.Forms;
 
 namespace iProCloud.iProControl.RxControl

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using iProCloud.DataAccess.DataGeter;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;

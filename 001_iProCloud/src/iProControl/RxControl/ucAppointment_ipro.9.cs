@@ -1,6 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
-using iProCloud.iProCalc;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;

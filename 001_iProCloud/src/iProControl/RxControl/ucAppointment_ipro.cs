@@ -14,17 +14,11 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using iProCloud.RX.RXApi;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
-using DevExpress.Printing.Core.Native;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraRichEdit;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using iProCloud.RX.RXEsdPrint;
-using iProCloud.RX.RXPopup;
 using System.Security.Policy;
-using DevExpress.XtraPrinting.Native;
-using DevExpress.XtraScheduler.Native;
 
 namespace iProCloud.iProControl.RxControl
 {

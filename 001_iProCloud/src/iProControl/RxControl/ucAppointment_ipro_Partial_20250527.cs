@@ -7,28 +7,21 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using iProCloud.CommonScript;
 using iProCloud.Common;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
-using iProCloud.iProEvent.iProCommunication;
 using welroRen.Log.DataSet;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.Win32;
-using iProCloud.Report.EChart;
 using welroRen.Control;
 using welroRen.Extension;
 using System.Security;
-using iProCloud.Report.EChart.ucPatientChart;
-using iProCloud.eChartAPI;
 using welroRen;
 
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Zenrorel.OJAction.Common;
 
 namespace iProCloud.iProControl.RxControl
 {

@@ -1,17 +1,10 @@
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Fields;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraTab;
 using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.iProControl.ComControl;
-using iProCloud.LDServer;
-using iProCloud.Manager;
-using iProCloud.Manager.MediLinkage;
 using iProCloud.Model;
 using iProCloud.RXPopUp;
 using iProCloud.Util;
-using iProCloud_Calc;
 using welroRen.Control;
 using iProVALDATECLib;
 using System;

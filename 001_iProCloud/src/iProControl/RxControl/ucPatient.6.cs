@@ -11,15 +11,11 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using DevExpress.XtraRichEdit.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using iProCloud.API;
 using iProCloud.Common;
-using iProCloud.Config;
 using iProCloud.DBService;
-using iProCloud.GConst;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
@@ -30,12 +26,6 @@ using VALDATEC.IRO;
 using TASBASEOPENAPILib;
 using Action = iProCloud.GConst.Action;
 using Service = iProCloud.GConst.Service;
-using DevExpress.XtraGrid.Views.Layout.Events;
-using DevExpress.Utils.Helpers;
-using iProCloud.Model.Reception;
-using iProCloud.API.Models;
-using iProCloud.Model.Condition;
-using iProCloud.API.Controllers;
 
 namespace iProCloud.iProControl.RxControl
 {

@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
-using iProCloud.Function;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Interop;
-using DevExpress.Data.Helpers;
 using iProCloud.Interface;
 namespace iProCloud.iProControl.RxControl
 {

@@ -4,10 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using iProCloud;
 using iProCloud.Common;
-using iProCloud.DAL;
-using iProCloud.DAL.Classes;
-using iProCloud.DAL.Entity;
-using iProCloud.PopupControl;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 

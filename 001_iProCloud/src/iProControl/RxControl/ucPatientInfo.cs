@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using iPCCommonInfo.MCCommonModule;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using iProCloud.Interface;

@@ -1,14 +1,10 @@
-using iProCloud.Calc.Receipt;
-using iProCloud.iProControl.Main;
 using iProCloud.Interface;
 using iProCloud.Model;
-using iProCloud.Chart.TaskModel;
 using iProCloud.Receipt;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using iProCloud.Chart.RelationDrug;
 using velbeVex;
 
 namespace iProCloud.iProControl.RxControl

@@ -5,14 +5,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using iProCloud.Model;
-using iProCloud.Controller;
-using iProCloud.Core;
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Charts.Model;
 using System.Timers;
-using iProCloud.Utils;
 using Common = iProCloud.Utils.Common;
 using MySql.Data.MySqlClient;
 using iPCCommon = iPCCommon.Common;
@@ -21,18 +16,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraChartsDesigner.Native.ViewModels;
-using DevExpress.XtraBars.ViewInfo;
 using iProCloud.DBService;
 using iProCloud.Receipt;
 using System.Drawing.Printing;
-using iProCloud.Enums;
 using MFilm = iProCloud.Model.Film;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraRichEdit.Model;
 using iProCloud.Interface;
-using DevExpress.XtraGrid.Views.Layout;
-using iProCloud.Utils.Log;
 
 namespace iProCloud.iProControl.RxControl
 {

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using iProCloud;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraEditors.Filtering;
 using System.Security.Policy;
 
 namespace iProCloud.iProControl.RxControl

@@ -15,7 +15,6 @@ using welroRen.MdStatic;
 using welroRen.Class;
 using iProCloud.iProControl.MsgForm;
 using iProCloud.Model.View;
-using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 namespace iProCloud.iProControl.TxControl

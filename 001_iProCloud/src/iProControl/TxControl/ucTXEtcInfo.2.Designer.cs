@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -24,12 +23,9 @@ using MySql.Data.MySqlClient;
 using iProControlCommon;
 
 using System.Runtime.Remoting.Metadata;
-using DevExpress.XtraBarsDemo.Forms;
 using VALDATEC.IRO.IROAPI;
-using DevExpress.XtraReports.Parameters;
 using System.IO.Ports;
 using iProControlCommon;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Image = System.Drawing.Image;
 
 

@@ -3,7 +3,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraPrinting.Export.Pdf;
 using DevExpress.XtraReports.UI;
 using iProCloud.Reservation;
 using iProCloudAPI;

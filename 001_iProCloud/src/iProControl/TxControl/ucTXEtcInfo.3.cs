@@ -36,9 +36,7 @@ using iProCloud.Reservation;
 using System.Data.SqlClient;
 using System.Net.Sockets;
 
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;

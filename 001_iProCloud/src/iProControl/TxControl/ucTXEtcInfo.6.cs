@@ -9,13 +9,11 @@ using MySql.Data.MySqlClient;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.RepositoryItems;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.Utils;
-using DevExpress.Utils.Frames;
 using DevExpress.LookAndFeel;
 
 using welroRen.Control;

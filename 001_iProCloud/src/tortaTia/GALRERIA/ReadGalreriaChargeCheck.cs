@@ -9,17 +9,13 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Grid;
 using welroRen.Control;
 using welroRen;
-using tortaTia.Model;
+using iProCloud.Model;
 using System.Runtime.Remoting;
 using DevExpress.XtraGrid.Columns;
 using static System.Net.Mime.MediaTypeNames;
-using Text = welroRen.Control.Text;
-using tortaTia.Util;
-using tortaTia.Cm;
-using tortaTia.MobileChart;
-using static tortaTia.MobileChart.MobileChart;
+using iProCloud.Util;
 
-namespace tortaTia.GALRERIA
+namespace iProCloud.GALRERIA
 {
     public partial class ReadGalreriaChargeCheck : DevExpress.XtraEditors.XtraForm
     {

@@ -1,5 +1,4 @@
 using DevExpress.Skins;
-using DevExpress.UserSkins;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using tortaTia.Command;

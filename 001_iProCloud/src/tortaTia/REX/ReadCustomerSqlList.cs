@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using tortaTia.Util;
 using welroRen.Control;
 using welroRen.Crypto;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

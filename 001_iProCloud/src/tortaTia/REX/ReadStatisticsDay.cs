@@ -14,7 +14,6 @@ using tortaTia.Login;
 using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraCharts;
 using tortaTia.DelegatePopup;
 using DevExpress.XtraGrid;
 using DevExpress.XtraRichEdit;

@@ -1,4 +1,4 @@
-namespace tortaTia.Receipt
+namespace iProCloud.Receipt
 {
     partial class CreateDetailReceipt
     {

@@ -3,16 +3,15 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using tortaTia.Common;
+using iProCloud.Common;
 using iProCloud.DBService;
-using tortaTia.GALRERIAPopUp;
-using tortaTia.Model;
-using tortaTia.Util;
+using iProCloud.GALRERIAPopUp;
+using iProCloud.Model;
+using iProCloud.Util;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
-using RSALib;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,7 +19,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-namespace tortaTia.Receipt
+namespace iProCloud.Receipt
 {
     public partial class CreateDetailReceipt : XtraForm
     {
@@ -102,7 +101,7 @@ namespace tortaTia.Receipt
             bool bol = true;
             // Rows are grouped by CreditReceiptID so each approval is cancelled once, even when
             // several payment rows share it. Rows with "0" have no approval and are left out.
-            List<Receipt> lstReceipt = (((List<tortaTia.Receipt.Receipt>)GrdReceipt.DataSource).Where(r => r.CreditReceiptID != "0")).GroupBy(group => group.CreditReceiptID)
+            List<Receipt> lstReceipt = (((List<iProCloud.Receipt.Receipt>)GrdReceipt.DataSource).Where(r => r.CreditReceiptID != "0")).GroupBy(group => group.CreditReceiptID)
                                                                               .Select(r => new Receipt()
                                                                               {
                                                                                   CreditReceiptID = r.Max(n => n.CreditReceiptID),
@@ -314,7 +313,7 @@ namespace tortaTia.Receipt
             
             // Only rows with a positive self-pay are eligible, and only the first of them gets the
             // exemption or discount.
-            var lstItemSale = ((List<tortaTia.Receipt.Receipt>)GrdReceipt.DataSource).Where(r => r.SelfPrice > 0);
+            var lstItemSale = ((List<iProCloud.Receipt.Receipt>)GrdReceipt.DataSource).Where(r => r.SelfPrice > 0);
             if (!lstItemSale.Any())
                 return;
             var lstItem = lstItemSale.ToList();

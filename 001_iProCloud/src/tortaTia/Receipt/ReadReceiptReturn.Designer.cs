@@ -1,4 +1,4 @@
-namespace tortaTia.Receipt
+namespace iProCloud.Receipt
 {
     partial class ReadReceiptReturn
     {
@@ -39,7 +39,7 @@ namespace tortaTia.Receipt
             this.txtSearch = new DevExpress.XtraEditors.TextEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.btnRead = new DevExpress.XtraEditors.SimpleButton();
-            this.ucSearchDate1 = new tortaTia.iProControl.ComControl.ucSearchDate();
+            this.ucSearchDate1 = new iProCloud.iProControl.ComControl.ucSearchDate();
             this.GrdReceipt = new DevExpress.XtraGrid.GridControl();
             this.GrdReceiptView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -801,7 +801,7 @@ namespace tortaTia.Receipt
         private DevExpress.XtraEditors.TextEdit txtSearch;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.SimpleButton btnRead;
-        private tortaTia.iProControl.ComControl.ucSearchDate ucSearchDate1;
+        private iProCloud.iProControl.ComControl.ucSearchDate ucSearchDate1;
         private DevExpress.XtraEditors.TextEdit txtMemo;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraGrid.GridControl GrdReceipt;

@@ -1,13 +1,13 @@
 using DevExpress.XtraEditors;
 using iProCloud.DBService;
-using tortaTia.Interface;
-using tortaTia.Util;
+using iProCloud.Interface;
+using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace tortaTia.Receipt
+namespace iProCloud.Receipt
 {
     public partial class ReadReceiptReturn : XtraForm
     {

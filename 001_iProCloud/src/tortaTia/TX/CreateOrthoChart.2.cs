@@ -12,7 +12,7 @@ using iProCloud.TX.TXPopUp;
 using iProCloud.Util;
 
 using welroRen.Control;
-using welroRen.VariableMgr;
+using static welroRen.VariableMgr;
 
 using MySql.Data.MySqlClient;
 

@@ -10,7 +10,6 @@ using iProCloud.Model;
 using iProCloud.Interface;
 using iProCloud.RX;
 using iProCloud.RXPopUp;
-using DevExpress.XtraBars.Docking2010.Base;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using iProCloud.iProControl.RxControl;

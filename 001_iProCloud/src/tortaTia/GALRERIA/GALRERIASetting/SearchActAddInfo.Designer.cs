@@ -1,4 +1,4 @@
-namespace tortaTia.GALRERIA.GALRERIASetting
+namespace iProCloud.GALRERIA.GALRERIASetting
 {
     partial class SearchActAddInfo
     {

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using iProCloud.DBService;
-using tortaTia.Model;
+using iProCloud.Model;
 using welroRen.Control;
 using System;
 using System.Collections.Generic;
@@ -9,7 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace tortaTia.GALRERIA.GALRERIASetting
+namespace iProCloud.GALRERIA.GALRERIASetting
 {
     public partial class SearchActAddInfo : XtraForm
     {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using iProCloud.Common;
 using iProCloud.DBService;
-using tortaTia.EMR.Report;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Model;
 using iProCloud.RX.Report;

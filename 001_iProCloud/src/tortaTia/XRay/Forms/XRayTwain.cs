@@ -42,7 +42,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Layout;
 
 namespace tortaTia.XRay.Forms
 {

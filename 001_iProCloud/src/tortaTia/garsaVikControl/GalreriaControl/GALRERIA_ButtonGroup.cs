@@ -6,9 +6,9 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
-using tortaTia.Util;
+using iProCloud.Util;
 
-namespace tortaTia.garsaVikControl.GalreriaControl
+namespace iProCloud.iProControl.GalreriaControl
 {
     /// <summary>
     /// Owner-drawn panel: a title cell followed by buttons that wrap at MaxWidth. Call CalcSize

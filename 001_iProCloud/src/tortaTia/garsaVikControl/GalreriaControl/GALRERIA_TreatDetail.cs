@@ -8,15 +8,15 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json;
 using MySql.Data.MySqlClient;
-using tortaTia.Model;
-using tortaTia.Util;
-using tortaTia.Interface;
-using tortaTia.garsaVikControl;
-using tortaTia.GALRERIA;
+using iProCloud.Model;
+using iProCloud.Util;
+using iProCloud.Interface;
+using iProCloud.iProControl;
+using iProCloud.GALRERIA;
 using welroRen;
 using welroRen.Control;
 
-namespace tortaTia.garsaVikControl.GalreriaControl {
+namespace iProCloud.iProControl.GalreriaControl {
     public partial class GALRERIA_TreatDetail : UserControl {
         #region 20170830
         private void 재료대변경ToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -7,14 +7,9 @@ using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler.Drawing;
-using DevExpress.XtraScheduler.Services;
 
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 
 using iProCloud.Model;
-using tortaTia.Calc;
-using tortaTia.Controller;
 using iProCloud.Interface;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
@@ -33,7 +28,6 @@ using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
 
 using DateTime = System.DateTime;

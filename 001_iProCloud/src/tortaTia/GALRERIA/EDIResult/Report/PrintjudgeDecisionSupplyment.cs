@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using welroRen.Control;
 
-namespace tortaTia.GALRERIA.EDIResult.Report
+namespace iProCloud.GALRERIA.EDIResult.Report
 {
     /// <summary>
     /// Landscape A4 report built from a two-table DataSet: header values come from row 0 of table

@@ -10,7 +10,6 @@ namespace iProCloud.RX.XtraScheduler.Reporting
     using DevExpress.XtraScheduler;
     using DevExpress.XtraScheduler.Drawing;
     using DevExpress.XtraScheduler.Reporting;
-    using DevExpress.XtraScheduler.Internal.Implementations;
 
     /// <summary>
     /// Provides a base for custom reports that display 
