@@ -45,7 +45,7 @@ namespace iProCloud
 			// that picked from the list from firing a second search here.
 			if ((DateTime.Now - tSelectPatiet).Seconds < 1)
 			{
-				Common.WriteLog("시간 이슈로 강제 리턴");
+				Util.Common.WriteLog("시간 이슈로 강제 리턴");
 				return;
 			}
 			if (e.KeyData == Keys.Return)
@@ -312,7 +312,7 @@ namespace iProCloud
 					case Keys.Enter:
 						try
 						{
-							Common.WriteLog("환자리스트에서 엔터 입력");
+							Util.Common.WriteLog("환자리스트에서 엔터 입력");
 							// Errors while taking the selection are swallowed so the popup still
 							// closes.
 							mSearchPatient.ReturnSelectPatient();

@@ -33,23 +33,6 @@ namespace iProCloud
 
         public static string RegistryPath { get; set; } = @"SOFTWARE\WOW6432Node\ZalvoDex\iPro6 6.0";
 
-        public static IPAddress ClientIP
-        {
-            get
-            {
-                // Picks the IPv4 unicast address of the first interface that has a default
-                // gateway. If no interface has a gateway, or the first one with a gateway has no
-                // IPv4 address, FirstOrDefault yields null and reading .Address throws, so every
-                // log method that calls this fails on such a machine.
-                return NetworkInterface.GetAllNetworkInterfaces()
-                                       .Select(f => f.GetIPProperties())
-                                       .Where(f => f.GatewayAddresses.FirstOrDefault() != null)
-                                       .SelectMany(f => f.UnicastAddresses)
-                                        .FirstOrDefault(f => f.Address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
-                                        .Address;
-            }
-        }
-
         /// <summary>
         /// Writes one row to worklog stamped with the database server's Now(). workType and tableID
         /// go into the SQL text directly, which works only because they are ints. The text fields

@@ -300,7 +300,7 @@ namespace iProCloud
                 UcMainMenu1_MenuButtonClickedValue(null, new iProCloud.iProControl.MenuEventArgs("Desk"));
                 // An unregistered caller on the desk screen starts a patient search by phone
                 // number. The search text is the number with a "☎" prefix.
-                if (string.IsNullOrWhiteSpace(id) || id.Equals("미등록")) ((ISearchPatient)Program.MainForm).CallSearchedPatient("☎" + telNo);
+                if (string.IsNullOrWhiteSpace(id) || id.Equals("미등록")) ((ISearchPatient)Program.MainForm).CallSearchedPatient("☎" + telNo, "");
             }
             else if (VariableMgr.CID.CIDPopUpUseFlag.Equals("A"))
             {
@@ -411,7 +411,7 @@ namespace iProCloud
                 int ret = CID.SKCIDMgr.IMS_GetEvent(ref msg);
                 if (ret == 0)
                 {
-                    CID.SKCIDMgr.Proc(msg.nService, msg.nEvtType, msg.nResult, msg.strDn1, msg.strDn2, msg.strExtInfo);
+                    CID.SKCIDMgr.Proc(msg.nSvc, msg.nEventType, msg.nResult, msg.strDn1, msg.strDn2, msg.strExtInfo);
                 }
             }
             else
@@ -427,7 +427,7 @@ namespace iProCloud
                 //기타 에러는 무시
                 if (ret2 == 0)
                 {
-                    CID.SKCIDMgr.Proc(msg.nService, msg.nEvtType, msg.nResult, msg.strDn1, msg.strDn2, msg.strExtInfo);
+                    CID.SKCIDMgr.Proc(msg.nSvc, msg.nEventType, msg.nResult, msg.strDn1, msg.strDn2, msg.strExtInfo);
                 }
             }
             // Every tick that gets past the early return turns the timer back on.

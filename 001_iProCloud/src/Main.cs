@@ -832,6 +832,24 @@ namespace iProCloud
                 InputMainControl(ediMain);
 
             }
+            else if (e.eventGubun.Equals("Query"))
+            {
+                mMmenuType = MenuType.사용자쿼리;
+
+                // The custom-query screen is hosted like the insurance form; CloseChildForm disposes
+                // it when another area opens, so it is made again when needed.
+                if (customerSql == null || customerSql.IsDisposed)
+                {
+                    customerSql = new REX.ReadCustomerSql();
+                    customerSql.Name = "CustomerSql";
+                    customerSql.FormBorderStyle = FormBorderStyle.None;
+                    customerSql.TopLevel = false;
+                    customerSql.Dock = DockStyle.Fill;
+                }
+
+                InputMainControl(customerSql);
+                customerSql.Show();
+            }
 
             // The sub menu follows the menu type, as left by the branch above.
             ucSubMenu1.MenuType = mMmenuType;

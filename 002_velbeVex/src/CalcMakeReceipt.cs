@@ -123,7 +123,7 @@ namespace velbeVex
 
             if (strConn != null && strConn.Length > 0)
             {
-                VariableMgr.DentopConnectionString.ConnectionString = strConn;
+                VariableMgr.ZenrorelConnectionString.ConnectionString = strConn;
             }
 
             CreateTreatDataTable();

@@ -24,7 +24,7 @@ namespace welroRen
             return true;
         }
 
-        public static string RemoveSpace(string text)
+        public static string RemoveSpace(this string text)
         {
             // Null, empty or all-whitespace input returns an empty string rather than null.
             if (string.IsNullOrWhiteSpace(text)) return "";

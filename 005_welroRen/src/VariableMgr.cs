@@ -46,6 +46,11 @@ namespace welroRen
             public static bool gLocalVersion = false;
             public static bool gUseSocket = true;
         }
+        public struct ClinicVarInfo
+        {
+            // Tooth surfaces counted by the plaque (O'Leary) index: 32 teeth x 4 surfaces.
+            public static int SERIUS_OHINDEX_128 = 128;
+        }
         public struct UserLogin
         {
             public static string gLoginId = string.Empty;
@@ -152,6 +157,13 @@ namespace welroRen
             public static readonly int CID_SK_IMS = 5;
             public static readonly int CID_SK_SOHO = 6;
             public static string KTAppKey = "YOUR_KT_APP_KEY";
+            // SK CID event types, the codes that SKCIDMgr.StrEvtType names.
+            public enum EEventType
+            {
+                EVT_TIMEOUT = 0, EVT_CONNECTING = 256, EVT_CONNECTED = 257, EVT_DISCONNECTED = 258, EVT_CONNECTION_FAIL = 259,
+                EVT_LOGIN = 260, EVT_LOGOUT = 261, EVT_AUTH_SMS = 512, EVT_AUTH_TTS = 513, EVT_CREATE_USER = 528,
+                EVT_CHG_PASSWD = 529, EVT_SERVICE_INFO = 768
+            }
         }
         //==================================================================================
         public struct CheatInfo

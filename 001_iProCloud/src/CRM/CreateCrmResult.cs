@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using iProCloud.iProControl;
 using iProCloud.Model;
-using static welroRen.VariableMgr;
+using Message = welroRen.VariableMgr.Message;
 using System;
 using System.Collections;
 using System.Collections.Generic;

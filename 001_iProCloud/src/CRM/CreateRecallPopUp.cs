@@ -14,7 +14,6 @@ using iProCloud.iProControl.ComControl;
 using iProCloud.Util;
 using iProCloud.Model;
 using welroRen.Control;
-using static welroRen.VariableMgr;
 using iProCloud.CRM.CRMSetting;
 
 namespace iProCloud.CRM

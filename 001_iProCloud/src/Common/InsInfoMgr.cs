@@ -8,7 +8,7 @@ using welroRen.Common;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 
-namespace iProCloud.Common
+namespace iProCloud.Util
 {
     /// <summary>
     /// Every field is static, so all instances share a single insurance record. Constructing or

@@ -1,4 +1,3 @@
-using iProCloud.Common;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System;

@@ -12,7 +12,6 @@ using iProCloud.Subject;
 using iProCloud.Util;
 using welroRen.Control;
 using welroRen.Util;
-using static welroRen.VariableMgr;
 using System;
 using System.Collections.Generic;
 using System.Data;

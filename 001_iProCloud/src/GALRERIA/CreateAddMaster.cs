@@ -8,7 +8,6 @@ using iProCloud.Model;
 using iProCloud.DBService;
 using MySql.Data.MySqlClient;
 using iProCloud.iProControl;
-using static welroRen.VariableMgr;
 using DevExpress.XtraEditors;
 using iProCloud.iProControl.ComControl;
 

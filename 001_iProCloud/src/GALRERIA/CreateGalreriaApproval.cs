@@ -5,7 +5,7 @@ using iProCloud.Model;
 using iProCloud.Report;
 using iProCloud.Util;
 using welroRen.Control;
-using static welroRen.VariableMgr;
+using welroRen;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using iProCloud.DBService;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Model;
 using welroRen.Control;
-using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 using System.Collections;
 using System.Collections.Generic;

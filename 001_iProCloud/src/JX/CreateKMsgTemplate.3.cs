@@ -9,7 +9,7 @@ using RestSharp;
 using System.Net;
 using Newtonsoft.Json.Linq;
 using welroRen.Crypto;
-using static welroRen.VariableMgr;
+using welroRen;
 using System.Net.Sockets;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraEditors.Repository;

@@ -20,7 +20,6 @@ using iProCloud.iProControl;
 using iProCloud.iProControl.ComControl;
 using welroRen.Control;
 using welroRen.Tool;
-using static welroRen.VariableMgr;
 
 using MySql.Data.MySqlClient;
 using AXCROSSCERTLib;

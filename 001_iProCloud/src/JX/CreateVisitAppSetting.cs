@@ -10,7 +10,6 @@ using iProCloud.Model;
 using iProCloud.Util;
 using welroRen;
 using welroRen.Control;
-using static welroRen.VariableMgr;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Behaviors;

@@ -1,7 +1,7 @@
 using System.Collections;
 using iProCloud.Model;
 using welroRen.Control;
-using static welroRen.VariableMgr;
+using Message = welroRen.VariableMgr.Message;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;
 using System.Windows.Forms;

@@ -274,7 +274,7 @@ namespace iProCloud.Model
                 // other length, including an empty one, is kept as stored. The query prefers the
                 // sdb_PatientSafe copy over Patient.Ssn, and this rule applies to whichever of the
                 // two was returned.
-                mSsn = dataTable.Rows[0]["Ssn"].ToString().Length != 24 ? dataTable.Rows[0]["Ssn"].ToString() : Common.Crypto.CryptoHelper.Decrypt(dataTable.Rows[0]["Ssn"].ToString());
+                mSsn = dataTable.Rows[0]["Ssn"].ToString().Length != 24 ? dataTable.Rows[0]["Ssn"].ToString() : CryptoHelper.Decrypt(dataTable.Rows[0]["Ssn"].ToString());
                 mBirthDate = IsNull.ToStr(dataTable.Rows[0]["BirthDate"]);
                 mGender = IsNull.ToStr(dataTable.Rows[0]["Gender"]);
                 mHandicap = IsNull.ToStr(dataTable.Rows[0]["HandiCap"]);
@@ -461,7 +461,7 @@ namespace iProCloud.Model
             // The full number, without dashes, goes out encrypted. SearchPatient decrypts a value
             // only when it is exactly 24 characters long, so the encrypted output must keep that
             // length to read back.
-            paramList.Add(new MySqlParameter("@iSsn2", Common.Crypto.CryptoHelper.Encrypt(mSsn.Replace("-", ""))));
+            paramList.Add(new MySqlParameter("@iSsn2", CryptoHelper.Encrypt(mSsn.Replace("-", ""))));
             // A '*' in the number means only the masked form was entered, so the stored number is
             // flagged as not valid.
             paramList.Add(new MySqlParameter("@iSSNValid", Ssn.Contains("*") ? "N" : "Y"));

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using iProCloud.Util;
 using welroRen.Biz;
 using welroRen.Control;
-using static welroRen.VariableMgr;
+using welroRen;
 namespace iProCloud.RX
 {
     public partial class CreateConsentFormSign : DevExpress.XtraEditors.XtraForm

@@ -60,7 +60,7 @@ namespace iProCloud.Receipt
             if (!bindFlag) changeFlag = true;
         }
 
-        private void CboDoctor_DTComboSelectedValue(object sender, ComboBoxEventArgs e)
+        private void CboDoctor_DTComboSelectedValue(object sender, iProControl.ucDoctorCombo.ComboBoxEventArgs e)
         {
             if (!bindFlag) changeFlag = true;
         }

@@ -13,7 +13,7 @@ using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
 using welroRen.Control;
-using static welroRen.VariableMgr;
+using welroRen;
 using MySql.Data.MySqlClient;
 
 namespace iProCloud.Receipt

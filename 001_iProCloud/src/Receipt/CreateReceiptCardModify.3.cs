@@ -224,7 +224,7 @@ namespace iProCloud.Receipt
 
         #region ReceiptDate_ValueChanged
 
-        private void DtpReceiptDate_DateChanged(object Sender, DateChangedEventArgs e)
+        private void DtpReceiptDate_DateChanged(object Sender, iProControl.ucDateTimePicker.DateChangedEventArgs e)
         {
             // Skipped while the form is loading so only user date changes mark rows.
             if (mbolOpen) return;

@@ -9,7 +9,7 @@ using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.Util;
 using DevExpress.XtraGrid.Views.Base;
-using static welroRen.VariableMgr;
+using welroRen;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
 

@@ -11,7 +11,6 @@ using iProCloud.DBService;
 using iProCloud.DBService.DBVariable;
 using iProCloud.TXPopUp;
 using welroRen;
-using static welroRen.VariableMgr;
 using welroRen.Class;
 using welroRen.Control;
 using DevExpress.XtraEditors;

@@ -10,7 +10,7 @@ using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
 using welroRen.Control;
-using static welroRen.VariableMgr;
+using welroRen;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;

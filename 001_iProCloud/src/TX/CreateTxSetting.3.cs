@@ -18,7 +18,6 @@ using iProCloud.JX;
 using iProCloud.Model;
 using iProCloud.TXPopUp;
 using welroRen.Control;
-using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 
 #endregion

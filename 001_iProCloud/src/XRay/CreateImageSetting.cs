@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Util;
 using welroRen.Control;
-using static welroRen.VariableMgr;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

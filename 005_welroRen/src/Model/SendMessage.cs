@@ -16,5 +16,6 @@ namespace welroRen.Model
     public class LoginList
     {
         public string MAC { get; set; }
+        public string IP { get; set; } public string Name { get; set; }
     }
 }

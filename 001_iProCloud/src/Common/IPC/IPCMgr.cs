@@ -4,7 +4,7 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
 using System.Runtime.Remoting;
 
-namespace iProCloud.Common.IPC
+namespace iProCloud.Util.IPC
 {
     public static class IPCMgr
     {

@@ -12,7 +12,7 @@ using iProCloud.TX.TXPopUp;
 using iProCloud.Util;
 
 using welroRen.Control;
-using static welroRen.VariableMgr;
+using welroRen;
 
 using MySql.Data.MySqlClient;
 

@@ -975,7 +975,7 @@ namespace iProCloud.GALRERIA.EDI.Common
 		{
 			bool bRet = true;
 
-			MySqlConnection conn = new MySqlConnection(VariableMgr.DentopConnectionString.ConnectionString); //welroRen
+			MySqlConnection conn = new MySqlConnection(VariableMgr.ZenrorelConnectionString.ConnectionString); //welroRen
 			// Every statement built for one notice runs inside this single transaction. Any
 			// failure rolls all of them back and returns false, so the caller leaves the notice
 			// files on disk and they are read again on the next run.
