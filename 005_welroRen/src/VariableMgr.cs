@@ -51,6 +51,12 @@ namespace welroRen
             // Tooth surfaces counted by the plaque (O'Leary) index: 32 teeth x 4 surfaces.
             public static int SERIUS_OHINDEX_128 = 128;
         }
+        // worklog Type codes; charts log 400 for an insert and 401 for an update.
+        public struct LOGMODE
+        {
+            public const int LogOrtho_ModelAnalysis_Insert = 400;
+            public const int LogOrtho_ModelAnalysis_Update = 401;
+        }
         public struct UserLogin
         {
             public static string gLoginId = string.Empty;

@@ -873,7 +873,7 @@ namespace iProCloud.Util
             lp.Add(new MySqlParameter("@identTop", mdentTop));
             lp.Add(new MySqlParameter("@identBottom", mdentBottom));
             // The resident number is stored encrypted, and the load methods decrypt it.
-            lp.Add(new MySqlParameter("@isujinjaJuminNo", welroRen.Crypto.CryptoHelper.Encrypt(mRRN)));
+            lp.Add(new MySqlParameter("@isujinjaJuminNo", iProCloud.Util.CryptoHelper.Encrypt(mRRN)));
             lp.Add(new MySqlParameter("@isujinjaJuminNm", mSujinjaJuminNm));
             lp.Add(new MySqlParameter("@isangsilProcDt", msangsilProcDt));
             lp.Add(new MySqlParameter("@iqlfRestrictCd", mqlfRestrictCd));
@@ -957,7 +957,7 @@ namespace iProCloud.Util
             lp.Add(new MySqlParameter("@iDisRegPrson7", mDisRegPerson7));
             lp.Add(new MySqlParameter("@identTop", mdentTop));
             lp.Add(new MySqlParameter("@identBottom", mdentBottom));
-            lp.Add(new MySqlParameter("@isujinjaJuminNo", welroRen.Crypto.CryptoHelper.Encrypt(mRRN)));
+            lp.Add(new MySqlParameter("@isujinjaJuminNo", iProCloud.Util.CryptoHelper.Encrypt(mRRN)));
             lp.Add(new MySqlParameter("@isujinjaJuminNm", mSujinjaJuminNm));
             lp.Add(new MySqlParameter("@isangsilProcDt", msangsilProcDt));
             lp.Add(new MySqlParameter("@iqlfRestrictCd", mqlfRestrictCd));
@@ -1031,7 +1031,7 @@ namespace iProCloud.Util
                 return false;
 
             string pName = ds.Tables[0].Rows[0]["Name"].ToString();
-            string pNumber = welroRen.Crypto.CryptoHelper.Decrypt(ds.Tables[1].Rows[0]["Data"].ToString());
+            string pNumber = iProCloud.Util.CryptoHelper.Decrypt(ds.Tables[1].Rows[0]["Data"].ToString());
 
             return this.mfnRequestM1(pName, pNumber, "", "", strDate);
         }
@@ -1451,7 +1451,7 @@ namespace iProCloud.Util
 
             ds = iProCloud.Util.Sql.ExecuteDataSet(sql, lp);
 
-            lclsReqMsg.SetMessage("sujinjaJuminNo", welroRen.Crypto.CryptoHelper.Decrypt(ds.Tables[2].Rows[0]["Data"].ToString()));
+            lclsReqMsg.SetMessage("sujinjaJuminNo", iProCloud.Util.CryptoHelper.Decrypt(ds.Tables[2].Rows[0]["Data"].ToString()));
             lclsReqMsg.SetMessage("sujinjaJuminNm", ds.Tables[1].Rows[0]["Name"].ToString());
             lclsReqMsg.SetMessage("ykiho", ds.Tables[0].Rows[0]["ClinicNo"].ToString());
 
@@ -1550,7 +1550,7 @@ namespace iProCloud.Util
             DataSet ds = iProCloud.Util.Sql.ExecuteDataSet(sql, lp);
 
             VALDATEC.IRO.MessageHelper lclsReqMsg = new VALDATEC.IRO.MessageHelper();
-            lclsReqMsg.SetMessage("sujinjaJuminNo", welroRen.Crypto.CryptoHelper.Decrypt(ds.Tables[0].Rows[0]["Data"].ToString()));
+            lclsReqMsg.SetMessage("sujinjaJuminNo", iProCloud.Util.CryptoHelper.Decrypt(ds.Tables[0].Rows[0]["Data"].ToString()));
             lclsReqMsg.SetMessage("ykiho", welroRen.VariableMgr.ClinicInfo.gClinicNo);
             lclsReqMsg.SetMessage("cfhcCfrNo", mCfhcCfrNo);
             lclsReqMsg.SetMessage("diagDt", mTreatDate);
@@ -1603,7 +1603,7 @@ namespace iProCloud.Util
 
             if (dt.Rows.Count > 0)
             {
-                mRRN = welroRen.Crypto.CryptoHelper.Decrypt(dt.Rows[0]["SujinjaJuminNo"].ToString());
+                mRRN = iProCloud.Util.CryptoHelper.Decrypt(dt.Rows[0]["SujinjaJuminNo"].ToString());
                 mSujinjaJuminNm = dt.Rows[0]["SujinjaJuminNm"].ToString();
                 mIssueDate = dt.Rows[0]["IssueDate"].ToString();
                 mUnionType = dt.Rows[0]["UnionType"].ToString();
@@ -1791,7 +1791,7 @@ namespace iProCloud.Util
 
             if (dt.Rows.Count > 0)
             {
-                mRRN = welroRen.Crypto.CryptoHelper.Decrypt(dt.Rows[0]["SujinjaJuminNo"].ToString());
+                mRRN = iProCloud.Util.CryptoHelper.Decrypt(dt.Rows[0]["SujinjaJuminNo"].ToString());
                 mSujinjaJuminNm = dt.Rows[0]["SujinjaJuminNm"].ToString();
                 mIssueDate = dt.Rows[0]["IssueDate"].ToString();
                 mUnionType = dt.Rows[0]["UnionType"].ToString();

@@ -27,7 +27,7 @@ namespace iProCloud.JX
                 // @iSsn gets the form returned by mfnHiddenSSN and @iSsn2 the encrypted full
                 // number. Dashes are stripped from both.
                 pList.Add(new MySql.Data.MySqlClient.MySqlParameter("@iSsn", mfnHiddenSSN(RRN.RRN).Replace("-", "")));
-                pList.Add(new MySql.Data.MySqlClient.MySqlParameter("@iSsn2", welroRen.Crypto.CryptoHelper.Encrypt(RRN.RRN.Replace("-", ""))));
+                pList.Add(new MySql.Data.MySqlClient.MySqlParameter("@iSsn2", iProCloud.Util.CryptoHelper.Encrypt(RRN.RRN.Replace("-", ""))));
                 pList.Add(new MySql.Data.MySqlClient.MySqlParameter("@iBirthDate", DteBirthDate.Text.Replace("-", "")));
                 pList.Add(new MySql.Data.MySqlClient.MySqlParameter("@iGender", RdoGender.SelectedIndex.Equals(0) ? "M" : "F"));
                 pList.Add(new MySql.Data.MySqlClient.MySqlParameter("@iAddress", TxtAddr.Text));

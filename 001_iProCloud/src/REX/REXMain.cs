@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
 using iProCloud.Interface;
+using iProCloud.Model;
 using welroRen;
 using welroRen.Model;
 

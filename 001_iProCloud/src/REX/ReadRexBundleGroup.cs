@@ -9,7 +9,6 @@ using MySql.Data.MySqlClient;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Menu;
 
-using iProCloud.Public;
 
 namespace iProCloud.REX
 {

@@ -9,11 +9,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
 using iProCloud.iProControl;
-using iProCloud.Entity;
 using iProCloud.Interface;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
-using Entity;
 using DevExpress.XtraPrinting;
 
 namespace iProCloud.REX

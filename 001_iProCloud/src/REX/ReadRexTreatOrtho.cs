@@ -1,12 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using iProCloud.iProControl.DetailControl;
 using iProCloud.Model;
-using iProCloud.Model.CommonModel;
-using iProCloud.Model.InitModel;
-using iProCloud.Model.Patient;
 using iProCloud.Util;
-using iProCloudAPI.NF_Rex;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;

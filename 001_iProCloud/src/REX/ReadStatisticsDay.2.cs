@@ -4,12 +4,8 @@ using DevExpress.XtraEditors;
 using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.Model;
-using iProControl;
 using welroRen;
 using welroRen.Control;
-using welroRen.CTR;
-using welroRen.Encode;
-using welroRen.Hepler;
 using iProCloud.iProControl;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -96,7 +92,6 @@ namespace iProCloud.REX
         /// <summary>
         /// Tracks which layout the last resize applied.
         /// </summary>
-        enum GraphSizeMode { Full, Single, None };
 
         /// <summary>
         /// 선택한 날짜 변경 시

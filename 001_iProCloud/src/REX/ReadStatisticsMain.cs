@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
-using iProCloudAPI;
 
 namespace iProCloud.REX
 {

@@ -4,11 +4,9 @@ using System.Data;
 
 using DevExpress.XtraEditors;
 using welroRen;
-using iProCloud.DB;
 using System.Drawing.Printing;
 using TwainDotNet.WinFroms;
 using TwainDotNet;
-using LIS.Control;
 
 namespace iProCloud.REX
 {

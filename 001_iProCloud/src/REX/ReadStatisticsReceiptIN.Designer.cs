@@ -1,6 +1,5 @@
 namespace iProCloud.REX
 {
-    using iProCloud.Config;
     using DevExpress.Export;
     using DevExpress.Utils.Paint;
     using DevExpress.XtraEditors;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.DBService;
 using iProCloud.iProControl.ComControl;
-using iProCloud.UExcel;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 

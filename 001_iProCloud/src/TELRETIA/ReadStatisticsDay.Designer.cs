@@ -9,7 +9,7 @@ using welroRen;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraReports.UI;
 
-namespace iProCloud.TELRETIA
+namespace iProCloud.REX
 {
     public partial class ReadStatisticsDay
     {

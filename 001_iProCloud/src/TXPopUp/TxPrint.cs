@@ -1,8 +1,6 @@
 using DevExpress.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using iProCloud.BizLogic.Common;
-using iProCloud.BizLogic.Server.Foms;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Report;

@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace welroRen.Control
 {
     /// <summary>
@@ -5,5 +7,12 @@ namespace welroRen.Control
     /// </summary>
     public class iProMessageBox : garsaVikMessageBox
     {
+        /// <summary>
+        /// For callers that name the default button argument "defaultButton".
+        /// </summary>
+        public static DialogResult Show(string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        {
+            return garsaVikMessageBox.Show(message, title, buttons, icon, defaultButton, -1, -1, false);
+        }
     }
 }

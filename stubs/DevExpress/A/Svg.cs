@@ -5,6 +5,7 @@ using System.IO;
 
 namespace DevExpress.Utils.Svg
 {
+    [System.ComponentModel.TypeConverter(typeof(SvgImageConverter))]
     public class SvgImage
     {
         public SvgImage() { }
@@ -28,4 +29,13 @@ namespace DevExpress.Utils.Svg
     }
 
     public class SvgImageInfo { }
+
+    /// <summary>Makes an SvgImage from the bytes a designer resource (.resx) keeps it as.</summary>
+    public class SvgImageConverter : System.ComponentModel.TypeConverter
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType)
+            => sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+            => value is byte[] bytes ? new SvgImage(new MemoryStream(bytes)) : base.ConvertFrom(context, culture, value);
+    }
 }

@@ -7,6 +7,7 @@ using iProCloudAPI.Models;
 using iProCloudAPI.Util;
 using welroRen;
 using welroRen.Control;
+using welroRen.Crypto;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
 using RestSharp;
@@ -62,7 +63,7 @@ namespace iProCloud.RX.RXApi
         public ApiConnection()
         {
             mdc = new DUCrypto();
-            Sql.DentopConnectionString = VariableMgr.DentopConnectionString;
+            Sql.ZenrorelConnectionString = VariableMgr.ZenrorelConnectionString;
             mConn = string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password={3};",
                     mdc.Decrypt(DUCrypto.DESKEY), mdc.Decrypt("H0DsitXCgyhEILluSzaPTZ=="), mdc.Decrypt(DUCrypto.DESKEY).Split(' ')[0], mdc.Decrypt(DUCrypto.DESKEY).Split(' ')[1]);
             GetAppCancelNote();

@@ -66,9 +66,9 @@ namespace iProCloud.iProControl.ComControl
 
         public string TreatKinnd { get; set; } = "";
         public bool IncludeRetire { get; set; }
-        public string SearchCode { get; private set; } = "";
-        public string SearchName { get; private set; } = "";
-        public string DoctorID { get { return SearchCode; } }
+        public string SearchCode { get; set; } = "";
+        public string SearchName { get; set; } = "";
+        public string DoctorID { get { return SearchCode; } set { SearchCode = value; } }
 
         public bool ShowSetting
         {

@@ -18,7 +18,7 @@ namespace iProCloud.iProControl.TxControl {
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridMedicalMemo = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
-            this.cboTreatCode = new welroRen.Control.ucCombo();
+            this.cboTreatCode = new iProCloud.iProControl.ucCombo();
             this.picImage = new DevExpress.XtraEditors.PictureEdit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlPic)).BeginInit();
             this.pnlPic.SuspendLayout();
@@ -197,7 +197,7 @@ namespace iProCloud.iProControl.TxControl {
         private DevExpress.XtraGrid.Columns.GridColumn colDate;
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit gridMedicalMemo;
         private DevExpress.XtraEditors.PictureEdit picImage;
-        private welroRen.Control.ucCombo cboTreatCode;
+        private iProCloud.iProControl.ucCombo cboTreatCode;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;

@@ -11,7 +11,7 @@ using iProCloud.Util;
 using welroRen;
 using welroRen.Control;
 using iProCloud.Interface;
-using ucCombo = welroRen.Control.ucCombo;
+using ucCombo = iProCloud.iProControl.ucCombo;
 
 namespace iProCloud.iProControl.TxControl {
     public partial class ucPIC : DevExpress.XtraEditors.XtraUserControl, ITXFind {

@@ -31,7 +31,7 @@ using System.Net.Mail;
 using System.Diagnostics;
 using tortaTiaAPI.Responses.Craft;
 
-namespace tortaTia.LX
+namespace iProCloud.LX
 {
     public partial class CreateCraft : DevExpress.XtraEditors.XtraForm
     {

@@ -1,4 +1,4 @@
-namespace tortaTia.LX
+namespace iProCloud.LX
 {
     partial class CreateCraftSetting
     {

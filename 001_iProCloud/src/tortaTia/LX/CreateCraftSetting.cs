@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace tortaTia.LX
+namespace iProCloud.LX
 {
     public partial class CreateCraftSetting : tortaTia.iProControl.ComControl.iProSetting
     {

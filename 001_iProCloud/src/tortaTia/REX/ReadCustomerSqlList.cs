@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using tortaTia.Util;
+using iProCloud.Util;
 using welroRen.Control;
 using welroRen.Crypto;
 using static welroRen.VariableMgr;
@@ -19,7 +19,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Message = welroRen.VariableMgr.Message;
 
-namespace tortaTia.REX
+namespace iProCloud.REX
 {
   public class ReadCustomerSqlList : XtraForm
   {

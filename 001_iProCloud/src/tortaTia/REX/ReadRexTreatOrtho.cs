@@ -7,18 +7,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
-using tortaTia.Api.Model;
-using tortaTia.Chart.Gongtooth.Adapter;
-using tortaTia.Chart.Gongtooth.Xry;
-using tortaTia.Control.Dialog;
-using tortaTia.Control.Option;
-using tortaTia.Interface;
-using tortaTia.Model;
-using tortaTia.Util;
-using VALDATEC.IRO.Controls;
-using CM = zallaTecCommon.Common;
+using iProCloud.Interface;
+using iProCloud.Model;
+using iProCloud.Util;
 
-namespace tortaTia.REX
+namespace iProCloud.REX
 {
     public partial class ReadRexTreatOrtho : XtraForm
     {

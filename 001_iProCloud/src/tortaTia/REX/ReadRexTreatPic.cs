@@ -3,9 +3,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid;
-using tortaTia.Interface;
-using tortaTia.Model;
-using tortaTia.Util;
+using iProCloud.Interface;
+using iProCloud.Model;
+using iProCloud.Util;
 using Newtonsoft.Json;
 using System;
 using System.Data;
@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace tortaTia.REX
+namespace iProCloud.REX
 {
     public partial class ReadRexTreatPic : DevExpress.XtraEditors.XtraForm
     {

@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using System.Drawing.Imaging;
 using Newtonsoft.Json.Linq;
 
-namespace tortaTia.REX
+namespace iProCloud.REX
 {
     public partial class ReadStatisticsDay : DevExpress.XtraEditors.XtraForm
     {

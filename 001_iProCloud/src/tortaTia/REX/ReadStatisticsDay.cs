@@ -1,26 +1,21 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using tortaTia.Util;
-using tortaTia.DataSource;
+using iProCloud.Util;
 using iProCloud.DBService;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using tortaTia.Global;
 using System.Data.SqlClient;
-using FTPLib;
-using tortaTia.Login;
 using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using tortaTia.DelegatePopup;
 using DevExpress.XtraGrid;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid.Columns;
 using System.Linq.Expressions;
 
-namespace tortaTia.REX
+namespace iProCloud.REX
 {
     public partial class ReadStatisticsDay : XtraForm
     {
@@ -214,7 +209,7 @@ namespace tortaTia.REX
         private TextEdit txtOutReceiptTot;
         private LabelControl labelControl1;
         private TextEdit txtInReceiptTot;
-        private tortaTia.iProControl.ucCalendar ucCalStatics;
+        private iProCloud.iProControl.ucCalendar ucCalStatics;
         private PanelControl panelControl2;
         private LabelControl labelControl31;
         private LabelControl labelControl5;

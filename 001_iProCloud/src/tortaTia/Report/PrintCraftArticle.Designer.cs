@@ -1,4 +1,4 @@
-namespace tortaTia.Report
+namespace iProCloud.Report
 {
     partial class PrintCraftArticle
     {

@@ -10,7 +10,7 @@ using MySql.Data.MySqlClient;
 using iProCloud.DBService;
 using tortaTia.Util;
 
-namespace tortaTia.Report
+namespace iProCloud.Report
 {
     public partial class PrintCraftArticle : XtraReport
     {

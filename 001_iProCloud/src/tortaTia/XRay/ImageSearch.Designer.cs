@@ -1,4 +1,4 @@
-namespace tortaTia.XRay
+namespace iProCloud.XRay
 {
     partial class ImageSearch
     {

@@ -15,7 +15,7 @@ using tortaTia.XRay.Common;
 using MySql.Data.MySqlClient;
 using tortaTia.Model;
 
-namespace tortaTia.XRay
+namespace iProCloud.XRay
 {
     public partial class ImageSearch : DevExpress.XtraEditors.XtraUserControl
     {

@@ -9,7 +9,7 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace tortaTia.XRay
+namespace iProCloud.XRay
 {    
     /// <summary>
     /// 이미지 편집 클래스

@@ -24,7 +24,7 @@ using tortaTia.TX.TXPopUp;
 using tortaTia.XRay.Forms;
 using tortaTiaAPI.Classes.Admin;
 
-namespace tortaTia.XRay
+namespace iProCloud.XRay
 {
     public partial class XRayMain : DevExpress.XtraEditors.XtraForm, IParentDX
     {

@@ -15,7 +15,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 
-namespace tortaTia.XRay
+namespace iProCloud.XRay
 {
     public partial class XrayShootIODX : DevExpress.XtraEditors.XtraForm
     {

@@ -43,7 +43,7 @@ using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
-namespace tortaTia.XRay.Forms
+namespace iProCloud.XRay.Forms
 {
     public partial class XRayTwain : DevExpress.XtraEditors.XtraForm
     {

@@ -1,4 +1,4 @@
-namespace tortaTia.XRay.Forms
+namespace iProCloud.XRay.Forms
 {
     partial class XrayEyefi
     {

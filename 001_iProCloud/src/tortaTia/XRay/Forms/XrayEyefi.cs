@@ -14,7 +14,7 @@ using tortaTia.Model;
 using System.Threading;
 using System.Windows.Media.Imaging;
 
-namespace tortaTia.XRay.Forms
+namespace iProCloud.XRay.Forms
 {
     public partial class XrayEyefi : DevExpress.XtraEditors.XtraForm
     {
