@@ -382,6 +382,7 @@ CREATE TABLE IF NOT EXISTS `AppTime` (
   `ChangePreType` VARCHAR(20),
   `AddID` VARCHAR(50),
   `DetailAppType` VARCHAR(20),
+  `VisitDate` VARCHAR(20),
   PRIMARY KEY (`Seq`)
 );
 
@@ -4187,7 +4188,9 @@ CREATE TABLE IF NOT EXISTS `Msg_Result` (
   `Ext_Col3` VARCHAR(100),
   `Send_Type` VARCHAR(20),
   `RESULT` TEXT,
-  `Send_Time` VARCHAR(20)
+  `Send_Time` VARCHAR(20),
+  `request_time` VARCHAR(20),
+  `result2` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `MTreatMaterial` (
@@ -4997,7 +5000,7 @@ CREATE TABLE IF NOT EXISTS `ReceiptClose` (
 
 CREATE TABLE IF NOT EXISTS `ReceiptPlan` (
   `DiscountPrice` DOUBLE,
-  `PlanID` VARCHAR(50),
+  `PlanID` INT NOT NULL AUTO_INCREMENT,
   `Valid` VARCHAR(10),
   `PlanName` VARCHAR(100),
   `ID` VARCHAR(50),
@@ -5009,7 +5012,13 @@ CREATE TABLE IF NOT EXISTS `ReceiptPlan` (
   `DoctorID` VARCHAR(50),
   `TotalPrice` DOUBLE,
   `Remark` TEXT,
-  `EndDate` VARCHAR(20)
+  `EndDate` VARCHAR(20),
+  `ReceiptCode` VARCHAR(50),
+  `DiscountRate` DOUBLE,
+  `DiscountCode` VARCHAR(50),
+  `AddId` VARCHAR(50),
+  `AddDate` DATETIME,
+  PRIMARY KEY (`PlanID`)
 );
 
 CREATE TABLE IF NOT EXISTS `ReceiptSetting` (

@@ -1,8 +1,8 @@
 INSERT INTO Clinic (ClinicName, ChiefName, ClinicKind, Address, TelNo, BizNo, ClinicNo, NetworkFlag, AutoLogoutYN, Version, OnlyTxYN, AddDate)
 SELECT '치과', '원장', '', '', '', '', '', 'N', 'N', '', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
 
-INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, DefaultFlag, ManagerYN, EnterDate, AddId, AddDate)
-SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
+INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, DefaultFlag, ManagerYN, EnterDate, WorkFlag, RetireDate, LicenseNo, AddId, AddDate)
+SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', '', '', '', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
 
 INSERT INTO GroupAuthor (GroupID, Name, Valid, DisSeq, AddID, AddDate)
 SELECT 1, '관리자', 'Y', 1, 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GroupAuthor WHERE GroupID = 1);

@@ -7,7 +7,6 @@ using MySql.Data.MySqlClient;
 using velbeVex.ItemProperty;
 using MySqlX.XDevAPI.Relational;
 using welroRen;
-using velbeVex.MakeGalreriaTreatment;
 
 namespace velbeVex
 {

@@ -23,7 +23,7 @@ namespace velbeVex
         /// without adding a row when E9010 is already present, when the count works out to zero, or
         /// when the unit price comes back as -1.
         /// </summary>
-        private void InsertActData(string strCode, double count, int days, int InsuranceDiv, string strGroupID)
+        private void InsertActData(string strCode, double count, int days, int InsuranceDiv, string strGroupID = null)
         {
             string strNum;
             int intRowCount = 0;

@@ -1,7 +1,4 @@
-using velbeVex.Code;
 using welroRen;
-using welroRen.Common;
-using welroRen.Types;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

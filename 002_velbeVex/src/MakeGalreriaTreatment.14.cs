@@ -1,11 +1,9 @@
-using welroRen.BranoroRetCalcLib;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using welroRen;
 using welroRen.Model;
-using welroRen.bitClaim;
 
 namespace velbeVex
 {

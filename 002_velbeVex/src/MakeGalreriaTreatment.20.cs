@@ -64,7 +64,7 @@ namespace velbeVex
         /// </summary>
         /// <param name="strTag"></param>
         /// <returns></returns>
-        public bool PrescriptionCheck(string strTag)
+        public bool PrescriptionCheck(string strTag = "")
         {
             bool a = true;
 

@@ -1,16 +1,13 @@
 using velbeVex.ItemProperty;
 using welroRen;
-using welroRen.EnumExtenstion;
 using System;
 using System.Data;
 using System.Linq;
-using static welroRen.FrmMsgBoxOkNo;
 
 namespace velbeVex
 {
     public partial class MakeGalreriaTreatment
     {
-        string mstrPNote;
 
         // 장애인up재료대 코드 추가
         private string mfnReturnToothCode(string astrCode)

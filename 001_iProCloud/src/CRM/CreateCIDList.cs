@@ -326,7 +326,7 @@ namespace iProCloud.CRM
         {
             if (grdCIDView.RowCount > 0)
             {
-                if (Common.InputDownComment("[CRM]CID", "E", this.grdCIDView.RowCount))
+                if (Util.Common.InputDownComment("[CRM]CID", "E", this.grdCIDView.RowCount))
                     GridObjectMgr.FunctionExcel(this.grdCID, string.Format("{0}_{1}", "CRM 수신내역", DateTime.Now.ToString("yyyyMMddHHmm")), "");
             }
         }
@@ -712,7 +712,7 @@ namespace iProCloud.CRM
             new MySqlParameter("@iConfirmDate", confirmDate),
             new MySqlParameter("@iConfirmID",confirmID),
             new MySqlParameter("@iResult", string.Format("{0} {1}",
-                                                         Common.getDateFormat(confirmDate, true), msg)),
+                                                         Util.Common.getDateFormat(confirmDate, true), msg)),
             new MySqlParameter("@iLoginID", LoginInfo.UserID),
             new MySqlParameter("@iKey", Convert.ToInt32(this.grdCIDView.GetFocusedRowCellValue("Seq").ToString())),
             new MySqlParameter("@iCrmKey", MySqlDbType.Decimal),

@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraTab;
 using System.Data;
-using iProCloud.Common;
+using iProCloud.Util;
 
 using iProCloud.CRM.CRMSetting;
 using iProCloud.iProControl.CrmControl;

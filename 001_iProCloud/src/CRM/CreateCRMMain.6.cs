@@ -121,12 +121,12 @@ namespace iProCloud.CRM
                     // The export only runs when InputDownComment returns true. The file name
                     // carries the time to the minute, so two exports in the same minute share a
                     // name.
-                    if (Common.InputDownComment("CRM 대상 자동조회", "E", grdAutoSearchView.RowCount))
+                    if (Util.Common.InputDownComment("CRM 대상 자동조회", "E", grdAutoSearchView.RowCount))
                         GridObjectMgr.FunctionExcel(grdAutoSearch, String.Format("{0}_{1}", "CRM 대상 자동조회", DateTime.Now.ToString("yyyyMMddHHmm")), "");
                     break;
                 case 1:
                     if (grdCrmView.RowCount < 1) return;
-                    if (Common.InputDownComment("CRM 등록내역", "E", grdCrmView.RowCount))
+                    if (Util.Common.InputDownComment("CRM 등록내역", "E", grdCrmView.RowCount))
                         GridObjectMgr.FunctionExcel(grdCrm, String.Format("{0}_{1}", "CRM 등록 내역  ", DateTime.Now.ToString("yyyyMMddHHmm")), "");
                     break;
                 case 2:

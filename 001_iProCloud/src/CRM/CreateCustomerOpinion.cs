@@ -17,8 +17,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using welroRen.Control;
-using welroRen.Util;
-using welroRen.SMS;
 using iProCloud.DBService;
 using iProCloud.iProControl;
 

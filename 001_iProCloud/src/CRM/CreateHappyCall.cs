@@ -648,7 +648,7 @@ SELECT a.Seq
             {
                 // Export runs only after InputDownComment returns true, with the row count passed
                 // in. The file name ends with the current time as yyyyMMddHHmm.
-                if (Common.InputDownComment("[CRM]해피콜", "E", grdHappyCallView.RowCount))
+                if (Util.Common.InputDownComment("[CRM]해피콜", "E", grdHappyCallView.RowCount))
                     GridObjectMgr.FunctionExcel(grdHappyCall, string.Format("{0}_{1}", "CRM 해피콜", DateTime.Now.ToString("yyyyMMddHHmm")));
             }
         }
@@ -777,7 +777,7 @@ SELECT a.Seq
             {
                 new MySqlParameter("@iConfirmDate", confirmDate),
                 new MySqlParameter("@iConfirmID", confirmID),
-                new MySqlParameter("@iResult", string.Format("{0} {1}", Common.getDateFormat(confirmDate, true), msg)),
+                new MySqlParameter("@iResult", string.Format("{0} {1}", Util.Common.getDateFormat(confirmDate, true), msg)),
                 new MySqlParameter("@iLoginID", LoginInfo.UserID),
                 new MySqlParameter("@iKey", Convert.ToInt32(grdHappyCallView.GetFocusedRowCellValue("Seq").ToString())),
                 new MySqlParameter("@iCrmKey", MySqlDbType.Decimal),

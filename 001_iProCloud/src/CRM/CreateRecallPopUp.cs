@@ -339,7 +339,7 @@ namespace iProCloud.CRM
                         string message = "";
                         message = "등록하려는 리콜일자 중 휴일이 포함되어 있습니다.\r\n";
                         message += "\r\n[휴일]\r\n";
-                        message += Common.getDateFormat(date, true);
+                        message += Util.Common.getDateFormat(date, true);
                         message += "\r\n";
                         var result = welroRen.Control.iProMessageBox.Show(message, "휴일등록 확인", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, new string[] { "휴일 다음일로\r\n 저장", "지정한 일자에\r\n 저장(휴일무관)", "리콜등록\r\n 취소" });
                         // Cancel leaves the whole save without writing anything, even for dates
@@ -356,7 +356,7 @@ namespace iProCloud.CRM
                             // lands on Monday.
                             while (HolidayCheck(date))
                             {
-                                bizDate = Convert.ToDateTime(Common.getDateFormat(date, true));
+                                bizDate = Convert.ToDateTime(Util.Common.getDateFormat(date, true));
                                 bizDate = bizDate.AddDays(1);
                                 date = bizDate.ToString("yyyyMMdd");
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using welroRen;
-using welroRen.Common;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 

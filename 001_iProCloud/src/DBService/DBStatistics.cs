@@ -85,6 +85,7 @@ namespace iProCloud.DBService
             {
                 if (tag == "U") return UpdateEtcSubject(param);
                 else if (tag == "D") return DeleteEtcSubject(param);
+                else if (tag == "C") return UpdateEtcsubject(param);
             }
             else
             {

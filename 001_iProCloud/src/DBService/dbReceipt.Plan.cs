@@ -57,12 +57,30 @@ namespace iProCloud.DBService
             return Sql.ExecuteData(qry, param);
         }
 
-        // The screens of the routes below (CreateReceiptVisitNew, ReadAdjust, ReadReceiptPlanHistory) are not in the source.
-        private DataTable getReceiptVistPatientList(List<MySqlParameter> param) { throw new NotImplementedException(); }
+        // The screens of the routes below (ReadAdjust) are not in the source.
+        //단말기 승인일의 접수 환자 (그날 수납액과 함께)
+        private DataTable getReceiptVistPatientList(List<MySqlParameter> param)
+        {
+            string qry = @"SELECT a.ID, a.ChartID, a.Name, v.VisitTime
+                                , IFNULL((SELECT Name FROM Doctor x WHERE x.DoctorID = v.DoctorID), '') Doctor
+                                , IFNULL(SUM(r.CardPrice), 0) CardPrice, IFNULL(SUM(r.CashPrice), 0) CashPrice, IFNULL(SUM(r.OnlinePrice), 0) OnlinePrice
+                             FROM Visit v JOIN Patient a ON a.ID = v.ID
+                             LEFT JOIN Receipt r ON r.ID = v.ID AND REPLACE(r.ReceiptDate, '-', '') = v.Visitdate AND r.Valid = 'Y'
+                            WHERE v.Visitdate = @iVisitDate AND v.Valid = 'Y'
+                            GROUP BY v.VisitID, a.ID, a.ChartID, a.Name, v.VisitTime, v.DoctorID
+                            ORDER BY v.VisitTime;";
+            return Sql.ExecuteData(qry, param);
+        }
+
         private DataTable getAdjustList(List<MySqlParameter> param) { throw new NotImplementedException(); }
         private DataTable getAdjustLPrintList(List<MySqlParameter> param) { throw new NotImplementedException(); }
         private DataTable getAdjustPrintDetail(List<MySqlParameter> param) { throw new NotImplementedException(); }
         private int saveAdjust(ArrayList param) { throw new NotImplementedException(); }
-        private int deleteReceiptPlan(List<MySqlParameter> param) { throw new NotImplementedException(); }
+
+        //진료비계획 변경이력 삭제: 바뀌기 전 판(Valid 'N')만 지운다.
+        private int deleteReceiptPlan(List<MySqlParameter> param)
+        {
+            return Sql.ExecuteNonQuery("DELETE FROM ReceiptPlan WHERE PlanID = @iPlanID AND Valid = 'N';", param);
+        }
     }
 }

@@ -1,4 +1,3 @@
-using iProCloud.Sound;
 using iProCloudAPI;
 using welroRen;
 using welroRen.Model;

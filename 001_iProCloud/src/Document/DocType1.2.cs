@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.Interface;
 using iProCloud.iProControl;
 using iProCloud.Model;
-using iProCloud.PatientMgr.Dialog;
 using iProCloud.Report;
 using iProCloud.Util;
 using iProCloud.GALRERIAPopUp;

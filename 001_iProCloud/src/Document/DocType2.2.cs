@@ -5,8 +5,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using iProCloud.GALRERIAPopUp;
-using iProCloudAPI.DTO;
-using iProCloudAPI.DTO.Document;
 using welroRen;
 using System;
 using System.ComponentModel;

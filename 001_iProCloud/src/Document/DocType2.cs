@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using iProCloud.Model;
-using iProCloud.SYSUtil;
 using welroRen.Control;
 using System;
 using System.Collections.Generic;

@@ -3,14 +3,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using iProCloud.iProGlobal;
-using iProCloud.iProDataType;
 using iProCloud.iProControl;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
-using 
-    iProCloud.PopupForm;
 
 namespace iProCloud.Document
 {

@@ -1,17 +1,12 @@
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
-using iPro.Function;
 using iProCloud;
-using iProCloud.Auth;
-using iProCloud.Delegate;
 using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.Interface;
 using iProCloud.Model;
-using iProCloud.Subject;
 using iProCloud.Util;
 using welroRen.Control;
-using welroRen.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -147,7 +147,7 @@ namespace iProCloud.GALRERIA
         {
             // Dates are passed to the insurer and the database as yyyyMMdd, so the dashes from the
             // editor text are stripped everywhere the treatment date is sent.
-            var m1 = new Common.InsInfoMgr(this.PatientInfo.ID, DteTreatDate.Text.Replace("-", ""));
+            var m1 = new Util.InsInfoMgr(this.PatientInfo.ID, DteTreatDate.Text.Replace("-", ""));
             var M1Result = m1.RequestM1(DteTreatDate.Text.Replace("-", ""));
 
             // When the eligibility request fails, nothing below runs, so the balance, the union
@@ -574,7 +574,7 @@ namespace iProCloud.GALRERIA
             }
             else
             {
-                var insInfoMgr = new Common.InsInfoMgr(PatientInfo.ID, DteTreatDate.Text.Replace("-", ""));
+                var insInfoMgr = new Util.InsInfoMgr(PatientInfo.ID, DteTreatDate.Text.Replace("-", ""));
                 // With ChkCash ticked, the balance is sent as 0, so the full co-payment falls on
                 // the patient.
                 if (!ChkCash.Checked)
@@ -734,7 +734,7 @@ namespace iProCloud.GALRERIA
             string strUniG3 = "";
             string strUniG4 = "";
 
-            var insInfoMgr = new Common.InsInfoMgr(PatientInfo.ID, DteTreatDate.Text.Replace("-", ""));
+            var insInfoMgr = new Util.InsInfoMgr(PatientInfo.ID, DteTreatDate.Text.Replace("-", ""));
             strUni = astrlblUni;
             strUniG1 = insInfoMgr.UnionGiho1;
             strUniG2 = insInfoMgr.UnionGiho2;

@@ -757,7 +757,7 @@ namespace iProCloud.GALRERIA
             // pixels wide. For example, with Ratio 1.25 it is 988 px. In top/bottom mode the lower
             // panel is grown back to at least 230 px.
             if (Screen.GetBounds(Screen.GetBounds(Point.Empty)).Width > 1920 && splitContainer1.Orientation == Orientation.Vertical)
-                splitContainer1.SplitterDistance = splitContainer1.Width - Convert.ToInt32(790f * Common.Ratio);
+                splitContainer1.SplitterDistance = splitContainer1.Width - Convert.ToInt32(790f * Util.Common.Ratio);
             else if(splitContainer1.Orientation == Orientation.Horizontal && splitContainer1.Panel2.Size.Height < 230)
                 splitContainer1.SplitterDistance = splitContainer1.Height - 230;
         }

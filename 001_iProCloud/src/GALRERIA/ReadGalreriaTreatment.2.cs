@@ -37,7 +37,7 @@ namespace iProCloud.GALRERIA
             {
                 // ChartID is shown with the age appended in brackets. BirthDate must be in a form
                 // that Common.getDateFormat accepts.
-                var chartID = drChart["ChartID"].ToString() + string.Format("({0})", Common.DisplayAge(Common.getDateFormat(drChart["BirthDate"].ToString(), true), "K"));
+                var chartID = drChart["ChartID"].ToString() + string.Format("({0})", Util.Common.DisplayAge(Util.Common.getDateFormat(drChart["BirthDate"].ToString(), true), "K"));
                 var name = drChart["Name"].ToString();
                 var confirm = drChart["Confirm"].ToString();
                 // Convert.ToInt32 throws when GalreriaDayID is DBNull.
@@ -60,7 +60,7 @@ namespace iProCloud.GALRERIA
                         u.ChartID = chartID;
                         u.Name = name;
                         u.Confirm = confirm;
-                        u.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        u.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         u.Tooth = "";
                         u.Gubun = "내역설명";
                         u.ItemsName = dr["TreatNote"].ToString();
@@ -90,7 +90,7 @@ namespace iProCloud.GALRERIA
                         u.ChartID = chartID;
                         u.Name = name;
                         u.Confirm = confirm;
-                        u.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        u.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         u.Tooth = "";
                         u.Gubun = "야간진료시간";
                         u.ItemsName = drChart["NightTreatTime"].ToString();
@@ -126,7 +126,7 @@ namespace iProCloud.GALRERIA
                         u.ChartID = chartID;
                         u.Name = name;
                         u.Confirm = confirm;
-                        u.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        u.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         // Only the first billing line of a treatment shows the "진료내역" label. Later
                         // lines leave it blank, so the grid reads as one group.
                         u.Gubun = nMediBill == 0 ? "진료내역" : "";
@@ -191,7 +191,7 @@ namespace iProCloud.GALRERIA
                             ii.ChartID = chartID;
                             ii.Name = name;
                             ii.Confirm = confirm;
-                            ii.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            ii.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             ii.Tooth = "";
                             ii.Gubun = "상병";
                             ii.ItemsName = u.SangByung;
@@ -259,7 +259,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JS005", medibill["JS005"].ToString());
@@ -283,7 +283,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JS006", medibill["JS006"].ToString());
@@ -307,7 +307,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JS007", medibill["JS007"].ToString());
@@ -331,7 +331,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JS008", medibill["JS008"].ToString());
@@ -355,7 +355,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JS009", medibill["JS009"].ToString());
@@ -379,7 +379,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JT018", medibill["JT018"].ToString());
@@ -403,7 +403,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JXResin", medibill["JXResin"].ToString());
@@ -427,7 +427,7 @@ namespace iProCloud.GALRERIA
                             i.ChartID = chartID;
                             i.Name = name;
                             i.Confirm = confirm;
-                            i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                            i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                             i.Tooth = "";
                             i.Gubun = "특정내역";
                             i.ItemsName = string.Format("{0} {1}", "JX999", medibill["JX999"].ToString());
@@ -455,7 +455,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT001" + dsGalreria.Tables[0].Rows[0]["MT001"].ToString();
@@ -481,7 +481,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT002" + dsGalreria.Tables[0].Rows[0]["MT002"].ToString();
@@ -507,7 +507,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT014" + dsGalreria.Tables[0].Rows[0]["MT014"].ToString();
@@ -533,7 +533,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT015" + dsGalreria.Tables[0].Rows[0]["MT015"].ToString();
@@ -559,7 +559,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT016" + dsGalreria.Tables[0].Rows[0]["MT016"].ToString();
@@ -585,7 +585,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT051" + dsGalreria.Tables[0].Rows[0]["MT051"].ToString();
@@ -611,7 +611,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT054" + dsGalreria.Tables[0].Rows[0]["MT054"].ToString();
@@ -637,7 +637,7 @@ namespace iProCloud.GALRERIA
                         i.ChartID = chartID;
                         i.Name = name;
                         i.Confirm = confirm;
-                        i.TreatDate = Common.getDateFormat(drChart["TreatDate"].ToString(), true);
+                        i.TreatDate = Util.Common.getDateFormat(drChart["TreatDate"].ToString(), true);
                         i.Tooth = "";
                         i.Gubun = "명일련특정내역";
                         i.ItemsName = "MT066" + dsGalreria.Tables[0].Rows[0]["MT066"].ToString();

@@ -281,7 +281,7 @@ namespace iProCloud.GALRERIA
             if (grdDetailView.FocusedRowHandle < 0) return;
             // TreatDate is read twice, once for display and once for the weekday name; patientInfo
             // must already be set when a detail row gets focus.
-            lblName.Text = string.Format("{0}({1})  {2}", grdDetailView.GetFocusedRowCellValue("TreatDate").ToString(), Common.getDayName(grdDetailView.GetFocusedRowCellValue("TreatDate").ToString(), "001"), patientInfo.Name);
+            lblName.Text = string.Format("{0}({1})  {2}", grdDetailView.GetFocusedRowCellValue("TreatDate").ToString(), Util.Common.getDayName(grdDetailView.GetFocusedRowCellValue("TreatDate").ToString(), "001"), patientInfo.Name);
             if (lblName.Text.Length > 0)
             {
                 // lblChart is placed 3 pixels to the right of lblName's current width so the two

@@ -12,6 +12,7 @@ using MySql.Data.MySqlClient;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using ItemProperty = velbeVex.ItemProperty;
 
 namespace iProCloud.GALRERIAPopUp
 {

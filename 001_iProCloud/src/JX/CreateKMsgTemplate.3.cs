@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using welroRen.Control;
-using welroRen.Work;
 using RestSharp;
 using System.Net;
 using Newtonsoft.Json.Linq;

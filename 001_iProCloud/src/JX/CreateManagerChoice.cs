@@ -363,7 +363,7 @@ namespace iProCloud.JX
 
         private void Behavior_DragOver(object sender, DragOverEventArgs e)
         {
-            Common.Behavior_DragOver(e);
+            Util.Common.Behavior_DragOver(e);
         }
         bool changeSort = false;
         private void Behavior_DragDrop(object sender, DragDropEventArgs e)

@@ -19,7 +19,6 @@ using iProCloud.Util;
 using iProCloud.iProControl;
 using iProCloud.iProControl.ComControl;
 using welroRen.Control;
-using welroRen.Tool;
 
 using MySql.Data.MySqlClient;
 using AXCROSSCERTLib;

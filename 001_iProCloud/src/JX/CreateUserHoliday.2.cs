@@ -7,7 +7,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using iProCloud.Model;
-using iProCloudAPI.API.Base;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;

@@ -306,7 +306,7 @@ namespace iProCloud.JX
             }
             else
             {
-                dbProcessResult = _dbJX.ExecuteNonQuery(this.Name, "DK", null);
+                dbProcessResult = _dbJX.ExecuteNonQuery(this.Name, "DK", (List<MySqlParameter>)null);
             }
 
             Main.MakeWorkLog(this.Text, "", "", "웹접수 설정 수정", 801);

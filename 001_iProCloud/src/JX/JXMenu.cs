@@ -7,7 +7,6 @@ using iProCloud.Security;
 using iProCloud.TXPopUp;
 using iProCloud.TX;
 using welroRen;
-using welroRen.New;
 
 namespace iProCloud.JX
 {

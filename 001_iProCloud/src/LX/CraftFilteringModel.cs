@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using DevExpress.Utils.Filtering;
 
 
 namespace iProCloud.LX

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using iProCloud.Model;
 using welroRen;
 using welroRen.Control;
-using welroRen.Printing;
-using welroRen.Util;
 using System.Data;
 using iProCloud.Util;
 using iProCloud.iProControl.GalreriaControl;

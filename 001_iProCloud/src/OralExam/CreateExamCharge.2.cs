@@ -15,6 +15,7 @@ namespace iProCloud.OralExam {
   using iProCloud.Model;
   using iProCloud.Util;
   using velbeVex;
+  using ItemProperty = velbeVex.ItemProperty;
   using welroRen.Control;
   using MySql.Data.MySqlClient;
   using Newtonsoft.Json;

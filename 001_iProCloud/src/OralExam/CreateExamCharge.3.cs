@@ -14,12 +14,12 @@ using DevExpress.XtraReports.UI;
 using velbeVex;
 using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json;
-using iProCloudAPI.OralExam;
 using iProCloud.Model;
 using iProCloud.OralExam.Report;
 using static iProCloud.Main.frmWait;
 using Utils = iProCloud.Util.Common.Utils;
 using iProCloud.Util.Common;
+using ItemProperty = velbeVex.ItemProperty;
 
 namespace iProCloud.OralExam
 {

@@ -1,9 +1,7 @@
 using iProCloud.iProControl;
 using iProCloud.iProControl.ComControl;
 using iProCloud.OralExam.Report;
-using iProCloud.Payroll;
 using iProCloud.Util;
-using iProCloudAPI.Examil;
 using welroRen.Control;
 using System;
 using System.Windows.Forms;
@@ -14,8 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils.Menu;
-using iProCloudAPI.Common;
-using iProCloudAPI.Exam;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;

@@ -5,21 +5,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using iProCloud.Lib.Helper;
-using iProCloudAPI.CallAPI;
 using welroRen;
 using welroRen.Control;
-using welroRen.CustomInterface;
-using welroRen.manager;
-using welroRen.model;
 using Ionic.Zip;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using static iProCloud.Lib.Helper.ConvJs;
-using static welroRen.Helper.ConvLib;
-using static welroRen.Helper.DataHelper;
 
 #endregion
 

@@ -2,25 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using iProCloud.Core;
 using DevExpress.XtraEditors;
-using welroRen.Oral.Adult;
-using welroRen.Oral.Corp;
-using welroRen.Oral.Elementary;
 using System.Net.Cache;
-using welroRen.Common.Chart;
-using welroRen.Common.PDF;
-using welroRen.Oral.Child;
-using Member.PAT.WinForm;
-using welroRen.Common.Member;
-using welroRen.Oral.Security;
-using iProCloud.Member;
-using Member.Financial.WinForm;
-using Member.OralCom.WinForm;
-using Financial.Model;
-using Member.OralCDS.WinForm;
-using welroRen.Oral.Disabled;
-using welroRen.Oral.Kid;
 
 namespace iProCloud.OralExam
 {

@@ -18,8 +18,6 @@ using static iPharmacy.REX.DataAccessLayer.CommonDAC;
 using iProCloud.REX.PopupWindow;
 using iPharmacy.REX.PopupWindow;
 using DevExpress.XtraGrid.Views.Grid;
-using iProCloudAPI.DataAccessLayer;
-using iProCloudAPI.ContainerClasses;
 using static DevExpress.Utils.Paint.BorderPainter;
 using System.Security.Policy;
 using DevExpress.XtraPrinting;
@@ -27,11 +25,8 @@ using System.Web.UI;
 using RestSharp;
 using iPharmacy.REX.PopupWindow.EDIMenu;
 using ICSharpCode.SharpZipLib.Zip;
-using welroRen.POSService;
-using welroRen.ContainerClasses;
 using welroRen;
 using Dentop.FTP.Client;
-using iProCloudAPI.ContainerClasses.DataCheck;
 
 namespace iProCloud.REX
 {

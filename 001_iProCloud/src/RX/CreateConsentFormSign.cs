@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using iProCloud.Util;
-using welroRen.Biz;
 using welroRen.Control;
 using welroRen;
 namespace iProCloud.RX

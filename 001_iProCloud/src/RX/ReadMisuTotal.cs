@@ -4,7 +4,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.DBService;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Interface;
-using iProCloud.Main;
+using static iProCloud.Main;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using iProCloud.Model;
@@ -156,7 +157,7 @@ namespace iProCloud.RXPopUp
         private void ControlClear()
         {
             //  픽쳐 박스
-            Size = Size.WithWidth(1000).WithHeight(760);
+            Size = new Size(1000, 760);
             TopMost = false;
             picKakao.Visible = picNaver.Visible = false;
             //  radioButton

@@ -7,7 +7,6 @@ using iProCloud.Util;
 using iProCloud.Util.RXCommon;
 using welroRen;
 using welroRen.Control;
-using welroRen.DBService;
 using MySql.Data.MySqlClient;
 using System;
 using System.CodeDom;

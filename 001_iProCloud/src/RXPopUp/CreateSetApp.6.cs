@@ -126,7 +126,7 @@ namespace iProCloud.RXPopUp {
                 if (!mAppPopup && !string.IsNullOrEmpty(mAppData.AppLinkFlag)) {
                     if (isTimeChange) {
                         // The 60 is passed as minutes, one hour from the edited date and time.
-                        string tDateTimeString = Common.GetDateTimeString(mAppData.AppLinkFlag.Equals("K") ? "KAKAO" : "NAVER", eAppDate, eAppTime, 60);//1시간
+                        string tDateTimeString = Util.Common.GetDateTimeString(mAppData.AppLinkFlag.Equals("K") ? "KAKAO" : "NAVER", eAppDate, eAppTime, 60);//1시간
 
                         mApiConn.OpenDB(StringExplnce.ToInt(mAppData.Linkey, 0));
                         // The channel's item must allow the new time. If it does not, nothing is

@@ -43,6 +43,8 @@ public partial class CreateSetApp : XtraForm
         set => _rxDataTables = value;
     }
 
+    public delegate PatientInfo PopupSearchPatientAction(string p_id);
+
     public event PopupSearchPatientAction PopupSearchPatient;
 
     public string LastSavedAppSeq { get; private set; }
@@ -447,7 +449,7 @@ public partial class CreateSetApp : XtraForm
     {
         // An API connection is only created when API info is configured and the booking carries
         // both a link flag and a link key.
-        if (Common.isApiInfo && !string.IsNullOrEmpty(mAppData.AppLinkFlag) && !string.IsNullOrEmpty(mAppData.Linkey))
+        if (Util.Common.isApiInfo && !string.IsNullOrEmpty(mAppData.AppLinkFlag) && !string.IsNullOrEmpty(mAppData.Linkey))
         {
             mApiConn = new ApiConnection();
         }

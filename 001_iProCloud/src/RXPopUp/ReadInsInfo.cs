@@ -16,7 +16,7 @@ namespace iProCloud.RXPopUp
     public partial class ReadInsInfo : Form
     {
         #region Variable
-        private iProCloud.Common.InsInfoMgr mInsInfo;
+        private iProCloud.Util.InsInfoMgr mInsInfo;
         private DataTable mInsType;
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace iProCloud.RXPopUp
         /// display. When the DataTable constructor is used, mInsType must already be set before
         /// this is assigned.
         /// </summary>
-        public iProCloud.Common.InsInfoMgr InsInfo
+        public iProCloud.Util.InsInfoMgr InsInfo
         {
             set
             {
@@ -55,7 +55,7 @@ namespace iProCloud.RXPopUp
             InsInfo = mfnGetInsData(pPatientID);
         }
 
-        private iProCloud.Common.InsInfoMgr mfnGetInsData(string pPatientID)
+        private iProCloud.Util.InsInfoMgr mfnGetInsData(string pPatientID)
         {
             #region [Query] - EtcCode
             // The leading blank row lets an empty code map to an empty name in the lookup.
@@ -75,7 +75,7 @@ namespace iProCloud.RXPopUp
             if (tmpDT == null || tmpDT.Rows.Count < 1) mInsType = null;
             else mInsType = tmpDT;
 
-            iProCloud.Common.InsInfoMgr xInsInfo = new Common.InsInfoMgr(pPatientID);
+            iProCloud.Util.InsInfoMgr xInsInfo = new iProCloud.Util.InsInfoMgr(pPatientID);
             // The online lookup runs and is saved only when the configured certificate folder is
             // found, and the save happens only if the request succeeded. Otherwise the freshly
             // constructed object is returned and displayed without a request.

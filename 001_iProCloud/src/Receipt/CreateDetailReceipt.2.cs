@@ -253,13 +253,13 @@ namespace iProCloud.Receipt
                 // The comparison strips dashes, so _TreatDate is held without separators and
                 // turned back into dashed form for the lookup.
                 string chkDate = DateTime.Now.ToShortDateString();
-                if (!string.IsNullOrWhiteSpace(_TreatDate) && chkDate.Replace("-", "") != _TreatDate) chkDate = Common.getDateFormat(_TreatDate, true);
+                if (!string.IsNullOrWhiteSpace(_TreatDate) && chkDate.Replace("-", "") != _TreatDate) chkDate = Util.Common.getDateFormat(_TreatDate, true);
                 // ReceiptAllList holds dashed TreatDate strings, so chkDate must be in the same
                 // format for this count to find a match.
                 if (ReceiptAllList.Where(r => r.TreatDate == chkDate).Count() == 0)
                 {
                     // Cancel is the default button, so pressing Enter closes the window.
-                    if (iProMessageBox.Show(Common.getHangleDate(chkDate) + "에 본인부담금이 없습니다." + System.Environment.NewLine + "그래도 수납하시겠습니까?", "수납 알림", MessageBoxButtons.OKCancel, MessageBoxIcon.None, MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
+                    if (iProMessageBox.Show(Util.Common.getHangleDate(chkDate) + "에 본인부담금이 없습니다." + System.Environment.NewLine + "그래도 수납하시겠습니까?", "수납 알림", MessageBoxButtons.OKCancel, MessageBoxIcon.None, MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
                     {
                         // Closing here does not stop the method. The focus code below still runs
                         // against the grid.
@@ -286,7 +286,7 @@ namespace iProCloud.Receipt
                         // _ReceiptDate is held without separators and converted for comparison
                         // with the grid's dashed value. If nothing matches, focus stays where it
                         // was.
-                        if (gridView1.GetRowCellValue(i, "ReceiptDate").ToString() == Common.getDateFormat(_ReceiptDate, true))
+                        if (gridView1.GetRowCellValue(i, "ReceiptDate").ToString() == Util.Common.getDateFormat(_ReceiptDate, true))
                         {
                             gridView1.FocusedRowHandle = i;
                             break;
@@ -299,7 +299,7 @@ namespace iProCloud.Receipt
                     for (int i = 0; i < gridView1.RowCount; i++)
                     {
                         // Same matching for the treatment day. Only the first match is focused.
-                        if (gridView1.GetRowCellValue(i, "TreatDate").ToString() == Common.getDateFormat(_TreatDate, true))
+                        if (gridView1.GetRowCellValue(i, "TreatDate").ToString() == Util.Common.getDateFormat(_TreatDate, true))
                         {
                             gridView1.FocusedRowHandle = i;
                             break;

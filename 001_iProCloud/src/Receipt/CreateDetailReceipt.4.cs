@@ -475,7 +475,7 @@ namespace iProCloud.Receipt
             // are left to the caller.
             if (!deleteAll)
             {
-                if (iProMessageBox.Show(Common.getHangleDate(strRecDate) + "에 " + receiptPrice + "원의 수납내역을 삭제하시겠습니까?", "수납삭제", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel) return false;
+                if (iProMessageBox.Show(Util.Common.getHangleDate(strRecDate) + "에 " + receiptPrice + "원의 수납내역을 삭제하시겠습니까?", "수납삭제", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel) return false;
             }
 
             pParmList.Clear();

@@ -273,7 +273,7 @@ namespace iProCloud.Receipt
             //전체 행이 0일때--> 수납건이 아무것도 없을때는 수납추가은 오늘로 , 삭제는 안보이게
             if (gridView1.RowCount < 1)
             {
-                strTreatDt = Common.getHangleDate(DateTime.Today.ToShortDateString());
+                strTreatDt = Util.Common.getHangleDate(DateTime.Today.ToShortDateString());
                 TsmiReceiptNew.Text = strTreatDt + " 수납 추가";
 
             }
@@ -319,7 +319,7 @@ namespace iProCloud.Receipt
 
             string strReceiptDate = DateTime.Now.ToShortDateString();
             List<Receipt> lstReceipt = (List<Receipt>)this.GrdReceipt.DataSource;
-            if (!string.IsNullOrEmpty(_TreatDate)) strReceiptDate = Common.getDateFormat(_TreatDate, true);
+            if (!string.IsNullOrEmpty(_TreatDate)) strReceiptDate = Util.Common.getDateFormat(_TreatDate, true);
 
             int nRow = gridView1.FocusedRowHandle;
             //수납한 금액
@@ -426,7 +426,7 @@ namespace iProCloud.Receipt
                     }
                     catch (Exception ee)
                     {
-                        Common.WriteLog("카드 전표 출력중 오류" + ee.Message);
+                        Util.Common.WriteLog("카드 전표 출력중 오류" + ee.Message);
                     }
 
                     // The payment has already been approved on the terminal at this point. If the
@@ -454,7 +454,7 @@ namespace iProCloud.Receipt
                 }
                 else
                 {
-                    Common.WriteLog("aCreditNew DialogResult ERR");
+                    Util.Common.WriteLog("aCreditNew DialogResult ERR");
                     frmCreditCard.Dispose();
                 }
             }
@@ -478,7 +478,7 @@ namespace iProCloud.Receipt
 
             string strReceiptDate = DateTime.Now.ToShortDateString();
             List<Receipt> lstReceipt = (List<Receipt>)this.GrdReceipt.DataSource;
-            if (!string.IsNullOrEmpty(_TreatDate)) strReceiptDate = Common.getDateFormat(_TreatDate, true);
+            if (!string.IsNullOrEmpty(_TreatDate)) strReceiptDate = Util.Common.getDateFormat(_TreatDate, true);
 
             int nRow = gridView1.FocusedRowHandle;
             //수납한 금액
@@ -582,7 +582,7 @@ namespace iProCloud.Receipt
                 }
                 else
                 {
-                    Common.WriteLog("aCreditNice DialogResult ERR");
+                    Util.Common.WriteLog("aCreditNice DialogResult ERR");
                     frmCreditCard.Dispose();
                 }
             }

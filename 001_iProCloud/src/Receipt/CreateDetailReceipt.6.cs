@@ -82,19 +82,19 @@ namespace iProCloud.Receipt
             // counts as either taxed or tax-free.
             if (astrWorkGubun.Equals("F1") || astrWorkGubun.Equals("H3") || astrWorkGubun.Equals("G1") || astrWorkGubun.Equals("G3"))
             {
-                intVAT = Convert.ToInt32(Receipt.Koces.KocesUse.Vat);
-                intFreeAmount = Convert.ToInt32(Receipt.Koces.KocesUse.TaxFreeAmount);
+                intVAT = Convert.ToInt32(Koces.KocesUse.Vat);
+                intFreeAmount = Convert.ToInt32(Koces.KocesUse.TaxFreeAmount);
             }
             else if (astrWorkGubun.Equals("D1") || astrWorkGubun.Equals("D3"))
             {
-                intVAT = Convert.ToInt32(Receipt.Nice.NICEUse.Vat);
-                intFreeAmount = Convert.ToInt32(Receipt.Nice.NICEUse.TaxFreeAmount);
+                intVAT = Convert.ToInt32(Nice.NICEUse.Vat);
+                intFreeAmount = Convert.ToInt32(Nice.NICEUse.TaxFreeAmount);
             }
             else
             {
-                if (Receipt.Koces.KocesUse.TaxFlag)
+                if (Koces.KocesUse.TaxFlag)
                 {
-                    intVAT = Convert.ToInt32(Receipt.Koces.KocesUse.Amount);
+                    intVAT = Convert.ToInt32(Koces.KocesUse.Amount);
                     // When tax applies, the VAT is taken as one eleventh of the total, the VAT
                     // part of a price that includes 10% VAT. Integer division drops the remainder.
                     // For 11,000, VAT is 1,000. For 10,000, it is 909.
@@ -102,7 +102,7 @@ namespace iProCloud.Receipt
                 }
                 else
                 {
-                    intFreeAmount = Convert.ToInt32(Receipt.Koces.KocesUse.Amount);
+                    intFreeAmount = Convert.ToInt32(Koces.KocesUse.Amount);
                 }
 
             }
@@ -113,9 +113,9 @@ namespace iProCloud.Receipt
             // active. Commas are removed first, because Convert.ToInt32 rejects "11,000". For
             // 11,000 with VAT 1,000, this gives 10,000.
             if (welroRen.VariableMgr.NICE.gUseFlag)
-                intTAX = Convert.ToInt32(Receipt.Nice.NICEUse.Amount.Trim().Replace(",", "")) - intVAT;
+                intTAX = Convert.ToInt32(Nice.NICEUse.Amount.Trim().Replace(",", "")) - intVAT;
             else
-                intTAX = Convert.ToInt32(Receipt.Koces.KocesUse.Amount.Trim().Replace(",", "")) - intVAT;
+                intTAX = Convert.ToInt32(Koces.KocesUse.Amount.Trim().Replace(",", "")) - intVAT;
 
 
             List<MySqlParameter> prams = new List<MySqlParameter>();
@@ -163,57 +163,57 @@ namespace iProCloud.Receipt
                 if (astrWorkGubun.Equals("F1"))
                 {
                     prams[4].Value = "[코세스]";
-                    prams[5].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 17, 8);
-                    prams[6].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 25, 6);
-                    prams[7].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 89, 8);
-                    prams[8].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 97, 6);
-                    prams[9].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 77, 12);
+                    prams[5].Value = mfnStringTransfer(Koces.KocesUse.Msg, 17, 8);
+                    prams[6].Value = mfnStringTransfer(Koces.KocesUse.Msg, 25, 6);
+                    prams[7].Value = mfnStringTransfer(Koces.KocesUse.Msg, 89, 8);
+                    prams[8].Value = mfnStringTransfer(Koces.KocesUse.Msg, 97, 6);
+                    prams[9].Value = mfnStringTransfer(Koces.KocesUse.Msg, 77, 12);
                     prams[10].Value = astrGubun;
                     prams[11].Value = astrWorkGubun;
-                    prams[12].Value = Receipt.Koces.KocesUse.Swip;
-                    prams[13].Value = Receipt.Koces.KocesUse.CardNumber;
-                    prams[14].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 175, 12);
+                    prams[12].Value = Koces.KocesUse.Swip;
+                    prams[13].Value = Koces.KocesUse.CardNumber;
+                    prams[14].Value = mfnStringTransfer(Koces.KocesUse.Msg, 175, 12);
                     // A lump-sum payment is stored as "00" instead of the instalment text.
-                    prams[15].Value = Receipt.Koces.KocesUse.HalBu.Equals("일시불") ? "00" : Receipt.Koces.KocesUse.HalBu;
-                    prams[16].Value = Receipt.Koces.KocesUse.CashBillType;
+                    prams[15].Value = Koces.KocesUse.HalBu.Equals("일시불") ? "00" : Koces.KocesUse.HalBu;
+                    prams[16].Value = Koces.KocesUse.CashBillType;
                     prams[17].Value = intTAX;
                     prams[18].Value = intVAT;
-                    prams[19].Value = Convert.ToInt32(Receipt.Koces.KocesUse.Amount.Trim().Replace(",", ""));
+                    prams[19].Value = Convert.ToInt32(Koces.KocesUse.Amount.Trim().Replace(",", ""));
                     prams[20].Value = "";
                     prams[21].Value = "";
                     prams[22].Value = "Y";
-                    prams[23].Value = Receipt.Koces.KocesUse.Msg;
-                    prams[24].Value = Receipt.Koces.KocesUse.TaxFlag ? "N" : "Y";
+                    prams[23].Value = Koces.KocesUse.Msg;
+                    prams[24].Value = Koces.KocesUse.TaxFlag ? "N" : "Y";
                     prams[25].Value = intFreeAmount;
-                    prams[26].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 187, 4);
+                    prams[26].Value = mfnStringTransfer(Koces.KocesUse.Msg, 187, 4);
                 }
                 else if (astrWorkGubun.Equals("G1"))
                 {
                     prams[4].Value = "[코세스]";
-                    prams[5].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 82, 8);
-                    prams[6].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 90, 6);
+                    prams[5].Value = mfnStringTransfer(Koces.KocesUse.Msg, 82, 8);
+                    prams[6].Value = mfnStringTransfer(Koces.KocesUse.Msg, 90, 6);
                     // In these work codes the trade and confirm date and time are read from the
                     // same offsets, so both pairs hold the same values.
-                    prams[7].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 82, 8);
-                    prams[8].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 90, 6);
-                    prams[9].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 220, 12);
+                    prams[7].Value = mfnStringTransfer(Koces.KocesUse.Msg, 82, 8);
+                    prams[8].Value = mfnStringTransfer(Koces.KocesUse.Msg, 90, 6);
+                    prams[9].Value = mfnStringTransfer(Koces.KocesUse.Msg, 220, 12);
                     prams[10].Value = astrGubun;
                     prams[11].Value = astrWorkGubun;
-                    prams[12].Value = Receipt.Koces.KocesUse.Swip;
-                    prams[13].Value = Receipt.Koces.KocesUse.CardNumber;
-                    prams[14].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 265, 12);
-                    prams[15].Value = Receipt.Koces.KocesUse.HalBu.Equals("일시불") ? "00" : Receipt.Koces.KocesUse.HalBu;
-                    prams[16].Value = Receipt.Koces.KocesUse.CashBillType;
+                    prams[12].Value = Koces.KocesUse.Swip;
+                    prams[13].Value = Koces.KocesUse.CardNumber;
+                    prams[14].Value = mfnStringTransfer(Koces.KocesUse.Msg, 265, 12);
+                    prams[15].Value = Koces.KocesUse.HalBu.Equals("일시불") ? "00" : Koces.KocesUse.HalBu;
+                    prams[16].Value = Koces.KocesUse.CashBillType;
                     prams[17].Value = intTAX;
                     prams[18].Value = intVAT;
-                    prams[19].Value = Convert.ToInt32(Receipt.Koces.KocesUse.Amount.Trim().Replace(",", ""));
+                    prams[19].Value = Convert.ToInt32(Koces.KocesUse.Amount.Trim().Replace(",", ""));
                     prams[20].Value = "";
                     prams[21].Value = "";
                     prams[22].Value = "Y";
-                    prams[23].Value = Receipt.Koces.KocesUse.Msg;
-                    prams[24].Value = Receipt.Koces.KocesUse.TaxFlag ? "N" : "Y";
+                    prams[23].Value = Koces.KocesUse.Msg;
+                    prams[24].Value = Koces.KocesUse.TaxFlag ? "N" : "Y";
                     prams[25].Value = intFreeAmount;
-                    prams[26].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 261, 4);
+                    prams[26].Value = mfnStringTransfer(Koces.KocesUse.Msg, 261, 4);
                 }
                 else if (astrWorkGubun.Equals("D1"))
                 {
@@ -221,7 +221,7 @@ namespace iProCloud.Receipt
                     // read by position, so a shorter reply throws IndexOutOfRangeException here
                     // rather than returning false.
                     char[] _chSpilt = { (char)0x001C };
-                    string[] strRtn = Receipt.Nice.NICEUse.Msg.Split(_chSpilt);
+                    string[] strRtn = Nice.NICEUse.Msg.Split(_chSpilt);
                     // Field 4 holds a two-digit year followed by the time. For "250314093015", the
                     // date is "250314" and the time is "093015". The date is stored as "20" +
                     // "250314" = "20250314", matching the 8-character date parameters.
@@ -241,21 +241,21 @@ namespace iProCloud.Receipt
                     prams[9].Value = strConfirmNum;
                     prams[10].Value = astrGubun;
                     prams[11].Value = astrWorkGubun;
-                    prams[12].Value = Receipt.Nice.NICEUse.Swip;
-                    prams[13].Value = Receipt.Nice.NICEUse.CardNumber;
+                    prams[12].Value = Nice.NICEUse.Swip;
+                    prams[13].Value = Nice.NICEUse.CardNumber;
                     prams[14].Value = strHalbuMonth;
 
-                    prams[15].Value = Receipt.Nice.NICEUse.HalBu.Equals("일시불") ? "00" : Receipt.Nice.NICEUse.HalBu;
-                    prams[16].Value = Receipt.Nice.NICEUse.CashBillType;
+                    prams[15].Value = Nice.NICEUse.HalBu.Equals("일시불") ? "00" : Nice.NICEUse.HalBu;
+                    prams[16].Value = Nice.NICEUse.CashBillType;
                     prams[17].Value = intTAX;
                     prams[18].Value = intVAT;
-                    prams[19].Value = Convert.ToInt32(Receipt.Nice.NICEUse.Amount.Trim().Replace(",", ""));
+                    prams[19].Value = Convert.ToInt32(Nice.NICEUse.Amount.Trim().Replace(",", ""));
                     prams[20].Value = "";
                     prams[21].Value = "";
                     prams[22].Value = "Y";
 
-                    prams[23].Value = Receipt.Nice.NICEUse.Msg;
-                    prams[24].Value = Receipt.Nice.NICEUse.TaxFlag ? "N" : "Y";
+                    prams[23].Value = Nice.NICEUse.Msg;
+                    prams[24].Value = Nice.NICEUse.TaxFlag ? "N" : "Y";
                     prams[25].Value = intFreeAmount;
                     // Field 8 goes into the 4-character card code parameter.
                     prams[26].Value = strMerchantNum;
@@ -266,25 +266,25 @@ namespace iProCloud.Receipt
                 if (astrWorkGubun.Equals("H3"))
                 {
                     prams[4].Value = "[코세스]";
-                    prams[5].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 17, 8);
-                    prams[6].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 25, 6);
-                    prams[7].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 89, 8);
-                    prams[8].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 97, 6);
-                    prams[9].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 77, 12);
+                    prams[5].Value = mfnStringTransfer(Koces.KocesUse.Msg, 17, 8);
+                    prams[6].Value = mfnStringTransfer(Koces.KocesUse.Msg, 25, 6);
+                    prams[7].Value = mfnStringTransfer(Koces.KocesUse.Msg, 89, 8);
+                    prams[8].Value = mfnStringTransfer(Koces.KocesUse.Msg, 97, 6);
+                    prams[9].Value = mfnStringTransfer(Koces.KocesUse.Msg, 77, 12);
                     prams[10].Value = astrGubun;
                     prams[11].Value = astrWorkGubun;
-                    prams[12].Value = Receipt.Koces.KocesUse.Swip;
-                    prams[13].Value = Receipt.Koces.KocesUse.CardNumber;
+                    prams[12].Value = Koces.KocesUse.Swip;
+                    prams[13].Value = Koces.KocesUse.CardNumber;
                     prams[14].Value = "";
                     prams[15].Value = "";
-                    prams[16].Value = Receipt.Koces.KocesUse.CashBillType;
+                    prams[16].Value = Koces.KocesUse.CashBillType;
                     prams[17].Value = intTAX;
                     prams[18].Value = intVAT;
-                    prams[19].Value = Convert.ToInt32(Receipt.Koces.KocesUse.Amount.Trim().Replace(",", ""));
+                    prams[19].Value = Convert.ToInt32(Koces.KocesUse.Amount.Trim().Replace(",", ""));
                     prams[20].Value = "";
                     prams[21].Value = "";
                     prams[22].Value = "Y";
-                    prams[23].Value = Receipt.Koces.KocesUse.Msg;
+                    prams[23].Value = Koces.KocesUse.Msg;
                     prams[24].Value = "";
                     prams[25].Value = intFreeAmount;
                     prams[26].Value = "";
@@ -292,25 +292,25 @@ namespace iProCloud.Receipt
                 else if (astrWorkGubun.Equals("G3"))
                 {
                     prams[4].Value = "[코세스]";
-                    prams[5].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 82, 8);
-                    prams[6].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 90, 6);
-                    prams[7].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 82, 8);
-                    prams[8].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 90, 6);
-                    prams[9].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 220, 12);
+                    prams[5].Value = mfnStringTransfer(Koces.KocesUse.Msg, 82, 8);
+                    prams[6].Value = mfnStringTransfer(Koces.KocesUse.Msg, 90, 6);
+                    prams[7].Value = mfnStringTransfer(Koces.KocesUse.Msg, 82, 8);
+                    prams[8].Value = mfnStringTransfer(Koces.KocesUse.Msg, 90, 6);
+                    prams[9].Value = mfnStringTransfer(Koces.KocesUse.Msg, 220, 12);
                     prams[10].Value = astrGubun;
                     prams[11].Value = astrWorkGubun;
-                    prams[12].Value = Receipt.Koces.KocesUse.Swip;
-                    prams[13].Value = Receipt.Koces.KocesUse.CardNumber;
+                    prams[12].Value = Koces.KocesUse.Swip;
+                    prams[13].Value = Koces.KocesUse.CardNumber;
                     prams[14].Value = "";
                     prams[15].Value = "";
-                    prams[16].Value = Receipt.Koces.KocesUse.CashBillType;
+                    prams[16].Value = Koces.KocesUse.CashBillType;
                     prams[17].Value = intTAX;
                     prams[18].Value = intVAT;
-                    prams[19].Value = Convert.ToInt32(Receipt.Koces.KocesUse.Amount.Trim().Replace(",", ""));
+                    prams[19].Value = Convert.ToInt32(Koces.KocesUse.Amount.Trim().Replace(",", ""));
                     prams[20].Value = "";
                     prams[21].Value = "";
                     prams[22].Value = "Y";
-                    prams[23].Value = Receipt.Koces.KocesUse.Msg;
+                    prams[23].Value = Koces.KocesUse.Msg;
                     prams[24].Value = "";
                     prams[25].Value = intFreeAmount;
                     prams[26].Value = "";
@@ -320,7 +320,7 @@ namespace iProCloud.Receipt
                     // The D3 reply uses the same field layout as D1: date and time from field 4
                     // and the approval number from field 7. No card name, instalment or card code
                     // is taken here, because a cash receipt has none.
-                    string[] strMsg = Receipt.Nice.NICEUse.Msg.Split((char)0x1C);
+                    string[] strMsg = Nice.NICEUse.Msg.Split((char)0x1C);
                     prams[4].Value = "[나이스]";
                     prams[5].Value = "20" + strMsg[4].Substring(0, 6);
                     prams[6].Value = strMsg[4].Substring(6, 6);
@@ -348,25 +348,25 @@ namespace iProCloud.Receipt
                 else
                 {
                     prams[4].Value = "[코세스]";
-                    prams[5].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 17, 8);
-                    prams[6].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 25, 6);
-                    prams[7].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 65, 8);
-                    prams[8].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 73, 6);
-                    prams[9].Value = mfnStringTransfer(Receipt.Koces.KocesUse.Msg, 79, 12);
+                    prams[5].Value = mfnStringTransfer(Koces.KocesUse.Msg, 17, 8);
+                    prams[6].Value = mfnStringTransfer(Koces.KocesUse.Msg, 25, 6);
+                    prams[7].Value = mfnStringTransfer(Koces.KocesUse.Msg, 65, 8);
+                    prams[8].Value = mfnStringTransfer(Koces.KocesUse.Msg, 73, 6);
+                    prams[9].Value = mfnStringTransfer(Koces.KocesUse.Msg, 79, 12);
                     prams[10].Value = astrGubun;
                     prams[11].Value = astrWorkGubun;
-                    prams[12].Value = Receipt.Koces.KocesUse.Swip;
-                    prams[13].Value = Receipt.Koces.KocesUse.CardNumber;
+                    prams[12].Value = Koces.KocesUse.Swip;
+                    prams[13].Value = Koces.KocesUse.CardNumber;
                     prams[14].Value = "";
                     prams[15].Value = "";
-                    prams[16].Value = Receipt.Koces.KocesUse.CashBillType;
+                    prams[16].Value = Koces.KocesUse.CashBillType;
                     prams[17].Value = intTAX;
                     prams[18].Value = intVAT;
-                    prams[19].Value = Convert.ToInt32(Receipt.Koces.KocesUse.Amount.Trim().Replace(",", ""));
+                    prams[19].Value = Convert.ToInt32(Koces.KocesUse.Amount.Trim().Replace(",", ""));
                     prams[20].Value = "";
                     prams[21].Value = "";
                     prams[22].Value = "Y";
-                    prams[23].Value = Receipt.Koces.KocesUse.Msg;
+                    prams[23].Value = Koces.KocesUse.Msg;
                     prams[24].Value = "";
                     prams[25].Value = intFreeAmount;
                     prams[26].Value = "";

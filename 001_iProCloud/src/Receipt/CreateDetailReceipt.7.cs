@@ -438,7 +438,7 @@ namespace iProCloud.Receipt
             bool retVal = true;
 
             #region Get NICE Device Info
-            string strMac = Common.getMacAddress();
+            string strMac = Util.Common.getMacAddress();
             if (bolRemote)
                 strMac = strRemoteMac;
 

@@ -33,7 +33,7 @@ namespace iProCloud.Receipt
             gridView3.CloseEditor();
             gridView3.RefreshData();
 
-            Model.Receipt model = new Model.Receipt();
+            Receipt model = new Receipt();
             model.TreatDate = treatdate.Equals("") ? DateTime.Now.ToShortDateString() : treatdate;
             model.ReceiptDate = model.TreatDate;
 
@@ -88,11 +88,11 @@ namespace iProCloud.Receipt
             model.AUD = gubun;
             model.Vat = "N";
 
-            List<Model.Receipt> ReceiptList = (List<Model.Receipt>)GrdReceipt.DataSource;
+            List<Receipt> ReceiptList = (List<Receipt>)GrdReceipt.DataSource;
 
             // The grid may have no list bound yet, for example for a patient with no payments.
             if (ReceiptList == null)
-                ReceiptList = new List<Model.Receipt>();
+                ReceiptList = new List<Receipt>();
 
             ReceiptList.Add(model);
             GrdReceipt.DataSource = ReceiptList;
@@ -529,7 +529,7 @@ namespace iProCloud.Receipt
 
             // Rows checked in the detail grid may hold "Y" or "True", depending on how the check
             // was stored; both count as selected.
-            List<string> strDateList = (from r in (List<Model.Receipt>)GrdReceiptDetail.DataSource
+            List<string> strDateList = (from r in (List<Receipt>)GrdReceiptDetail.DataSource
                                         where r.Chk.Equals("Y") || r.Chk.Equals("True")
                                         select r.TreatDate).ToList();
 
@@ -537,7 +537,7 @@ namespace iProCloud.Receipt
             {
                 // When nothing is checked, today's rows are used; when there are none, no document
                 // opens and no message is shown.
-                strDateList = (from r in (List<Model.Receipt>)GrdReceiptDetail.DataSource
+                strDateList = (from r in (List<Receipt>)GrdReceiptDetail.DataSource
                                where r.TreatDate.Equals(DateTime.Today.ToShortDateString())
                                select r.TreatDate).ToList();
 

@@ -519,7 +519,7 @@ namespace iProCloud.Receipt
             pParameter.Add(new MySqlParameter("@iID", PatientInfo.ID));
             DataTable dt = Sql.ExecuteData(ISQL, pParameter);
             if (dt.Rows.Count > 0)
-                lblNextApp.Text = string.Format("다음예약 : {0}", Common.getDateFormat(dt.Rows[0][0].ToString(), true));
+                lblNextApp.Text = string.Format("다음예약 : {0}", Util.Common.getDateFormat(dt.Rows[0][0].ToString(), true));
             else
                 lblNextApp.Text = string.Format("다음예약 : {0}", "");
             mfnComboBind();

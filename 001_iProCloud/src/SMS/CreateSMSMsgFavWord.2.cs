@@ -3,7 +3,6 @@ using DevExpress.XtraGrid;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
-using iProCloudAPI.Control;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;

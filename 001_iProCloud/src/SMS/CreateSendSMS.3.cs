@@ -412,7 +412,7 @@ namespace iProCloud.SMS
         }
        
 
-        private void WordReplace(ref string msg, string changeword, object value, Type type)
+        private void WordReplace(ref string msg, string changeword, object value, Type type = Type.None)
         {
             var tMsg = msg;
             if (type == Type.None)
@@ -450,7 +450,7 @@ namespace iProCloud.SMS
         /// </summary>
         private string mfnDateFormat(string strDate)
         {
-            return Common.mfnDateFormat(strDate, RdoMon.Checked ? "002" : "001", mAlimtalk);
+            return Util.Common.mfnDateFormat(strDate, RdoMon.Checked ? "002" : "001", mAlimtalk);
         }
 
         /// <summary>
@@ -483,7 +483,7 @@ namespace iProCloud.SMS
         /// </summary>
         private string mfnDayOfWeek(string strDate)
         {
-            string strReturn = Common.getDayName(strDate, rdoDaysFormatK.Checked ? "001" : "002");
+            string strReturn = Util.Common.getDayName(strDate, rdoDaysFormatK.Checked ? "001" : "002");
 
             // The day name is wrapped in parentheses, for example "(월)".
             return "(" + strReturn + ")";
@@ -551,7 +551,7 @@ namespace iProCloud.SMS
                     fs.Dispose();
                     fs.Close();
                     txtFilePath.Text = fileName;
-                    picImg.Image = Common.GetImage(byteData);
+                    picImg.Image = Util.Common.GetImage(byteData);
                 }
             }
             catch { }

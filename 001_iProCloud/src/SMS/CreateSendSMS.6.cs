@@ -5,7 +5,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using iProCloud.iProControl.ucCombo;
+using static iProCloud.iProControl.ucCombo;
 using iProCloud.Model;
 using iProCloud.Util;
 using welroRen;

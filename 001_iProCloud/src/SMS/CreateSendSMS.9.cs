@@ -7,9 +7,7 @@ using Newtonsoft.Json.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
-using iProCloud.Common;
 using iProCloud.Util;
-using velbeVex.Genaral;
 using System.Data;
 
 namespace iProCloud.SMS

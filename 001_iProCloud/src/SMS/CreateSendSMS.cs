@@ -372,7 +372,7 @@ namespace iProCloud.SMS
                 fs.Dispose();
                 fs.Close();
 
-                picImg.Image = Common.GetImage(ImgByt);
+                picImg.Image = Util.Common.GetImage(ImgByt);
                 // Records the base name of the downloaded image so the next SMSDataSet call can
                 // delete its temp copy. Only the ".jpg" text is stripped, so a file with another
                 // extension keeps it, and the later delete looks for a name that does not exist.

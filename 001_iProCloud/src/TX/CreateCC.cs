@@ -13,7 +13,6 @@ using iProCloud.Model;
 using iProCloud.Util;
 
 using welroRen.Control;
-using welroRen.iProForm;
 
 using Microsoft.Win32;
 

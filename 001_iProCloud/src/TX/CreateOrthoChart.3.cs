@@ -8,7 +8,6 @@ using System.IO;
 using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.DBService;
-using iProCloud.DBService.DBVariable;
 using iProCloud.TXPopUp;
 using welroRen;
 using welroRen.Class;

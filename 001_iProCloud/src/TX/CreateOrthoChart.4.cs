@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using welroRen.Control;
 
-using welroRen.Code;
 using iProCloud.DBService;
 using DevExpress.XtraEditors.Controls;
 using iProCloud.TX.TXPopUp;

@@ -1,9 +1,7 @@
 using DevExpress.XtraScheduler;
 using welroRen;
-using iProCloud.Data;
 using iProCloud.DBService;
 using iProCloud.Model;
-using iPROCLOUD.API_Library;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,12 +9,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using iProCloud.TX.DR;
 using System.Drawing.Imaging;
-using iProCloud.DR.AskDentistry;
 using DevExpress.XtraGrid.Columns;
 using MySql.Data.MySqlClient;
-using iProCloud.Dac;
 
 namespace iProCloud.TX
 {

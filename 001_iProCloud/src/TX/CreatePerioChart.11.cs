@@ -7,13 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using IPC.Util;
-using iProCloud.Calc;
 using iProCloud.iProControl;
 using iProCloud.Model;
 using iProCloud.DBService;
-using iProCloudAPI.Model;
-using iProCloud.Helper;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraGrid.Views.Base;
 using welroRen;
@@ -192,7 +188,7 @@ namespace iProCloud.TX
         {
             // The using block disposes the popup once its dialog closes, which also ends its event
             // subscription.
-            using (iProCloud.TXPopUp.SelectTXNote popup = new TXPopUp.SelectTXNote("0091", "치주차트", "Default", ""))
+            using (iProCloud.TXPopUp.SelectTXNote popup = new iProCloud.TXPopUp.SelectTXNote("0091", "치주차트", "Default", ""))
             {
                 popup.StartPosition = FormStartPosition.CenterScreen;
                 popup.DTNoteRowClicked += Note_DTNoteRowClicked;

@@ -1,13 +1,8 @@
 using DevExpress.XtraEditors;
-using iProCloud.Model.Treat;
 using System.Globalization;using System.Drawing;
 using System.Security.Policy;
 using System.Windows.Forms;
 using iProCloud.Model;
-using iProCloud.BO.Treat;
-using iProCloud.Model.Core;
-using iProCloud.BO;
-using iProCloudAPI.Process;
 
 namespace iProCloud.TX
 {

@@ -16,11 +16,6 @@ using DevExpress.XtraReports.UI;
 using iProCloud.DBService;
 using iProCloud.Model;
 using Newtonsoft.Json;
-using iProCloud.RESTAPI;
-using iProCloud.Calc;
-using iProCloud.FunctionModule;
-using iProCloud.Control;
-using iProCloud.FOO;
 using Newtonsoft.Json.Linq;
 
 namespace iProCloud.TX

@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors;
 using iProCloud.Model;
-using iProCloud.Handler;
 using DevExpress.XtraGrid.Columns;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using iProCloud.Control.Handler.TX;
 using DevExpress.Utils;
 using System.Security.Policy;
 

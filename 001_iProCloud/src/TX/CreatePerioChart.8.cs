@@ -37,64 +37,6 @@ namespace iProCloud.TX
         }
 
 
-        /// <summary>
-        /// 현재 선택된 상악 or 하악
-        /// </summary>
-        private AcDang mSelectedAcDang = AcDang.UpperAkdang;
-
-
-        /// <summary>
-        /// 현재 보이고 있는 치아의 종류 (영구치 or 유치)
-        /// </summary>
-        public enum TeethKind { AdultTeeth, BabyTeeth };
-
-
-        /// <summary>
-        /// 현재 선택된 치아의 종류
-        /// </summary>
-        private TeethKind mSelectedTeethKind = TeethKind.AdultTeeth;
-
-
-        /// <summary>
-        /// 포커스 방향을 결정합니다.
-        /// </summary>
-        private enum FocusDirection { Left = 0, Right = 1 };
-
-
-        /// <summary>
-        /// 키패드 포커스 방향
-        /// </summary>
-        private FocusDirection mDirection = FocusDirection.Left;
-
-
-        /// <summary>
-        /// 소수점 입력 가능한지
-        /// </summary>
-        private bool mDecimalInput = false;
-
-
-        /// <summary>
-        /// 현재 선택된 그리드 뷰
-        /// </summary>
-        private GridView mFocusedGridView = null;
-
-
-        /// <summary>
-        /// TXPerio의 클래스 모델입니다.
-        /// </summary>
-        private List<iProCloud.Model.TXPerio> txPerios = null;
-
-
-        /// <summary>
-        /// TXToothPerio의 클래스 모델입니다.
-        /// </summary>
-        private List<iProCloud.Model.TXToothPerio> txToothPerios = null;
-
-
-        /// <summary>
-        /// 픽쳐 에디터에 그릴 객체입니다.
-        /// </summary>
-        private iProCloud.Class.DrawingPerio mDrawingPerio = null;
 
 
         /// <summary>
@@ -103,11 +45,6 @@ namespace iProCloud.TX
         private string mCallingForm = "";
 
 
-        /// <summary>
-        /// Marks a chart created but not yet saved. Closing prompts on it even when no change is
-        /// detected, and a successful save clears it.
-        /// </summary>
-        private bool mIsNewFlag = false;
         
         #endregion
 

@@ -1,5 +1,4 @@
 using iProCloud.Class;
-using iProCloud.Dental.Classes;
 using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.iProControl.ComControl;

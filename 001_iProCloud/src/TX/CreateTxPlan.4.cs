@@ -34,7 +34,7 @@ namespace iProCloud.TX
             if (aimgTabletImage == null) return;
 
             // The page being edited comes from the selected tile's tag data, not from the grid.
-            int detailKey = Convert.ToInt32(mfnGetTagHashData(tileBar.SelectedItem)["DetailKey"]);
+            int detailKey = Convert.ToInt32(mfnGetTagHashData((TileBarItem)tileBar.SelectedItem)["DetailKey"]);
             string filename1;
             if (addRow == true)
             {
@@ -344,7 +344,7 @@ namespace iProCloud.TX
                 PlanSave();
 
             // This read comes after PlanSave so that a newly saved plan is already in place.
-            var tagvalue = mfnGetTagHashData(this.tileBar.SelectedItem);
+            var tagvalue = mfnGetTagHashData((TileBarItem)this.tileBar.SelectedItem);
 
             #region 판단취소
             // The button text ending in "취소" means a page is already decided, so this click
@@ -543,7 +543,7 @@ namespace iProCloud.TX
             }
             else if (RdoPrintGubun.SelectedIndex == 2)
             {
-                pPlan = txPlans.Where(t => t.DetailKey == Convert.ToInt32(mfnGetTagHashData(tileBar.SelectedItem)["DetailKey"])).ToList();
+                pPlan = txPlans.Where(t => t.DetailKey == Convert.ToInt32(mfnGetTagHashData((TileBarItem)tileBar.SelectedItem)["DetailKey"])).ToList();
             }
             // An empty selection prints nothing and also leaves the print panel open.
             if (pPlan.Count == 0) return;

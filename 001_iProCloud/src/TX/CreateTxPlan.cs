@@ -4,8 +4,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.Model;
-using iProCloud.PLPopUp;
-using iProCloud.Print;
 using iProCloud.Properties;
 using iProCloud.Util;
 using velbeVex;

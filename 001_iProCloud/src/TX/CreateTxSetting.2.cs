@@ -2,7 +2,6 @@ using iProCloud.iProControl.ComControl;
 using iProCloud.JX;
 using iProCloud.TX.DTTimer;
 using iProCloud.TX.TXSetting;
-using iProCloud.TX.TXType;
 using iProCloud.TXPopUp;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using iProCloud.Model;
-using iProCloud.iProControl.DevControl;
 using DevExpress.XtraEditors;
 
 namespace iProCloud.TX

@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using iProCloud.ComControl.Tooth;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Model;
 using iProCloud.TX;

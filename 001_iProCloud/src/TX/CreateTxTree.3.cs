@@ -284,7 +284,7 @@ UPDATE txtree
             }
         }
 
-        private void grdAdaListView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void grdAdaListView_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             // The grid's built-in menu is suppressed and the form's own context menu is shown at
             // the cursor instead.
@@ -337,7 +337,7 @@ UPDATE txtree
             deleteAdaCode();
         }
 
-        private void grdAdaDetailView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void grdAdaDetailView_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             e.Allow = false;
             contextMenuStrip3.Show(Control.MousePosition);

@@ -9,9 +9,6 @@ using iProCloud.Util;
 using DevExpress.XtraTreeList.Nodes;
 using iProCloud.DBService;
 using iProCloud.Model;
-using iProTran;
-using iProCloud.Controllers;
-using iProCloud.iProControl.Main;
 using iProCloud.iProControl.ComControl;
 
 namespace iProCloud.TX

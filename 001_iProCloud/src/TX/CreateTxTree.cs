@@ -12,13 +12,10 @@ using iProCloud.Model;
 using static iProCloud.iProControl.ComControl.ucDefaultDoctorCombo;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
-using welroRen.Util;
-using welroRen.Info;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using iProCloud.Data;
 
 namespace iProCloud.TX
 {

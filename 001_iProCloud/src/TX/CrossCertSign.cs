@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using welroRen.Control;
 using System.Data;
 using iProCloud.Util;
-using iProCloud.Result;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;

@@ -12,7 +12,6 @@ using iProCloud.Util;
 using welroRen.Control;
 using welroRen;
 using iProCloud.Model;
-using Zenrorel;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using System.Drawing.Drawing2D;

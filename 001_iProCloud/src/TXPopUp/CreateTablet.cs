@@ -8,8 +8,6 @@ using MySql.Data.MySqlClient;
 using iProCloud.iProControl.TabletControl;
 
 using welroRen.Control;
-using welroRen.Base;
-using welroRen.VariableStorage;
 
 using iProCloud.Model;
 using iProCloud.Interface;

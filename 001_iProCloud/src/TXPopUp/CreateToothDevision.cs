@@ -4,7 +4,6 @@ using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.Model;
 using iProCloud.Properties;
-using welroRen.Object;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

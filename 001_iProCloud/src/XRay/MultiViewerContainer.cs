@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Extensions;
 using System.IO;
 using System.Linq;
 using System.Text;

@@ -7,7 +7,6 @@ using iProCloud.Model;
 using welroRen;
 using welroRen.Class;
 using welroRen.Control;
-using iProCloudAPI.Class;
 using iProCloud.Interface;
 
 namespace iProCloud.iProControl

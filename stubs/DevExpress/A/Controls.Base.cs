@@ -37,6 +37,8 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>The close button (with it the window's other title-bar buttons).</summary>
+        public bool CloseBox { get => ControlBox; set => ControlBox = value; }
     }
 
     public class XtraUserControl : UserControl

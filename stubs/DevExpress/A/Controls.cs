@@ -42,6 +42,8 @@ namespace DevExpress.XtraEditors.Controls
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
             ImageOptions = imageOptions ?? new EditorButtonImageOptions(); Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
         }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut, AppearanceObject appearance)
+            : this(kind, caption, width, enabled, visible, isLeft, null, shortcut, appearance, null, null, null, null, null, null, ToolTipAnchor.Default) { ImageOptions.Image = image; }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
@@ -121,7 +123,12 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem GetItem(object value) { foreach (var i in this) if (Equals(i.Value, value)) return i; return null; }
     }
 
-    public class CheckedListBoxItem
+    public class ListBoxItem
+    {
+        public object Value { get; set; }
+    }
+
+    public class CheckedListBoxItem : ListBoxItem
     {
         public CheckedListBoxItem() { }
         public CheckedListBoxItem(object value) : this(value, null, CheckState.Unchecked) { }
@@ -129,7 +136,6 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, string description) : this(value, description, CheckState.Unchecked) { }
         public CheckedListBoxItem(object value, string description, CheckState checkState, bool enabled = true)
         { Value = value; Description = description; this.checkState = checkState; Enabled = enabled; }
-        public object Value { get; set; }
         public string Description { get; set; }
         CheckState checkState;
         internal EventHandler Owner;

@@ -98,7 +98,7 @@ namespace DevExpress.XtraEditors
             var a = properties.Appearance;
             if (a.Options.UseFont) Inner.Font = a.Font;
             if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) Inner.ForeColor = a.ForeColor;
-            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) Inner.BackColor = a.BackColor;
+            if (a.Options.UseBackColor && !a.BackColor.IsEmpty && a.BackColor.A == 255) Inner.BackColor = a.BackColor; // the inner box takes no see-through colour
             UpdateInnerSafe();
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner?.Focus(); }

@@ -164,3 +164,19 @@ namespace DevExpress.XtraEditors
         public void EndInit() => Rebuild();
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    public class TileItemDropEventArgs : EventArgs { }
+
+    public class CustomizeTemplatedItemEventArgs : EventArgs
+    {
+        public object TemplatedItem { get; set; }
+    }
+
+    public class HtmlContentPopup : System.ComponentModel.Component
+    {
+        public bool Pinned { get; set; }
+        public void Close() { }
+    }
+}

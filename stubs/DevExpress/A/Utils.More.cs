@@ -447,3 +447,42 @@ namespace DevExpress.Utils.VisualEffects
         public void EndInit() { foreach (var e in Elements) e.Update(); }
     }
 }
+
+namespace DevExpress.Utils
+{
+    public class DXCategoryAttribute : System.ComponentModel.CategoryAttribute
+    {
+        public DXCategoryAttribute(string category) : base(category) { }
+    }
+}
+
+namespace DevExpress.Utils.Filtering
+{
+    [AttributeUsage(AttributeTargets.Property)]
+    public class FilterLookupAttribute : Attribute
+    {
+        public string ValueMember { get; set; }
+        public string DisplayMember { get; set; }
+    }
+
+    public class FilteringUIContext : System.ComponentModel.Component { }
+}
+
+namespace DevExpress.Utils
+{
+    public static class MouseButtonsExtensions
+    {
+        public static bool IsRight(this MouseButtons buttons) => (buttons & MouseButtons.Right) != 0;
+    }
+}
+
+namespace DevExpress.Utils.Extensions
+{
+    public static class ControlExtensions
+    {
+        public static bool IsForm(this Control control) => control is Form;
+        public static bool IsFormMinimized(this Form form) => form != null && form.WindowState == FormWindowState.Minimized;
+        public static Size WithWidth(this Size size, int width) => new Size(width, size.Height);
+        public static Size WithHeight(this Size size, int height) => new Size(size.Width, height);
+    }
+}

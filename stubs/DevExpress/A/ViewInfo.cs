@@ -21,6 +21,13 @@ namespace DevExpress.Utils.Drawing
     }
 
     public class GlyphElementInfoArgs : ObjectInfoArgs { }
+
+    /// <summary>Draws an element from its info args (the grid's own drawing is the DataGridView's).</summary>
+    public class ObjectPainter
+    {
+        public virtual void DrawObject(ObjectInfoArgs e) { }
+        public virtual void CalcObjectBounds(ObjectInfoArgs e) { }
+    }
     public class SortedShapeObjectInfoArgs : ObjectInfoArgs { }
     public class DrawElementInfo
     {

@@ -125,3 +125,13 @@ namespace DevExpress.XtraBars.Alerter
         }
     }
 }
+
+namespace DevExpress.XtraBars.Alerter
+{
+    public class AlertHtmlElementMouseEventArgs : EventArgs
+    {
+        public string ElementId { get; set; }
+        public DevExpress.XtraEditors.HtmlContentPopup HtmlPopup { get; set; }
+        public bool ParentHasId(string id) => false;
+    }
+}

@@ -152,6 +152,14 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public bool ShowMinimizeButton { get; set; } = true;
     }
 
+    /// <summary>A document's own settings; Default takes the view's DocumentProperties.</summary>
+    public class DocumentProperties
+    {
+        public DefaultBoolean AllowClose { get; set; }
+        public DefaultBoolean ShowCloseButton { get; set; }
+        public DefaultBoolean AllowDragging { get; set; }
+    }
+
     public class BaseDocument : Component, ISupportInitialize
     {
         public BaseDocument() { }
@@ -163,7 +171,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public object Tag { get; set; }
         public Size FloatSize { get; set; }
         public Point FloatLocation { get; set; }
-        public BaseDocumentProperties Properties { get; } = new BaseDocumentProperties();
+        public DocumentProperties Properties { get; } = new DocumentProperties();
         public bool IsVisible => Control != null && Control.Visible;
         public void BeginInit() { }
         public void EndInit() { }
@@ -284,6 +292,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 
     public class StackGroup
     {
+        public StackGroup() { }
+        public StackGroup(IContainer container) { }
         public List<Document> Items { get; } = new List<Document>();
         public Length Length { get; } = new Length();
     }

@@ -245,7 +245,7 @@ namespace DevExpress.XtraBars.Navigation
         public bool ShowToolTips { get; set; }
         public bool ExpandItemOnHeaderClick { get; set; } = true;
         public bool ExpandGroupOnHeaderClick { get; set; } = true;
-        public DefaultBoolean ShowItemExpandButtons { get; set; }
+        public bool ShowItemExpandButtons { get; set; } = true;
         public event ElementClickEventHandler ElementClick;
         public event SelectedElementChangedEventHandler SelectedElementChanged;
         public event ContextItemClickEventHandler ContextButtonClick;
@@ -330,7 +330,7 @@ namespace DevExpress.XtraBars.Navigation
         public int IndentBetweenGroups { get; set; }
         public TileBarDropDownOptions DropDownOptions { get; } = new TileBarDropDownOptions();
         public int DropDownButtonWidth { get; set; }
-        public TileItemContentAlignment VerticalContentAlignment { get; set; }
+        public VertAlignment VerticalContentAlignment { get; set; }
         public bool AllowGlyphSkinning { get; set; }
     }
 }

@@ -47,7 +47,6 @@ namespace DevExpress.XtraGrid
         public BaseView FocusedView { get => mainView; set { } }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public bool UseEmbeddedNavigator { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public ViewRepositoryCollection Views => ViewCollection;
@@ -60,6 +59,8 @@ namespace DevExpress.XtraGrid
         public BaseView GetViewAt(Point pt) => ClientRectangle.Contains(pt) ? mainView : null;
         public void ExportToXls(string filePath) => DevExpress.XtraPivotGrid.PivotGridControl.Export(Grid, filePath);
         public void ExportToXlsx(string filePath) => ExportToXls(filePath);
+        /// <summary>The cells are written as shown (the text export mode of the options).</summary>
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => ExportToXls(filePath);
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public void BeginInit() => init++;
@@ -122,11 +123,15 @@ namespace DevExpress.XtraGrid
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
     }
 
     public class GridGroupSummaryItem : GridSummaryItem
     {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(summaryType, fieldName, displayFormat)
+        { ShowInGroupColumnFooter = showInGroupColumnFooter; }
         public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 

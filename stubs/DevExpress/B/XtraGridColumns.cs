@@ -165,6 +165,20 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
     }
 
+    /// <summary>A list of some of a view's columns (e.g. the sorted ones).</summary>
+    public class GridColumnReadOnlyCollection : List<GridColumn>
+    {
+        public GridColumnReadOnlyCollection(ColumnView view, IEnumerable<GridColumn> columns) : base(columns) { View = view; }
+        public ColumnView View { get; }
+    }
+
+    public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
+    {
+        readonly ColumnView view;
+        public GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
+        public void ClearSorting() => view.ClearSorting();
+    }
+
     public class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraGrid.EditForm.Helpers.Controls
     public class EditFormUpdateButton : SimpleButton { }
     public class EditFormCancelButton : SimpleButton { }
 
-    internal class EditFormForm : Form
+    internal class EditFormForm : XtraForm
     {
         internal readonly GridView View;
         internal readonly Dictionary<GridColumn, Control> BindableControls = new Dictionary<GridColumn, Control>();

@@ -73,7 +73,7 @@ namespace DevExpress.XtraGrid.Views.Base
         DataGridView wired;
         readonly Dictionary<Tuple<object, string>, object> unbound = new Dictionary<Tuple<object, string>, object>();
 
-        public ColumnView() { Columns = CreateColumns(); }
+        public ColumnView() { Columns = CreateColumns(); SortInfo = new GridColumnSortInfoCollection(this); }
         protected virtual GridColumnCollection CreateColumns() => new GridColumnCollection(this);
         public ColumnView(GridControl grid) : this() { GridControl = grid; }
 
@@ -95,7 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsEditing => Grid?.IsCurrentCellInEditMode ?? false;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-        public List<GridColumnSortInfo> SortInfo { get; } = new List<GridColumnSortInfo>();
+        public GridColumnSortInfoCollection SortInfo { get; }
         public int SortedColumnsCount => SortInfo.Count;
         public object EditingValue { get => Grid?.CurrentCell?.EditedFormattedValue; set { if (Grid?.CurrentCell != null) Grid.CurrentCell.Value = value; } }
 
@@ -424,11 +424,16 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellFormatting += (s, e) => OnCellFormatting(e);
             g.CellPainting += (s, e) =>
             {
-                if (CustomDrawCell == null || e.RowIndex < 0 || ColumnAt(e.ColumnIndex) == null) return;
-                var a = new AppearanceObject { ForeColor = e.CellStyle.ForeColor, BackColor = e.CellStyle.BackColor, Font = e.CellStyle.Font };
-                var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, ColumnAt(e.ColumnIndex), e.Value, e.FormattedValue?.ToString());
-                CustomDrawCell(this, args);
-                if (args.Handled) e.Handled = true;
+                var col = e.RowIndex < 0 ? null : ColumnAt(e.ColumnIndex);
+                if (col == null) return;
+                if (CustomDrawCell != null)
+                {
+                    var a = new AppearanceObject { ForeColor = e.CellStyle.ForeColor, BackColor = e.CellStyle.BackColor, Font = e.CellStyle.Font };
+                    var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, col, e.Value, e.FormattedValue?.ToString());
+                    CustomDrawCell(this, args);
+                    if (args.Handled) { e.Handled = true; return; }
+                }
+                if (col.ColumnEdit != null && col.ColumnEdit.HasOwnPainter) PaintWithEditor(col.ColumnEdit, e);
             };
             g.Click += (s, e) => RaiseClick(e);
             g.DoubleClick += (s, e) => RaiseDoubleClick(e is MouseEventArgs ? e : new MouseEventArgs(Control.MouseButtons, 2, g.PointToClient(Control.MousePosition).X, g.PointToClient(Control.MousePosition).Y, 0));
@@ -445,6 +450,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellMouseClick += (s, e) => OnCellMouseClick(e);
             g.SelectionChanged += (s, e) => { if (!rebuilding) OnSelectionChanged(); };
             g.CellValidating += (s, e) => { if (g.IsCurrentCellInEditMode) e.Cancel = !OnValidatingEditor(e); };
+            g.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) OnHorzScroll(); };
             WireDrag(g);
         }
 
@@ -497,7 +503,23 @@ namespace DevExpress.XtraGrid.Views.Base
             public int[] Rows;
         }
 
+        /// <summary>A column whose editor is registered with a painter: the cell is drawn by that painter from the editor's view info.</summary>
+        void PaintWithEditor(DevExpress.XtraEditors.Repository.RepositoryItem item, DataGridViewCellPaintingEventArgs e)
+        {
+            e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+            try
+            {
+                var vi = item.CreateViewInfo();
+                vi.EditValue = GetRowCellValue(e.RowIndex, ColumnAt(e.ColumnIndex));
+                vi.CalcViewInfo(e.Graphics, MouseButtons.None, Point.Empty, e.CellBounds);
+                item.CreatePainter().Draw(new DevExpress.XtraEditors.Drawing.ControlGraphicsInfoArgs(vi, new DevExpress.Utils.Drawing.GraphicsCache(e.Graphics), e.CellBounds));
+            }
+            catch (Exception) { e.PaintContent(e.ClipBounds); }
+            e.Handled = true;
+        }
+
         protected virtual void OnGridMouseUp(MouseEventArgs e) { }
+        internal virtual void OnHorzScroll() { }
         internal virtual void OnSelectionChanged() { }
         internal virtual bool OnValidatingEditor(DataGridViewCellValidatingEventArgs e) => true;
         internal virtual void OnCellMouseClick(DataGridViewCellMouseEventArgs e) { }
@@ -661,5 +683,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowFindPanel { get; set; } = true;
         public bool ShowSearchNavButtons { get; set; } = true;
         public string FindNullPrompt { get; set; }
+        public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
     }
 }

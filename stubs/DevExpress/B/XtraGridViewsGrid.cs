@@ -172,7 +172,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsFind : ColumnViewOptionsFind
     {
-        public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
         public DevExpress.Data.Filtering.FilterCondition Condition { get; set; }
     }
 
@@ -220,8 +219,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; }
         public ScrollStyleFlags ScrollStyle { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+        /// <summary>The horizontal scroll position in pixels.</summary>
+        public int LeftCoord { get => Grid?.HorizontalScrollingOffset ?? 0; set { if (Grid != null) Grid.HorizontalScrollingOffset = Math.Max(0, value); } }
+        public event EventHandler LeftCoordChanged;
+        internal override void OnHorzScroll() => LeftCoordChanged?.Invoke(this, EventArgs.Empty);
         public int TopRowIndex { get => Grid?.FirstDisplayedScrollingRowIndex ?? 0; set { if (Grid != null && value >= 0 && value < Grid.Rows.Count) try { Grid.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } } }
-        public int GroupCount => 0;
+        public int GroupCount { get; set; }
         public int FixedLineWidth { get; set; } = 2;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public GridColumn AutoFillColumn { get; set; }
@@ -229,9 +232,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances PaintAppearance => Appearance;
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; } = new GridOptionsScrollAnnotations();
         public bool IsEditFormVisible => Application.OpenForms.OfType<DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormForm>().Any(f => f.View == this);
-        public Form CustomizationForm { get; private set; }
+        public DevExpress.XtraEditors.XtraForm CustomizationForm { get; private set; }
         public object FocusedValue { get => GetFocusedValue(); set => SetFocusedValue(value); }
-        public List<GridColumn> SortedColumns => SortInfo.Select(s => s.Column).ToList();
+        public GridColumnReadOnlyCollection SortedColumns => new GridColumnReadOnlyCollection(this, SortInfo.Select(s => s.Column));
         public ActiveFilterInfo ActiveFilter => new ActiveFilterInfo(this);
         public void InvalidateFooter() => Invalidate();
         public void SaveLayoutToXml(string path) => new System.Xml.Linq.XDocument(new System.Xml.Linq.XElement("View", Columns.Select(c =>
@@ -304,7 +307,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ShowCustomization()
         {
             if (CustomizationForm != null) return;
-            var f = new Form { Text = "Customization", FormBorderStyle = FormBorderStyle.SizableToolWindow, Size = new Size(220, 300), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
+            var f = new DevExpress.XtraEditors.XtraForm { Text = "Customization", FormBorderStyle = FormBorderStyle.SizableToolWindow, Size = new Size(220, 300), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
             var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
             foreach (var c in Columns.Where(c => c.OptionsColumn.ShowInCustomizationForm)) list.Items.Add(new ColumnItem(c), c.Visible);
             list.ItemCheck += (s, e) => ((ColumnItem)list.Items[e.Index]).Column.Visible = e.NewValue == CheckState.Checked;
@@ -510,8 +513,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class ShowingPopupEditFormEventArgs : EventArgs
     {
-        public ShowingPopupEditFormEventArgs(Form editForm, int rowHandle) { EditForm = editForm; RowHandle = rowHandle; }
-        public Form EditForm { get; }
+        public ShowingPopupEditFormEventArgs(DevExpress.XtraEditors.XtraForm editForm, int rowHandle) { EditForm = editForm; RowHandle = rowHandle; }
+        public DevExpress.XtraEditors.XtraForm EditForm { get; }
         public int RowHandle { get; }
         public bool Allow { get; set; } = true;
     }
@@ -519,9 +522,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class EditFormPreparedEventArgs : EventArgs
     {
-        public EditFormPreparedEventArgs(Form editForm, int rowHandle, System.Collections.Generic.Dictionary<GridColumn, Control> bindableControls)
+        public EditFormPreparedEventArgs(DevExpress.XtraEditors.XtraForm editForm, int rowHandle, System.Collections.Generic.Dictionary<GridColumn, Control> bindableControls)
         { EditForm = editForm; RowHandle = rowHandle; BindableControls = bindableControls; }
-        public Form EditForm { get; }
+        public DevExpress.XtraEditors.XtraForm EditForm { get; }
         public Control Panel => EditForm;
         public int RowHandle { get; }
         public System.Collections.Generic.Dictionary<GridColumn, Control> BindableControls { get; }
@@ -547,8 +550,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class FooterCellCustomDrawEventArgs : CustomDrawEventArgs
     {
         public FooterCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(graphics, bounds, appearance) { Column = column; }
-        public object Info { get; set; }
-        public object Painter { get; set; }
+        public DevExpress.XtraGrid.Drawing.GridFooterCellInfoArgs Info { get; set; }
+        public DevExpress.Utils.Drawing.ObjectPainter Painter { get; set; }
         public GridColumn Column { get; }
         public int RowHandle { get; set; }
     }
@@ -557,8 +560,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
     {
         public ColumnHeaderCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(graphics, bounds, appearance) { Column = column; }
-        public object Info { get; set; }
-        public object Painter { get; set; }
+        public DevExpress.XtraGrid.Drawing.GridColumnInfoArgs Info { get; set; }
+        public DevExpress.Utils.Drawing.ObjectPainter Painter { get; set; }
         public GridColumn Column { get; }
     }
     public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);

@@ -668,6 +668,7 @@ namespace DevExpress.XtraScheduler.Drawing
     }
 
     public class SelectableIntervalViewInfo : SchedulerViewCellBase { }
+    public class AllDayAreaCell : SelectableIntervalViewInfo { }
     public class TimeCell : SelectableIntervalViewInfo { }
 
     public class ViewInfoTextItem

@@ -300,7 +300,7 @@ namespace DevExpress.XtraTreeList.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public System.Windows.Forms.SortOrder SortOrder { get; set; }
         public Type UnboundType { get; set; }
     }
 
@@ -422,5 +422,22 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public IEnumerator<TreeListNode> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
+    }
+}
+
+namespace DevExpress.XtraTreeList
+{
+    public class GetStateImageEventArgs : EventArgs { }
+}
+
+namespace DevExpress.XtraTreeList.ViewInfo
+{
+    /// <summary>Names the cell a tree tooltip belongs to.</summary>
+    public class TreeListCellToolTipInfo
+    {
+        public TreeListCellToolTipInfo(DevExpress.XtraTreeList.Nodes.TreeListNode node, DevExpress.XtraTreeList.Columns.TreeListColumn column, object obj) { Node = node; Column = column; Object = obj; }
+        public DevExpress.XtraTreeList.Nodes.TreeListNode Node { get; }
+        public DevExpress.XtraTreeList.Columns.TreeListColumn Column { get; }
+        public object Object { get; }
     }
 }

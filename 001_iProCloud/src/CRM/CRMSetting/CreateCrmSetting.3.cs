@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using iProCloud.Common;
+using iProCloud.Util;
 using iProCloud.DBService;
 using System;
 

@@ -17,7 +17,7 @@ namespace iProCloud.GALRERIA.Report
 {
     public partial class PrintPrescription : DevExpress.XtraReports.UI.XtraReport
     {
-        private Common.InsInfoMgr patientInsInfo;
+        private Util.InsInfoMgr patientInsInfo;
         private Model.PatientInfo _selectPatient;
 
         private DBService.dbGALRERIAMain _dbGALRERIA;
@@ -95,7 +95,7 @@ namespace iProCloud.GALRERIA.Report
         {
             xrlblTitle.Text = astrTitle;
             // Both barcode builders read patientInsInfo, so it must exist before mfnLoadData runs.
-            patientInsInfo = new Common.InsInfoMgr(astrID);
+            patientInsInfo = new Util.InsInfoMgr(astrID);
             _selectPatient = Main.SelectPatientInfo;
 
             mfnLoadData(astrID, astrDate, astrSeq, astrDisplayDays);

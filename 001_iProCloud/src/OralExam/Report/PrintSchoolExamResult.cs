@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using iProCloud.DBService;
 using iProCloud.Model;
-using iProCloud.Service;
 using DevExpress.XtraPrinting;
 
 namespace iProCloud.OralExam.Report

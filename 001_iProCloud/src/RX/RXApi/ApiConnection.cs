@@ -5,6 +5,7 @@ using iProCloud.RXPopUp;
 using iProCloud.Util;
 using iProCloudAPI.Models;
 using iProCloudAPI.Util;
+using Sql = iProCloud.Util.Sql;
 using welroRen;
 using welroRen.Control;
 using welroRen.Crypto;
@@ -469,8 +470,8 @@ INSERT INTO MiddleBookings (type, Seq, bookingId, agencyBookingId, agencyBusines
 
                 if (type.Equals("NAVER"))
                 {
-                    lstart = Common.GetDateTimeFormat(ldr["startDateTime"].ToString());
-                    lend = Common.GetDateTimeFormat(ldr["endDateTime"].ToString());
+                    lstart = Util.Common.GetDateTimeFormat(ldr["startDateTime"].ToString());
+                    lend = Util.Common.GetDateTimeFormat(ldr["endDateTime"].ToString());
                 }
                 else if (type.Equals("KAKAO"))
                 {
@@ -771,7 +772,7 @@ SELECT '' as Seq, p.ChartID, p.`Name` as PName
                     // 환자정보가 등록된 경우 환자정보 row 조회
                     DataRow lr_data = GetAppData(NewBookings.type, NewBookings.Seq.ToString(), NewBookings.AppTimeID, NewBookings.PID);
 
-                    string ls_Date = Common.getDateFormat(NewBookings.date, true);
+                    string ls_Date = Util.Common.getDateFormat(NewBookings.date, true);
                     string ls_sTime = NewBookings.startDateTime.Contains("T") ? NewBookings.startDateTime.Split('T')[1].Substring(0, 5) : ""; // 모바일과 달리 표에 날짜 + 시간을 넣을 수 없어 시간만 추출
 
 
@@ -1309,8 +1310,8 @@ SELECT '' as Seq, p.ChartID, p.`Name` as PName
             if (string.IsNullOrEmpty(lbookingId)) return null;
             int ldur = GetBizItemDuration(lbizItemId);
 
-            string startDateTime = Common.GetDateTimeString(lbt, p_changeDate, p_changeTime, ldur, false);
-            string endDateTime = Common.GetDateTimeString(lbt, p_changeDate, p_changeTime, ldur, true);
+            string startDateTime = Util.Common.GetDateTimeString(lbt, p_changeDate, p_changeTime, ldur, false);
+            string endDateTime = Util.Common.GetDateTimeString(lbt, p_changeDate, p_changeTime, ldur, true);
             RestResponse s_reason = mRestAPI.ChangeSchedule(lbt, lbId, lbookingId, startDateTime, endDateTime, p_changeReason, lbizItemId, b_confirm);
 
             List<MySqlParameter> lmp = new List<MySqlParameter>();
@@ -1338,7 +1339,7 @@ SELECT '' as Seq, p.ChartID, p.`Name` as PName
         /// <returns></returns>
         internal bool ChangeScheduleAfter(bool p_popup, string p_type, int p_seq, string p_changeDate, string p_changeTime, string p_changeReason, int p_apptimeID, string p_content)
         {
-            if (!Common.isApiInfo) return false;
+            if (!Util.Common.isApiInfo) return false;
 
             string ltype = GetType(p_type);
             string bookingId = "";
@@ -1387,8 +1388,8 @@ SELECT '' as Seq, p.ChartID, p.`Name` as PName
             }
             else
             {
-                string sDate = Common.GetDateTimeString(ltype, p_changeDate, p_changeTime, li_Duration, false);
-                string eDate = Common.GetDateTimeString(ltype, p_changeDate, p_changeTime, li_Duration, true);
+                string sDate = Util.Common.GetDateTimeString(ltype, p_changeDate, p_changeTime, li_Duration, false);
+                string eDate = Util.Common.GetDateTimeString(ltype, p_changeDate, p_changeTime, li_Duration, true);
 
                 mp.Add(new MySqlParameter("@startDateTime", sDate));
                 mp.Add(new MySqlParameter("@endDateTime", eDate));
@@ -1441,7 +1442,7 @@ SELECT '' as Seq, p.ChartID, p.`Name` as PName
         /// <returns></returns>
         internal string SetStatusChange(int p_apptimeid, string p_status, string p_title, string p_type, string p_seq, string p_fulfillment = "", string p_changetype = "")
         {
-            if (!Common.isApiInfo) return "";
+            if (!Util.Common.isApiInfo) return "";
 
             string result = "";
             int lk = 0;

@@ -181,7 +181,7 @@ namespace iProCloud.RX.RXApi
         {
             InitializeComponent();
 
-            if (!Common.isApiInfo)
+            if (!Util.Common.isApiInfo)
             {
                 isclose = true;
             }
@@ -288,7 +288,7 @@ SELECT CASE WHEN dif1 > dif2 THEN dif1 ELSE dif2 END as LastTime
             // to true so that later ticks do nothing.
             if (isSync) return;
 
-            if (!Common.isApiInfo)
+            if (!Util.Common.isApiInfo)
             {
                 isclose = true;
             }
@@ -416,7 +416,7 @@ SELECT CASE WHEN dif1 > dif2 THEN dif1 ELSE dif2 END as LastTime
 
         private void CreateApiAppCondition_Activated(object sender, EventArgs e)
         {
-            if (!Common.isApiInfo)
+            if (!Util.Common.isApiInfo)
             {
                 isclose = true;
             }
@@ -504,10 +504,10 @@ SELECT CASE WHEN dif1 > dif2 THEN dif1 ELSE dif2 END as LastTime
                     // Strips the ISO "T" and the ":00.000Z" tail; for example,
                     // "2020-01-02T09:30:00.000Z" becomes "2020-01-02 09:30", and appTime below
                     // takes "09:30".
-                    a.startDateTime = Common.GetDateTimeFormat(a.startDateTime).Replace("T", " ").Replace(":00.000Z", "");
-                    a.endDateTime = Common.GetDateTimeFormat(a.endDateTime).Replace("T", " ").Replace(":00.000Z", "");
+                    a.startDateTime = Util.Common.GetDateTimeFormat(a.startDateTime).Replace("T", " ").Replace(":00.000Z", "");
+                    a.endDateTime = Util.Common.GetDateTimeFormat(a.endDateTime).Replace("T", " ").Replace(":00.000Z", "");
 
-                    a.appDate = Common.getDateFormat(a.startDateTime, false);
+                    a.appDate = Util.Common.getDateFormat(a.startDateTime, false);
                     a.appTime = a.startDateTime.Split(' ')[1];
                 }
 
@@ -696,7 +696,7 @@ SELECT CASE WHEN dif1 > dif2 THEN dif1 ELSE dif2 END as LastTime
 
                     string[] retStr = new string[6];
                     bool issetting = false;
-                    foreach (productitem p in mApiConn.mProductitems.Where(r => r.Doctor == item.DoctorID && r.Day == ((Common.GetWeekOfDay)Common.getWeekOfDay(DateTime.Parse(item.DATE))) && !r.SlotsTime.ToLower().Equals("null") || string.IsNullOrEmpty(r.Slots)))
+                    foreach (productitem p in mApiConn.mProductitems.Where(r => r.Doctor == item.DoctorID && r.Day == ((Util.Common.GetWeekOfDay)Util.Common.getWeekOfDay(DateTime.Parse(item.DATE))) && !r.SlotsTime.ToLower().Equals("null") || string.IsNullOrEmpty(r.Slots)))
                     {
                         // If several product items match, the last one sets doctor and chair.
                         retStr[0] = p.doctor;

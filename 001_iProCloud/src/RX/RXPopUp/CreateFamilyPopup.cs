@@ -3,7 +3,6 @@ using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.Model;
 using welroRen.Control;
-using welroRen.Control.KTPC;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;

@@ -227,7 +227,7 @@ namespace iProCloud.Receipt.Koces
         {
             Boolean valid = true;
             List<MySqlParameter> pList = new List<MySqlParameter>();
-            pList.Add(new MySqlParameter("@MacAddress", Common.getMacAddress()));
+            pList.Add(new MySqlParameter("@MacAddress", Util.Common.getMacAddress()));
 
             //콕스 설정 정보 테이블 조회
             DataSet ds = _dbReceipt.ExecuteDataSet("KocesUse", "S", pList);
@@ -404,7 +404,7 @@ namespace iProCloud.Receipt.Koces
             }
             catch (Exception ex)
             {
-                Common.WriteLog("KocesUse.Save() DB 저장중 에러 " + ex.Message);
+                Util.Common.WriteLog("KocesUse.Save() DB 저장중 에러 " + ex.Message);
             }
 
             // Rows[0] throws if the procedure returns an empty table; only a thrown ExecuteDataSet
@@ -796,7 +796,7 @@ namespace iProCloud.Receipt.Koces
         {
             // The full terminal response is logged only for this one business number.
             if (VariableMgr.ClinicInfo.gBizNo == "1234567890")
-                Common.WriteLog("영수증전문 : " + _Msg);
+                Util.Common.WriteLog("영수증전문 : " + _Msg);
 
             Int32 _Tax = 0;
 
@@ -1464,7 +1464,7 @@ namespace iProCloud.Receipt.Koces
             }
             catch (Exception ex)
             {
-                Common.WriteLog("카드승인요청, AuthComm.SendTotalCmd 호출중 에러 " + ex.ToString());
+                Util.Common.WriteLog("카드승인요청, AuthComm.SendTotalCmd 호출중 에러 " + ex.ToString());
             }
 
             return "";
@@ -2367,7 +2367,7 @@ namespace iProCloud.Receipt.Koces
             if (dtKey.Rows.Count > 0)
             {
                 mintRemoteKey = Convert.ToInt32(dtKey.Rows[0][0].ToString());
-                Common.WriteLog("DataSave Key : " + mintRemoteKey.ToString());
+                Util.Common.WriteLog("DataSave Key : " + mintRemoteKey.ToString());
 
             }
             else
@@ -2423,7 +2423,7 @@ namespace iProCloud.Receipt.Koces
                         break;
                 }
                 _intResult = 200;
-                Common.WriteLog("Resault Code : " + artn.ToString() + ", " + _strResult); 
+                Util.Common.WriteLog("Resault Code : " + artn.ToString() + ", " + _strResult); 
             }
             else
             {

@@ -303,7 +303,7 @@ namespace iProCloud.Receipt.Nice
             }
             catch (Exception e)
             {
-                Common.WriteLog("NICEUse.Save() DB 저장중 에러 " + e.ToString());
+                Util.Common.WriteLog("NICEUse.Save() DB 저장중 에러 " + e.ToString());
             }
 
             // Success requires the procedure's first cell to be exactly "OK". An empty result
@@ -770,7 +770,7 @@ namespace iProCloud.Receipt.Nice
             bool bolRtn = true;
 
             List<MySqlParameter> prmList = new List<MySqlParameter>();
-            prmList.Add(new MySqlParameter("@MacAddress", Common.getMacAddress()));
+            prmList.Add(new MySqlParameter("@MacAddress", Util.Common.getMacAddress()));
             DataSet dataSet = _dbReceipt.ExecuteDataSet("NICEUse", "N", prmList);
             if (dataSet.Tables[0].Rows.Count > 0)
             {

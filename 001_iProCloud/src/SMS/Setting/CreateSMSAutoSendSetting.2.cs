@@ -16,7 +16,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using Ionic.Zip;
 using Newtonsoft.Json.Linq;
-using iProCloud.Common;
 
 namespace iProCloud.SMS.Setting
 {

@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using welroRen.Robot;
 using MySql.Data.MySqlClient;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using System.Drawing.Imaging;
-using welroRen.AppSetting;
 using welroRen.Control;
 
 namespace iProCloud.SMS.Setting

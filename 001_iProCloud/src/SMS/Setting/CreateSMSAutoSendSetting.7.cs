@@ -10,16 +10,12 @@ using Microsoft.Ink;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using VALDATEC.IRO;
-using iProCloudAPI.Reception;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using System.Drawing.Imaging;
 using welroRen;
-using iProCloudAPI.Policy;
-using static iProCloudAPI.Policy.SMS_P;
 using System.Security.Policy;
-using static iProCloudAPI.ReportingAPI.Reporting_R;
 using System.Security.AccessControl;
 using AxInterop.KTPCBizLib;
 

@@ -5,7 +5,6 @@ using iProCloud.iProControl.ComControl;
 using iProCloud.Model;
 using iProCloudAPI;
 using welroRen;
-using welroRen.DBDAO;
 using System;
 using System.ComponentModel;
 using System.Data;

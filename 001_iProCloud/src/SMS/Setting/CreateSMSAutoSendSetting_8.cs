@@ -3,22 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using welroRen.Define;
 using welroRen.Control;
 using welroRen.Model;
-using welroRen.Util;
-using welroRen.ServiceAdapter.MySql;
-using iProCloudAPI.Message;
-using iProCloudAPI.Message.Dentweb;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using iProCloudAPI.Doctor;
-using iProCloudAPI.Patient;
 using System.IO;
 using iProCloud.Model;
-using iProCloudAPI.Common;
 
 namespace iProCloud.SMS.Setting
 {

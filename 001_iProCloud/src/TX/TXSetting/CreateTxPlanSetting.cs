@@ -1,7 +1,6 @@
 using iProCloud.DBService;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Model;
-using iProCloud.TX.TxImage;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

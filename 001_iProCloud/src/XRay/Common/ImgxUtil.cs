@@ -1,7 +1,6 @@
 using iProCloud.Model;
 using welroRen;
 using welroRen.Control;
-using welroRen.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3,8 +3,6 @@ using iProCloud.Util;
 using iProCloud.XRay.Interface;
 using welroRen;
 using welroRen.Control;
-using welroRen.Util;
-using IRO;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

@@ -135,7 +135,7 @@ namespace iProCloud.iProControl.CrmControl
             // This places the chart label right after the name: 160 + 15 px per character, so a
             // 3-character name puts it at x = 205.
             lblChartID.Location = new Point(160 + lblName.Text.Length * 15, 19);
-            lblBirth.Text = $"{SelectPatient.BirthDate}({Common.DisplayAge(SelectPatient.BirthDate, "")}/{SelectPatient.Gender})";
+            lblBirth.Text = $"{SelectPatient.BirthDate}({Util.Common.DisplayAge(SelectPatient.BirthDate, "")}/{SelectPatient.Gender})";
             lblCellPhone.Text = $"{SelectPatient.CellPhone}({SelectPatient.GCellPhone})";
             lblAddr.Text = $"{SelectPatient.Addr}";
             // First() throws when no doctor matches, and the empty catch then leaves the label

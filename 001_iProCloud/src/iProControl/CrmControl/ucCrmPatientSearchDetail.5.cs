@@ -9,7 +9,6 @@ using welroRen;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using iProCloudAPI;
-using welroRen.Function;
 using MySql.Data.MySqlClient;
 
 namespace iProCloud.iProControl.CrmControl

@@ -17,12 +17,8 @@ using iProCloud.iProControl.ComControl;
 using iProCloud.Util;
 
 using iProCloudAPI;
-using iProCloudAPI.V1.Data._22.List;
-using iProCloudAPI.V1.Req._22;
 using welroRen;
 using welroRen.Control;
-using welroRen.Data;
-using welroRen.Util;
 
 namespace iProCloud.iProControl.CrmControl
 {

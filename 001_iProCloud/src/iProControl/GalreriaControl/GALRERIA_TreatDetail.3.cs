@@ -188,7 +188,7 @@ namespace iProCloud.iProControl.GalreriaControl
             makeGalreriaTreatment.TreatDate = mstrDate;
             // Age is taken against the treatment date, not today, with dashes stripped from the
             // birth date first, e.g. "1990-05-01" becomes "19900501".
-            makeGalreriaTreatment.Age = Convert.ToInt32(Common.ChargeAge(this._patientInfo.BirthDate.Replace("-", ""), mstrDate, ""));
+            makeGalreriaTreatment.Age = Convert.ToInt32(Util.Common.ChargeAge(this._patientInfo.BirthDate.Replace("-", ""), mstrDate, ""));
             makeGalreriaTreatment.ModifyTreatData(drTreat["ItemsCode"].ToString(), count, 1, 1, drTreat["InsuranceDiv"].ToString(), "E");
           }
         }
@@ -293,8 +293,8 @@ namespace iProCloud.iProControl.GalreriaControl
         mBtnTreatNum[index].Text = (index + 1).ToString();
         PanTreatNumBG.Controls.Add(mBtnTreatNum[index]);
         // 현재 폼 모니터의 배율이 100% 초과한 13인치 설정때문에 만든 코드.
-        if (Common.Ratio > 1)
-          mBtnTreatNum[index].Size = (index < 9) ? new Size((int)(27 * Common.Ratio), (int)(24 * Common.Ratio)) : new Size((int)(30 * Common.Ratio), (int)(24 * Common.Ratio));
+        if (Util.Common.Ratio > 1)
+          mBtnTreatNum[index].Size = (index < 9) ? new Size((int)(27 * Util.Common.Ratio), (int)(24 * Util.Common.Ratio)) : new Size((int)(30 * Util.Common.Ratio), (int)(24 * Util.Common.Ratio));
         else
           mBtnTreatNum[index].Size = (index < 9) ? new Size(27, 24) : new Size(30, 24);
 
@@ -306,8 +306,8 @@ namespace iProCloud.iProControl.GalreriaControl
           // Buttons are 27 wide plus a 2 pixel gap, so index 3 sits at 1 + 81 + 6 = 88, then
           // scaled when the display ratio is above 1.
           int locationX = 1 + (index) * 27 + 2 * (index);
-          if (Common.Ratio > 1)
-            locationX = (int)(locationX * Common.Ratio);
+          if (Util.Common.Ratio > 1)
+            locationX = (int)(locationX * Util.Common.Ratio);
           mBtnTreatNum[index].Location = new System.Drawing.Point(locationX, 1);
           mBtnTreatNum[index].Visible = false;
         }

@@ -110,7 +110,7 @@ namespace iProCloud.iProControl.GalreriaControl
                 makeGalreriaTreatment.PatientID = _patientInfo.ID;
                 // The age is worked out from the birth date with the dashes removed (for example
                 // "1980-05-01" becomes "19800501") against the treatment date.
-                makeGalreriaTreatment.Age = Convert.ToInt32(Common.ChargeAge(_patientInfo.BirthDate.Replace("-", ""), mstrDate, ""));
+                makeGalreriaTreatment.Age = Convert.ToInt32(Util.Common.ChargeAge(_patientInfo.BirthDate.Replace("-", ""), mstrDate, ""));
 
                 mdtTreatItems = dsTreatItems.Tables[0];
                 mdtDCode = dsTreatItems.Tables[1];

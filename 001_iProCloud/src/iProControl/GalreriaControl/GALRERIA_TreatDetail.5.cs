@@ -12,6 +12,7 @@ using iProCloud.Interface;
 using DevExpress.XtraGrid.Views.Base;
 using System.Drawing;
 using velbeVex;
+using ItemProperty = velbeVex.ItemProperty;
 
 namespace iProCloud.iProControl.GalreriaControl
 {

@@ -524,7 +524,7 @@ namespace iProCloud.iProControl.GalreriaControl
                 {
                     // Dashes are stripped from the birth date before computing the billing age as
                     // of the treatment date.
-                    int dAge = Convert.ToInt32(Common.ChargeAge(_patientInfo.BirthDate.Replace("-", ""), mstrDate, ""));
+                    int dAge = Convert.ToInt32(Util.Common.ChargeAge(_patientInfo.BirthDate.Replace("-", ""), mstrDate, ""));
                     string strDCode = CalcTreat.FindTreatDivCode(BpInsCheck.Tag.ToString(), mstrDate, VariableMgr.ClinicInfo.gClinicKind, dAge, "");
                     makeGalreriaTreatment.ItemsCode = strDCode;
                     makeGalreriaTreatment.InsuraceDiv = "1";

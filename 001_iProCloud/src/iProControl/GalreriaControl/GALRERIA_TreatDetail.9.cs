@@ -18,6 +18,7 @@ using welroRen.Control;
 using DevExpress.Utils.Svg;
 using velbeVex;
 using System.CodeDom.Compiler;
+using ItemProperty = velbeVex.ItemProperty;
 
 namespace iProCloud.iProControl.GalreriaControl
 {
@@ -125,7 +126,7 @@ namespace iProCloud.iProControl.GalreriaControl
             if (pnlTop5.Visible == false)
             {
                 pnlNum.Height = pnlNum.Height - (pnlTop5.Height - 10);
-                if (Common.Ratio > 1)
+                if (Util.Common.Ratio > 1)
                 {
                     pnlTop3.Padding = new Padding(pnlTop1.Padding.Left, 2, 10, 1);
                     pnlTop4.Padding = new Padding(pnlTop1.Padding.Left, 1, 10, 1);

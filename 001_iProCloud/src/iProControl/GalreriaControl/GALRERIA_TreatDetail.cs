@@ -359,7 +359,7 @@ namespace iProCloud.iProControl.GalreriaControl
             // Only above a ratio of 1 are the note, doctor, department and textEdit6 controls
             // undocked and placed by hand on one row; otherwise they keep their docking and only
             // two widths change.
-            if(Common.Ratio > 1)
+            if(Util.Common.Ratio > 1)
             {
                 this.txtTreatNote.Height = btnSearchNote.Height;
                 // The width argument is overwritten here, so in this branch the caller's width

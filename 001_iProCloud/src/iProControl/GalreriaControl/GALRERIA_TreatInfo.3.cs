@@ -15,6 +15,7 @@ using Saraff.Twain;
 using velbeVex;
 using System.IO;
 using iProCloud.GALRERIAPopUp;
+using ItemProperty = velbeVex.ItemProperty;
 
 namespace iProCloud.iProControl.GalreriaControl
 {

@@ -69,7 +69,7 @@ namespace iProCloud.iProControl.GalreriaControl
         private iProCloud.Model.PatientInfo _patientInfo; //수납환자 정보
         private string mstrUnionGubun; //호출부에서 전달하는 보험종별 구분
         private string mstrInsInfoDate = ""; //자격조회 날짜
-        private iProCloud.Common.InsInfoMgr Patient;
+        private iProCloud.Util.InsInfoMgr Patient;
 
         private velbeVex.MakeGalreriaTreatment makeGalreriaTreatment;
         private GALRERIA_DisplayPrice DisplayPrice;

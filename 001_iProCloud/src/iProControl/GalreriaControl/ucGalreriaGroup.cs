@@ -567,8 +567,8 @@ namespace iProCloud.iProControl.GalreriaControl
             // The lower panel keeps 365 px, scaled up by Common.Ratio above 1; for example a ratio
             // of 1.5 gives 547 px, and the splitter sits that far above the bottom.
             int defaultHeight = 365;
-            if (Common.Ratio > 1)
-                defaultHeight = (int)(Common.Ratio * defaultHeight);
+            if (Util.Common.Ratio > 1)
+                defaultHeight = (int)(Util.Common.Ratio * defaultHeight);
 
             splitContainer1.SplitterDistance = splitContainer1.Height- defaultHeight;
             TreatDetail.ChangeTxMode(TreatInfo.Width, TreatInfo.Height);

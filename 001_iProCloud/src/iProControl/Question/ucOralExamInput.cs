@@ -11,6 +11,7 @@ using System.Data;
 
 namespace iProCloud.iProControl.Question
 {
+    using OralExam = iProCloud.Model.OralExam;
     public partial class ucOralExamInput : UserControl
     {
 

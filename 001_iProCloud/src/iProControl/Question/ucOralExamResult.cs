@@ -6,11 +6,9 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using iPCLib.Tooth;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
-using iProCloudAPI.Util;
 using welroRen;
 
 namespace iProCloud.iProControl.Question

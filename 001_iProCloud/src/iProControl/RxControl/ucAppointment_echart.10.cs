@@ -15,9 +15,7 @@ using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using DevExpress.Utils;
-using static iProCloud.DAFactory.DA_Dental;
 using iProCloud.Model;
-using static iProCloud.RX.RXApi.ApiNaverTalkTalk;
 using iProCloud.RX.RXApi;
 using DevExpress.XtraScheduler.Drawing;
 using welroRen.Control;
@@ -95,7 +93,7 @@ namespace iProCloud.iProControl.RxControl
                         // The booking-app check needs API info enabled, a link flag and at least
                         // one loaded app record. Failing any of these gives the deleted label
                         // instead.
-                        if (Common.isApiInfo && !string.IsNullOrEmpty(CustomFieldData.AppLinkFlag) && mApiConn.mApiApps.Count > 0)
+                        if (Util.Common.isApiInfo && !string.IsNullOrEmpty(CustomFieldData.AppLinkFlag) && mApiConn.mApiApps.Count > 0)
                         {
                             string linkFlag = IsNull.ToStr(CustomFieldData.AppLinkFlag, "", false);
                             // "K" maps to KAKAO and "N" to NAVER. Any other flag gives an empty

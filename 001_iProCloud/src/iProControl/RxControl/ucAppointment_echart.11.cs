@@ -18,7 +18,7 @@ using Newtonsoft.Json;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraBars;
-using static iProCloud.Util.RXCommon;
+using iProCloud.Util.RXCommon;
 
 namespace iProCloud.iProControl.RxControl
 {

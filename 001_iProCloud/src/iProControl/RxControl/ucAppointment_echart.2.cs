@@ -19,11 +19,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler;
 using System.Runtime.Remoting.Messaging;
 using MySql.Data.MySqlClient;
-using iProCloudAPI.Model;
 using iProCloudAPI;
 using System.Windows.Forms.VisualStyles;
 using RestSharp;
-using iProCloudAPI.Class;
 using static System.Collections.Specialized.BitVector32;
 using DevExpress.XtraEditors;
 

@@ -16,8 +16,6 @@ using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
-using iProCloudAPI.Data;
-using iProCloudAPI.Data.element;
 using welroRen.Control;
 using DialogResult = System.Windows.Forms.DialogResult;
 using MessageBox = System.Windows.Forms.MessageBox;
@@ -173,7 +171,7 @@ namespace iProCloud.iProControl.RxControl
                             astriTreatmentKind = "(" + astriTreatmentKind.Substring(0, astriTreatmentKind.Length - 1) + ") ";
                     }
 
-                    if(Common.isApiInfo)
+                    if(Util.Common.isApiInfo)
                         mApiConn.OpenDB(1, astrFromDate, astrToDate, -1);
 
                     string GuBn = AppViewMode == ViewMode.Doctor ? "Q" : "QC";

@@ -13,6 +13,7 @@ namespace iProCloud.iProControl.RxControl
     using welroRen.Control;
     using MySql.Data.MySqlClient;
     using iProCloud.Model;
+    using iProCloud.Util;
     using iProCloud.Util.RXCommon;
     using iProCloud.RX.RXApi;
     using iProCloud.RXPopUp;

@@ -3,7 +3,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.Printing;
 using iProCloud.Interface;
-using iProCloud.Main;
 using iProCloud.Model;
 using iProCloud.RX;
 using iProCloud.RXPopUp;

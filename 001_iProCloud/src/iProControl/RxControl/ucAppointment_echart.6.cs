@@ -4,7 +4,7 @@ using DevExpress.XtraScheduler.Drawing;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
-using static iProCloud.Util.RXCommon;
+using iProCloud.Util.RXCommon;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using System;

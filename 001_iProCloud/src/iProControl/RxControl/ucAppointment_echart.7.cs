@@ -9,7 +9,7 @@ using iProCloud.Model;
 using iProCloud.Util;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
-using static iProCloud.Util.RXCommon;
+using iProCloud.Util.RXCommon;
 
 namespace iProCloud.iProControl.RxControl {
     public partial class ucAppointment_echart : RX_AppTime, ICommon {

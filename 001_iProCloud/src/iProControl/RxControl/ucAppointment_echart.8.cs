@@ -13,8 +13,8 @@ namespace iProCloud.iProControl.RxControl
     using DevExpress.XtraScheduler.Drawing;
     using iProCloud;
     using iProCloud.Interface;
+    using iProCloud.Util.RXCommon;
     using welroRen.Control;
-    using welroRen.Util;
     using MySql.Data.MySqlClient;
     using System;
     using System.Collections.Generic;

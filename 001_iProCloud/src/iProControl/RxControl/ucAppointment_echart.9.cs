@@ -13,12 +13,11 @@ using iProCloud.RX;
 using iProCloud.RX.RXApi;
 using iProCloud.RXPopUp;
 using iProCloud.Util;
-using iProCloudAPI.Utility;
 using welroRen;
 using welroRen.Control;
 using MySql.Data.MySqlClient;
 using DataTable = System.Data.DataTable;
-using RX_AppTime = iProCloud.Util.RXCommon.RX_AppTime;
+using iProCloud.Util.RXCommon;
 
 namespace iProCloud.iProControl.RxControl
 {
@@ -118,7 +117,7 @@ namespace iProCloud.iProControl.RxControl
 							// For a deleted booking linked to an online booking, the status word
 							// comes from the last matching API record. Without API data or a link,
 							// it is marked as deleted.
-							if (Common.isApiInfo && !string.IsNullOrEmpty(customField.AppLinkFlag) && this.mApiConn.mApiApps.Count > 0)
+							if (Util.Common.isApiInfo && !string.IsNullOrEmpty(customField.AppLinkFlag) && this.mApiConn.mApiApps.Count > 0)
 							{
 								foreach (AppData appData in this.mApiConn.mApiApps.Where((AppData r) => r.TYPE.Equals(linkType) && r.ID.Equals(customField.Linkey)))
 								{
@@ -205,7 +204,7 @@ namespace iProCloud.iProControl.RxControl
 						}
 					}
 					int badgeIndex = 0;
-					if (Common.isApiInfo && !string.IsNullOrEmpty(linkType))
+					if (Util.Common.isApiInfo && !string.IsNullOrEmpty(linkType))
 					{
 						if (this.mApiConn.mApiApps.Where((AppData r) => r.TYPE.Equals(linkType) && r.ID.Equals(customField.Linkey)).FirstOrDefault<AppData>() != null)
 						{

@@ -16,8 +16,7 @@ namespace iProCloud.iProControl.RxControl
     using iProCloud.RX.RXApi;
     using iProCloud.RXPopUp;
     using iProCloud.Util;
-    using static iProCloud.Util.RXCommon;
-    using iProCloudAPI.RX;
+    using iProCloud.Util.RXCommon;
     using DevExpress.LookAndFeel;
     using DevExpress.Utils;
     using DevExpress.Utils.Drawing;
@@ -499,10 +498,10 @@ SELECT a.ID, b.ImgIndex
                 {
                     // These four shared fonts are replaced together on each call, so every drawing
                     // path uses the same face and size.
-                    Util.RXCommon.mPrintFont = new Font(p_name, p_size, FontStyle.Regular);
-                    Util.RXCommon.mPrintFontB = new Font(p_name, p_size, FontStyle.Bold);
-                    Util.RXCommon.mPrintFontS = new Font(p_name, p_size, FontStyle.Strikeout);
-                    Util.RXCommon.mPrintFontBS = new Font(p_name, p_size, FontStyle.Bold | FontStyle.Strikeout);
+                    Util.RXCommon.RXCommon.mPrintFont = new Font(p_name, p_size, FontStyle.Regular);
+                    Util.RXCommon.RXCommon.mPrintFontB = new Font(p_name, p_size, FontStyle.Bold);
+                    Util.RXCommon.RXCommon.mPrintFontS = new Font(p_name, p_size, FontStyle.Strikeout);
+                    Util.RXCommon.RXCommon.mPrintFontBS = new Font(p_name, p_size, FontStyle.Bold | FontStyle.Strikeout);
                 }
             }
             // Refreshing makes the scheduler redraw at once with whichever fonts are now in

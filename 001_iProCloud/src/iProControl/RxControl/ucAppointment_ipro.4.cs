@@ -14,7 +14,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using iProCloud.RX.RXApi;
-using iProCloudAPI.Protocol;
 using System.Linq;
 using TASBASEOPENAPILib;
 using DevExpress.XtraScheduler;

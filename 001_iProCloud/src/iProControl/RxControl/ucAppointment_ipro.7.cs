@@ -17,7 +17,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
-using static iProCloud.Util.RXCommon;
+using iProCloud.Util.RXCommon;
 using welroRen.Control;
 
 namespace iProCloud.iProControl.RxControl
@@ -36,7 +36,7 @@ namespace iProCloud.iProControl.RxControl
 
         private string mClickedTime = "";
 
-        public string mLogFilePath { get { return iProCloud.Util.RXCommon.mLogFilePath; } }
+        public string mLogFilePath { get { return iProCloud.Util.RXCommon.RXCommon.mLogFilePath; } }
 
         public ViewMode AppViewMode { get; set; }
 

@@ -3,7 +3,6 @@ using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
-using iProCloudAPI.Vo.Appointment;
 using velbeVex;
 using welroRen.Control;
 using MySql.Data.MySqlClient;

@@ -12,12 +12,10 @@ using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
-using welroRen.Log.DataSet;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.Win32;
 using welroRen.Control;
-using welroRen.Extension;
 using System.Security;
 using welroRen;
 

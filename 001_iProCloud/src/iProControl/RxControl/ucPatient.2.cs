@@ -4,7 +4,6 @@ using AxInterop.KTPCBizLib;
 using DevExpress.XtraEditors;
 using EEUGBIZLib;
 using EEUTBIZLib;
-using iProCloud.Common;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.RX;
@@ -25,8 +24,6 @@ using Wiaaut;
 using Saraff.Twain;
 using TwainLib;
 using TwainDotNet;
-using welroRen.EventArg;
-using welroRen.Control.SR;
 using AForge.Video;
 using AForge.Video.DirectShow;
 using DevExpress.XtraLayout;
@@ -34,10 +31,8 @@ using TwainDotNet.WinFroms;
 using System.Runtime.Remoting.Messaging;
 using Newtonsoft.Json;
 using Ionic.Zip;
-using iProCloudAPI.Radius;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraScheduler;
-using Twain = iProCloudAPI.Radius.Twain;
 #endregion
 
 namespace iProCloud.iProControl.RxControl

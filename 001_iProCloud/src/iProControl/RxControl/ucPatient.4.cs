@@ -8,7 +8,6 @@ using iProCloud.GALRERIAPopUp;
 using iProCloud.Interface;
 using iProCloud.RXPopUp;
 using iProCloud.Util;
-using iProCloud.VariableMgr;
 using welroRen.Control;
 using Saraff.Twain;
 using System;

@@ -14,7 +14,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.Model;

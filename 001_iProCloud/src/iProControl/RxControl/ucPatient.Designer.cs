@@ -55,13 +55,13 @@ namespace iProCloud.iProControl.RxControl
             this.btnInsInfo = new DevExpress.XtraEditors.SimpleButton();
             this.mmoInsDetail = new DevExpress.XtraEditors.MemoEdit();
             this.chkDprt = new DevExpress.XtraEditors.CheckEdit();
-            this.cboUnionType = new iProCloud.iProControl.RxControl.ucCombo();
+            this.cboUnionType = new iProCloud.iProControl.ucCombo();
             this.TxtPibohum = new DevExpress.XtraEditors.TextEdit();
             this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.pnlInfo = new System.Windows.Forms.Panel();
-            this.cboNurse = new iProCloud.iProControl.RxControl.ucCombo();
+            this.cboNurse = new iProCloud.iProControl.ucCombo();
             this.pnlTop = new System.Windows.Forms.Panel();
             this.ucMedicalAlert1 = new iProCloud.iProControl.TxControl.ucMedicalAlert();
             this.txtCaution = new DevExpress.XtraEditors.MemoEdit();
@@ -71,12 +71,12 @@ namespace iProCloud.iProControl.RxControl
             this.btnSearchAddr = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.btnFavorite = new DevExpress.XtraEditors.SimpleButton();
-            this.cboSpecialType3 = new iProCloud.iProControl.RxControl.ucCombo();
-            this.cboSpecialType4 = new iProCloud.iProControl.RxControl.ucCombo();
+            this.cboSpecialType3 = new iProCloud.iProControl.ucCombo();
+            this.cboSpecialType4 = new iProCloud.iProControl.ucCombo();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
             this.lblAddr2 = new DevExpress.XtraEditors.LabelControl();
-            this.cboSpecialType1 = new iProCloud.iProControl.RxControl.ucCombo();
-            this.cboSpecialType2 = new iProCloud.iProControl.RxControl.ucCombo();
+            this.cboSpecialType1 = new iProCloud.iProControl.ucCombo();
+            this.cboSpecialType2 = new iProCloud.iProControl.ucCombo();
             this.lblAddr = new DevExpress.XtraEditors.LabelControl();
             this.chkAlertAppPrint = new DevExpress.XtraEditors.CheckEdit();
             this.chkForeigner = new DevExpress.XtraEditors.CheckEdit();
@@ -99,12 +99,12 @@ namespace iProCloud.iProControl.RxControl
             this.txtLastDate = new DevExpress.XtraEditors.TextEdit();
             this.btnSujinja = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
-            this.cboCounsel = new iProCloud.iProControl.RxControl.ucCombo();
+            this.cboCounsel = new iProCloud.iProControl.ucCombo();
             this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
-            this.cboTendency = new iProCloud.iProControl.RxControl.ucCombo();
+            this.cboTendency = new iProCloud.iProControl.ucCombo();
             this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
-            this.cboSogaeType = new iProCloud.iProControl.RxControl.ucCombo();
+            this.cboSogaeType = new iProCloud.iProControl.ucCombo();
             this.cboNurse_old = new iProCloud.iProControl.RxControl.ucDoctorCombo();
             this.cboDoctor = new iProCloud.iProControl.RxControl.ucDoctorCombo();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
@@ -466,7 +466,7 @@ namespace iProCloud.iProControl.RxControl
             this.cboUnionType.SearchName = "";
             this.cboUnionType.Size = new System.Drawing.Size(107, 23);
             this.cboUnionType.TabIndex = 1;
-            this.cboUnionType.DTComboSelectedValue += new iProCloud.iProControl.RxControl.ucCombo.ComboBoxEventHandler(this.cboUnionType_DTComboSelectedValue);
+            this.cboUnionType.DTComboSelectedValue += new iProCloud.iProControl.ucCombo.ComboBoxEventHandler(this.cboUnionType_DTComboSelectedValue);
             // 
             // TxtPibohum
             // 
@@ -919,7 +919,7 @@ namespace iProCloud.iProControl.RxControl
             this.cboSpecialType1.SearchName = "";
             this.cboSpecialType1.Size = new System.Drawing.Size(135, 26);
             this.cboSpecialType1.TabIndex = 48;
-            this.cboSpecialType1.DTComboSelectedValue += new iProCloud.iProControl.RxControl.ucCombo.ComboBoxEventHandler(this.cboSpecialType1_DTComboSelectedValue);
+            this.cboSpecialType1.DTComboSelectedValue += new iProCloud.iProControl.ucCombo.ComboBoxEventHandler(this.cboSpecialType1_DTComboSelectedValue);
             this.cboSpecialType1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtEdit_KeyDown);
             // 
             // cboSpecialType2
@@ -1499,7 +1499,7 @@ namespace iProCloud.iProControl.RxControl
             this.cboSogaeType.SearchName = "";
             this.cboSogaeType.Size = new System.Drawing.Size(135, 26);
             this.cboSogaeType.TabIndex = 45;
-            this.cboSogaeType.DTComboSelectedValue += new iProCloud.iProControl.RxControl.ucCombo.ComboBoxEventHandler(this.cboSogaeType_DTComboSelectedValue);
+            this.cboSogaeType.DTComboSelectedValue += new iProCloud.iProControl.ucCombo.ComboBoxEventHandler(this.cboSogaeType_DTComboSelectedValue);
             this.cboSogaeType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtEdit_KeyDown);
             // 
             // cboNurse_old

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.iProControl.ComControl;
 using iProCloud.iProControl.TxControl;

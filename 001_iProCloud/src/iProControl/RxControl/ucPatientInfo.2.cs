@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using iProCloud.Main;
+using static iProCloud.Main;
 using welroRen;
 using welroRen.Control;
 using DevExpress.XtraEditors;
@@ -401,7 +401,7 @@ namespace iProCloud.iProControl.RxControl
                 // Saved layouts are keyed by the MAC address from Common.getMacAddress and this
                 // control's Name. Reset removes only this PC's rows, so a shared layout with an
                 // empty PcName remains.
-                deleteParam.Add(new MySqlParameter("@PcName", Common.getMacAddress()));
+                deleteParam.Add(new MySqlParameter("@PcName", Util.Common.getMacAddress()));
                 deleteParam.Add(new MySqlParameter("@PageID", Name));
                 Sql.ExecuteNonQuery("Delete FROM ColumnChoice WHERE PcName = @PcName AND PageID = @PageID;", deleteParam);
                 
@@ -433,7 +433,7 @@ namespace iProCloud.iProControl.RxControl
 SELECT * FROM ColumnChoice WHERE PcName = @PcName AND PageID = @PageID ORDER BY Seq Desc Limit 1;
 SELECT * FROM ColumnChoice WHERE PcName = '' AND PageID = @PageID;";
                 List<MySqlParameter> selectParam = new List<MySqlParameter>();
-                selectParam.Add(new MySqlParameter("@PcName", Common.getMacAddress()));
+                selectParam.Add(new MySqlParameter("@PcName", Util.Common.getMacAddress()));
                 selectParam.Add(new MySqlParameter("@PageID", Name));
                 var dts = Sql.ExecuteDataSet(tableExistQuery, selectParam);
 

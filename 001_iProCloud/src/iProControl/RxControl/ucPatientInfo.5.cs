@@ -15,14 +15,7 @@ using iProCloud.Interface;
 using iProCloud.iProControl.RxControl;
 using iProCloud.Properties;
 using iProCloudAPI;
-using iProCloudAPI.Common.Dutils;
 using welroRen;
-using welroRen.Dbase;
-using welroRen.Ddls;
-using welroRen.Utils;
-using welroRen.Utils.DUtils;
-using welroRen.Utils.FUtils;
-using welroRen.Utils.IUtils;
 using Microsoft.Ink;
 using Newtonsoft.Json;
 

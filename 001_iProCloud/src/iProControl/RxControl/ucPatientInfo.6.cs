@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using iProCloud;
-using iProCloud.Common;
+using iProCloud.Util;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 

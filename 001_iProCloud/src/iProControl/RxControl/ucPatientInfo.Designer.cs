@@ -12,22 +12,10 @@ using iProCloud.RX.RXPopUp;
 using static iProCloud.CRM.CreateCallBackPopUp;
 using welroRen;
 using welroRen.Control;
-using welroRen.Mgr;
-using welroRen.Pop;
 using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
 using static iProCloud.RX.ucPrescriptionDetail;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
-using welroRen.Login;
-using welroRen.daliworks;
-using static welroRen.CPSRemote;
 using System.Web.UI.WebControls;
-using iProCloudAPI.Request;
-using iProCloudAPI.Result;
-using iProCloudAPI.Model;
-using iProCloudAPI.DataModel;
-using iProCloudAPI.OSAPI;
-using iProCloudAPI.Modules;
-using iProCloudAPI.Result.ResultDetail;
 
 namespace iProCloud.iProControl.RxControl
 {

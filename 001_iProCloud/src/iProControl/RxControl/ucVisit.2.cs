@@ -7,7 +7,6 @@ using iProCloud.RX;
 using iProCloud.RXPopUp;
 using welroRen;
 using welroRen.Control;
-using welroRen.Database;
 using System.Collections.Generic;
 using System.Net;
 using MySql.Data.MySqlClient;

@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using welroRen.Control;
 using iProCloud;
-using iProCloud.Main;
+using static iProCloud.Main;
 using iProCloud.Model;
 using iProCloud.Util;
 using DevExpress.XtraBars;

@@ -1,3 +1,4 @@
+using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -10,7 +11,6 @@ using iProCloud.Util;
 using iProCloud.Util.RXCommon;
 using welroRen;
 using welroRen.Control;
-using welroRen.Util;
 using Microsoft.Win32;
 using MySql.Data.MySqlClient;
 using System;
@@ -34,7 +34,7 @@ namespace iProCloud.iProControl.RxControl
         /// </summary>
         [Description("버튼 클릭시 발생하는 이벤트")]
         public event SelectPatientEventHandler DTSelectPatientValue;
-        public delegate void SelectPatientEventHandler(object sender, SelectPatientEventArgs e);
+        public delegate void SelectPatientEventHandler(object sender, SearchPatient.SelectPatientEventArgs e);
 
         public string mDocPath { get; set; }
         bool isLoad = false;

@@ -10,31 +10,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
-using KTPCBIZLIBLib;
 
-using iPRO.Lib;
-using iPRO.UserForm;
-using iPro.BizApp.Lib;
-using iPro.BizApp.Model;
-using iProCloud.CoreApp.API;
 using iProCloud.iProControl.TxControl;
-using iProCloud.CoreDB.API;
-using iProCloud.iProRcv.ExamControl;
-using iProCloud.iProRcv.Forms;
-using iProCloud.iProRcv.API;
-using iPro.Imaging.WB.Lib;
-using iPro.Imaging.WB.Viewer;
-using HideezMiddlewareLib;
-using iProCloud.CtgFoundation.API.BO;
-using iProCloud.IroPIDS;
 using DevExpress.XtraSplashScreen;
 
-using iProCloud.IroLog;
-using iPRO.ImgFileAPI;
 
-using iProCloud.CoreDB.Lib;
-using iProCloud.Core.Lib;
-using iProV.FW.API;
 using Newtonsoft.Json;
 
 namespace iProCloud.iProControl.TxControl

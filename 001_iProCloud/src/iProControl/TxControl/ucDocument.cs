@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.Utils.Extensions;
 using MySql.Data.MySqlClient;
 using System.Diagnostics;
 using iProCloud.Util;

@@ -15,7 +15,6 @@ using MySql.Data.MySqlClient;
 using iProCloud.TX.TXPopUp;
 using iProCloud.TXPopUp;
 using iProCloud.iProControl.GalreriaControl;
-using iProCloud.Function;
 namespace iProCloud.iProControl.TxControl
 {
     public partial class ucPI : UserControl, ITXFind

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using MySql.Data.MySqlClient;
 
 using iProCloud.Model;
-using iProCloud.BO;
 
 namespace iProCloud.iProControl.TxControl
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using iProControl.PopupForm;
 using iProCloud.Model;
 using System;
 using System.Collections.Generic;
@@ -10,11 +9,7 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 using iProCloud.Common;
-using welroRen.ApiService;
-using welroRen.MdStatic;
 using welroRen.Class;
-using iProCloud.iProControl.MsgForm;
-using iProCloud.Model.View;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 namespace iProCloud.iProControl.TxControl

@@ -17,15 +17,12 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
-using iPROOpenAPILib;
 using MySql.Data.MySqlClient;
 
-using iProControlCommon;
 
 using System.Runtime.Remoting.Metadata;
 using VALDATEC.IRO.IROAPI;
 using System.IO.Ports;
-using iProControlCommon;
 using Image = System.Drawing.Image;
 
 

@@ -11,27 +11,18 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 
 using iProCloud.DBService;
-using iProCloud.DB;
-using iProCloud.FTP;
-using iProCloud.StartUp;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;
 
 using welroRen;
-using welroRen.Client;
 using welroRen.Control;
-using welroRen.DB;
-using welroRen.Log;
 
 using iProCloud.Model;
 using System.Drawing.Imaging;
 using iProCloud.iProControl.TxControl;
 using iProCloud.iProControl.ComControl;
 using System.Net;
-using iProCloud.Imaging.Convert;
 using System.Data.Common;
-using moe.yo3explorer;
-using iProCloud.Reservation;
 
 using System.Data.SqlClient;
 using System.Net.Sockets;
@@ -40,22 +31,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;
-using iProCloud.New;
-using iProCloud.Payment;
 using iProCloud.Common;
-using iProCloud.UploadFTP.Model;
 using RestSharp;
-using welroRen.Control.WaitDialogForm;
 using System.Drawing.Printing;
-using welroRen.Utill.Debug;
 using MySQL.XDevAPI.Relational;
 using DevExpress.XtraEditors;
-using iProCloud.iDentSoft;
 using LabelPaper = iProCloud.Util.RXCommon.LabelPaper;
-using iProCloud.iProControl.RxControl.Papers;
-using iProCloud.HIS.Preference;
-using welroRen.Communicator.Class;
-using welroRen.Communicator.Interface;
 using System.Security.Policy;
 
 #endregion

@@ -13,7 +13,6 @@ using DevExpress.XtraScheduler;
 
 using VALDATEC.IRO;
 
-using AxKTPCBIZLib;
 using AxTASBASEOPENAPILib;
 using AxLGUBASEOPENAPILib;
 
@@ -26,8 +25,6 @@ using iProCloud.DBService;
 
 using welroRen;
 using welroRen.Control;
-using welroRen.Report;
-using welroRen.DevExpressEx;
 
 using RX_AppTime = iProCloud.Util.RXCommon.RX_AppTime;
 using VisitStatus = iProCloud.Util.RXCommon.VisitStatus;

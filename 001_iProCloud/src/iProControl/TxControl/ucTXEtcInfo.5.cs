@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Model = iProCloud.Model;
 using Util = iProCloud.Util;
 using iProCloud.Util.RXCommon;
-using iProCloud.Util.APICommon;
 using CCF2 = iProCloud.Control;
 using iProCloud.RXPopUp;
 using RXCommon = iProCloud.Util.RXCommon.RXCommon;

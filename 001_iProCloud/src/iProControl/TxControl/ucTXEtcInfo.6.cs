@@ -18,8 +18,6 @@ using DevExpress.LookAndFeel;
 
 using welroRen.Control;
 using iProCloud.Interface;
-using iProCloud.Biz;
-using iProCloud.Constant;
 using iProCloud.Model;
 using iProCloud.Util;
 using iProCloud.Util.RXCommon;

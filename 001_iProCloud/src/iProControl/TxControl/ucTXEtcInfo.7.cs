@@ -5,10 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using iPRO.Lib;
 
-using iPro.BizApp.Lib;
-using iProCloud.CoreApp.API;
 
 namespace iProCloud.iProControl.TxControl
 {

@@ -13,7 +13,6 @@ using System.Drawing;
 using System.Data;
 using iProCloud.iProControl.ComControl;
 using iProCloud.iProControl.RxControl.Patient.CreatePatient.PInfo_TabPage;
-using iProCloud.M_Common;
 using System.Drawing.Printing;
 using Microsoft.Win32;
 

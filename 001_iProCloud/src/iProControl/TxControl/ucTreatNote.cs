@@ -4,9 +4,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.DBService;
-using iProCloud.Footer;
 using iProCloud.iProControl.ComControl;
-using iProCloud.TX.References;
 using iProCloud.Interface;
 using iProCloud.Model;
 using welroRen;
@@ -21,7 +19,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using MySql.Data.MySqlClient;
-using iProCloud.Setting;
 
 namespace iProCloud.iProControl.TxControl
 {

@@ -124,7 +124,7 @@ namespace iProCloud.GALRERIA
         {
             if (_selectGrid == null) return;
             if (_selectGrid.RowCount <= 0) return;
-            ((tortaTia.Interface.ICommon)Program.MainForm).SendSearchedPatientInfo(_selectGrid.GetFocusedRowCellValue("ID").ToString());
+            ((iProCloud.Interface.ICommon)Program.MainForm).SendSearchedPatientInfo(_selectGrid.GetFocusedRowCellValue("ID").ToString());
         }
 
 
@@ -179,16 +179,16 @@ namespace iProCloud.GALRERIA
                 if (astrUnionType.Equals("1") || astrUnionType.Equals("2") || astrUnionType.Equals("3"))
                 {
                     if (gridView14.GetFocusedRowCellValue("ItemsCode").ToString().StartsWith("U2233"))
-                        tortaTia.Util.GalreriaCommon.LoadGongDan("S", "BBB310M01", Sel, astrUnionType);
+                        iProCloud.Util.GalreriaCommon.LoadGongDan("S", "BBB310M01", Sel, astrUnionType);
                     else
-                        tortaTia.Util.GalreriaCommon.LoadGongDan("D2", "BBB210M01", Sel, astrUnionType);
+                        iProCloud.Util.GalreriaCommon.LoadGongDan("D2", "BBB210M01", Sel, astrUnionType);
                 }
                 else
                 {
                     if (gridView14.GetFocusedRowCellValue("ItemsCode").ToString().StartsWith("U2233"))
-                        tortaTia.Util.GalreriaCommon.LoadGongDan("S", "BBE330M01", Sel, astrUnionType);
+                        iProCloud.Util.GalreriaCommon.LoadGongDan("S", "BBE330M01", Sel, astrUnionType);
                     else
-                        tortaTia.Util.GalreriaCommon.LoadGongDan("D2", "BBE160M01", Sel, astrUnionType);
+                        iProCloud.Util.GalreriaCommon.LoadGongDan("D2", "BBE160M01", Sel, astrUnionType);
                 }
             }
         }

@@ -1,7 +1,7 @@
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using tortaTia.Model;
+using iProCloud.Model;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.iProControl.ComControl;
@@ -152,7 +151,7 @@ namespace iProCloud.RX
             // runs.
             if (!RequestM5())
             {
-                iProCloud.Common.InsInfoMgr.HealthAppLog(mstrMessageCode, mstrMessage, "M5");
+                iProCloud.Util.InsInfoMgr.HealthAppLog(mstrMessageCode, mstrMessage, "M5");
             }
 
             // These values are read before DeleteRow, which moves focus to another row.

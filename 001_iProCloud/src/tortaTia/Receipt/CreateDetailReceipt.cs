@@ -94,7 +94,7 @@ namespace iProCloud.Receipt
             if (gridView3.RowCount <= 0)
                 return;
 
-            if (iProMessageBox.Show(tortaTia.Util.Common.getHangleDate(gridView1.GetFocusedRowCellValue("TreatDate").ToString()) + " 수납내역을 삭제하시겠습니까?",
+            if (iProMessageBox.Show(iProCloud.Util.Common.getHangleDate(gridView1.GetFocusedRowCellValue("TreatDate").ToString()) + " 수납내역을 삭제하시겠습니까?",
                                     "수납삭제", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.Cancel)
                 return;
 
@@ -395,7 +395,7 @@ namespace iProCloud.Receipt
 
                 DataTable dt = Sql.ExecuteData(query, new List<MySqlParameter>()
                     {
-                        new MySqlParameter("@MacNo", tortaTia.Util.Common.getMacAddress())
+                        new MySqlParameter("@MacNo", iProCloud.Util.Common.getMacAddress())
                     });
                 if (dt.Rows.Count > 0)
                 {
@@ -492,7 +492,7 @@ namespace iProCloud.Receipt
 
             infomgr.TreatDate = strTreatDate;
             string query = "SELECT CfhcCfrNo , ReceiptID FROM HealthApp WHERE ID = @ID AND TreatDate = @TreatDate AND CancelFlag = 'N' ;";
-            DataTable dtRow = tortaTia.Util.Sql.ExecuteData(query, new List<MySqlParameter>()
+            DataTable dtRow = iProCloud.Util.Sql.ExecuteData(query, new List<MySqlParameter>()
                 {
                     new MySqlParameter("@ID", strId),
                     new MySqlParameter("@TreatDate", infomgr.TreatDate)

@@ -8,7 +8,7 @@ using DevExpress.XtraReports.UI;
 using MySql.Data.MySqlClient;
 
 using iProCloud.DBService;
-using tortaTia.Util;
+using iProCloud.Util;
 
 namespace iProCloud.Report
 {

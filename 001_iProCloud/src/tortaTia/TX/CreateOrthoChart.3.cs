@@ -117,7 +117,7 @@ namespace iProCloud.TX
                     // The check stops the cast below from failing.
                     if (gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "T1M").GetType() == typeof(DBNull)) return;
                     TXChart txChart = (TXChart)this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "T1M");
-                    using (var frm = new TXPopUp.CreateTablet())
+                    using (var frm = new iProCloud.TXPopUp.CreateTablet())
                     {
                         frm.PatientInfo = PatientInfo;
                         frm.KindNo = "3094";

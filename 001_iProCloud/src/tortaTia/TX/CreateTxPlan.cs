@@ -4,7 +4,6 @@ using iProCloud.Model;
 using iProCloud.TXPopUp;
 using welroRen;
 using welroRen.Control;
-using welroRen.Utility;
 using System;
 using System.Collections;
 using System.Collections.Generic;

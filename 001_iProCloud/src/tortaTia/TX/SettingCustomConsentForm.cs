@@ -10,9 +10,7 @@ using DevExpress.XtraEditors;
 using iProCloud.DBService;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Model;
-using iProCloud.NAS;
 using welroRen.Control;
-using welroRen.Util;
 using MySql.Data.MySqlClient;
 
 namespace iProCloud.TX

@@ -70,7 +70,7 @@ namespace iProCloud.TXPopUp {
             query += string.Format("UPDATE  etccode SET Valid =  '{0}' Where SystemId = 'TX' ANd CodeKind = 'J01' AND code  = '039' ;", valiReceiptIfReturn); //수납.
             // All three UPDATEs go in one batch. An UPDATE only changes an existing etccode row,
             // so a code with no row stays missing after saving.
-            Util.Sql.ExecuteNonQuery(query, null);
+            Util.Sql.ExecuteNonQuery(query);
             // Setting DialogResult on a modal form closes it. If the query throws, this line never
             // runs and the dialog stays open.
             this.DialogResult = DialogResult.OK;

@@ -10,10 +10,10 @@ using System.Linq;
 
 using welroRen.Control;
 using System.Collections.Generic;
-using tortaTia.Util;
-using tortaTia.XRay.Common;
+using iProCloud.Util;
+using iProCloud.XRay.Common;
 using MySql.Data.MySqlClient;
-using tortaTia.Model;
+using iProCloud.Model;
 
 namespace iProCloud.XRay
 {
@@ -136,7 +136,7 @@ select Image_Date, Image_Type_ID AS Image_No, GROUP_CONCAT(DISTINCT(Tooth_No) SE
 						   AND	Valid			= 'Y' 
                           AND	Image_Date  BETWEEN @iStDate AND @iEnDate
 						GROUP BY Image_Date, Image_Type_ID   ORDER	BY Image_Date desc; ";
-                result = tortaTia.Util.Sql.ExecuteData(query, list);
+                result = iProCloud.Util.Sql.ExecuteData(query, list);
                                 
                 // When no device box is checked the list is empty, and every type in the date
                 // range is shown rather than none.

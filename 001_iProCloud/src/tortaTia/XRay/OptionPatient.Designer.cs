@@ -19,7 +19,7 @@ namespace iProCloud.XRay
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.pan1 = new DevExpress.XtraEditors.PanelControl();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
-            this.ucTextHelpPatient1 = new tortaTia.garsaVikControl.ComControl.ucTextHelpPatient();
+            this.ucTextHelpPatient1 = new iProCloud.iProControl.ComControl.ucTextHelpPatient();
             this.chkPatientChage = new System.Windows.Forms.CheckBox();
             this.dgPatientsList = new DevExpress.XtraGrid.GridControl();
             this.gvPatientsList = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -39,7 +39,7 @@ namespace iProCloud.XRay
             this.rdoIO = new System.Windows.Forms.RadioButton();
             this.rdoCE = new System.Windows.Forms.RadioButton();
             this.rdoPA = new System.Windows.Forms.RadioButton();
-            this.ucMiniTeeth1 = new tortaTia.garsaVikControl.ucMiniTeeth();
+            this.ucMiniTeeth1 = new iProCloud.iProControl.ucMiniTeeth();
             this.chkSelectorChage = new System.Windows.Forms.CheckBox();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
@@ -595,9 +595,9 @@ namespace iProCloud.XRay
         private System.Windows.Forms.CheckBox chkDateChage;
         private System.Windows.Forms.CheckBox chkPatientChage;
         private DevExpress.XtraEditors.LabelControl labelControl7;
-        private tortaTia.garsaVikControl.ucMiniTeeth ucMiniTeeth1;
+        private iProCloud.iProControl.ucMiniTeeth ucMiniTeeth1;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private tortaTia.garsaVikControl.ComControl.ucTextHelpPatient ucTextHelpPatient1;
+        private iProCloud.iProControl.ComControl.ucTextHelpPatient ucTextHelpPatient1;
         private System.Windows.Forms.RadioButton rdoIO2;
         private System.Windows.Forms.RadioButton rdoIO;
         private System.Windows.Forms.RadioButton rdoCE;

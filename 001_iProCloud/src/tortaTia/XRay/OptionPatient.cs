@@ -1,6 +1,6 @@
-using tortaTia.garsaVikControl;
-using tortaTia.Model;
-using tortaTia.XRay.Common;
+using iProCloud.iProControl;
+using iProCloud.Model;
+using iProCloud.XRay.Common;
 using welroRen.Control;
 using System;
 using System.Collections.Generic;

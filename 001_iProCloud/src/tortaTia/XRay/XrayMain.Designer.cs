@@ -417,7 +417,7 @@ namespace iProCloud.XRay
             this.btnZoomOut.Appearance.Options.UseFont = true;
             this.btnZoomOut.Appearance.Options.UseForeColor = true;
             this.btnZoomOut.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.btnZoomOut.ImageOptions.SvgImage = global::tortaTia.Properties.Resources.zoomout;
+            this.btnZoomOut.ImageOptions.SvgImage = global::iProCloud.Properties.Resources.zoomout;
             this.btnZoomOut.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
             this.btnZoomOut.Location = new System.Drawing.Point(963, 38);
             this.btnZoomOut.Name = "btnZoomOut";
@@ -433,7 +433,7 @@ namespace iProCloud.XRay
             this.btnZoom.Appearance.Options.UseFont = true;
             this.btnZoom.Appearance.Options.UseForeColor = true;
             this.btnZoom.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.btnZoom.ImageOptions.SvgImage = global::tortaTia.Properties.Resources.zoomin;
+            this.btnZoom.ImageOptions.SvgImage = global::iProCloud.Properties.Resources.zoomin;
             this.btnZoom.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
             this.btnZoom.Location = new System.Drawing.Point(963, 15);
             this.btnZoom.Name = "btnZoom";

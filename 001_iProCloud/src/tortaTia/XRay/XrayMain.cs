@@ -10,19 +10,17 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using MySql.Data.MySqlClient;
-using tortaTia.Model;
-using tortaTia.XRay.Interface;
-using tortaTia.XRay.Common;
-using tortaTia.XRay.Controls;
-using tortaTia.Util;
+using iProCloud.Model;
+using iProCloud.XRay.Interface;
+using iProCloud.XRay.Common;
+using iProCloud.XRay.Controls;
+using iProCloud.Util;
 using welroRen;
 using welroRen.Control;
-using tortaTia.garsaVikControl.Popup;
-using tortaTia.garsaVikControl.UserGrid.Classes;
-using tortaTia.Class;
-using tortaTia.TX.TXPopUp;
-using tortaTia.XRay.Forms;
-using tortaTiaAPI.Classes.Admin;
+using iProCloud.iProControl.UserGrid.Classes;
+using iProCloud.Class;
+using iProCloud.TX.TXPopUp;
+using iProCloud.XRay.Forms;
 
 namespace iProCloud.XRay
 {
@@ -313,7 +311,7 @@ namespace iProCloud.XRay
                 PatientData.gSex = this.PatientInfo.Gender;
 
 
-                txtSearch.Text = string.Format("{0}({1}) {2} ", this.PatientInfo.Name, this.PatientInfo.Gender, tortaTia.Util.Common.DisplayAge(this.PatientInfo.BirthDate));
+                txtSearch.Text = string.Format("{0}({1}) {2} ", this.PatientInfo.Name, this.PatientInfo.Gender, iProCloud.Util.Common.DisplayAge(this.PatientInfo.BirthDate));
 
                 IEquipment equipment = GetMultiViewerContainerForm(this.ActiveMdiChild);
                 if (equipment != null)
@@ -404,7 +402,7 @@ namespace iProCloud.XRay
 
             //상세권한
             string sql = "select * from Clinic";
-            System.Data.DataTable dt = tortaTia.Util.Sql.ExecuteData(sql);
+            System.Data.DataTable dt = iProCloud.Util.Sql.ExecuteData(sql);
             if (dt.Rows.Count >= 1)
             {
                 if (dt.Columns.Contains("DetailAuthorUseYN"))

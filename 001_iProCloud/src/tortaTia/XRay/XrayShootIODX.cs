@@ -1,8 +1,8 @@
 using AForge.Video;
 using AForge.Video.DirectShow;
 using DevExpress.XtraEditors;
-using tortaTia.Model;
-using tortaTia.XRay.Common;
+using iProCloud.Model;
+using iProCloud.XRay.Common;
 using welroRen.Control;
 using System;
 using System.ComponentModel;

@@ -116,7 +116,7 @@ namespace iProCloud.iProControl
             // Parameters keep both values out of the SQL text.
             var query = "SELECT * FROM columnchoice WHERE PcName = " + "@iPcName AND PageId = " + "@iPageID;";
             List<MySql.Data.MySqlClient.MySqlParameter> parameters = new List<MySql.Data.MySqlClient.MySqlParameter>();
-            parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("@iPcName", Common.getMacAddress()));
+            parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("@iPcName", Util.Common.getMacAddress()));
             parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("@iPageID", this.Name));
             using (DataTable dt = Sql.ExecuteData(query, parameters))
             {

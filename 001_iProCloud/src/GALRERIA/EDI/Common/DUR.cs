@@ -1,5 +1,4 @@
 using HiraDur;
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;

@@ -7,6 +7,7 @@ using System.Drawing;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.CustomEditor;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
 using System.Windows.Forms;
 
 

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using iProCloud.Common;
+using iProCloud.Util;
 using iProCloud.DBService;
 using iProCloud.iProControl.ComControl;
 using iProCloud.Model;

@@ -20,7 +20,7 @@ namespace iProCloud.RX.Report
         DataTable mDT = null;
         private string mstrID = "";
         private string mstrBottomYN = "";
-        Common.InsInfoMgr IM = null;
+        Util.InsInfoMgr IM = null;
         PatientInfoMgr PA = null; 
         private System.ComponentModel.IContainer components = null;
 
@@ -35,7 +35,7 @@ namespace iProCloud.RX.Report
             if (mstrID != "미리보기")
             {
                 PA = new PatientInfoMgr(mstrID);
-                IM = new Common.InsInfoMgr(mstrID);
+                IM = new Util.InsInfoMgr(mstrID);
                 mfnLoadData(astrID);
             }
             else

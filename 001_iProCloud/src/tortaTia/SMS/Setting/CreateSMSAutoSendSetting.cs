@@ -23,7 +23,6 @@ using System.Security.Policy;
 using Point = System.Drawing.Point;
 using Dentop.FTP.Client;
 using System.Net.Http;
-using welroRen.Util;
 using iProCloudAPI;
 using Newtonsoft.Json;
 using DevExpress.XtraScheduler;

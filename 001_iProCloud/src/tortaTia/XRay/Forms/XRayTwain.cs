@@ -13,29 +13,23 @@ using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 
-using AxKTPCBIZLib;
 using AxTASBASEOPENAPILib;
 
-using tortaTia.Util;
-using tortaTia.XRay.Common;
-using tortaTia.XRay.Cache;
-using tortaTia.Model.Specific;
+using iProCloud.Util;
+using iProCloud.XRay.Common;
 using welroRen;
 using welroRen.Control;
 
 using ICSharpCodeZip = ICSharpCode.SharpZipLib.Zip;
 using TwainDotNet.WinFroms;
 using TwainDotNet;
-using TwainDotNet.Win32;
-using TwainDotNet.TwainNative;
 using Saraff.Twain;
 using System.IO.Ports;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using tortaTia.Model.Specific.Models.Patient;
-using tortaTia.Model;
+using iProCloud.Model;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -60,7 +54,7 @@ namespace iProCloud.XRay.Forms
         private bool                _isEnable    = false;
         private Bitmap oriImage;
 
-        public tortaTia.Model.PatientInfo PatientInfo { get; set; }
+        public iProCloud.Model.PatientInfo PatientInfo { get; set; }
 
         public string Image_Type_ID { get; set; } = "IO";
 
@@ -308,7 +302,7 @@ namespace iProCloud.XRay.Forms
 
             _browser.DataSource = dt;
 
-            this.Text = string.Format("Twain   {0}", tortaTia.XRay.Common.XrayUtil.DisplayPatientInfo(this.PatientInfo));
+            this.Text = string.Format("Twain   {0}", iProCloud.XRay.Common.XrayUtil.DisplayPatientInfo(this.PatientInfo));
         }
         #endregion 초기화
 
@@ -392,7 +386,7 @@ namespace iProCloud.XRay.Forms
                         // The tile's current bytes are written to the local path first. These
                         // bytes already include any rotation or flip, and both uploads read from
                         // this file.
-                        tortaTia.Util.Common.GetImage((byte[])tileView1.GetRowCellValue(i, "Thumb")).Save(backupPath);
+                        iProCloud.Util.Common.GetImage((byte[])tileView1.GetRowCellValue(i, "Thumb")).Save(backupPath);
 
                         ftp.Upload(backupPath, gate.GetFtpUploadPath(fileName, ImageDirType.Medical));
                         localThumbTemFile = XrayUtil.LocalMedicalTempDir + "thumb_" + fileName;
@@ -604,7 +598,7 @@ namespace iProCloud.XRay.Forms
         {
             if (tileView1.FocusedRowHandle < 0) return;
 
-            picPreview.Image = tortaTia.Util.Common.GetImage((byte[])tileView1.GetFocusedRowCellValue("Thumb"));
+            picPreview.Image = iProCloud.Util.Common.GetImage((byte[])tileView1.GetFocusedRowCellValue("Thumb"));
             oriImage = (Bitmap)picPreview.Image;
         }
         #endregion 탬 플레이트 이미지 선택
@@ -657,7 +651,7 @@ namespace iProCloud.XRay.Forms
 
         private void twain321_XferDone(object sender, Saraff.Twain.Twain32.XferDoneEventArgs e)
         {
-            tortaTia.Util.Common.WriteLog("twain321_XferDone: " + twain321.ImageCount);
+            iProCloud.Util.Common.WriteLog("twain321_XferDone: " + twain321.ImageCount);
         }
     }
 }

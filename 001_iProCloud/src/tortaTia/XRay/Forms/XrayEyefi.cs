@@ -8,9 +8,9 @@ using System.Windows.Forms;
 
 using welroRen;
 using welroRen.Control;
-using tortaTia.XRay.Common;
-using tortaTia.Util;
-using tortaTia.Model;
+using iProCloud.XRay.Common;
+using iProCloud.Util;
+using iProCloud.Model;
 using System.Threading;
 using System.Windows.Media.Imaging;
 
@@ -133,7 +133,7 @@ namespace iProCloud.XRay.Forms
                         GateUtil gu = new GateUtil();
                         // Writes the current, possibly edited, image bytes to the local temp path
                         // that the resize, thumbnail and upload steps read from.
-                        tortaTia.Util.Common.GetImage((byte[])this.tileView1.GetRowCellValue(i, "Thumb")).Save(localMedicalImagePath);
+                        iProCloud.Util.Common.GetImage((byte[])this.tileView1.GetRowCellValue(i, "Thumb")).Save(localMedicalImagePath);
                         if (defaultWidth > 0)
                         {
                             // Compares the dimensions captured when the photo arrived, not those
@@ -361,7 +361,7 @@ namespace iProCloud.XRay.Forms
         {
             if (this.tileView1.FocusedRowHandle < 0) return;
 
-            picPreview.Image = tortaTia.Util.Common.GetImage((byte[])this.tileView1.GetFocusedRowCellValue("Thumb"));
+            picPreview.Image = iProCloud.Util.Common.GetImage((byte[])this.tileView1.GetFocusedRowCellValue("Thumb"));
             // oriImage is the same bitmap the preview shows, so RotateFlip changes the preview in
             // place.
             oriImage = (Bitmap)picPreview.Image;
@@ -548,7 +548,7 @@ namespace iProCloud.XRay.Forms
 
                         _browser.RefreshDataSource();
 
-                        picPreview.Image = tortaTia.Util.Common.GetImage(data);
+                        picPreview.Image = iProCloud.Util.Common.GetImage(data);
                         oriImage = (Bitmap)picPreview.Image;
 
                     }

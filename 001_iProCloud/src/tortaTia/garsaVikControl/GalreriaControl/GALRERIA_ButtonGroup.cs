@@ -421,11 +421,11 @@ namespace iProCloud.iProControl.GalreriaControl
             // base height to 27. Because intBtnHeight is overwritten each time, repeated CalcSize
             // calls compound the scale; for example, at a ratio of 1.25, 31 becomes 38 and then
             // 47.
-            if (Common.Ratio > 1)
+            if (Util.Common.Ratio > 1)
             {
                 if (TxMode)
                     intBtnHeight = 27;
-                intBtnHeight = ((int)(Common.Ratio * intBtnHeight));
+                intBtnHeight = ((int)(Util.Common.Ratio * intBtnHeight));
             }
             else
             {

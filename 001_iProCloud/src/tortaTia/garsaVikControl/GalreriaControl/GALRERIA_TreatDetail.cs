@@ -265,7 +265,7 @@ namespace iProCloud.iProControl.GalreriaControl {
             idurPrescription.ClearMedicine();
 
             idurPrescription.AdminType = "M";
-            idurPrescription.JuminNo = tortaTia.Util.CryptoHelper.Decrypt(_patientInfo.Data);
+            idurPrescription.JuminNo = iProCloud.Util.CryptoHelper.Decrypt(_patientInfo.Data);
 
             idurPrescription.PatNm = string.IsNullOrEmpty(_patientInfo.InsName) ? _patientInfo.Name : _patientInfo.InsName;
 
@@ -662,7 +662,7 @@ namespace iProCloud.iProControl.GalreriaControl {
                     // The grant number here is TreatDate + sequence. It must match the
                     // mprscGrantNo sent in mfnDuridurPrescriptionSet, or the cancel will not find
                     // the earlier check.
-                    vDurCheck = idurClient.MprscCancel("M", tortaTia.Util.CryptoHelper.Decrypt(_patientInfo.Data), drDur["TreatDate"].ToString(), welroRen.VariableMgr.ClinicInfo.gClinicNo.ToString(), drDur["TreatDate"].ToString() + strSeq, "M8", "", "");
+                    vDurCheck = idurClient.MprscCancel("M", iProCloud.Util.CryptoHelper.Decrypt(_patientInfo.Data), drDur["TreatDate"].ToString(), welroRen.VariableMgr.ClinicInfo.gClinicNo.ToString(), drDur["TreatDate"].ToString() + strSeq, "M8", "", "");
                 }
                 catch (Exception e) {
                     MessageBox.Show("점검 중 서버와의 연결 오류입니다. " + e.Message, "DUR점검 취소 중 알림");

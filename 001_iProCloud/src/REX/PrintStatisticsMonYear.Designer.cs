@@ -1,0 +1,822 @@
+namespace iProCloud.REX
+{
+    public partial class PrintStatisticsMonYear
+    {
+        /// <summary>
+        /// Bands, tables and labels of the report; the values are filled in by the binding code.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.ReportHeader = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            this.labTitleDate = new DevExpress.XtraReports.UI.XRLabel();
+            this.Chk1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.Chk2 = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.Detail1 = new DevExpress.XtraReports.UI.DetailBand();
+            this.GroupHeader2 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xrTable1 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow1 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1CashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1CashPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow3 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1CardPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1CardPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1OnlinePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1OnlinePricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1TotPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow5 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell13 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell14 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell53 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell15 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow7 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell19 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell20 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1DonePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow6 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell16 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell17 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow8 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell22 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell23 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1UnionFee = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTable2 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow9 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell25 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell63 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell26 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5ReceiptCashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5ReceiptCashPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow10 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell29 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell64 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell30 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5ReceiptCardPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5ReceiptCardPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow11 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell33 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell65 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell34 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5ReceiptOnlinePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5ReceiptOnlinePricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow12 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell37 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell66 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell38 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5EtcCashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5EtcCashPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow13 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell40 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell67 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell41 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5EtcCardPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5EtcCardPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow14 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell44 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell68 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell45 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5EtcOnlinePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5EtcOnlinePricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow15 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell48 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell69 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5DonePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow16 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell59 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell70 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet5TotPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTable3 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow17 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell58 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell61 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2OutCashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2OutCashPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow18 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell72 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell73 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2OutCardPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2OutCardPricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow19 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell76 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell77 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2OutOnlinePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2OutOnlinePricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow25 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell100 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell101 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2ReceiptCardFeePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2ReceiptCardFeePricePer = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow20 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell80 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell81 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2OutTotPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow21 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell83 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell84 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell85 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell86 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow22 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell88 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell87 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2ReceiptVatPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow23 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell91 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow24 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.cellSumDate = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet2MonthInTot = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.labTotalInfo = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrTable4 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow27 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell36 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell46 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell51 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell32 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell54 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow26 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell39 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell27 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell43 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell47 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell31 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell50 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell52 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell35 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell55 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellDate = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrTable5 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow29 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.ReceiptDate = new DevExpress.XtraReports.UI.XRTableCell();
+            this.InCashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.InCardPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.InOnlinePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.InDoneCashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.OutCashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.OutCardPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.OutOnlinePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.CardFeePrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.InTOTReceiptPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.OutTOTReceiptPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.TOTReceiptPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Sheet1ReceiptHealthCashPrice = new DevExpress.XtraReports.UI.XRTableCell();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // Detail
+            // 
+            this.Detail.HeightF = 0F;
+            this.Detail.Name = "Detail";
+            // 
+            // PageFooter
+            // 
+            this.PageFooter.HeightF = 0F;
+            this.PageFooter.Name = "PageFooter";
+            // 
+            // labTitleDate
+            // 
+            this.labTitleDate.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.labTitleDate.Name = "labTitleDate";
+            this.labTitleDate.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.labTitleDate.Font = new System.Drawing.Font("맑은 고딕", 14F, System.Drawing.FontStyle.Bold);
+            // 
+            // labTotalInfo
+            // 
+            this.labTotalInfo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 22F);
+            this.labTotalInfo.Name = "labTotalInfo";
+            this.labTotalInfo.SizeF = new System.Drawing.SizeF(750F, 22F);
+            // 
+            // ReportHeader
+            // 
+            this.ReportHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.labTitleDate, this.labTotalInfo });
+            this.ReportHeader.HeightF = 44F;
+            this.ReportHeader.Name = "ReportHeader";
+            // 
+            // xrTable1
+            // 
+            this.xrTable1.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable1.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrTable1.Name = "xrTable1";
+            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow1, this.xrTableRow3, this.xrTableRow2, this.xrTableRow4, this.xrTableRow5, this.xrTableRow7, this.xrTableRow6, this.xrTableRow8 });
+            this.xrTable1.SizeF = new System.Drawing.SizeF(750F, 176F);
+            this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell1, this.xrTableCell2, this.Sheet1CashPrice, this.Sheet1CashPricePer });
+            this.xrTableRow1.Name = "xrTableRow1";
+            this.xrTableRow1.Weight = 1D;
+            this.xrTableCell1.Name = "xrTableCell1";
+            this.xrTableCell1.Weight = 1D;
+            this.xrTableCell1.Text = "현금";
+            this.xrTableCell1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell2.Name = "xrTableCell2";
+            this.xrTableCell2.Weight = 1D;
+            this.xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet1CashPrice.Name = "Sheet1CashPrice";
+            this.Sheet1CashPrice.Weight = 1D;
+            this.Sheet1CashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet1CashPricePer.Name = "Sheet1CashPricePer";
+            this.Sheet1CashPricePer.Weight = 1D;
+            this.Sheet1CashPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell7, this.xrTableCell8, this.Sheet1CardPrice, this.Sheet1CardPricePer });
+            this.xrTableRow3.Name = "xrTableRow3";
+            this.xrTableRow3.Weight = 1D;
+            this.xrTableCell7.Name = "xrTableCell7";
+            this.xrTableCell7.Weight = 1D;
+            this.xrTableCell7.Text = "카드";
+            this.xrTableCell7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell8.Name = "xrTableCell8";
+            this.xrTableCell8.Weight = 1D;
+            this.xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet1CardPrice.Name = "Sheet1CardPrice";
+            this.Sheet1CardPrice.Weight = 1D;
+            this.Sheet1CardPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet1CardPricePer.Name = "Sheet1CardPricePer";
+            this.Sheet1CardPricePer.Weight = 1D;
+            this.Sheet1CardPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell4, this.xrTableCell5, this.Sheet1OnlinePrice, this.Sheet1OnlinePricePer });
+            this.xrTableRow2.Name = "xrTableRow2";
+            this.xrTableRow2.Weight = 1D;
+            this.xrTableCell4.Name = "xrTableCell4";
+            this.xrTableCell4.Weight = 1D;
+            this.xrTableCell4.Text = "온라인";
+            this.xrTableCell4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell5.Name = "xrTableCell5";
+            this.xrTableCell5.Weight = 1D;
+            this.xrTableCell5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet1OnlinePrice.Name = "Sheet1OnlinePrice";
+            this.Sheet1OnlinePrice.Weight = 1D;
+            this.Sheet1OnlinePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet1OnlinePricePer.Name = "Sheet1OnlinePricePer";
+            this.Sheet1OnlinePricePer.Weight = 1D;
+            this.Sheet1OnlinePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell10, this.xrTableCell11, this.Sheet1TotPrice });
+            this.xrTableRow4.Name = "xrTableRow4";
+            this.xrTableRow4.Weight = 1D;
+            this.xrTableCell10.Name = "xrTableCell10";
+            this.xrTableCell10.Weight = 1D;
+            this.xrTableCell10.Text = "합계";
+            this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell11.Name = "xrTableCell11";
+            this.xrTableCell11.Weight = 1D;
+            this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet1TotPrice.Name = "Sheet1TotPrice";
+            this.Sheet1TotPrice.Weight = 1D;
+            this.Sheet1TotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell13, this.xrTableCell14, this.xrTableCell53, this.xrTableCell15 });
+            this.xrTableRow5.Name = "xrTableRow5";
+            this.xrTableRow5.Weight = 1D;
+            this.xrTableCell13.Name = "xrTableCell13";
+            this.xrTableCell13.Weight = 1D;
+            this.xrTableCell13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell14.Name = "xrTableCell14";
+            this.xrTableCell14.Weight = 1D;
+            this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell53.Name = "xrTableCell53";
+            this.xrTableCell53.Weight = 1D;
+            this.xrTableCell53.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell15.Name = "xrTableCell15";
+            this.xrTableCell15.Weight = 1D;
+            this.xrTableCell15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell19, this.xrTableCell20, this.Sheet1DonePrice });
+            this.xrTableRow7.Name = "xrTableRow7";
+            this.xrTableRow7.Weight = 1D;
+            this.xrTableCell19.Name = "xrTableCell19";
+            this.xrTableCell19.Weight = 1D;
+            this.xrTableCell19.Text = "현금영수증";
+            this.xrTableCell19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell20.Name = "xrTableCell20";
+            this.xrTableCell20.Weight = 1D;
+            this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet1DonePrice.Name = "Sheet1DonePrice";
+            this.Sheet1DonePrice.Weight = 1D;
+            this.Sheet1DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell16, this.xrTableCell17 });
+            this.xrTableRow6.Name = "xrTableRow6";
+            this.xrTableRow6.Weight = 1D;
+            this.xrTableCell16.Name = "xrTableCell16";
+            this.xrTableCell16.Weight = 1D;
+            this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell17.Name = "xrTableCell17";
+            this.xrTableCell17.Weight = 1D;
+            this.xrTableCell17.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell22, this.xrTableCell23, this.Sheet1UnionFee });
+            this.xrTableRow8.Name = "xrTableRow8";
+            this.xrTableRow8.Weight = 1D;
+            this.xrTableCell22.Name = "xrTableCell22";
+            this.xrTableCell22.Weight = 1D;
+            this.xrTableCell22.Text = "공단부담금";
+            this.xrTableCell22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell23.Name = "xrTableCell23";
+            this.xrTableCell23.Weight = 1D;
+            this.xrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet1UnionFee.Name = "Sheet1UnionFee";
+            this.Sheet1UnionFee.Weight = 1D;
+            this.Sheet1UnionFee.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            // 
+            // xrTable2
+            // 
+            this.xrTable2.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable2.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 176F);
+            this.xrTable2.Name = "xrTable2";
+            this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow9, this.xrTableRow10, this.xrTableRow11, this.xrTableRow12, this.xrTableRow13, this.xrTableRow14, this.xrTableRow15, this.xrTableRow16 });
+            this.xrTable2.SizeF = new System.Drawing.SizeF(750F, 176F);
+            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell25, this.xrTableCell63, this.xrTableCell26, this.Sheet5ReceiptCashPrice, this.Sheet5ReceiptCashPricePer });
+            this.xrTableRow9.Name = "xrTableRow9";
+            this.xrTableRow9.Weight = 1D;
+            this.xrTableCell25.Name = "xrTableCell25";
+            this.xrTableCell25.Weight = 1D;
+            this.xrTableCell25.Text = "현금";
+            this.xrTableCell25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell63.Name = "xrTableCell63";
+            this.xrTableCell63.Weight = 1D;
+            this.xrTableCell63.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell26.Name = "xrTableCell26";
+            this.xrTableCell26.Weight = 1D;
+            this.xrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5ReceiptCashPrice.Name = "Sheet5ReceiptCashPrice";
+            this.Sheet5ReceiptCashPrice.Weight = 1D;
+            this.Sheet5ReceiptCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet5ReceiptCashPricePer.Name = "Sheet5ReceiptCashPricePer";
+            this.Sheet5ReceiptCashPricePer.Weight = 1D;
+            this.Sheet5ReceiptCashPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell29, this.xrTableCell64, this.xrTableCell30, this.Sheet5ReceiptCardPrice, this.Sheet5ReceiptCardPricePer });
+            this.xrTableRow10.Name = "xrTableRow10";
+            this.xrTableRow10.Weight = 1D;
+            this.xrTableCell29.Name = "xrTableCell29";
+            this.xrTableCell29.Weight = 1D;
+            this.xrTableCell29.Text = "카드";
+            this.xrTableCell29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell64.Name = "xrTableCell64";
+            this.xrTableCell64.Weight = 1D;
+            this.xrTableCell64.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell30.Name = "xrTableCell30";
+            this.xrTableCell30.Weight = 1D;
+            this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5ReceiptCardPrice.Name = "Sheet5ReceiptCardPrice";
+            this.Sheet5ReceiptCardPrice.Weight = 1D;
+            this.Sheet5ReceiptCardPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet5ReceiptCardPricePer.Name = "Sheet5ReceiptCardPricePer";
+            this.Sheet5ReceiptCardPricePer.Weight = 1D;
+            this.Sheet5ReceiptCardPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell33, this.xrTableCell65, this.xrTableCell34, this.Sheet5ReceiptOnlinePrice, this.Sheet5ReceiptOnlinePricePer });
+            this.xrTableRow11.Name = "xrTableRow11";
+            this.xrTableRow11.Weight = 1D;
+            this.xrTableCell33.Name = "xrTableCell33";
+            this.xrTableCell33.Weight = 1D;
+            this.xrTableCell33.Text = "온라인";
+            this.xrTableCell33.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell65.Name = "xrTableCell65";
+            this.xrTableCell65.Weight = 1D;
+            this.xrTableCell65.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell34.Name = "xrTableCell34";
+            this.xrTableCell34.Weight = 1D;
+            this.xrTableCell34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5ReceiptOnlinePrice.Name = "Sheet5ReceiptOnlinePrice";
+            this.Sheet5ReceiptOnlinePrice.Weight = 1D;
+            this.Sheet5ReceiptOnlinePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet5ReceiptOnlinePricePer.Name = "Sheet5ReceiptOnlinePricePer";
+            this.Sheet5ReceiptOnlinePricePer.Weight = 1D;
+            this.Sheet5ReceiptOnlinePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell37, this.xrTableCell66, this.xrTableCell38, this.Sheet5EtcCashPrice, this.Sheet5EtcCashPricePer });
+            this.xrTableRow12.Name = "xrTableRow12";
+            this.xrTableRow12.Weight = 1D;
+            this.xrTableCell37.Name = "xrTableCell37";
+            this.xrTableCell37.Weight = 1D;
+            this.xrTableCell37.Text = "현금";
+            this.xrTableCell37.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell66.Name = "xrTableCell66";
+            this.xrTableCell66.Weight = 1D;
+            this.xrTableCell66.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell38.Name = "xrTableCell38";
+            this.xrTableCell38.Weight = 1D;
+            this.xrTableCell38.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5EtcCashPrice.Name = "Sheet5EtcCashPrice";
+            this.Sheet5EtcCashPrice.Weight = 1D;
+            this.Sheet5EtcCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet5EtcCashPricePer.Name = "Sheet5EtcCashPricePer";
+            this.Sheet5EtcCashPricePer.Weight = 1D;
+            this.Sheet5EtcCashPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow13.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell40, this.xrTableCell67, this.xrTableCell41, this.Sheet5EtcCardPrice, this.Sheet5EtcCardPricePer });
+            this.xrTableRow13.Name = "xrTableRow13";
+            this.xrTableRow13.Weight = 1D;
+            this.xrTableCell40.Name = "xrTableCell40";
+            this.xrTableCell40.Weight = 1D;
+            this.xrTableCell40.Text = "카드";
+            this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell67.Name = "xrTableCell67";
+            this.xrTableCell67.Weight = 1D;
+            this.xrTableCell67.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell41.Name = "xrTableCell41";
+            this.xrTableCell41.Weight = 1D;
+            this.xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5EtcCardPrice.Name = "Sheet5EtcCardPrice";
+            this.Sheet5EtcCardPrice.Weight = 1D;
+            this.Sheet5EtcCardPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet5EtcCardPricePer.Name = "Sheet5EtcCardPricePer";
+            this.Sheet5EtcCardPricePer.Weight = 1D;
+            this.Sheet5EtcCardPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow14.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.xrTableCell68, this.xrTableCell45, this.Sheet5EtcOnlinePrice, this.Sheet5EtcOnlinePricePer });
+            this.xrTableRow14.Name = "xrTableRow14";
+            this.xrTableRow14.Weight = 1D;
+            this.xrTableCell44.Name = "xrTableCell44";
+            this.xrTableCell44.Weight = 1D;
+            this.xrTableCell44.Text = "온라인";
+            this.xrTableCell44.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell68.Name = "xrTableCell68";
+            this.xrTableCell68.Weight = 1D;
+            this.xrTableCell68.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell45.Name = "xrTableCell45";
+            this.xrTableCell45.Weight = 1D;
+            this.xrTableCell45.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5EtcOnlinePrice.Name = "Sheet5EtcOnlinePrice";
+            this.Sheet5EtcOnlinePrice.Weight = 1D;
+            this.Sheet5EtcOnlinePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet5EtcOnlinePricePer.Name = "Sheet5EtcOnlinePricePer";
+            this.Sheet5EtcOnlinePricePer.Weight = 1D;
+            this.Sheet5EtcOnlinePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow15.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell48, this.xrTableCell69, this.Sheet5DonePrice });
+            this.xrTableRow15.Name = "xrTableRow15";
+            this.xrTableRow15.Weight = 1D;
+            this.xrTableCell48.Name = "xrTableCell48";
+            this.xrTableCell48.Weight = 1D;
+            this.xrTableCell48.Text = "현금영수증";
+            this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell69.Name = "xrTableCell69";
+            this.xrTableCell69.Weight = 1D;
+            this.xrTableCell69.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5DonePrice.Name = "Sheet5DonePrice";
+            this.Sheet5DonePrice.Weight = 1D;
+            this.Sheet5DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell59, this.xrTableCell70, this.Sheet5TotPrice });
+            this.xrTableRow16.Name = "xrTableRow16";
+            this.xrTableRow16.Weight = 1D;
+            this.xrTableCell59.Name = "xrTableCell59";
+            this.xrTableCell59.Weight = 1D;
+            this.xrTableCell59.Text = "합계";
+            this.xrTableCell59.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell70.Name = "xrTableCell70";
+            this.xrTableCell70.Weight = 1D;
+            this.xrTableCell70.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet5TotPrice.Name = "Sheet5TotPrice";
+            this.Sheet5TotPrice.Weight = 1D;
+            this.Sheet5TotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            // 
+            // xrTable3
+            // 
+            this.xrTable3.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable3.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrTable3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 352F);
+            this.xrTable3.Name = "xrTable3";
+            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow17, this.xrTableRow18, this.xrTableRow19, this.xrTableRow25, this.xrTableRow20, this.xrTableRow21, this.xrTableRow22, this.xrTableRow23, this.xrTableRow24 });
+            this.xrTable3.SizeF = new System.Drawing.SizeF(750F, 198F);
+            this.xrTableRow17.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell58, this.xrTableCell61, this.Sheet2OutCashPrice, this.Sheet2OutCashPricePer });
+            this.xrTableRow17.Name = "xrTableRow17";
+            this.xrTableRow17.Weight = 1D;
+            this.xrTableCell58.Name = "xrTableCell58";
+            this.xrTableCell58.Weight = 1D;
+            this.xrTableCell58.Text = "현금";
+            this.xrTableCell58.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell61.Name = "xrTableCell61";
+            this.xrTableCell61.Weight = 1D;
+            this.xrTableCell61.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet2OutCashPrice.Name = "Sheet2OutCashPrice";
+            this.Sheet2OutCashPrice.Weight = 1D;
+            this.Sheet2OutCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet2OutCashPricePer.Name = "Sheet2OutCashPricePer";
+            this.Sheet2OutCashPricePer.Weight = 1D;
+            this.Sheet2OutCashPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow18.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell72, this.xrTableCell73, this.Sheet2OutCardPrice, this.Sheet2OutCardPricePer });
+            this.xrTableRow18.Name = "xrTableRow18";
+            this.xrTableRow18.Weight = 1D;
+            this.xrTableCell72.Name = "xrTableCell72";
+            this.xrTableCell72.Weight = 1D;
+            this.xrTableCell72.Text = "카드";
+            this.xrTableCell72.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell73.Name = "xrTableCell73";
+            this.xrTableCell73.Weight = 1D;
+            this.xrTableCell73.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet2OutCardPrice.Name = "Sheet2OutCardPrice";
+            this.Sheet2OutCardPrice.Weight = 1D;
+            this.Sheet2OutCardPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet2OutCardPricePer.Name = "Sheet2OutCardPricePer";
+            this.Sheet2OutCardPricePer.Weight = 1D;
+            this.Sheet2OutCardPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow19.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell76, this.xrTableCell77, this.Sheet2OutOnlinePrice, this.Sheet2OutOnlinePricePer });
+            this.xrTableRow19.Name = "xrTableRow19";
+            this.xrTableRow19.Weight = 1D;
+            this.xrTableCell76.Name = "xrTableCell76";
+            this.xrTableCell76.Weight = 1D;
+            this.xrTableCell76.Text = "온라인";
+            this.xrTableCell76.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell77.Name = "xrTableCell77";
+            this.xrTableCell77.Weight = 1D;
+            this.xrTableCell77.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet2OutOnlinePrice.Name = "Sheet2OutOnlinePrice";
+            this.Sheet2OutOnlinePrice.Weight = 1D;
+            this.Sheet2OutOnlinePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet2OutOnlinePricePer.Name = "Sheet2OutOnlinePricePer";
+            this.Sheet2OutOnlinePricePer.Weight = 1D;
+            this.Sheet2OutOnlinePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow25.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell100, this.xrTableCell101, this.Sheet2ReceiptCardFeePrice, this.Sheet2ReceiptCardFeePricePer });
+            this.xrTableRow25.Name = "xrTableRow25";
+            this.xrTableRow25.Weight = 1D;
+            this.xrTableCell100.Name = "xrTableCell100";
+            this.xrTableCell100.Weight = 1D;
+            this.xrTableCell100.Text = "카드수수료";
+            this.xrTableCell100.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell101.Name = "xrTableCell101";
+            this.xrTableCell101.Weight = 1D;
+            this.xrTableCell101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet2ReceiptCardFeePrice.Name = "Sheet2ReceiptCardFeePrice";
+            this.Sheet2ReceiptCardFeePrice.Weight = 1D;
+            this.Sheet2ReceiptCardFeePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet2ReceiptCardFeePricePer.Name = "Sheet2ReceiptCardFeePricePer";
+            this.Sheet2ReceiptCardFeePricePer.Weight = 1D;
+            this.Sheet2ReceiptCardFeePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow20.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell80, this.xrTableCell81, this.Sheet2OutTotPrice });
+            this.xrTableRow20.Name = "xrTableRow20";
+            this.xrTableRow20.Weight = 1D;
+            this.xrTableCell80.Name = "xrTableCell80";
+            this.xrTableCell80.Weight = 1D;
+            this.xrTableCell80.Text = "합계";
+            this.xrTableCell80.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell81.Name = "xrTableCell81";
+            this.xrTableCell81.Weight = 1D;
+            this.xrTableCell81.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet2OutTotPrice.Name = "Sheet2OutTotPrice";
+            this.Sheet2OutTotPrice.Weight = 1D;
+            this.Sheet2OutTotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow21.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell83, this.xrTableCell84, this.xrTableCell85, this.xrTableCell86 });
+            this.xrTableRow21.Name = "xrTableRow21";
+            this.xrTableRow21.Weight = 1D;
+            this.xrTableCell83.Name = "xrTableCell83";
+            this.xrTableCell83.Weight = 1D;
+            this.xrTableCell83.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell84.Name = "xrTableCell84";
+            this.xrTableCell84.Weight = 1D;
+            this.xrTableCell84.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell85.Name = "xrTableCell85";
+            this.xrTableCell85.Weight = 1D;
+            this.xrTableCell85.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell86.Name = "xrTableCell86";
+            this.xrTableCell86.Weight = 1D;
+            this.xrTableCell86.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow22.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell88, this.xrTableCell87, this.Sheet2ReceiptVatPrice });
+            this.xrTableRow22.Name = "xrTableRow22";
+            this.xrTableRow22.Weight = 1D;
+            this.xrTableCell88.Name = "xrTableCell88";
+            this.xrTableCell88.Weight = 1D;
+            this.xrTableCell88.Text = "부가세";
+            this.xrTableCell88.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell87.Name = "xrTableCell87";
+            this.xrTableCell87.Weight = 1D;
+            this.xrTableCell87.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Sheet2ReceiptVatPrice.Name = "Sheet2ReceiptVatPrice";
+            this.Sheet2ReceiptVatPrice.Weight = 1D;
+            this.Sheet2ReceiptVatPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableRow23.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell91 });
+            this.xrTableRow23.Name = "xrTableRow23";
+            this.xrTableRow23.Weight = 1D;
+            this.xrTableCell91.Name = "xrTableCell91";
+            this.xrTableCell91.Weight = 1D;
+            this.xrTableCell91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow24.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.cellSumDate, this.Sheet2MonthInTot });
+            this.xrTableRow24.Name = "xrTableRow24";
+            this.xrTableRow24.Weight = 1D;
+            this.cellSumDate.Name = "cellSumDate";
+            this.cellSumDate.Weight = 1D;
+            this.cellSumDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet2MonthInTot.Name = "Sheet2MonthInTot";
+            this.Sheet2MonthInTot.Weight = 1D;
+            this.Sheet2MonthInTot.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            // 
+            // xrLabel1
+            // 
+            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 550F);
+            this.xrLabel1.Name = "xrLabel1";
+            this.xrLabel1.SizeF = new System.Drawing.SizeF(750F, 22F);
+            // 
+            // xrLabel3
+            // 
+            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 572F);
+            this.xrLabel3.Name = "xrLabel3";
+            this.xrLabel3.SizeF = new System.Drawing.SizeF(750F, 22F);
+            // 
+            // Chk1
+            // 
+            this.Chk1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable1, this.xrTable2, this.xrTable3, this.xrLabel1, this.xrLabel3 });
+            this.Chk1.HeightF = 594F;
+            this.Chk1.Name = "Chk1";
+            // 
+            // Chk2
+            // 
+            this.Chk2.HeightF = 0F;
+            this.Chk2.Name = "Chk2";
+            // 
+            // xrTable5
+            // 
+            this.xrTable5.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable5.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrTable5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrTable5.Name = "xrTable5";
+            this.xrTable5.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow29 });
+            this.xrTable5.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrTableRow29.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.ReceiptDate, this.InCashPrice, this.InCardPrice, this.InOnlinePrice, this.InDoneCashPrice, this.OutCashPrice, this.OutCardPrice, this.OutOnlinePrice, this.CardFeePrice, this.InTOTReceiptPrice, this.OutTOTReceiptPrice, this.TOTReceiptPrice, this.Sheet1ReceiptHealthCashPrice });
+            this.xrTableRow29.Name = "xrTableRow29";
+            this.xrTableRow29.Weight = 1D;
+            this.ReceiptDate.Name = "ReceiptDate";
+            this.ReceiptDate.Weight = 1D;
+            this.ReceiptDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.InCashPrice.Name = "InCashPrice";
+            this.InCashPrice.Weight = 1D;
+            this.InCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.InCardPrice.Name = "InCardPrice";
+            this.InCardPrice.Weight = 1D;
+            this.InCardPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.InOnlinePrice.Name = "InOnlinePrice";
+            this.InOnlinePrice.Weight = 1D;
+            this.InOnlinePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.InDoneCashPrice.Name = "InDoneCashPrice";
+            this.InDoneCashPrice.Weight = 1D;
+            this.InDoneCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.OutCashPrice.Name = "OutCashPrice";
+            this.OutCashPrice.Weight = 1D;
+            this.OutCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.OutCardPrice.Name = "OutCardPrice";
+            this.OutCardPrice.Weight = 1D;
+            this.OutCardPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.OutOnlinePrice.Name = "OutOnlinePrice";
+            this.OutOnlinePrice.Weight = 1D;
+            this.OutOnlinePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.CardFeePrice.Name = "CardFeePrice";
+            this.CardFeePrice.Weight = 1D;
+            this.CardFeePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.InTOTReceiptPrice.Name = "InTOTReceiptPrice";
+            this.InTOTReceiptPrice.Weight = 1D;
+            this.InTOTReceiptPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.OutTOTReceiptPrice.Name = "OutTOTReceiptPrice";
+            this.OutTOTReceiptPrice.Weight = 1D;
+            this.OutTOTReceiptPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.TOTReceiptPrice.Name = "TOTReceiptPrice";
+            this.TOTReceiptPrice.Weight = 1D;
+            this.TOTReceiptPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet1ReceiptHealthCashPrice.Name = "Sheet1ReceiptHealthCashPrice";
+            this.Sheet1ReceiptHealthCashPrice.Weight = 1D;
+            this.Sheet1ReceiptHealthCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            // 
+            // Detail1
+            // 
+            this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable5 });
+            this.Detail1.HeightF = 22F;
+            this.Detail1.Name = "Detail1";
+            // 
+            // xrTable4
+            // 
+            this.xrTable4.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable4.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrTable4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrTable4.Name = "xrTable4";
+            this.xrTable4.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow27, this.xrTableRow26 });
+            this.xrTable4.SizeF = new System.Drawing.SizeF(750F, 44F);
+            this.xrTableRow27.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell12, this.xrTableCell36, this.xrTableCell46, this.xrTableCell51, this.xrTableCell32, this.xrTableCell54 });
+            this.xrTableRow27.Name = "xrTableRow27";
+            this.xrTableRow27.Weight = 1D;
+            this.xrTableCell12.Name = "xrTableCell12";
+            this.xrTableCell12.Weight = 1D;
+            this.xrTableCell12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell36.Name = "xrTableCell36";
+            this.xrTableCell36.Weight = 1D;
+            this.xrTableCell36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell46.Name = "xrTableCell46";
+            this.xrTableCell46.Weight = 1D;
+            this.xrTableCell46.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell51.Name = "xrTableCell51";
+            this.xrTableCell51.Weight = 1D;
+            this.xrTableCell51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell32.Name = "xrTableCell32";
+            this.xrTableCell32.Weight = 1D;
+            this.xrTableCell32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell54.Name = "xrTableCell54";
+            this.xrTableCell54.Weight = 1D;
+            this.xrTableCell54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow26.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell3, this.xrTableCell39, this.xrTableCell27, this.xrTableCell43, this.xrTableCell6, this.xrTableCell47, this.xrTableCell31, this.xrTableCell50, this.xrTableCell9, this.xrTableCell52, this.xrTableCell35, this.xrTableCell55 });
+            this.xrTableRow26.Name = "xrTableRow26";
+            this.xrTableRow26.Weight = 1D;
+            this.xrTableCell3.Name = "xrTableCell3";
+            this.xrTableCell3.Weight = 1D;
+            this.xrTableCell3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell39.Name = "xrTableCell39";
+            this.xrTableCell39.Weight = 1D;
+            this.xrTableCell39.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell27.Name = "xrTableCell27";
+            this.xrTableCell27.Weight = 1D;
+            this.xrTableCell27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell43.Name = "xrTableCell43";
+            this.xrTableCell43.Weight = 1D;
+            this.xrTableCell43.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell6.Name = "xrTableCell6";
+            this.xrTableCell6.Weight = 1D;
+            this.xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell47.Name = "xrTableCell47";
+            this.xrTableCell47.Weight = 1D;
+            this.xrTableCell47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell31.Name = "xrTableCell31";
+            this.xrTableCell31.Weight = 1D;
+            this.xrTableCell31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell50.Name = "xrTableCell50";
+            this.xrTableCell50.Weight = 1D;
+            this.xrTableCell50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell9.Name = "xrTableCell9";
+            this.xrTableCell9.Weight = 1D;
+            this.xrTableCell9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell52.Name = "xrTableCell52";
+            this.xrTableCell52.Weight = 1D;
+            this.xrTableCell52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell35.Name = "xrTableCell35";
+            this.xrTableCell35.Weight = 1D;
+            this.xrTableCell35.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell55.Name = "xrTableCell55";
+            this.xrTableCell55.Weight = 1D;
+            this.xrTableCell55.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // cellDate
+            // 
+            this.cellDate.LocationFloat = new DevExpress.Utils.PointFloat(0F, 44F);
+            this.cellDate.Name = "cellDate";
+            this.cellDate.SizeF = new System.Drawing.SizeF(750F, 22F);
+            // 
+            // xrLabel7
+            // 
+            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 66F);
+            this.xrLabel7.Name = "xrLabel7";
+            this.xrLabel7.SizeF = new System.Drawing.SizeF(750F, 22F);
+            // 
+            // xrLabel6
+            // 
+            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 88F);
+            this.xrLabel6.Name = "xrLabel6";
+            this.xrLabel6.SizeF = new System.Drawing.SizeF(750F, 22F);
+            // 
+            // xrLabel5
+            // 
+            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 110F);
+            this.xrLabel5.Name = "xrLabel5";
+            this.xrLabel5.SizeF = new System.Drawing.SizeF(750F, 22F);
+            // 
+            // GroupHeader2
+            // 
+            this.GroupHeader2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable4, this.cellDate, this.xrLabel7, this.xrLabel6, this.xrLabel5 });
+            this.GroupHeader2.HeightF = 132F;
+            this.GroupHeader2.Name = "GroupHeader2";
+            // 
+            // topMarginBand1
+            // 
+            this.topMarginBand1.HeightF = 30F;
+            this.topMarginBand1.Name = "topMarginBand1";
+            // 
+            // bottomMarginBand1
+            // 
+            this.bottomMarginBand1.HeightF = 30F;
+            this.bottomMarginBand1.Name = "bottomMarginBand1";
+            this.Chk2.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.GroupHeader2, this.Detail1 });
+            // 
+            // PrintStatisticsMonYear
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.ReportHeader, this.Chk1, this.Detail, this.Chk2, this.PageFooter, this.bottomMarginBand1 });
+            this.Margins = new System.Drawing.Printing.Margins(40, 40, 30, 30);
+            this.PageWidth = 827;
+            this.PageHeight = 1169;
+            this.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+    }
+}
