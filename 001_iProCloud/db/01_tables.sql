@@ -383,6 +383,7 @@ CREATE TABLE IF NOT EXISTS `AppTime` (
   `AddID` VARCHAR(50),
   `DetailAppType` VARCHAR(20),
   `VisitDate` VARCHAR(20),
+  `EtcAppSeq` INT,
   PRIMARY KEY (`Seq`)
 );
 
@@ -2174,7 +2175,8 @@ CREATE TABLE IF NOT EXISTS `F020_1` (
   `AcceptanceNum` VARCHAR(50),
   `ImformDate` VARCHAR(20),
   `Reference` VARCHAR(100),
-  `BundleNum` VARCHAR(50)
+  `BundleNum` VARCHAR(50),
+  `ApplyCode` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `F020_2` (
@@ -2222,7 +2224,8 @@ CREATE TABLE IF NOT EXISTS `F020_2` (
   `AcceptanceNum` VARCHAR(50),
   `BundleNum` VARCHAR(50),
   `hiraDetailsPerDayNote` TEXT,
-  `JudgeNum` VARCHAR(50)
+  `JudgeNum` VARCHAR(50),
+  `DemandNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F020_3` (
@@ -2243,7 +2246,10 @@ CREATE TABLE IF NOT EXISTS `F020_3` (
   `OneTimeMediApprovalDose` VARCHAR(100),
   `MaxAmount` DOUBLE,
   `MedicineMaxDiffAdjustAmount` DOUBLE,
-  `Note` TEXT
+  `Note` TEXT,
+  `DemandNum` VARCHAR(50),
+  `PatientName` VARCHAR(100),
+  `hiraFirstHospiDate` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `F020_4` (
@@ -2306,7 +2312,12 @@ CREATE TABLE IF NOT EXISTS `f020_8` (
   `TotalCountChange` VARCHAR(100),
   `SelfRateChangePrice` DOUBLE,
   `Note` TEXT,
-  `PatientName` VARCHAR(100)
+  `PatientName` VARCHAR(100),
+  `RowNum` VARCHAR(50),
+  `SelfRateChangeReason` TEXT,
+  `Code` VARCHAR(50),
+  `Price` DOUBLE,
+  `OneTimeMediChange` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `f020_9` (
@@ -2325,7 +2336,12 @@ CREATE TABLE IF NOT EXISTS `F040_1` (
   `PatientName` VARCHAR(100),
   `ExactCalcJudgeNum` VARCHAR(50),
   `AcceptanceNum` VARCHAR(50),
-  `BillSerialNum` VARCHAR(50)
+  `BillSerialNum` VARCHAR(50),
+  `InsuredClassDiv` VARCHAR(20),
+  `ApplyCode` VARCHAR(20),
+  `JudgeNum` VARCHAR(50),
+  `SerialNum` VARCHAR(50),
+  `DemandNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F040_2` (
@@ -2389,7 +2405,17 @@ CREATE TABLE IF NOT EXISTS `F040_2` (
   `hiraAllUnderAmount` DOUBLE,
   `hiraAllUnderSelfAmount` DOUBLE,
   `hiraAllUnderUnionAmount` DOUBLE,
-  `hiraAllUnderVereransAmount` DOUBLE
+  `hiraAllUnderVereransAmount` DOUBLE,
+  `ExactCalcInformDate` VARCHAR(20),
+  `ExactCalcChargeDept` VARCHAR(100),
+  `ExactCalcChargeParty` VARCHAR(100),
+  `ExactCalcChargeName` VARCHAR(100),
+  `ExactCalcPhoneNum` VARCHAR(50),
+  `ExactCalcBusinessCode` VARCHAR(50),
+  `ExactCalcBusinessName` VARCHAR(100),
+  `ExactCalcResultApprovalFeeSum` DOUBLE,
+  `ExactCalcResultApprovalTotalCount` INT,
+  `Reference` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `F040_3` (
@@ -2472,7 +2498,17 @@ CREATE TABLE IF NOT EXISTS `F040_3` (
   `hiraAllUnderSelfAmount` DOUBLE,
   `hiraAllUnderUnionAmount` DOUBLE,
   `hiraAllUnderVereransAmount` DOUBLE,
-  `hiraDetailsPerDayNote` TEXT
+  `hiraDetailsPerDayNote` TEXT,
+  `PatientName` VARCHAR(100),
+  `ExactCalcNum` VARCHAR(50),
+  `ExactSerialNum` VARCHAR(50),
+  `WorkplaceMark` VARCHAR(100),
+  `Div` VARCHAR(20),
+  `CertificateNum` VARCHAR(50),
+  `FirstHospiDate` VARCHAR(20),
+  `DiseaseClassificationMark` VARCHAR(100),
+  `FixedSum` VARCHAR(20),
+  `ExactCalcInformDate` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `F040_4` (
@@ -2615,7 +2651,9 @@ CREATE TABLE IF NOT EXISTS `F050_2` (
   `hiraAllUnderAmount` DOUBLE,
   `hiraAllUnderSelfAmount` DOUBLE,
   `hiraAllUnderUnionAmount` DOUBLE,
-  `hiraAllUnderVereransAmount` DOUBLE
+  `hiraAllUnderVereransAmount` DOUBLE,
+  `ExactCalcNum` VARCHAR(50),
+  `ExactCalcInformNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F050_3` (
@@ -2733,7 +2771,9 @@ CREATE TABLE IF NOT EXISTS `F060_1` (
   `DemandNum` VARCHAR(50),
   `JudgeNum` VARCHAR(50),
   `AcceptanceNum` VARCHAR(50),
-  `InformDate` VARCHAR(20)
+  `InformDate` VARCHAR(20),
+  `ApplyCode` VARCHAR(20),
+  `Reference` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `F060_2` (
@@ -2764,7 +2804,9 @@ CREATE TABLE IF NOT EXISTS `F060_3` (
   `JudgeNum` VARCHAR(50),
   `AcceptanceNum` VARCHAR(50),
   `BundleNum` VARCHAR(50),
-  `DemandNum` VARCHAR(50)
+  `DemandNum` VARCHAR(50),
+  `PatientName` VARCHAR(100),
+  `FirstTreatDate` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `F060_4` (
@@ -2786,7 +2828,9 @@ CREATE TABLE IF NOT EXISTS `F070_1` (
   `DemandNum` VARCHAR(50),
   `AcceptanceYear` VARCHAR(20),
   `ExactCalcJudgeNum` VARCHAR(50),
-  `VersionDiv` VARCHAR(20)
+  `VersionDiv` VARCHAR(20),
+  `BillSerialNum` VARCHAR(50),
+  `ApplyCode` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `F070_2` (
@@ -2823,7 +2867,25 @@ CREATE TABLE IF NOT EXISTS `F070_3` (
   `DetailsSerialNum` VARCHAR(50),
   `CertificateNum` VARCHAR(50),
   `ExactCalcJudgeNum` VARCHAR(50),
-  `AcceptanceNum` VARCHAR(50)
+  `AcceptanceNum` VARCHAR(50),
+  `SelfFeeRefund` DOUBLE,
+  `SelfFeeRefund2` DOUBLE,
+  `ClinicRefundSum` DOUBLE,
+  `PublicCorpFee` DOUBLE,
+  `ExploitFeeSum` DOUBLE,
+  `DecidedFee` DOUBLE,
+  `DutyInjuryDiv` VARCHAR(20),
+  `hiraSelfFeeRefund` DOUBLE,
+  `hiraSelfFeeRefund2` DOUBLE,
+  `hiraClinicRefundSum` DOUBLE,
+  `hiraPublicCorpFee` DOUBLE,
+  `hiraExploitFee` DOUBLE,
+  `hiraDecidedFee` DOUBLE,
+  `hiraDecidedBalance` DOUBLE,
+  `hiraDutyInjuryDiv` VARCHAR(20),
+  `hiraDetailsPerDayNote` TEXT,
+  `ExactCalcInformDate` VARCHAR(20),
+  `MediPayClassDiv` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `F070_4` (
@@ -2849,7 +2911,13 @@ CREATE TABLE IF NOT EXISTS `F070_4` (
   `AcceptanceNum` VARCHAR(50),
   `DetailsSerialNum` VARCHAR(50),
   `AdjustAmount` DOUBLE,
-  `hiraTotalMediDose` VARCHAR(100)
+  `hiraTotalMediDose` VARCHAR(100),
+  `DecidedFee` DOUBLE,
+  `PrescriptionGrantNum` VARCHAR(50),
+  `ExactCalcInformDate` VARCHAR(20),
+  `BillSerialNum` VARCHAR(50),
+  `hiraAdjustAmount` DOUBLE,
+  `hiraDecidedFee` DOUBLE
 );
 
 CREATE TABLE IF NOT EXISTS `F070_5` (
@@ -2874,7 +2942,9 @@ CREATE TABLE IF NOT EXISTS `F070_5` (
   `AcceptanceNum` VARCHAR(50),
   `DetailsSerialNum` VARCHAR(50),
   `SelfRateChangePrice` DOUBLE,
-  `hiraSelfRateChangePrice` DOUBLE
+  `hiraSelfRateChangePrice` DOUBLE,
+  `ExactCalcInformDate` VARCHAR(20),
+  `BillSerialNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F080_1` (
@@ -2886,7 +2956,10 @@ CREATE TABLE IF NOT EXISTS `F080_1` (
   `AcceptanceYear` VARCHAR(20),
   `AcceptanceNum` VARCHAR(50),
   `ExactCalcJudgeNum` VARCHAR(50),
-  `BillSerialNum` VARCHAR(50)
+  `BillSerialNum` VARCHAR(50),
+  `VersionDiv` VARCHAR(20),
+  `ApplyCode` VARCHAR(20),
+  `SerialNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F080_2` (
@@ -2941,7 +3014,14 @@ CREATE TABLE IF NOT EXISTS `F080_4` (
   `AcceptanceDetailsPerDayNum` VARCHAR(50),
   `Note` TEXT,
   `RowNum` VARCHAR(50),
-  `AdjustReason` TEXT
+  `AdjustReason` TEXT,
+  `Code` VARCHAR(50),
+  `OneTimeMediApprovalCount` INT,
+  `OneDayMediDose` VARCHAR(100),
+  `TotalMediDose` VARCHAR(100),
+  `RefundFee` DOUBLE,
+  `ExactCalcInformDate` VARCHAR(20),
+  `BillSerialNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F080_5` (
@@ -2951,7 +3031,13 @@ CREATE TABLE IF NOT EXISTS `F080_5` (
   `DetailsSerialNum` VARCHAR(50),
   `ExactCalcInformDate` VARCHAR(20),
   `ExactCalcJudgeNum` VARCHAR(50),
-  `SelfRateChageMedicineCode` VARCHAR(50)
+  `SelfRateChageMedicineCode` VARCHAR(50),
+  `RowNum` VARCHAR(50),
+  `SelfRateChangeReason` TEXT,
+  `OneTimeMediChange` VARCHAR(100),
+  `CountChange` VARCHAR(100),
+  `TotalCountChange` VARCHAR(100),
+  `SelfRateChangePrice` DOUBLE
 );
 
 CREATE TABLE IF NOT EXISTS `F090_1` (
@@ -2968,7 +3054,10 @@ CREATE TABLE IF NOT EXISTS `F090_1` (
   `InsuredDiv` VARCHAR(20),
   `JudgeNum` VARCHAR(50),
   `AcceptanceNum` VARCHAR(50),
-  `BillSerialNum` VARCHAR(50)
+  `BillSerialNum` VARCHAR(50),
+  `VersionDiv` VARCHAR(20),
+  `ApplyCode` VARCHAR(20),
+  `SerialNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F090_2` (
@@ -3011,11 +3100,31 @@ CREATE TABLE IF NOT EXISTS `F090_4` (
   `PrescriptionGrantName` VARCHAR(100),
   `PrescriptionGrantAcceptanceYear` VARCHAR(20),
   `PrescriptionGrantDetailsPerDay` VARCHAR(20),
-  `Note` TEXT
+  `Note` TEXT,
+  `AdjustReason` TEXT,
+  `AdjustDetailReason` TEXT,
+  `OneTimeMediApprovalCount` INT,
+  `OneDayMediDose` VARCHAR(100),
+  `TotalMediDose` VARCHAR(100),
+  `AdjustAmount` DOUBLE,
+  `AdjustMedicinesCode` VARCHAR(50),
+  `ImformDate` VARCHAR(20),
+  `BillSerialNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F090_5` (
-  `RowNum` VARCHAR(50)
+  `RowNum` VARCHAR(50),
+  `SelfRateChageMedicineCode` VARCHAR(50),
+  `SelfRateChangeReason` TEXT,
+  `OneTimeMediChange` VARCHAR(100),
+  `CountChange` VARCHAR(100),
+  `TotalCountChange` VARCHAR(100),
+  `SelfRateChangePrice` DOUBLE,
+  `AcceptanceNum` VARCHAR(50),
+  `DetailsSerialNum` VARCHAR(50),
+  `JudgeNum` VARCHAR(50),
+  `ImformDate` VARCHAR(20),
+  `BillSerialNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F110_1` (
@@ -3023,7 +3132,9 @@ CREATE TABLE IF NOT EXISTS `F110_1` (
   `ClinicMark` VARCHAR(100),
   `InChargeDept` VARCHAR(100),
   `Reference` VARCHAR(100),
-  `InformNum` VARCHAR(50)
+  `InformNum` VARCHAR(50),
+  `ApplyCode` VARCHAR(20),
+  `SerialNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F110_2` (
@@ -3042,7 +3153,14 @@ CREATE TABLE IF NOT EXISTS `F110_2` (
 CREATE TABLE IF NOT EXISTS `F130_1` (
   `ExactCalcJudgeNum` VARCHAR(50),
   `AcceptanceNum` VARCHAR(50),
-  `JudgeNum` VARCHAR(50)
+  `JudgeNum` VARCHAR(50),
+  `ApplyCode` VARCHAR(20),
+  `FormDiv` VARCHAR(20),
+  `ExactCalcInformDate` VARCHAR(20),
+  `InsuredDiv` VARCHAR(20),
+  `SerialNum` VARCHAR(50),
+  `Info` VARCHAR(100),
+  `DemandNum` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `F130_2` (
@@ -3091,7 +3209,12 @@ CREATE TABLE IF NOT EXISTS `FavoriteDisease` (
   `IncompleteCode` VARCHAR(50),
   `UpdId` VARCHAR(50),
   `UpdDate` DATETIME,
-  `EnglishName` VARCHAR(100)
+  `EnglishName` VARCHAR(100),
+  `MaxAge` INT,
+  `MinAge` INT,
+  `MainDisease` VARCHAR(20),
+  `AddId` VARCHAR(50),
+  `AddDate` DATETIME
 );
 
 CREATE TABLE IF NOT EXISTS `GalreriaSetting` (
@@ -3110,7 +3233,8 @@ CREATE TABLE IF NOT EXISTS `GalreriaSetting` (
   `ImgxShowYN` VARCHAR(10),
   `PreviewFlag` VARCHAR(20),
   `PresDCodeShowYN` VARCHAR(10),
-  `PresQRCodeShowYN` VARCHAR(10)
+  `PresQRCodeShowYN` VARCHAR(10),
+  `PresRemark` TEXT
 );
 
 CREATE TABLE IF NOT EXISTS `GalreriaToothMark` (
@@ -3576,7 +3700,8 @@ CREATE TABLE IF NOT EXISTS `INXTREATDAY` (
   `NightTreatTime` VARCHAR(20),
   `TreatDiv` VARCHAR(20),
   `VALID` VARCHAR(10),
-  `GalreriaDayID` INT
+  `GalreriaDayID` INT,
+  `UnionType` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `INXTREATDetail` (
@@ -3618,7 +3743,8 @@ CREATE TABLE IF NOT EXISTS `inxtreatnum` (
 );
 
 CREATE TABLE IF NOT EXISTS `JohapCode` (
-  `NAme` VARCHAR(100)
+  `NAme` VARCHAR(100),
+  `Code` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `KDASetting` (
@@ -3680,7 +3806,8 @@ CREATE TABLE IF NOT EXISTS `KioskReceipt` (
   `GalreriaTreatId` INT,
   `ItemsCode` VARCHAR(50),
   `SubstractSelfPrice` DOUBLE,
-  `ReceiptID` VARCHAR(50)
+  `ReceiptID` VARCHAR(50),
+  `InsCustomChk` VARCHAR(10)
 );
 
 CREATE TABLE IF NOT EXISTS `KioskSetting` (
@@ -3961,7 +4088,11 @@ CREATE TABLE IF NOT EXISTS `Mdiseasename` (
   `GenderDiv` VARCHAR(20),
   `Note` TEXT,
   `IncompleteCode` VARCHAR(50),
-  `Valid` VARCHAR(10)
+  `Valid` VARCHAR(10),
+  `EnglishName` VARCHAR(255),
+  `MaxAge` INT,
+  `MinAge` INT,
+  `MainDisease` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `Medicine` (
@@ -4082,6 +4213,8 @@ CREATE TABLE IF NOT EXISTS `MMedicine` (
   `AddId` VARCHAR(50),
   `AddDate` DATETIME,
   `Frequency` VARCHAR(100),
+  `RealPriceExceptGubun` VARCHAR(20),
+  `QRCodeFlag` VARCHAR(10),
   UNIQUE KEY (`Code`)
 );
 
@@ -4100,7 +4233,11 @@ CREATE TABLE IF NOT EXISTS `MMedicineTime` (
   `AddDate` DATETIME,
   `UpdId` VARCHAR(50),
   `UpdDate` DATETIME,
-  `AllUnderA` VARCHAR(100)
+  `AllUnderA` VARCHAR(100),
+  `AllUnderB` VARCHAR(100),
+  `AllUnderD` VARCHAR(100),
+  `AllUnderE` VARCHAR(100),
+  `DuplicationYN` VARCHAR(10)
 );
 
 CREATE TABLE IF NOT EXISTS `MNonIns` (
@@ -4160,6 +4297,31 @@ CREATE TABLE IF NOT EXISTS `Msg_Queue` (
   `pSeq` INT,
   `Opt_Cmp` VARCHAR(100),
   `Ext_Col0` VARCHAR(100),
+  `Send_Type` VARCHAR(20),
+  `DKey` VARCHAR(50),
+  `DCnt` INT,
+  `Text_Type` VARCHAR(20),
+  `ExpireTime` VARCHAR(20),
+  `FileSize1` INT,
+  `FileLoc2` VARCHAR(100),
+  `FileSize2` INT,
+  `FileLoc3` VARCHAR(100),
+  `FileSize3` INT,
+  `FileLoc4` VARCHAR(100),
+  `FileSize4` INT,
+  `FileLoc5` VARCHAR(100),
+  `FileSize5` INT,
+  `FileCnt_CheckUp` INT,
+  `Insert_Time` DATETIME,
+  `Send_Time` DATETIME,
+  `Report_Time` DATETIME,
+  `Tcprecv_Time` DATETIME,
+  `Save_Time` DATETIME,
+  `Telecom` VARCHAR(20),
+  `RepCnt` INT,
+  `Server_ID` VARCHAR(50),
+  `Opt_Name` VARCHAR(100),
+  `RESULT` VARCHAR(100),
   PRIMARY KEY (`MSeq`)
 );
 
@@ -4190,7 +4352,28 @@ CREATE TABLE IF NOT EXISTS `Msg_Result` (
   `RESULT` TEXT,
   `Send_Time` VARCHAR(20),
   `request_time` VARCHAR(20),
-  `result2` VARCHAR(100)
+  `result2` VARCHAR(100),
+  `FileSize1` INT,
+  `report_time` VARCHAR(20),
+  `tcprecv_time` VARCHAR(20),
+  `Text_Type` VARCHAR(20),
+  `PSeq` INT,
+  `DKey` VARCHAR(50),
+  `DCnt` INT,
+  `ExpireTime` VARCHAR(20),
+  `FileLoc2` VARCHAR(100),
+  `FileSize2` INT,
+  `FileLoc3` VARCHAR(100),
+  `FileSize3` INT,
+  `FileLoc4` VARCHAR(100),
+  `FileSize4` INT,
+  `FileLoc5` VARCHAR(100),
+  `FileSize5` INT,
+  `FileCnt_CheckUp` INT,
+  `Telecom` VARCHAR(20),
+  `RepCnt` INT,
+  `Server_ID` VARCHAR(50),
+  `Opt_Name` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `MTreatMaterial` (
@@ -4237,7 +4420,15 @@ CREATE TABLE IF NOT EXISTS `N010_2` (
   `Div` VARCHAR(20),
   `DemandNum` VARCHAR(50),
   `AcceptanceDate` VARCHAR(20),
-  `RequestDiv` VARCHAR(20)
+  `RequestDiv` VARCHAR(20),
+  `AcceptanceNum` VARCHAR(50),
+  `InsuredClassDiv` VARCHAR(20),
+  `ClinicMark` VARCHAR(100),
+  `AcceptanceDiv` VARCHAR(20),
+  `DemandCount` INT,
+  `DemandAmount` DOUBLE,
+  `TreatYearMonth` VARCHAR(20),
+  `DemandDiv` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `N010_3` (
@@ -4974,7 +5165,9 @@ CREATE TABLE IF NOT EXISTS `ReceiptCalc` (
   `CalcGubun` VARCHAR(20),
   `ReturnGubun` VARCHAR(20),
   `UpdId` VARCHAR(50),
-  `UpdDate` DATETIME
+  `UpdDate` DATETIME,
+  `DoctorId` VARCHAR(50),
+  `CalcID` INT
 );
 
 CREATE TABLE IF NOT EXISTS `ReceiptChart` (
@@ -5243,7 +5436,17 @@ CREATE TABLE IF NOT EXISTS `SmsData` (
   `ErrCode` VARCHAR(50),
   `Result` TEXT,
   `Rdate` VARCHAR(20),
-  `InDate` VARCHAR(20)
+  `InDate` VARCHAR(20),
+  `Rphone1` VARCHAR(100),
+  `Rphone2` VARCHAR(100),
+  `Rphone3` VARCHAR(100),
+  `Sphone1` VARCHAR(100),
+  `Sphone2` VARCHAR(100),
+  `Sphone3` VARCHAR(100),
+  `RecvName` VARCHAR(100),
+  `InTime` VARCHAR(20),
+  `Rtime` VARCHAR(20),
+  `Msg` TEXT
 );
 
 CREATE TABLE IF NOT EXISTS `SMSMSGFavWord` (
@@ -5434,7 +5637,11 @@ CREATE TABLE IF NOT EXISTS `TreatDentalHygienist` (
 CREATE TABLE IF NOT EXISTS `TreatMaterial` (
   `MaterialCode` VARCHAR(50),
   `Valid` VARCHAR(10),
-  `MaterialName` VARCHAR(100)
+  `MaterialName` VARCHAR(100),
+  `MakeCompany` VARCHAR(100),
+  `InComeCompany` VARCHAR(100),
+  `Standards` VARCHAR(100),
+  `Unit` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `TreatMaterialIO` (
@@ -5891,7 +6098,8 @@ CREATE TABLE IF NOT EXISTS `UserTable` (
   `UpdDate` DATETIME,
   `UpdID` VARCHAR(50),
   `AddId` VARCHAR(50),
-  `AddDate` DATETIME
+  `AddDate` DATETIME,
+  `PassWd` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `UserTableHistory` (

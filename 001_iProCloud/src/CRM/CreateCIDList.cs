@@ -203,7 +203,7 @@ namespace iProCloud.CRM
 
         public void SaveGridColunm()
         {
-            GridObjectMgr.saveLayout(this.Name, grdCIDView);
+            GridObjectMgr.saveLayout(this.Name, grdCIDView, true);
         }
 
         public void LoadGridColunm()
@@ -810,7 +810,7 @@ namespace iProCloud.CRM
         }
         private void Button_Click(object sender, EventArgs e)
         {
-            GridObjectMgr.saveLayout(Name, grdCIDView);
+            GridObjectMgr.saveLayout(Name, grdCIDView, true);
             grdCIDView.CustomizationForm.Close();
         }
 

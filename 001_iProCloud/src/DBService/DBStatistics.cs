@@ -29,6 +29,10 @@ namespace iProCloud.DBService
                 {
                     if (tag == "EQ") return getEtcReceipt(param);
                 }
+                else if (RexPages.ContainsKey(pageid))
+                {
+                    if (tag == "Q") return getRexList(pageid, param);
+                }
             }
 
             throw new NotImplementedException();

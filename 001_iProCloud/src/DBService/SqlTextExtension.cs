@@ -16,5 +16,6 @@ namespace iProCloud.DBService
         public static int ExecuteNonQuery(this string query, List<MySqlParameter> param) { return Sql.ExecuteNonQuery(query, param); }
         public static string mfnDateFormat(this string date, string type, bool alimtalk) { return Util.Common.mfnDateFormat(date, type, alimtalk); }
         public static string getDayName(this string date, string type) { return Util.Common.getDayName(date, type); }
+        public static string getDateFormat(this string date, bool hyphen) { return Util.Common.getDateFormat(date, hyphen); }
     }
 }

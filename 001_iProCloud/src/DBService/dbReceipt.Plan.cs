@@ -57,7 +57,6 @@ namespace iProCloud.DBService
             return Sql.ExecuteData(qry, param);
         }
 
-        // The screens of the routes below (ReadAdjust) are not in the source.
         //단말기 승인일의 접수 환자 (그날 수납액과 함께)
         private DataTable getReceiptVistPatientList(List<MySqlParameter> param)
         {
@@ -72,9 +71,45 @@ namespace iProCloud.DBService
             return Sql.ExecuteData(qry, param);
         }
 
-        private DataTable getAdjustList(List<MySqlParameter> param) { throw new NotImplementedException(); }
-        private DataTable getAdjustLPrintList(List<MySqlParameter> param) { throw new NotImplementedException(); }
-        private DataTable getAdjustPrintDetail(List<MySqlParameter> param) { throw new NotImplementedException(); }
+        //진료비납입확인서: 기간(@iDateF~@iDateT, yyyyMMdd) 안 환자(@iID)의 수납일별 납입액
+        private DataTable getAdjustList(List<MySqlParameter> param)
+        {
+            string qry = @"SELECT DATE_FORMAT(REPLACE(ReceiptDate, '-', ''), '%Y-%m-%d') ReceiptDate
+                                , SUM(IFNULL(CashPrice, 0)) CashPrice, SUM(IFNULL(CardPrice, 0)) CardPrice, SUM(IFNULL(OnlinePrice, 0)) OnlinePrice
+                                , SUM(IFNULL(CashPrice, 0) + IFNULL(CardPrice, 0) + IFNULL(OnlinePrice, 0)) TotalPrice
+                             FROM Receipt
+                            WHERE ID = @iID AND Valid = 'Y' AND REPLACE(ReceiptDate, '-', '') BETWEEN @iDateF AND @iDateT
+                            GROUP BY REPLACE(ReceiptDate, '-', '')
+                           HAVING TotalPrice <> 0
+                            ORDER BY REPLACE(ReceiptDate, '-', '');";
+            return Sql.ExecuteData(qry, param);
+        }
+
+        //진료비납입확인서 머리: 환자(주민번호 뒷자리는 가림)와 요양기관
+        private DataTable getAdjustLPrintList(List<MySqlParameter> param)
+        {
+            string qry = @"SELECT a.Name, CONCAT(LEFT(a.Ssn, 6), '-', SUBSTRING(a.Ssn, 7, 1), '******') Ssn
+                                , TRIM(CONCAT(IFNULL(a.Addr1, ''), ' ', IFNULL(a.Addr2, ''))) PatientAddress
+                                , c.ClinicName, c.BizNo, c.Address ClinicAddress, c.ChiefName
+                             FROM Patient a, (SELECT ClinicName, BizNo, Address, ChiefName FROM Clinic LIMIT 1) c
+                            WHERE a.ID = @iID;";
+            return Sql.ExecuteData(qry, param);
+        }
+
+        //진료비납입확인서 본문: 월별 납입액
+        private DataTable getAdjustPrintDetail(List<MySqlParameter> param)
+        {
+            string qry = @"SELECT CONCAT(LEFT(REPLACE(ReceiptDate, '-', ''), 4), '-', SUBSTRING(REPLACE(ReceiptDate, '-', ''), 5, 2)) ReceiptMonth
+                                , SUM(IFNULL(CashPrice, 0) + IFNULL(CardPrice, 0) + IFNULL(OnlinePrice, 0)) TotalPrice
+                             FROM Receipt
+                            WHERE ID = @iID AND Valid = 'Y' AND REPLACE(ReceiptDate, '-', '') BETWEEN @iDateF AND @iDateT
+                            GROUP BY ReceiptMonth
+                           HAVING TotalPrice <> 0
+                            ORDER BY ReceiptMonth;";
+            return Sql.ExecuteData(qry, param);
+        }
+
+        // No screen saves through ReadAdjust "I" (the certificate is printed, not stored).
         private int saveAdjust(ArrayList param) { throw new NotImplementedException(); }
 
         //진료비계획 변경이력 삭제: 바뀌기 전 판(Valid 'N')만 지운다.

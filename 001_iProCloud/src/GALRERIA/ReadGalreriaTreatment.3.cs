@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
-using Microsoft.Win32;
 using DevExpress.XtraGrid.Views.Base;
 using RestSharp;
 using System.Diagnostics;

@@ -15,6 +15,7 @@ namespace iProCloud.GALRERIA
         public string DoctorID { get; set; }
         public string Gubun { get; set; }
         public string ItemsName { get; set; }
+        public string ItemCode { get; set; }
         /// <summary>
         /// Amounts, dose, count and days are strings, so totals need parsing first, and text
         /// ordering puts "10" before "9".

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using iProCloud.Common;
+using iProCloud.Util;
 using iProCloud.GALRERIA.Report;
 using iProCloud.Model;
 using welroRen;

@@ -13,7 +13,7 @@ namespace iProCloud.GALRERIAPopUp
     using iProCloud.GALRERIA;
 using System.Drawing.Printing;
 using DevExpress.XtraTab;
-using iProCloud.Common;
+using iProCloud.Util;
 using System.Security.Cryptography;
 
     public partial class CreatePrescription : DevExpress.XtraEditors.XtraForm

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using HiraDur;
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.iProControl;
 using iProCloud.iProControl.ComControl;

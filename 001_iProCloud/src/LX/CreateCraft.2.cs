@@ -10,8 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using iProCloud.iProControl.ButtonControl;
-using iProCloud.iProControl.GridControl;
 using welroRen.Class;
 
 namespace iProCloud.LX

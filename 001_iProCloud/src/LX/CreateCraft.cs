@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using iProCloud.DBService;
 using iProCloud.Model;
-using iProCloud.Popup.CreateCraft.AddXray;
 using iProCloud.Properties;
 using iProCloud.TXPopUp;
 using iProCloud.Util;

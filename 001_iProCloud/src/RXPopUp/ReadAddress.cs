@@ -215,9 +215,9 @@ namespace iProCloud.RXPopUp
                 // "도로명" maps to New mode. Otherwise a city name of "지번" maps to Old mode, and
                 // anything else maps to Both.
                 if (mstrAddrMode == "도로명")
-                    mode = CreateAddress.FavoriteMode.New;
+                    mode = CreateAddress.FavoriteMode.도로명;
                 else
-                    mode = mstrCityName == "지번" ? CreateAddress.FavoriteMode.Old : CreateAddress.FavoriteMode.Both;
+                    mode = mstrCityName == "지번" ? CreateAddress.FavoriteMode.지번 : CreateAddress.FavoriteMode.API;
 
                 favoriteForm.SetModeNAddress(mode, "x", "x", mstrCityName);
                 // The popup carries the checkbox of its side. mFavoriteSetting_AddressSelected

@@ -141,7 +141,7 @@ namespace iProCloud.Receipt
         /// </summary>
         /// <param name="strCreditReceiptID"></param>
         /// <param name="strGubun">CC:카드 , CB:현금(계좌이체)</param>
-        private void mfnReceiptSave(string strCreditReceiptID, string strGubun = "")
+        private void mfnReceiptSave(string strCreditReceiptID = "", string strGubun = "")
         {
             gridView3.CloseEditor();
             List<Receipt> saveReceiptList = (List<Receipt>)GrdReceipt.DataSource;

@@ -401,7 +401,7 @@ namespace iProCloud.Receipt
                     KocesUse.HalBu = (string)aobjParam[3];
 
                     KocesUse.Msg = (string)aobjParam[0];
-                    KocesUse.RequestGB = (Koces.EnumClass.RequestGB)aobjParam[8];
+                    KocesUse.RequestGB = (Nice.EnumClass.RequestGB)aobjParam[8];
                     KocesUse.Swip = (string)aobjParam[1];
                     // TaxFlag is the reverse of slot 6: "Y" gives false, and any other value gives
                     // true.

@@ -515,7 +515,7 @@ namespace iProCloud.Receipt
             // 진료비납입확인서(연말정산)
             if (text == "진료비납입확인서(연말정산)")
             {
-                using (var dlg = new Receipt.ReadAdjust())
+                using (var dlg = new ReadAdjust())
                 {
                     dlg.PatientInfo = _selectPatient;
                     dlg.StartPosition = FormStartPosition.CenterParent;

@@ -245,7 +245,7 @@ UPDATE SmsSetting
             // Writes UseFlag straight away instead of waiting for Save, so turning sending on or
             // off takes effect without the Save button. The toggle is ReadOnly in the designer, so
             // this runs only when IsOn is changed in code.
-            Sql.ExecuteNonQuery($@"UPDATE SmsSetting SET UseFlag = '{(tgsSMSSendMsg.IsOn ? "Y" : "N")}'", null);
+            Sql.ExecuteNonQuery($@"UPDATE SmsSetting SET UseFlag = '{(tgsSMSSendMsg.IsOn ? "Y" : "N")}'", (List<MySqlParameter>)null);
         }
 
         private void chk1_CheckedChanged(object sender, EventArgs e)

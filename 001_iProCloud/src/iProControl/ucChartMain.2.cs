@@ -14,6 +14,7 @@ using iProCloud.Model;
 
 
 using iProCloud.Interface;
+using iProCloud.iProControl.TxControl;
 
 namespace iProCloud.iProControl
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using welroRen;
 using iProCloud.Model;
 using iProCloud.Interface;
+using iProCloud.iProControl.TxControl;
 using iProCloud.Util;
 
 using welroRen.Control;

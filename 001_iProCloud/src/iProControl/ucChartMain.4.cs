@@ -23,12 +23,10 @@ using iProCloud.TXPopUp;
 using welroRen;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
-using S3Util;
 using System.Drawing;
 using Ionic.Zip;
 using Dentop.FTP.Client;
 using System.Linq.Expressions;
-using Msg = iProCloud.Util.Message;
 
 #endregion
 

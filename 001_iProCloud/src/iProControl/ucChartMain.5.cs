@@ -8,6 +8,7 @@ using welroRen;
 using welroRen.Class;
 using welroRen.Control;
 using iProCloud.Interface;
+using iProCloud.iProControl.TxControl;
 
 namespace iProCloud.iProControl
 {

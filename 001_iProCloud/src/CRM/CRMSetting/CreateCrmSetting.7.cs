@@ -1,3 +1,4 @@
+using UCRadioButton = iProCloud.iProControl.ComControl.IRadioButton;
 using iProCloud.CRM.CRMSetting;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -24,6 +24,7 @@ namespace iProCloud.CRM.CRMSetting
         DataTable TxTable = new DataTable();
 
         public event VisibleBtnHandler VisibleBtnEvent;
+        public delegate void VisibleBtnHandler(string pageName);
 
         /// <summary>
         /// Load order matters: initBind runs first, then the fixed task settings are applied to

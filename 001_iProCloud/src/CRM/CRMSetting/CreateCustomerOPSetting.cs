@@ -132,6 +132,11 @@ namespace iProCloud.CRM.CRMSetting
             else iProMessageBox.Show(VariableMgr.Message.MESSAGE_ERRSVAE);
         }
 
+        /// <summary>창을 닫을 때 부르는 순서 저장: 위/아래 버튼이 순서를 바로 저장하므로 남은 일이 없다.</summary>
+        public void changeSort()
+        {
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

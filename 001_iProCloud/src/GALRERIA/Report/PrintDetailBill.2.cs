@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
 using System.Data;
-using iProCloud.Common;
+using iProCloud.Util;
 using welroRen;
 
 namespace iProCloud.GALRERIA.Report

@@ -163,12 +163,12 @@ namespace iProCloud.RX.RXPopUp
                         ArrayList rows = new ArrayList();
                         for (int i = 0; i < ids.Length; i++)
                         {
-                            MySqlParameter[] Row = new MySqlParameter[4];
-                            Row[0] = new MySqlParameter("@iPID", ids[i]);
-                            Row[1] = new MySqlParameter("@iRst", RstS[i]);
-                            Row[2] = new MySqlParameter("@iGCode", ds.Tables[0].Rows[0]["Max"].ToString());
-                            Row[3] = new MySqlParameter("@iUserID", LoginInfo.UserID);
-                            rows.Add(Row);
+                            MySqlParameter[] FRow = new MySqlParameter[4];
+                            FRow[0] = new MySqlParameter("@iPID", ids[i]);
+                            FRow[1] = new MySqlParameter("@iRst", RstS[i]);
+                            FRow[2] = new MySqlParameter("@iGCode", ds.Tables[0].Rows[0]["Max"].ToString());
+                            FRow[3] = new MySqlParameter("@iUserID", LoginInfo.UserID);
+                            rows.Add(FRow);
                         }
                         if (this._RXSetting.ExecuteNonQuery(this.Name, "MI", rows) > 0)
                             return "";
@@ -183,12 +183,12 @@ namespace iProCloud.RX.RXPopUp
                         // belongs to this group.
                         for (int i = 0; i < 1; i++)
                         {
-                            MySqlParameter[] Row = new MySqlParameter[4];
-                            Row[0] = new MySqlParameter("@iPID", PID);
-                            Row[1] = new MySqlParameter("@iRst", this.cboFamilyType.SearchName);
-                            Row[2] = new MySqlParameter("@iGCode", ds.Tables[0].Rows[0]["GroupCode"].ToString());
-                            Row[3] = new MySqlParameter("@iUserID", LoginInfo.UserID);
-                            rows.Add(Row);
+                            MySqlParameter[] FRow = new MySqlParameter[4];
+                            FRow[0] = new MySqlParameter("@iPID", PID);
+                            FRow[1] = new MySqlParameter("@iRst", this.cboFamilyType.SearchName);
+                            FRow[2] = new MySqlParameter("@iGCode", ds.Tables[0].Rows[0]["GroupCode"].ToString());
+                            FRow[3] = new MySqlParameter("@iUserID", LoginInfo.UserID);
+                            rows.Add(FRow);
                         }
                         if (this._RXSetting.ExecuteNonQuery(this.Name, "MI", rows) > 0)
                             return "";

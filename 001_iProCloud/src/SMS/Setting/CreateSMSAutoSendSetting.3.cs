@@ -9,7 +9,6 @@ using MySql.Data.MySqlClient;
 using iProCloud.Util;
 using DevExpress.XtraGrid.Columns;
 using welroRen.Control;
-using static iProCloud.AlimTalk.AlimTalk;
 
 namespace iProCloud.SMS.Setting
 {

@@ -17,7 +17,6 @@ using System.Drawing.Imaging;
 using welroRen;
 using System.Security.Policy;
 using System.Security.AccessControl;
-using AxInterop.KTPCBizLib;
 
 namespace iProCloud.SMS.Setting
 {

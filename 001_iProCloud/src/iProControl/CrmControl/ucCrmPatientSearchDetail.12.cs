@@ -2,7 +2,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using iProCloudAPI;
 using welroRen;
-using KTPCBizLib;
 using MySql.Data.MySqlClient;
 using System;
 using System.Drawing;

@@ -16,7 +16,6 @@ using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using static iProCloud.IPRO.Form.HaData.PatientAccount.Sub.frmPatientRegister;
 
 
 namespace iProCloud.iProControl.CrmControl

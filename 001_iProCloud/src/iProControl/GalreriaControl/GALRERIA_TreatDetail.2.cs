@@ -32,7 +32,7 @@ namespace iProCloud.iProControl.GalreriaControl
         /// abolIn is false on entry; abolIn later becomes false when this Num/GroupID pair already
         /// has rows, which switches to the re-save branch.
         /// </summary>
-        public void mfnBundleButtonClick(Boolean abolIn)
+        public void mfnBundleButtonClick(Boolean abolIn = true)
         {
             if (!abolIn)
                 return;

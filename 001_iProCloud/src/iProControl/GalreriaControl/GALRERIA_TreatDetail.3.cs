@@ -31,7 +31,7 @@ namespace iProCloud.iProControl.GalreriaControl
     /// </summary>
     /// <param name="BtnPre"></param>
     /// <param name="abolIn"></param>
-    public void mfnBundlePresButtonClick(int BtnPre, bool abolIn)
+    public void mfnBundlePresButtonClick(int BtnPre, bool abolIn = true)
     {
       if (abolIn)
       {

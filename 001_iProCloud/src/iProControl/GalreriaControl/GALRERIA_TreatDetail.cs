@@ -457,7 +457,7 @@ namespace iProCloud.iProControl.GalreriaControl
         /// With bolDockFill the grid fills its parent and is brought to the front over its
         /// siblings; otherwise it is undocked, anchored left and given the given size.
         /// </summary>
-        public void mfnGridSizeChange(int intW, int intH, bool bolDockFill)
+        public void mfnGridSizeChange(int intW = 0, int intH = 0, bool bolDockFill = true)
         {
             if (bolDockFill == true)
             {

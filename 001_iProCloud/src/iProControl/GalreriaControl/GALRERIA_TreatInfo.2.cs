@@ -2,7 +2,6 @@ namespace iProCloud.iProControl.GalreriaControl;
 
 using DevExpress.XtraEditors;
 
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.Model;
@@ -441,7 +440,7 @@ public partial class GALRERIA_TreatInfo : UserControl
         }
     }
 
-    private void mfnRequestInsInfo(bool bolClick, string strDate)
+    private void mfnRequestInsInfo(bool bolClick, string strDate = "")
     {
         int intTreatDate = Convert.ToInt32(mstrTreatDate);
         this.mstrDutyInjuryDiv = "0";

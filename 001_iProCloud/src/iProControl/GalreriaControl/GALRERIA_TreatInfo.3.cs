@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;
 using iProCloud.Model;
-using iProCloud.Common;
+using iProCloud.Util;
 using System.Linq;
 using System.Globalization;
 using AForge.Video.DirectShow;

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Microsoft.Win32;
 using MySql.Data.MySqlClient;
 using iProCloud;
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.Document;
 using iProCloud.GALRERIA;

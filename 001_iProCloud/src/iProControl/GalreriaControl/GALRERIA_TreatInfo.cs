@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Util;
-using iProCloud.Common;
 using MySql.Data.MySqlClient;
 using welroRen;
 using VALDATEC.IRO;

@@ -13,6 +13,7 @@ using welroRen;
 
 namespace iProCloud.iProControl.Question
 {
+    using OralExam = iProCloud.Model.OralExam;
     public partial class ucOralExamResult : UserControl
     {
         public ucOralExamResult()

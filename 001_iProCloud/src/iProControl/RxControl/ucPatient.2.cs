@@ -1,9 +1,6 @@
 #region Using
 
-using AxInterop.KTPCBizLib;
 using DevExpress.XtraEditors;
-using EEUGBIZLib;
-using EEUTBIZLib;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.RX;
@@ -20,9 +17,7 @@ using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using Wiaaut;
 using Saraff.Twain;
-using TwainLib;
 using TwainDotNet;
 using AForge.Video;
 using AForge.Video.DirectShow;

@@ -6,7 +6,6 @@ using iProCloud.Model;
 using iProCloud.RXPopUp;
 using iProCloud.Util;
 using welroRen.Control;
-using iProVALDATECLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,7 +16,6 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Timers;
 using System.Windows.Forms;
-using TWAINWorkingGroup;
 
 namespace iProCloud.iProControl.RxControl
 {

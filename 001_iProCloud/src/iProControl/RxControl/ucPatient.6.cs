@@ -18,13 +18,8 @@ using iProCloud.DBService;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;
-using KTPCBizLib;
-using LGUBASEOPENAPILib;
 using MySql.Data.MySqlClient;
 using VALDATEC.IRO;
-using TASBASEOPENAPILib;
-using Action = iProCloud.GConst.Action;
-using Service = iProCloud.GConst.Service;
 
 namespace iProCloud.iProControl.RxControl
 {

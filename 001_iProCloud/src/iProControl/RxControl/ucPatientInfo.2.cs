@@ -248,7 +248,7 @@ namespace iProCloud.iProControl.RxControl
             // as "A".
             string type = grdAppDataView.GetFocusedRowCellValue("AppTypeName").ToString().Equals("리콜") ? "R" : "A";
 
-            (Program.MainForm as ISelectTabMenu).SelectTabMenu(MenuType.예약, drID, appDate, appSeq, state, slot, type);
+            (Program.MainForm as ISelectTabMenu).SelectTabMenu(MenuType.예약, new string[] { drID, appDate, appSeq, state, slot, type });
         }
         #region [ 리콜 리스트 ]
         

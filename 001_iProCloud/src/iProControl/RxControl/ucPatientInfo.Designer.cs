@@ -9,11 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Columns;
 using iProCloud.Interface;
 using iProCloud.RX.RXPopUp;
-using static iProCloud.CRM.CreateCallBackPopUp;
 using welroRen;
 using welroRen.Control;
-using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
-using static iProCloud.RX.ucPrescriptionDetail;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using System.Web.UI.WebControls;
 

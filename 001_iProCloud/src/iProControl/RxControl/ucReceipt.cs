@@ -8,9 +8,7 @@ using iProCloud.Model;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Columns;
 using System.Timers;
-using Common = iProCloud.Utils.Common;
 using MySql.Data.MySqlClient;
-using iPCCommon = iPCCommon.Common;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Customization;
@@ -19,7 +17,6 @@ using DevExpress.XtraEditors.Controls;
 using iProCloud.DBService;
 using iProCloud.Receipt;
 using System.Drawing.Printing;
-using MFilm = iProCloud.Model.Film;
 using DevExpress.XtraPivotGrid;
 using iProCloud.Interface;
 

@@ -38,8 +38,8 @@ namespace iProCloud.iProControl.TxControl
             this.ucOrtho1 = new iProCloud.iProControl.TxControl.ucOrtho();
             this.ucTreatNote1 = new iProCloud.iProControl.TxControl.ucTreatNote();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.ucDoctorCombo1 = new iProCloud.iProControl.TxControl.ucDoctorCombo();
-            this.ucNurseCombo1 = new iProCloud.iProControl.TxControl.ucNurseCombo();
+            this.ucDoctorCombo1 = new iProCloud.iProControl.ucDoctorCombo();
+            this.ucNurseCombo1 = new iProCloud.iProControl.ucNurseCombo();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();

@@ -275,5 +275,10 @@ namespace iProCloud.iProControl.TxControl
        , PIC
        , TxTree
        , Consent
+       , Document
+       , PI
+       , None
+       , TXPlan
+       , GalreriaDiscrimination
     }
 }

@@ -1,13 +1,10 @@
 using DevExpress.Skins;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using tortaTia.Command;
 using iProCloud.DBService;
 using iProCloud.Model;
 using iProCloud.Report;
-using tortaTia.Template;
 using iProCloud.Util;
-using tortaTia.repository;
 using RestSharp;
 using System;
 using System.Collections.Generic;
@@ -19,8 +16,6 @@ using System.Linq;
 using System.Windows.Forms;
 using iProCloud.iProControl.ComControl;
 using welroRen.Control;
-using tortaTia.Common.CloudControls;
-using TwainLib;
 using TwainDotNet;
 using welroRen;
 using DevExpress.XtraReports.UI;
@@ -28,7 +23,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Net.Mail;
 using System.Diagnostics;
-using tortaTiaAPI.Responses.Craft;
 
 namespace iProCloud.LX
 {
@@ -123,7 +117,7 @@ namespace iProCloud.LX
         {
             string[] returnStr = new string[3];
             DateTime date = DateTime.Now;
-            string filename = tortaTia.Util.TXCommon.makeFileName(DateTime.Now, PatientInfo.ChartID);
+            string filename = iProCloud.Util.TXCommon.makeFileName(DateTime.Now, PatientInfo.ChartID);
 
             string filePath = Path.Combine(welroRen.VariableMgr.Ftp.localSaveTempDir, string.Format("{0}.jpg", filename));
             Bitmap newFile = bm;
@@ -147,13 +141,13 @@ namespace iProCloud.LX
         bool FTPUpload(string ftpPath, string imageID, string imagePath, string spdPath)
         {
             List<UploadFile> uploadFileList = new List<UploadFile>();
-            tortaTia.Model.UploadFile imgFile = new tortaTia.Model.UploadFile();
+            iProCloud.Model.UploadFile imgFile = new iProCloud.Model.UploadFile();
             imgFile.UploadFilePath = CloudMgr.getScanUploadPath();
             imgFile.ImageName = $"{imageID}.jpg";
             imgFile.LocalFilePath = imagePath;
             uploadFileList.Add(imgFile);
 
-            tortaTia.Model.UploadFile spdFile = new tortaTia.Model.UploadFile();
+            iProCloud.Model.UploadFile spdFile = new iProCloud.Model.UploadFile();
             spdFile.UploadFilePath = CloudMgr.getScanUploadPath();
             spdFile.ImageName = $"{imageID}.spd";
             spdFile.LocalFilePath = spdPath;
@@ -197,7 +191,7 @@ namespace iProCloud.LX
 
             try
             {
-                string tempPath = tortaTia.Util.CloudMgr.DownloadAnnoFile(filename, VariableMgr.ClinicInfo.gLocalVersion ? "L" : "C");
+                string tempPath = iProCloud.Util.CloudMgr.DownloadAnnoFile(filename, VariableMgr.ClinicInfo.gLocalVersion ? "L" : "C");
                 if (File.Exists(tempPath))
                 {
                     FileStream fs = new FileStream(tempPath, FileMode.Open);
@@ -348,7 +342,7 @@ namespace iProCloud.LX
 
             savePrint.CraftAppointDate = dteAppoint.Text.Substring(0, 4) + "년 " + dteAppoint.Text.Substring(5, 2) + "월 " + dteAppoint.Text.Substring(8, 2) + "일(" + temp + ") "
                 + dteReqTime.Text.Substring(0, 2) + "시 " + dteReqTime.Text.Substring(3, 2) + "분";
-            string fileName = tortaTia.Util.FTP.ReturnLocalTempPath(PatientInfo.Name + "(" + PatientInfo.ChartID + ").PDF");
+            string fileName = iProCloud.Util.FTP.ReturnLocalTempPath(PatientInfo.Name + "(" + PatientInfo.ChartID + ").PDF");
             if (Type == "P")
             {
                 savePrint.PrintingSystem.StartPrint += PrintingSystem_StartPrint;

@@ -8,12 +8,12 @@ using System.Windows.Forms;
 
 namespace iProCloud.LX
 {
-    public partial class CreateCraftSetting : tortaTia.iProControl.ComControl.iProSetting
+    public partial class CreateCraftSetting : iProControl.ComControl.iProSetting
     {
-        tortaTia.TXPopUp.CreateCraftGold craftGold;
-        tortaTia.TXPopUp.CreateCraftArticle article;
+        TXPopUp.CreateCraftGold craftGold;
+        TXPopUp.CreateCraftArticle article;
         CreateCraftPlan plan;
-        tortaTia.JX.CreateMaterialCompany company;
+        JX.CreateMaterialCompany company;
         CreateCraftGubun gubun;
         public CreateCraftSetting()
         {

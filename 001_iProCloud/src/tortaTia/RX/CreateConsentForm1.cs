@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using iProCloud.Model;
-using iProCloudAPI.ConsentForm;
 using welroRen.Control;
 
 namespace iProCloud.RX

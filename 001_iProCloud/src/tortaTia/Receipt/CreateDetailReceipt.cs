@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using iProCloud.Common;
 using iProCloud.DBService;
 using iProCloud.GALRERIAPopUp;
 using iProCloud.Model;

@@ -15,7 +15,7 @@ namespace iProCloud.Report
     public partial class PrintCraftArticle : XtraReport
     {
         #region 멤버
-        public tortaTia.Model.PatientInfo PatientInfo { get; set; }
+        public iProCloud.Model.PatientInfo PatientInfo { get; set; }
 
         private DBCraft _dbCraft;
 

@@ -10,6 +10,7 @@ using iProCloud.iProControl;
 using welroRen;
 using welroRen.Control;
 using Microsoft.Win32;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

@@ -366,7 +366,7 @@ namespace iProCloud.SMS.Setting
         private DataSet AutoSMSSettingData()
         {
             DataSet ds = new DataSet();
-            MySqlParameter[] parameters = null;
+            System.Collections.Generic.List<MySqlParameter> parameters = null;
             ds = mDBService.ExecuteDataSet(base.Name, "L", parameters);
             SMSDataTable = new DataTable();
             SMSDataTable = ds.Tables[0];
