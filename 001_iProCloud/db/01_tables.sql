@@ -21,7 +21,7 @@ CREATE TABLE IF NOT EXISTS `AddrSearchGubun` (
 );
 
 CREATE TABLE IF NOT EXISTS `Album` (
-  `ID` VARCHAR(50),
+  `ID` INT NOT NULL AUTO_INCREMENT,
   `Name` VARCHAR(100),
   `UpdId` VARCHAR(50),
   `UpdDate` DATETIME,
@@ -29,7 +29,8 @@ CREATE TABLE IF NOT EXISTS `Album` (
   `PatID` VARCHAR(50),
   `ViewType` VARCHAR(20),
   `AddID` VARCHAR(50),
-  `AddDate` DATETIME
+  `AddDate` DATETIME,
+  PRIMARY KEY (`ID`)
 );
 
 CREATE TABLE IF NOT EXISTS `AlbumDetail` (
@@ -37,7 +38,7 @@ CREATE TABLE IF NOT EXISTS `AlbumDetail` (
   `Valid` VARCHAR(10),
   `Pos` VARCHAR(100),
   `ImgId` VARCHAR(50),
-  `Anno` VARCHAR(50),
+  `Anno` TEXT,
   `AddID` VARCHAR(50),
   `AddDate` DATETIME
 );
@@ -1298,7 +1299,7 @@ CREATE TABLE IF NOT EXISTS `CraftGoldKind` (
 
 CREATE TABLE IF NOT EXISTS `CraftMaterial` (
   `Valid` VARCHAR(10),
-  `CraftMatCode` VARCHAR(50),
+  `CraftMatCode` INT NOT NULL AUTO_INCREMENT,
   `CraftMatName` VARCHAR(100),
   `CraftCompanyName` VARCHAR(100),
   `UnitPrice` DOUBLE,
@@ -1310,7 +1311,8 @@ CREATE TABLE IF NOT EXISTS `CraftMaterial` (
   `UpdDate` DATETIME,
   `CraftMatEname` VARCHAR(100),
   `AddId` VARCHAR(50),
-  `AddDate` DATETIME
+  `AddDate` DATETIME,
+  PRIMARY KEY (`CraftMatCode`)
 );
 
 CREATE TABLE IF NOT EXISTS `CraftMaterialIO` (
@@ -3566,7 +3568,7 @@ CREATE TABLE IF NOT EXISTS `Images` (
   `AddDate` DATETIME,
   `UpdID` VARCHAR(50),
   `UpdDate` DATETIME,
-  `Anno` VARCHAR(50)
+  `Anno` TEXT
 );
 
 CREATE TABLE IF NOT EXISTS `imagesetting` (
@@ -3835,7 +3837,7 @@ CREATE TABLE IF NOT EXISTS `kmsgsetlist` (
   `k_MsgGubun` VARCHAR(20),
   `k_text` TEXT,
   `DFormat` VARCHAR(100),
-  `k_text2` VARCHAR(100),
+  `k_text2` TEXT,
   `k_template_code` VARCHAR(50),
   `k_next_type` VARCHAR(20),
   `k_attach` VARCHAR(100),
@@ -4006,7 +4008,7 @@ CREATE TABLE IF NOT EXISTS `MaterialBarCode` (
 );
 
 CREATE TABLE IF NOT EXISTS `MaterialCompany` (
-  `CompanyCode` VARCHAR(50),
+  `CompanyCode` INT NOT NULL AUTO_INCREMENT,
   `Name` VARCHAR(100),
   `BizNo` VARCHAR(50),
   `CompanyType` VARCHAR(20),
@@ -4027,7 +4029,8 @@ CREATE TABLE IF NOT EXISTS `MaterialCompany` (
   `Note` TEXT,
   `ComStorageNo` VARCHAR(50),
   `AddId` VARCHAR(50),
-  `AddDate` DATETIME
+  `AddDate` DATETIME,
+  PRIMARY KEY (`CompanyCode`)
 );
 
 CREATE TABLE IF NOT EXISTS `MaterialIO` (
@@ -5452,7 +5455,7 @@ CREATE TABLE IF NOT EXISTS `SmsData` (
 CREATE TABLE IF NOT EXISTS `SMSMSGFavWord` (
   `DisSeq` INT,
   `MsgSubject` VARCHAR(100),
-  `Comments` VARCHAR(100),
+  `Comments` TEXT,
   `Valid` VARCHAR(10),
   `AddID` VARCHAR(50),
   `AddDate` DATETIME,
@@ -5472,7 +5475,7 @@ CREATE TABLE IF NOT EXISTS `SMSMSGFavWord` (
 CREATE TABLE IF NOT EXISTS `SMSMsgGuide` (
   `SEQ` INT,
   `MsgSubject` VARCHAR(100),
-  `Comments` VARCHAR(100),
+  `Comments` TEXT,
   `desc` TEXT,
   `Valid` VARCHAR(10)
 );
@@ -5480,7 +5483,7 @@ CREATE TABLE IF NOT EXISTS `SMSMsgGuide` (
 CREATE TABLE IF NOT EXISTS `SMSMsgNew` (
   `MsgID` VARCHAR(50),
   `MsgSubject` VARCHAR(100),
-  `Comments` VARCHAR(100),
+  `Comments` TEXT,
   `SendTelNo` VARCHAR(50),
   `k_MsgID` VARCHAR(50),
   `FilePath` TEXT,

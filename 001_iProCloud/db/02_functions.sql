@@ -61,4 +61,85 @@ CREATE FUNCTION IF NOT EXISTS fn_TotalStock(pCode VARCHAR(50), pDate VARCHAR(20)
 RETURN IFNULL((SELECT SUM(CASE WHEN IOFlag = '0' THEN Amount ELSE Amount * -1 END) FROM MaterialIo
                 WHERE MaterialCode = pCode AND Valid = 'Y' AND IODate <= pDate), 0)//
 
+CREATE FUNCTION IF NOT EXISTS fn_GalreriaTreatNameDay(pDate VARCHAR(20), pID VARCHAR(50)) RETURNS VARCHAR(1000) READS SQL DATA
+RETURN IFNULL((SELECT GROUP_CONCAT(DISTINCT b.ItemsName SEPARATOR ', ') FROM GalreriaTreatDay a
+                 JOIN GalreriaTreatDetail b ON b.GalreriaDayId = a.GalreriaDayId AND b.Valid = 'Y'
+                WHERE a.ID = pID AND a.TreatDate = REPLACE(pDate, '-', '') AND a.Valid = 'Y'), '')//
+
+-- After a receipt is saved: the texts to offer. 'I' (진료 후) templates whose items (SMSMsgSuga) the patient was treated
+-- with on the day, 'R' (수납 후) the template when the day has a receipt; DupFlag 'Y' when it already went out today.
+-- With nothing to send, one row 'OK'.
+CREATE OR REPLACE PROCEDURE str_CreateAfterSendReceiptSMS_Sel(pID VARCHAR(50), pTreatDate VARCHAR(20), pReceiptDate VARCHAR(20))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmpAfterReceiptSMS;
+  CREATE TEMPORARY TABLE tmpAfterReceiptSMS AS
+  SELECT m.MsgID Result, m.TermType MsgGubun, m.MsgSubject
+       , CASE WHEN EXISTS (SELECT 1 FROM Msg_Queue q WHERE q.Opt_ID = pID AND q.Ext_Col1 = m.MsgID AND q.Ext_Col2 = IF(m.TermType = 'I', 'GALRERIA', 'Receipt')
+                              AND DATE_FORMAT(q.Request_Time, '%Y%m%d') = DATE_FORMAT(NOW(), '%Y%m%d'))
+                OR EXISTS (SELECT 1 FROM Msg_Result q WHERE q.Opt_ID = pID AND q.Ext_Col1 = m.MsgID AND q.Ext_Col2 = IF(m.TermType = 'I', 'GALRERIA', 'Receipt')
+                              AND DATE_FORMAT(q.Request_Time, '%Y%m%d') = DATE_FORMAT(NOW(), '%Y%m%d')) THEN 'Y' ELSE 'N' END DupFlag
+    FROM SMSMsgNew m
+    JOIN Patient p ON p.ID = pID AND (p.AutoSmsSend = 'Y' OR p.GSmsSend = 'Y')
+   WHERE m.Valid = 'Y' AND m.SendFlag = 'Y'
+     AND ((m.MsgGubun = '008' AND m.TermType = 'I'
+           AND EXISTS (SELECT 1 FROM GalreriaTreatDay a
+                         JOIN GalreriaTreatDetail b ON b.GalreriaDayId = a.GalreriaDayId AND b.Valid = 'Y'
+                         JOIN SMSMsgSuga c ON c.Code = b.ItemsCode AND c.Valid = 'Y' AND c.MsgID = m.MsgID
+                        WHERE a.ID = pID AND a.TreatDate = pTreatDate AND a.Valid = 'Y'))
+       OR (m.MsgGubun = '009' AND m.TermType = 'R'
+           AND EXISTS (SELECT 1 FROM Receipt r WHERE r.ID = pID AND r.ReceiptDate = pReceiptDate AND r.Valid = 'Y')));
+  IF NOT EXISTS (SELECT 1 FROM tmpAfterReceiptSMS) THEN
+    INSERT INTO tmpAfterReceiptSMS (Result, MsgGubun, MsgSubject, DupFlag) VALUES ('OK', '', '', '');
+  END IF;
+  SELECT Result, MsgGubun, MsgSubject, DupFlag FROM tmpAfterReceiptSMS ORDER BY MsgGubun;
+  DROP TEMPORARY TABLE tmpAfterReceiptSMS;
+END//
+
+-- Queues the 'I' or 'R' texts of str_CreateAfterSendReceiptSMS_Sel (pDupSubject: "[subject], ..." left out) to the patient,
+-- or to the guardian for a template marked Parents; returns Status ('OK') and the message otherwise.
+CREATE OR REPLACE PROCEDURE str_CreateAfterSendReceiptSMS_Save(pWorkingTag VARCHAR(1), pID VARCHAR(50), pTreatDate VARCHAR(20), pDupSubject VARCHAR(1000))
+BEGIN
+  DECLARE wNow, wSt, wEnd INT;
+  DECLARE wKey, wPrice VARCHAR(50) DEFAULT '';
+  SELECT TIME_FORMAT(NOW(), '%H%i'), TIME_FORMAT(IFNULL(LimitStart, '21:00'), '%H%i'), TIME_FORMAT(IFNULL(LimitEnd, '08:00'), '%H%i')
+    INTO wNow, wSt, wEnd FROM SMSSetting LIMIT 1;
+  IF wSt IS NULL THEN
+    SELECT 'ERR' Status, '문자전송 제한시간 미설정.' Msg;
+  ELSEIF wSt > 0 AND wEnd > 0 AND ((wSt > wEnd AND NOT (wSt > wNow AND wNow > wEnd)) OR (wSt < wEnd AND wNow BETWEEN wSt AND wEnd) OR (wSt = wEnd AND wNow = wSt)) THEN
+    SELECT 'ERR' Status, '문자 전송 제한 시간입니다.' Msg;
+  ELSE
+    IF pWorkingTag = 'I' THEN
+      SELECT IFNULL(MAX(GalreriaDayId), '') INTO wKey FROM GalreriaTreatDay WHERE ID = pID AND TreatDate = pTreatDate AND Valid = 'Y';
+    ELSE
+      SELECT IFNULL(MAX(ReceiptID), ''), IFNULL(fn_gfnTypeChangeTwo(SUM(CashPrice) + SUM(CardPrice) + SUM(OnlinePrice)
+             - IFNULL((SELECT SUM(CalcPrice) FROM ReceiptCalc WHERE ID = pID AND CalcDate = pTreatDate AND Valid = 'Y' AND CalcGubun = '1'), 0), 0, 'Y'), '')
+        INTO wKey, wPrice FROM Receipt WHERE ID = pID AND ReceiptDate = pTreatDate AND Valid = 'Y';
+    END IF;
+    INSERT INTO Msg_Queue (Msg_Type, DstAddr, CallBack, Subject, Text, FileCnt, FileLoc1, Request_Time, Opt_ID, Opt_Post,
+                           Ext_Col1, Ext_Col2, Ext_Col3, text2, sender_key, k_template_code, k_next_type)
+    SELECT CASE WHEN x.Kakao = 'Y' THEN '6' WHEN x.FilePath <> '' OR LENGTH(CONVERT(x.Txt USING euckr)) > 88 THEN '3' ELSE '1' END
+         , x.DstAddr, x.SendTelNo, x.Subject, x.Txt, IF(x.FilePath = '', 0, 1), x.FilePath, NOW(), pID, '자동전송'
+         , x.MsgID, IF(pWorkingTag = 'I', 'GALRERIA', 'Receipt'), wKey, '', x.SenderKey, x.TemplateCode, '0'
+      FROM (SELECT m.MsgID, m.SendTelNo, IFNULL(k.k_subject, m.MsgSubject) Subject
+                 , REPLACE(REPLACE(REPLACE(IFNULL(k.k_text, m.Comments), '<이름>', p.Name), '<치과명>', IFNULL((SELECT ClinicName FROM Clinic LIMIT 1), '')), '<수납금>', wPrice) Txt
+                 , IF(k.k_MsgID IS NULL, IFNULL(m.FilePath, ''), '') FilePath
+                 , IF(k.k_MsgID IS NOT NULL AND IFNULL(p.KakaoSend, 'Y') = 'Y', 'Y', 'N') Kakao
+                 , IF(k.k_MsgID IS NULL, '', IFNULL((SELECT SenderKey FROM SMSSetting LIMIT 1), '')) SenderKey, IFNULL(k.k_template_code, '') TemplateCode
+                 , REPLACE(REPLACE(IF(m.Parents = 'Y', IF(p.GSmsSend = 'Y', p.GCellPhone, ''), IF(p.AutoSmsSend = 'Y', p.CellPhone, '')), '-', ''), ' ', '') DstAddr
+              FROM SMSMsgNew m
+              JOIN Patient p ON p.ID = pID
+              LEFT JOIN KMsgSetlist k ON k.k_MsgID = m.k_MsgID AND IFNULL(m.k_MsgID, '') <> ''
+             WHERE m.Valid = 'Y' AND m.SendFlag = 'Y' AND m.TermType = pWorkingTag AND m.MsgGubun = IF(pWorkingTag = 'I', '008', '009')
+               AND INSTR(IFNULL(pDupSubject, ''), CONCAT('[', m.MsgSubject, ']')) = 0
+               AND (pWorkingTag = 'R' OR EXISTS (SELECT 1 FROM GalreriaTreatDay a
+                                                   JOIN GalreriaTreatDetail b ON b.GalreriaDayId = a.GalreriaDayId AND b.Valid = 'Y'
+                                                   JOIN SMSMsgSuga c ON c.Code = b.ItemsCode AND c.Valid = 'Y' AND c.MsgID = m.MsgID
+                                                  WHERE a.ID = pID AND a.TreatDate = pTreatDate AND a.Valid = 'Y'))) x
+     WHERE IFNULL(x.DstAddr, '') <> '';
+    IF ROW_COUNT() > 0 THEN SELECT 'OK' Status, '' Msg;
+    ELSE SELECT 'ERR' Status, '문자를 전송할 번호가 없습니다.' Msg;
+    END IF;
+  END IF;
+END//
+
 DELIMITER ;

@@ -57,3 +57,47 @@ UNION ALL SELECT 'M1101', 'Setting', '설정', '11', 99
 INSERT INTO MenuInfo (FormID, FormName)
 SELECT DISTINCT CallFormID, CallFormName FROM SubMenu
  WHERE CallFormID <> 'Setting' AND NOT EXISTS (SELECT 1 FROM MenuInfo x WHERE x.FormID = SubMenu.CallFormID);
+
+-- The rights the program reads (VariableMgr.<Struct>.<Field>); the rights screen lists these and a group's grant turns them on.
+INSERT INTO AuthorTable (AuthorName, AuthorCode, AuthorType, DisSeq)
+SELECT * FROM (
+          SELECT '전자차트 메뉴' n, 'MenuAuthor.TX' c, 'F' t, 1 s
+UNION ALL SELECT '접수 메뉴', 'MenuAuthor.VISIT', 'F', 2
+UNION ALL SELECT '이미지 메뉴', 'MenuAuthor.XRAY', 'F', 3
+UNION ALL SELECT '검진 메뉴', 'MenuAuthor.EXAM', 'F', 4
+UNION ALL SELECT 'CRM 메뉴', 'MenuAuthor.CRM', 'F', 5
+UNION ALL SELECT '청구 메뉴', 'MenuAuthor.EDI', 'F', 6
+UNION ALL SELECT '통계 메뉴', 'MenuAuthor.REX', 'F', 7
+UNION ALL SELECT '설정 메뉴', 'MenuAuthor.JX', 'F', 8
+UNION ALL SELECT '예약 입력', 'AppTimeAuthor.Insert', 'A', 11
+UNION ALL SELECT '예약 수정', 'AppTimeAuthor.Update', 'A', 12
+UNION ALL SELECT '예약 삭제', 'AppTimeAuthor.Delete', 'A', 13
+UNION ALL SELECT '수납 입력', 'ReceiptAuthor.Insert', 'A', 21
+UNION ALL SELECT '수납 삭제', 'ReceiptAuthor.Delete', 'A', 22
+UNION ALL SELECT '진료기록 입력', 'TxAuthor.Insert', 'A', 31
+UNION ALL SELECT '진료기록 수정', 'TxAuthor.Update', 'A', 32
+UNION ALL SELECT '진료기록 삭제', 'TxAuthor.Delete', 'A', 33
+UNION ALL SELECT 'Audio 다운로드', 'TxAuthor.AudioDown', 'A', 34
+UNION ALL SELECT '결산장부 현금마감', 'REXAuthor.STATISTICS', 'A', 41
+UNION ALL SELECT '사용자 쿼리', 'REXAuthor.CustomerSql', 'A', 42
+UNION ALL SELECT '접속기록조회', 'SecurityAuthor.UserLog', 'A', 51
+UNION ALL SELECT '개인정보파기', 'SecurityAuthor.Delete', 'A', 52
+) a WHERE NOT EXISTS (SELECT 1 FROM AuthorTable x WHERE x.AuthorCode = a.c);
+
+-- The chart's settings (TX/J01, UserContorlCode 'T'): the chart reads 003 and 033 at start, the settings screen only updates them.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, UserContorlCode, Desc2, Desc5, AddId, AddDate) VALUES
+('TX', 'J01', '003', '주의사항', 1, 'Y', 'N', 'T', '-1', 'N', 'admin', NOW()),
+('TX', 'J01', '009', '진료기록 PC별 보기', 2, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '033', 'IIS 사용', 3, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '035', '출력 아이콘', 4, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '040', '치아상태', 5, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '042', '주의사항 팝업', 6, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '043', '의뢰 내원 보기', 7, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '044', '최근 기록 먼저', 8, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '045', '차트 위 고정', 9, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '046', '상세 보기', 10, 'N', 'N', 'T', '', '', 'admin', NOW()),
+('TX', 'J01', '047', '치료계획 보기', 11, 'N', 'N', 'T', '', '', 'admin', NOW());
+
+-- Company types of the material companies (JX/J13): the lab screens list type 1 (기공소).
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('JX', 'J13', '1', '기공소', 1, 'Y', 'Y', 'admin', NOW());

@@ -37,6 +37,15 @@ namespace iProCloud
             btnOK.Click += (s, e) =>
             {
                 if (string.IsNullOrWhiteSpace(txtComment.Text)) { txtComment.Focus(); return; }
+                // 개인정보다운로드사유(Security.ReadUserLog 2)가 읽는 기록.
+                Util.Sql.ExecuteNonQuery(@"INSERT INTO personallog (WorkTime, LoginID, PatientID, ChartID, Type, Data, IP, PcName)
+ VALUES (Now(), @iLoginID, '', '', 'DOWN', @iData, @iIP, @iPcName);", new System.Collections.Generic.List<MySql.Data.MySqlClient.MySqlParameter>
+                {
+                    new MySql.Data.MySqlClient.MySqlParameter("@iLoginID", Model.LoginInfo.UserID),
+                    new MySql.Data.MySqlClient.MySqlParameter("@iData", string.Format("{0} {1} {2}건: {3}", formID, downType, cnt, txtComment.Text)),
+                    new MySql.Data.MySqlClient.MySqlParameter("@iIP", Util.Common.getIPAddress()),
+                    new MySql.Data.MySqlClient.MySqlParameter("@iPcName", Environment.MachineName),
+                });
                 DialogResult = DialogResult.OK;
             };
             Controls.AddRange(new Control[] { lblInfo, txtComment, btnOK, btnCancel });

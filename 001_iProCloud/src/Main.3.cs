@@ -15,7 +15,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraBars.Docking2010;
 
-using iProCloud.Common.IPC;
+using iProCloud.Util.IPC;
 using iProCloud.RXPopUp;
 using iProCloud.Model;
 using iProCloud.Util;

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraGrid;
-using iProCloud.Common;
 using iProCloud.GALRERIA;
 using iProCloud.iProControl;
 using iProCloud.Interface;

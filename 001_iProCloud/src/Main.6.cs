@@ -472,7 +472,7 @@ namespace iProCloud
 
 		private void accordionControl1_ContextButtonClick(object sender, DevExpress.Utils.ContextItemClickEventArgs e)
 		{
-			using (CreateBookmark bookmark = new CreateBookmark())
+			using (JX.CreateBookmark bookmark = new JX.CreateBookmark())
 			{
 				bookmark.TreatDoctor = LoginInfo.UserID;
 				bookmark.ShowUseYN = false;

@@ -295,6 +295,12 @@ namespace iProCloud.CRM
         public CreateCustomerOpinionPopUp(string[] p_ids) : base(p_ids) { mVoc = true; }
         public CreateCustomerOpinionPopUp(string[] p_seqs, bool p_resultOnly) : base(p_seqs, p_resultOnly) { mVoc = true; }
 
+        /// <summary>새 신문고를 쓸 때: 창이 뜨면 내용 칸에 커서를 둔다.</summary>
+        public void customerFocusUpd()
+        {
+            happyCallFocusUpd();
+        }
+
         /// <summary>화면을 열지 않고 신문고 한 건을 지운다.</summary>
         public void mfnCustomerDel(string p_seq)
         {

@@ -214,7 +214,15 @@ SELECT m.M ReceiptDate
             return Sql.ExecuteDataSet(sql, param);
         }
 
-        // The screen of this route (ReadStatisticsReceiptOUT) is not in the source.
-        private DataSet getStatisticsReceiptOUT(List<MySqlParameter> param) { throw new NotImplementedException(); }
+        //지출통계: summary, other expense per subject (largest first).
+        private DataSet getStatisticsReceiptOUT(List<MySqlParameter> param)
+        {
+            SetPeriod(param, param.Find(p => p.ParameterName == "@iDateFROM").Value.ToString(), param.Find(p => p.ParameterName == "@iDateTO").Value.ToString());
+            return Sql.ExecuteDataSet(SummarySql() + @";
+SELECT EtcSubject, IFNULL((SELECT SubjectName FROM EtcSubjectCode WHERE SubjectCode = e.EtcSubject), '') EtcReceiptGubun
+     , SUM(CashPrice) CashPrice, SUM(CardPrice) CardPrice, SUM(OnlinePrice) OnlinePrice, SUM(CashPrice + CardPrice + OnlinePrice) TOTReceiptPrice
+  FROM EtcReceipt e WHERE Valid = 'Y' AND InOutGubun = 'O' AND EtcDate BETWEEN @wDateF AND @wDateT
+ GROUP BY EtcSubject ORDER BY TOTReceiptPrice DESC;", param);
+        }
     }
 }

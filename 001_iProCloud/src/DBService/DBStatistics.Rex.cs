@@ -62,7 +62,7 @@ SELECT ID, TreatDate, DoctorId, 0, 0, 0, 0, CashPrice, CardPrice, OnlinePrice
 
             ["ReadRexTreatReceiptPeriod"] = "SELECT DATE_FORMAT(TreatDate, '%Y-%m-%d') `진료일`, COUNT(DISTINCT ID) `환자수`, " + TreatReceiptCols + " FROM (" + TreatReceiptFacts + ") x GROUP BY TreatDate ORDER BY TreatDate",
 
-            ["ReadRexTreatReceiptDoctor"] = "SELECT " + DocName("DoctorID") + " `의사`, COUNT(DISTINCT ID, TreatDate) `내원일수`, " + TreatReceiptCols + " FROM (" + TreatReceiptFacts + ") x GROUP BY DoctorID ORDER BY 1",
+            ["ReadRexTreatReceiptDoctor"] = "SELECT " + DocName("x.DoctorID") + " `의사`, COUNT(DISTINCT x.ID, x.TreatDate) `내원일수`, " + TreatReceiptCols + " FROM (" + TreatReceiptFacts + ") x GROUP BY x.DoctorID ORDER BY 1",
 
             ["ReadRexReceiptPatient"] = @"
 SELECT p.ChartID `차트번호`, p.Name `이름`, COUNT(*) `수납횟수`, SUM(r.CashPrice) `현금`, SUM(r.CardPrice) `카드`, SUM(r.OnlinePrice) `온라인`

@@ -423,7 +423,7 @@ namespace iProCloud.GALRERIA
                 backgroundWorker.WorkerSupportsCancellation = true;
             }
 
-            this.wating = new iProCloud.View.Wating();
+            this.wating = new Wating();
             wating.WatingCaption = "대분류 복사중입니다.";
             wating.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             backgroundWorker.RunWorkerAsync();

@@ -274,7 +274,7 @@ namespace iProCloud.JX
 
         private void btnCreatePI_Click(object sender, EventArgs e)
         {
-            using (iProCloud.TXPopUp.CreateTxPI vTxPI = new iProCloud.TXPopUp.CreateTxPI())
+            using (iProCloud.TX.TXPopUp.CreateTxPI vTxPI = new iProCloud.TX.TXPopUp.CreateTxPI())
             {
                 vTxPI.TreatDoctor = iProCloud.Model.LoginInfo.Gubun == 0 ? iProCloud.Model.LoginInfo.UserID : iProCloud.Model.LoginInfo.DefaultID;
                 vTxPI.StartPosition = FormStartPosition.CenterParent;
@@ -284,7 +284,7 @@ namespace iProCloud.JX
 
         private void btnMedicalAlert_Click(object sender, EventArgs e)
         {
-            using (iProCloud.TXPopUp.CreateMedicalAlertSetting vMedicalAlert = new iProCloud.TXPopUp.CreateMedicalAlertSetting())
+            using (iProCloud.TX.TXPopUp.CreateMedicalAlertSetting vMedicalAlert = new iProCloud.TX.TXPopUp.CreateMedicalAlertSetting())
             {
                 vMedicalAlert.StartPosition = FormStartPosition.CenterParent;
                 vMedicalAlert.ShowDialog();
@@ -312,7 +312,7 @@ namespace iProCloud.JX
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            using (iProCloud.TXPopUp.CreateTxNext vNext = new iProCloud.TXPopUp.CreateTxNext())
+            using (iProCloud.TX.TXPopUp.CreateTxNext vNext = new iProCloud.TX.TXPopUp.CreateTxNext())
             {
                 vNext.StartPosition = FormStartPosition.CenterParent;
                 vNext.TreatDoctor = iProCloud.Model.LoginInfo.Gubun == 0 ? iProCloud.Model.LoginInfo.UserID : iProCloud.Model.LoginInfo.DefaultID;
@@ -355,7 +355,7 @@ namespace iProCloud.JX
             // Renaming either caption changes which mode it opens.
             if (((DevExpress.XtraEditors.SimpleButton)sender).Text.EndsWith("2"))
             {
-                using (iProCloud.Material.CreateMaterialCompany vCompany = new iProCloud.Material.CreateMaterialCompany())
+                using (iProCloud.JX.CreateMaterialCompany vCompany = new iProCloud.JX.CreateMaterialCompany())
                 {
                     vCompany.StartPosition = FormStartPosition.CenterParent;
                     vCompany.AddCraft = true;
@@ -364,7 +364,7 @@ namespace iProCloud.JX
             }
             else
             {
-                using (iProCloud.Material.CreateMaterialCompany vCompany = new iProCloud.Material.CreateMaterialCompany())
+                using (iProCloud.JX.CreateMaterialCompany vCompany = new iProCloud.JX.CreateMaterialCompany())
                 {
                     vCompany.StartPosition = FormStartPosition.CenterParent;
                     vCompany.ShowDialog();

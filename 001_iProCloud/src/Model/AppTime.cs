@@ -156,7 +156,7 @@ namespace iProCloud.Model
         /// by date (or date range), optional patient and optional Valid = 'Y'; any other p_seq
         /// loads that single Seq and ignores every other filter.
         /// </summary>
-        public void GetDate(String p_date, String p_seq = "0", String p_todate = "", String p_pid = "", Boolean p_all = true)
+        public void GetDate(String p_date, String p_seq = "0", String p_todate = "", String p_pid = "", Boolean p_all = true, Boolean isKeyValue = false)
         {
             DateTime temp;
             // An unparsable date falls back to today; the "-" removal only yields yyyyMMdd when
@@ -197,7 +197,7 @@ namespace iProCloud.Model
             {
                 // The whole WHERE clause is rebuilt here, dropping the date, patient and Valid
                 // filters.
-                sql = "SELECT * FROM Apptime WHERE Seq = @p_seq";
+                sql = "SELECT * FROM Apptime WHERE " + (isKeyValue ? "KeyValue" : "Seq") + " = @p_seq";
                 param.Add(new MySqlParameter("@p_seq", p_seq));
             }
 

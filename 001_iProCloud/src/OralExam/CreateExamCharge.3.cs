@@ -17,8 +17,6 @@ using Newtonsoft.Json;
 using iProCloud.Model;
 using iProCloud.OralExam.Report;
 using static iProCloud.Main.frmWait;
-using Utils = iProCloud.Util.Common.Utils;
-using iProCloud.Util.Common;
 using ItemProperty = velbeVex.ItemProperty;
 
 namespace iProCloud.OralExam

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using iProCloud.Common;
 using iProCloud.iProControl;
 using DevExpress.XtraEditors;
 using iProCloud.DBService;

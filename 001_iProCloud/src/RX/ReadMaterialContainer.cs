@@ -78,7 +78,7 @@ namespace iProCloud.RX
             switch (TabCrl.SelectedTabPage.Text)
             {
                 case "재료사관리":
-                    mfnBindForm("iProCloud.RX.CreateMaterialCompany");
+                    mfnBindForm("iProCloud.JX.CreateMaterialCompany");
                     break;
                 case "재료관리":
                     mfnBindForm("iProCloud.RX.CreateMaterial");

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace iProCloud.Report
 {
-    public class PrintTreatReceipt : DevExpress.XtraReports.UI.XtraReport
+    public partial class PrintTreatReceipt : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
         /// Cell weights in every xrTableClause row total 3, so the columns line up.

@@ -221,6 +221,14 @@ namespace iProCloud.Util
             }
 
         }
+
+        /// <summary>요일 (일요일이 0, DayOfWeek 순서).</summary>
+        public enum GetWeekOfDay { 일, 월, 화, 수, 목, 금, 토 }
+
+        public static int getWeekOfDay(DateTime p_dt)
+        {
+            return (int)p_dt.DayOfWeek;
+        }
         #endregion
 
         #region 주 시작일 반환기능

@@ -30,5 +30,14 @@ namespace iProCloud.Util
             if ((c >= '\uAC00' && c <= '\uD7A3') || (c >= '\u3131' && c <= '\u318E') || (c >= '\u1100' && c <= '\u11FF'))
                 e.Handled = true;
         }
+
+        /// <summary>Ctrl+Enter: 포커스 받은 입력칸의 글에 줄바꿈을 붙여 돌려준다. 다른 키는 "".</summary>
+        public static string InputNewLine(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter || !e.Control) return "";
+            Control c = Form.ActiveForm;
+            while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl;
+            return c == null ? "" : c.Text + System.Environment.NewLine;
+        }
     }
 }

@@ -20,6 +20,7 @@ using iProCloud.LX;
 using iProCloud.TX;
 using iProCloud.TX.DTTimer;
 using iProCloud.TXPopUp;
+using iProCloud.TX.TXPopUp;
 using welroRen;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;

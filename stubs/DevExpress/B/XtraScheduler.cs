@@ -202,17 +202,22 @@ namespace DevExpress.XtraScheduler
             set
             {
                 dataSource = value;
-                Items.Clear();
-                var list = value == null ? null : ListBindingHelper.GetList(value, DataMember) as IList;
-                if (list != null)
-                    foreach (var row in list)
-                    {
-                        var r = new Resource(AppointmentStorage.Get(row, Mappings.Id), Convert.ToString(AppointmentStorage.Get(row, Mappings.Caption))) { RowHandle = Items.Count };
-                        foreach (var m in CustomFieldMappings) r.CustomFields[m.Name] = AppointmentStorage.Get(row, m.Member);
-                        Items.Add(r);
-                    }
-                ChangedEvent?.Invoke(this, EventArgs.Empty);
+                if (value is IBindingList bl) bl.ListChanged += (s, e) => { if (dataSource == bl) Reload(); };
+                Reload();
             }
+        }
+        void Reload()
+        {
+            Items.Clear();
+            var list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList;
+            if (list != null)
+                foreach (var row in list)
+                {
+                    var r = new Resource(AppointmentStorage.Get(row, Mappings.Id), Convert.ToString(AppointmentStorage.Get(row, Mappings.Caption))) { RowHandle = Items.Count };
+                    foreach (var m in CustomFieldMappings) r.CustomFields[m.Name] = AppointmentStorage.Get(row, m.Member);
+                    Items.Add(r);
+                }
+            ChangedEvent?.Invoke(this, EventArgs.Empty);
         }
         public void Add(Resource r) { Items.Add(r); ChangedEvent?.Invoke(this, EventArgs.Empty); }
         public void Clear() { Items.Clear(); ChangedEvent?.Invoke(this, EventArgs.Empty); }
@@ -224,6 +229,7 @@ namespace DevExpress.XtraScheduler
         public SchedulerDataStorage(IContainer container) { container?.Add(this); }
         public AppointmentStorage Appointments { get; } = new AppointmentStorage();
         public ResourceStorage Resources { get; } = new ResourceStorage();
+        public event PersistentObjectCancelEventHandler AppointmentDeleting, AppointmentChanging;
         public void RefreshData() => Appointments.Load();
         public void BeginUpdate() { }
         public void EndUpdate() { }
@@ -377,7 +383,12 @@ namespace DevExpress.XtraScheduler
         public object ActivePrintStyle { get; set; }
         public DevExpress.XtraBars.BarManager MenuManager { get; set; }
 
-        public event CustomDrawObjectEventHandler CustomDrawAppointment, CustomDrawAppointmentBackground, CustomDrawTimeCell, CustomDrawResourceHeader, CustomDrawDayHeader, CustomDrawDayViewTimeRuler;
+        public event CustomDrawObjectEventHandler CustomDrawAppointment, CustomDrawAppointmentBackground, CustomDrawTimeCell, CustomDrawResourceHeader, CustomDrawDayHeader, CustomDrawDayViewTimeRuler, CustomDrawDayViewAllDayArea;
+        public event EventHandler<InplaceEditorEventArgs> InplaceEditorShowing;
+        public event EventHandler<CustomizeAppointmentFlyoutEventArgs> CustomizeAppointmentFlyout;
+        public event EventHandler<CustomDrawAppointmentFlyoutSubjectEventArgs> CustomDrawAppointmentFlyoutSubject;
+        public event EventHandler<CustomizeDateNavigationBarCaptionEventArgs> CustomizeDateNavigationBarCaption;
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public event AppointmentImagesEventHandler InitAppointmentImages;
         public event AppointmentDisplayTextEventHandler InitAppointmentDisplayText;
         public event AppointmentViewInfoCustomizingEventHandler AppointmentViewInfoCustomizing;
@@ -642,7 +653,7 @@ namespace DevExpress.XtraScheduler
     {
         SchedulerControl scheduler;
         public DateNavigator() { DateSelected += (s, e) => { if (scheduler != null) { scheduler.Start = e.Start; scheduler.Invalidate(); } }; }
-        public event EventHandler TodayClick;
+        public event EventHandler TodayClick, EditDateModified;
         public SchedulerControl SchedulerControl { get => scheduler; set => scheduler = value; }
         public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
         public void BeginInit() { }

@@ -17,6 +17,8 @@ namespace iProCloud.CRM.CRMSetting
     public class CreateCrmPoint : DevExpress.XtraEditors.XtraForm
     {
         DBCRMSetting _dbCRM = new DBCRMSetting();
+        /// <summary>무엇이든 저장했으면 OK.</summary>
+        public DialogResult mDialogResult = DialogResult.Cancel;
         DevExpress.XtraGrid.GridControl grdGrade = new DevExpress.XtraGrid.GridControl();
         DevExpress.XtraGrid.Views.Grid.GridView grdGradeView = new DevExpress.XtraGrid.Views.Grid.GridView();
         DevExpress.XtraEditors.TextEdit txtGrade = new DevExpress.XtraEditors.TextEdit();
@@ -89,6 +91,7 @@ namespace iProCloud.CRM.CRMSetting
             int result = _dbCRM.ExecuteNonQuery(this.Name, tag, new List<MySqlParameter> {
                 new MySqlParameter("@iCrmCode", row == null ? "" : row["CrmCode"].ToString()), new MySqlParameter("@iCrmGrade", txtGrade.Text.Trim()),
                 new MySqlParameter("@iPoint", Convert.ToInt32(spnPoint.Value)), new MySqlParameter("@iUserID", LoginInfo.UserID) });
+            if (result > 0) mDialogResult = DialogResult.OK;
             iProMessageBox.Show(result > 0 ? (tag == "A" ? VariableMgr.Message.MESSAGE_INSERT : tag == "U" ? VariableMgr.Message.MESSAGE_UPDATE : VariableMgr.Message.MESSAGE_DELETE) : VariableMgr.Message.MESSAGE_ERRSVAE);
             mfnOpen();
         }
@@ -99,6 +102,7 @@ namespace iProCloud.CRM.CRMSetting
             int result = _dbCRM.ExecuteNonQuery(this.Name, "AP", new List<MySqlParameter> {
                 new MySqlParameter("@iPerPoint", spnPerPoint.Value), new MySqlParameter("@iMoneyPoint", spnMoneyPoint.Value),
                 new MySqlParameter("@iPerMoneyPoint", spnPerMoneyPoint.Value), new MySqlParameter("@iUserID", LoginInfo.UserID) });
+            if (result > 0) mDialogResult = DialogResult.OK;
             iProMessageBox.Show(result > 0 ? VariableMgr.Message.MESSAGE_SAVE : VariableMgr.Message.MESSAGE_ERRSVAE);
         }
     }

@@ -64,7 +64,7 @@ namespace iProCloud.RX.RXApi
         public ApiConnection()
         {
             mdc = new DUCrypto();
-            Sql.ZenrorelConnectionString = VariableMgr.ZenrorelConnectionString;
+            iProCloudAPI.Util.Sql.ZenrorelConnectionString = VariableMgr.ZenrorelConnectionString;
             mConn = string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password={3};",
                     mdc.Decrypt(DUCrypto.DESKEY), mdc.Decrypt("H0DsitXCgyhEILluSzaPTZ=="), mdc.Decrypt(DUCrypto.DESKEY).Split(' ')[0], mdc.Decrypt(DUCrypto.DESKEY).Split(' ')[1]);
             GetAppCancelNote();

@@ -20,6 +20,8 @@ namespace iProCloud.RX.RXSetting
     {
         DBRXSetting _dbRXSetting = new DBRXSetting();
         readonly string mKind;
+        /// <summary>무엇이든 바꾸었으면 OK (설정 창이 닫힐 때 화면을 다시 읽는다).</summary>
+        public DialogResult mDialogResult = DialogResult.Cancel;
 
         public CreateCrmGubun() : this("A03", "고객구분")
         {
@@ -88,13 +90,14 @@ namespace iProCloud.RX.RXSetting
             for (int i = 0; i < dt.Rows.Count; i++)
                 param.Add(new MySqlParameter[] { new MySqlParameter("@iSeq", i + 1), new MySqlParameter("@iKind", mKind),
                     new MySqlParameter("@iCode", dt.Rows[i]["Code"].ToString()), new MySqlParameter("@iUserID", LoginInfo.UserID) });
-            _dbRXSetting.ExecuteNonQuery("RXSetting", "S", param);
+            if (_dbRXSetting.ExecuteNonQuery("RXSetting", "S", param) > 0) mDialogResult = DialogResult.OK;
         }
 
         void mfnResult(int result, string message)
         {
             if (result > 0)
             {
+                mDialogResult = DialogResult.OK;
                 iProMessageBox.Show(message);
                 mfnOpen();
             }

@@ -20,6 +20,8 @@ namespace iProCloud.RX.RXSetting
     {
         static readonly string[] Kinds = { "", "A02", "A23", "A31", "A32", "A33" };
         DBRXSetting _dbRX = new DBRXSetting();
+        /// <summary>무엇이든 저장했으면 OK.</summary>
+        public DialogResult mDialogResult = DialogResult.Cancel;
         DataSet mData;
         DevExpress.XtraEditors.ComboBoxEdit cboKind = new DevExpress.XtraEditors.ComboBoxEdit();
         DevExpress.XtraGrid.GridControl grdType = new DevExpress.XtraGrid.GridControl();
@@ -116,6 +118,7 @@ namespace iProCloud.RX.RXSetting
                 new MySqlParameter("@iCodeName", txtName.Text.Trim()), new MySqlParameter("@iDesc", txtDesc.Text.Trim()),
                 new MySqlParameter("@iColor", clrColor.Color.IsEmpty ? "" : clrColor.Color.ToArgb().ToString()),
                 new MySqlParameter("@iUserID", LoginInfo.UserID) });
+            if (result > 0) mDialogResult = DialogResult.OK;
             iProMessageBox.Show(result > 0 ? (action == 0 ? VariableMgr.Message.MESSAGE_INSERT : action == 1 ? VariableMgr.Message.MESSAGE_UPDATE : VariableMgr.Message.MESSAGE_DELETE) : VariableMgr.Message.MESSAGE_ERRSVAE);
             int kind = Kind;
             mfnOpen();
@@ -135,7 +138,7 @@ namespace iProCloud.RX.RXSetting
             for (int i = 0; i < dt.Rows.Count; i++)
                 list.Add(new MySqlParameter[] { new MySqlParameter("@iSeq", i + 1), new MySqlParameter("@iCode", dt.Rows[i]["Code"].ToString()),
                     new MySqlParameter("@iKind", Kinds[Kind]), new MySqlParameter("@iUserID", LoginInfo.UserID) });
-            _dbRX.ExecuteNonQuery(this.Name, Kind == 0 ? "S1" : "S2", list);
+            if (_dbRX.ExecuteNonQuery(this.Name, Kind == 0 ? "S1" : "S2", list) > 0) mDialogResult = DialogResult.OK;
         }
     }
 }

@@ -26,6 +26,8 @@ namespace iProCloud.Util.RXCommon
         public RXDataTables mRXDataTables;
         public PatientInfo mSelectPatient = new PatientInfo();
         public bool mIsSelectedPatient = false;
+        /// <summary>Set by Main while it hands the screen a new patient, so the screen skips its own reloads meanwhile.</summary>
+        public bool isPaitnetChanging = false;
         /// <summary>Set while the book itself selects the patient in the main window, so it does not reload on that echo.</summary>
         public bool mNoSelectFlag = false;
         public List<UserHoliday> mUserHolidays = new List<UserHoliday>();

@@ -885,7 +885,7 @@ namespace iProCloud.iProControl.ComControl
             this.tsmDel = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolMenu = new System.Windows.Forms.ToolStrip();
-            this.barUseRich = new global::iProCloud.Class.iProControl.ToolStripCheckbox();
+            this.barUseRich = new global::iProCloud.iProControl.ComControl.ToolStripCheckbox();
             this.barFont = new System.Windows.Forms.ToolStripButton();
             this.barBigger = new System.Windows.Forms.ToolStripButton();
             this.barLower = new System.Windows.Forms.ToolStripButton();

@@ -129,6 +129,26 @@ namespace iProCloud.iProControl.CrmControl
         }
 
         /// <summary>
+        /// Same pattern, filling the introducer receipt column (T08) from GetT08.
+        /// </summary>
+        private void BackgroundWorker_T08_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            System.Data.DataTable m_dt = e.Result as System.Data.DataTable;
+            if (m_dt != null && m_dt.Columns.Contains("T08InterReceiptPrice"))
+            {
+                System.Collections.Generic.Dictionary<string, System.Data.DataRow> dt = new System.Collections.Generic.Dictionary<string, System.Data.DataRow>();
+                foreach (System.Data.DataRow dr in m_dt.Rows) dt[dr["ID"].ToString()] = dr;
+                foreach (System.Data.DataRow dr in this.mBindingSearchData.Rows)
+                {
+                    if (!this.sQueryTime.CompareTo(System.DateTime.Parse(dr["QueryTime"].ToString())).Equals(0)) continue;
+                    if (dt.ContainsKey(dr["ID"].ToString())) dr["T08InterReceiptPrice"] = dt[dr["ID"].ToString()]["T08InterReceiptPrice"].ToString();
+                }
+            }
+            this.prgT08.Visible = false;
+            SearchButtonEnable();
+        }
+
+        /// <summary>
         /// Same pattern, filling the insurance category column.
         /// </summary>
         private void BackgroundWorker_InsInfo_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

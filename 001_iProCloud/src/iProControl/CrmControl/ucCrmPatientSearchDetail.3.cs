@@ -297,7 +297,7 @@ namespace iProCloud.iProControl.CrmControl
             iParam[3].Value = code;
             iParam[4].Value = chk00AllPatient.EditValue;
             // The built statement text is shown only when chkExecPopup is checked.
-            if (chkExecPopup.Checked) iProMessageBox.Show(GetExecText(iParam, "Exec str_SMSTotalMisu"));
+            if (chkExecPopup.Checked) iProMessageBox.Show(GetExecText(iParam, "Exec str_SMSTotalMisu", false));
             return null;
         }
         #endregion

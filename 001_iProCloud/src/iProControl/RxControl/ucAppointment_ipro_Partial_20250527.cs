@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using iProCloud.Common;
 using iProCloud.Interface;
 using iProCloud.Model;
 using iProCloud.Util;

@@ -8,7 +8,7 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using iProCloud.Common;
+using iProCloud.Util;
 using welroRen.Class;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;

@@ -31,7 +31,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;
-using iProCloud.Common;
 using RestSharp;
 using System.Drawing.Printing;
 using MySQL.XDevAPI.Relational;

@@ -19,7 +19,6 @@ using AxLGUBASEOPENAPILib;
 
 
 using iProCloud.Model;
-using iProCloud.Common;
 using iProCloud.Util;
 using iProCloud.DBService;
 

@@ -14,7 +14,6 @@ using RXCommon = iProCloud.Util.RXCommon.RXCommon;
 using RXComponent = iProCloud.Util.RXCommon.RXComponent;
 using RXText = iProCloud.RX.RXText;
 using RXUtil = iProCloud.RX.RXUtil;
-using RXU2 = iProCloud.Util.RXU2;
 using String = System.String;
 namespace iProCloud.iProControl.TxControl
 {

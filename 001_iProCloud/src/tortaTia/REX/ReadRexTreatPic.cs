@@ -394,7 +394,7 @@ namespace iProCloud.REX
                     {
                         using (TX.CreatePic createPic = new TX.CreatePic())
                         {
-                            string annoFname = tortaTia.Util.CloudMgr.DownloadAnnoFile(gridView1.GetFocusedRowCellValue("C88").ToString(), gridView1.GetFocusedRowCellValue("C94").ToString());
+                            string annoFname = iProCloud.Util.CloudMgr.DownloadAnnoFile(gridView1.GetFocusedRowCellValue("C88").ToString(), gridView1.GetFocusedRowCellValue("C94").ToString());
                             createPic.PatientInfo = pPatientInfo;
 
                             // If this doctor has a default-setting row marked "Y" for the form

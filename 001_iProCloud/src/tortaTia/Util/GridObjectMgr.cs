@@ -642,6 +642,9 @@ namespace iProCloud.Util
 
 
         #region Layout            
+        /// <summary>이 PC에만 적용하는 Layout 저장</summary>
+        public static int saveLayout(string formName, object objGrid) => saveLayout(formName, objGrid, false);
+
         /// <summary>
         /// Layout(grid columns, treeview expand, treelist expand, scheduler layout 등) 저장하기
         /// </summary>
