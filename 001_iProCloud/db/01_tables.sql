@@ -1146,7 +1146,13 @@ CREATE TABLE IF NOT EXISTS `Clinic` (
   `NetworkFlag` VARCHAR(20),
   `OnlyTxYN` VARCHAR(10),
   `UseSocket` VARCHAR(100),
-  `Version` VARCHAR(100)
+  `Version` VARCHAR(100),
+  `SystemVersion` VARCHAR(50),
+  `DLC` VARCHAR(10),
+  `DLCNo` VARCHAR(50),
+  `UseViewerExec` VARCHAR(10),
+  `UseKeepPassWd` VARCHAR(10),
+  `DownCommentYN` VARCHAR(10)
 );
 
 CREATE TABLE IF NOT EXISTS `ColumnChoice` (

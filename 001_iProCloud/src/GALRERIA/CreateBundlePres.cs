@@ -23,6 +23,11 @@ namespace iProCloud.GALRERIA
         private readonly DBINXSetting _dbSetting = new DBINXSetting();
         private DataTable mdtBundle;
         private DataTable mdtItem;
+        private bool mbolSaved;
+
+        /// <summary>처음 보일 진료의와 묶음 (묶음 버튼에서 열 때)</summary>
+        public string SelectDoctor { get; set; }
+        public int SelectGroupID { get; set; } = -1;
 
         public CreateBundlePres()
         {
@@ -46,8 +51,16 @@ namespace iProCloud.GALRERIA
             repMediPayDiv.ValueMember = "Code";
             repMediPayDiv.DisplayMember = "CodeName";
             cboDoctor.DTComboBind(ds.Tables[1], "Code", "CodeName");
-            cboDoctor.DTSetComboCode("Default");
+            cboDoctor.DTSetComboCode(string.IsNullOrEmpty(SelectDoctor) ? "Default" : SelectDoctor);
             mfnOpenBundle();
+            for (int i = 0; i < grdBundleView.RowCount; i++)
+                if (Convert.ToInt32(grdBundleView.GetRowCellValue(i, "GroupID")) == SelectGroupID) grdBundleView.FocusedRowHandle = i;
+        }
+
+        private void CreateBundlePres_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // 묶음 버튼에서 연 경우, 저장했으면 버튼을 다시 그리도록 OK를 돌려준다.
+            if (mbolSaved) this.DialogResult = DialogResult.OK;
         }
 
         private void cboDoctor_DTComboSelectedValue(object sender, ucCombo.ComboBoxEventArgs e)
@@ -180,6 +193,7 @@ namespace iProCloud.GALRERIA
                     });
                 _dbSetting.ExecuteNonQuery(PageID, "PU", arr);
             }
+            mbolSaved = true;
             mfnOpenBundle();
         }
 
@@ -280,6 +294,7 @@ namespace iProCloud.GALRERIA
             this.Name = "CreateBundlePres";
             this.Text = "처방전 묶음";
             this.Load += new EventHandler(this.CreateBundlePres_Load);
+            this.FormClosing += new FormClosingEventHandler(this.CreateBundlePres_FormClosing);
             this.ResumeLayout(false);
         }
     }

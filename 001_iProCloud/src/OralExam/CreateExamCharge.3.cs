@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json;
 using iProCloud.Model;
 using iProCloud.OralExam.Report;
-using static iProCloud.Main.frmWait;
 using ItemProperty = velbeVex.ItemProperty;
 
 namespace iProCloud.OralExam

@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static iProCloud.Lib.Helper.ConvJs;
 
 #endregion
 

@@ -178,13 +178,13 @@ public partial class CreateSetApp
             // pnlGrid
             // 
             this.pnlGrid.Name = "pnlGrid";
-            this.pnlGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlGrid.Dock = DevExpress.XtraBars.Docking.DockingStyle.Fill;
             this.pnlGrid.Controls.AddRange(new System.Windows.Forms.Control[] { this.dockPanel1, this.dnlCallNote, this.dnlPatientNote, this.dnlNext, this.dnlRecall, this.dnlAppTimeHistory, this.dnlAppTime });
             // 
             // dnlAppTime
             // 
             this.dnlAppTime.Name = "dnlAppTime";
-            this.dnlAppTime.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dnlAppTime.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dnlAppTime.Text = "▷ 예약현황";
             this.dnlAppTime.Height = 118;
             this.dnlAppTime.Controls.AddRange(new System.Windows.Forms.Control[] { this.dockPanel1_Container });
@@ -198,7 +198,7 @@ public partial class CreateSetApp
             // dnlAppTimeHistory
             // 
             this.dnlAppTimeHistory.Name = "dnlAppTimeHistory";
-            this.dnlAppTimeHistory.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dnlAppTimeHistory.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dnlAppTimeHistory.Text = "▷ 현재예약변경이력";
             this.dnlAppTimeHistory.Height = 118;
             this.dnlAppTimeHistory.Controls.AddRange(new System.Windows.Forms.Control[] { this.dockPanel2_Container });
@@ -212,7 +212,7 @@ public partial class CreateSetApp
             // dnlRecall
             // 
             this.dnlRecall.Name = "dnlRecall";
-            this.dnlRecall.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dnlRecall.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dnlRecall.Text = "▷ 리콜";
             this.dnlRecall.Height = 118;
             this.dnlRecall.Controls.AddRange(new System.Windows.Forms.Control[] { this.dockPanel3_Container });
@@ -227,7 +227,7 @@ public partial class CreateSetApp
             // dnlNext
             // 
             this.dnlNext.Name = "dnlNext";
-            this.dnlNext.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dnlNext.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dnlNext.Text = "▷ NEXT";
             this.dnlNext.Height = 118;
             this.dnlNext.Controls.AddRange(new System.Windows.Forms.Control[] { this.dockPanel4_Container });
@@ -241,7 +241,7 @@ public partial class CreateSetApp
             // dnlPatientNote
             // 
             this.dnlPatientNote.Name = "dnlPatientNote";
-            this.dnlPatientNote.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dnlPatientNote.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dnlPatientNote.Text = "▷ 환자 메모";
             this.dnlPatientNote.Height = 118;
             this.dnlPatientNote.Controls.AddRange(new System.Windows.Forms.Control[] { this.dockPanel5_Container });
@@ -255,7 +255,7 @@ public partial class CreateSetApp
             // dnlCallNote
             // 
             this.dnlCallNote.Name = "dnlCallNote";
-            this.dnlCallNote.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dnlCallNote.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dnlCallNote.Text = "▷ 통화 메모";
             this.dnlCallNote.Height = 118;
             this.dnlCallNote.Controls.AddRange(new System.Windows.Forms.Control[] { this.dockPanel7_Container });
@@ -1094,7 +1094,7 @@ public partial class CreateSetApp
             // dockPanel1
             // 
             this.dockPanel1.Name = "dockPanel1";
-            this.dockPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.dockPanel1.Dock = DevExpress.XtraBars.Docking.DockingStyle.Bottom;
             this.dockPanel1.Visible = false;
             // 
             // btnTeethInput

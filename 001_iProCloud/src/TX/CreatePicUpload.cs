@@ -6,6 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using iProCloud.DBService;
+using iProCloud.Model;
 using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using welroRen;

@@ -62,6 +62,7 @@ namespace DevExpress.XtraBars.Docking
         public new void Show() => Visibility = DockVisibility.Visible;
         public new void Hide() => Visibility = DockVisibility.Hidden;
         public void Close() => Hide();
+        public event EventHandler<DevExpress.XtraBars.Docking2010.ButtonEventArgs> CustomButtonClick;
     }
 
     public class DockManager : Component, ISupportInitialize

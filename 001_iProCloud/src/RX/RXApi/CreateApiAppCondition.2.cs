@@ -1,3 +1,4 @@
+using iProCloud.Class;
 using System;
 using System.Data;
 using System.Drawing;

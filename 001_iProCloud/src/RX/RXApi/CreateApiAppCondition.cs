@@ -1,5 +1,6 @@
 using iProCloud.iProControl.ComControl;
 using iProCloud.Model;
+using iProCloud.Class;
 using iProCloud.Util;
 using iProCloudAPI;
 using iProCloudAPI.Models;

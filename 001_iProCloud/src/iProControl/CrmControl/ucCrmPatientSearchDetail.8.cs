@@ -10,7 +10,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Media;
 using String = System.String;
 using Color = System.Drawing.Color;
 

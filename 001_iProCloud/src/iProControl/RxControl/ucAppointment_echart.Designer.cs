@@ -468,6 +468,7 @@ namespace iProCloud.iProControl.RxControl
             this.rdoPrintAll.Location = new System.Drawing.Point(44, 10);
             this.rdoPrintAll.Size = new System.Drawing.Size(50, 22);
             this.rdoPrintAll.Text = "전체";
+            this.rdoPrintAll.Checked = true;
             // 
             // rdoPrintDoctor
             // 
@@ -495,6 +496,7 @@ namespace iProCloud.iProControl.RxControl
             this.rdoLandscapeTrue.Location = new System.Drawing.Point(44, 10);
             this.rdoLandscapeTrue.Size = new System.Drawing.Size(50, 22);
             this.rdoLandscapeTrue.Text = "가로";
+            this.rdoLandscapeTrue.Checked = true;
             // 
             // plnPrintOption2
             // 
@@ -523,6 +525,7 @@ namespace iProCloud.iProControl.RxControl
             this.rdoPrintOpitionSimple.Location = new System.Drawing.Point(2, 10);
             this.rdoPrintOpitionSimple.Size = new System.Drawing.Size(50, 22);
             this.rdoPrintOpitionSimple.Text = "간단";
+            this.rdoPrintOpitionSimple.Checked = true;
             // 
             // rdoPrintOpitionDetail
             // 

@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
-using System.Windows.Interop;
 using iProCloud.Interface;
 namespace iProCloud.iProControl.RxControl
 {

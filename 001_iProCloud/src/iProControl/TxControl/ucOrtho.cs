@@ -248,6 +248,13 @@ SELECT A.TXKey, A.TXName, a.GroupID FROM TxTreeTreat a, TxTreeCode b
             }
         }
 
+        public void ClearFind()
+        {
+            foreach (Control con in layoutControl1.Controls)
+                if (con is GALRERIA_ButtonGroup) ((GALRERIA_ButtonGroup)con).findButtonIndex = -999;
+            layoutControl1.Refresh();
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == Keys.F8)
