@@ -519,7 +519,7 @@ namespace iProCloud.JX
 
         private void btnCreateXray_Click(object sender, EventArgs e)
         {
-            using (iProCloud.XLink.CreateXRaySetting vForm = new iProCloud.XLink.CreateXRaySetting())
+            using (iProCloud.JX.CreateXRaySetting vForm = new iProCloud.JX.CreateXRaySetting())
             {
                 vForm.StartPosition = FormStartPosition.CenterParent;
                 // X-ray settings are pushed to the main form only when the dialog returns OK,
@@ -540,7 +540,7 @@ namespace iProCloud.JX
 
         private void btnVisitApp_Click(object sender, EventArgs e)
         {
-            using (iProCloud.Kiosk.CreateVisitAppSetting vForm = new iProCloud.Kiosk.CreateVisitAppSetting())
+            using (iProCloud.JX.CreateVisitAppSetting vForm = new iProCloud.JX.CreateVisitAppSetting())
             {
                 vForm.StartPosition = FormStartPosition.CenterParent;
                 vForm.ShowDialog();

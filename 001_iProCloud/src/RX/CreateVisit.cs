@@ -337,7 +337,7 @@ namespace iProCloud.RX//처방/치료
                     if (chkidentification.Checked)
                         (Program.MainForm as Interface.IPatientIdentification).SendPatientIdentification();
 
-                    patientInfo = iProCloud.RX.Main.SelectPatientInfo;
+                    patientInfo = iProCloud.Main.SelectPatientInfo;
                 }
                 else
                 {
@@ -363,9 +363,9 @@ namespace iProCloud.RX//처방/치료
                 Main.MakeWorkLog("접수하기", patientInfo.ID, patientInfo.ChartID, log + "접수", 300, this.Tag.ToString().ToInt());
 
                 //접수 알림 2022-02-22
-                welroRen.CMessage mMesage = new welroRen.CMessage(welroRen.MessageType.MSG_SMS, System.Net.IPAddress.Broadcast, iProCloud.RX.Main.ClientIP, iProCloud.RX.Main.ClientName);
+                welroRen.CMessage mMesage = new welroRen.CMessage(welroRen.MessageType.MSG_SMS, System.Net.IPAddress.Broadcast, iProCloud.Main.ClientIP, iProCloud.Main.ClientName);
                 mMesage.AddData("접수");
-                iProCloud.RX.Main.SendMessage(mMesage);
+                iProCloud.Main.SendMessage(mMesage);
 
                 //예약시 이상내원 or 정시도착 체크 여부에 따라 발송
                 iProCloud.Util.RXCommon.RX_AppTime.mfnAfterSendSMS("V", dtCreateVisit.Rows[0][1].ToString(), 0, 0, patientInfo.ID, this._treatmentKind);

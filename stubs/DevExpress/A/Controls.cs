@@ -76,7 +76,7 @@ namespace DevExpress.XtraEditors.Controls
         int updating;
         public event EventHandler Changed;
         public void AddRange(T[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
-        public void AddRange(ICollection<T> items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
+        public void AddRange(System.Collections.ICollection items) { BeginUpdate(); foreach (T i in items) Add(i); EndUpdate(); }
         public void BeginUpdate() => updating++;
         public void EndUpdate() { if (--updating <= 0) { updating = 0; OnChanged(); } }
         protected void OnChanged() { if (updating == 0) Changed?.Invoke(this, EventArgs.Empty); }

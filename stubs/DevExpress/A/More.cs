@@ -137,6 +137,17 @@ namespace DevExpress.XtraEditors
         public string GetItemText(int index) => List.GetItemText(List.Items[index]);
         public object GetItemValue(int index) => List.DataSource != null && !string.IsNullOrEmpty(List.ValueMember) ? Repository.RepositoryItemLookUpEditBase.GetFieldValue(List.Items[index], List.ValueMember) : List.Items[index];
         public int FindItem(object value) { for (int i = 0; i < ItemCount; i++) if (Equals(GetItemValue(i), value)) return i; return -1; }
+        /// <summary>The first item from startIndex (searching down or up) for which the predicate sets IsFound.</summary>
+        public int FindItem(int startIndex, bool downDirection, Action<ListBoxFindItemArgs> predicate)
+        {
+            for (int i = startIndex; i >= 0 && i < ItemCount; i += downDirection ? 1 : -1)
+            {
+                var a = new ListBoxFindItemArgs { ItemValue = GetItemValue(i) };
+                predicate(a);
+                if (a.IsFound) return i;
+            }
+            return -1;
+        }
         public int IndexFromPoint(Point p) => List.IndexFromPoint(p);
         public object GetViewInfo() => new ViewInfo.BaseListBoxViewInfo(this);
     }
@@ -158,6 +169,12 @@ namespace DevExpress.XtraEditors
         public void BeginUpdate() => list.BeginUpdate();
         public void EndUpdate() => list.EndUpdate();
         public IEnumerator GetEnumerator() => list.Items.GetEnumerator();
+    }
+
+    public class ListBoxFindItemArgs
+    {
+        public object ItemValue { get; set; }
+        public bool IsFound { get; set; }
     }
 
     public class ListBoxControl : BaseListBoxControl
@@ -516,7 +533,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public string OnText { get; set; } = "On";
         public string OffText { get; set; } = "Off";
-        public int EditorToThumbWidthRatio { get; set; }
+        public float EditorToThumbWidthRatio { get; set; }
         public HorzAlignment ContentAlignment { get; set; }
         public override BaseEdit CreateEditor() => new ToggleSwitch();
     }

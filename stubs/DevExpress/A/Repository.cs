@@ -388,5 +388,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
+        public RepositoryItem this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
     }
 }

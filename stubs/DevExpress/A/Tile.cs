@@ -54,7 +54,7 @@ namespace DevExpress.XtraEditors
         bool isChecked, visible = true, enabled = true;
         public string Name { get; set; }
         public object Tag { get; set; }
-        public string Id { get; set; }
+        public int Id { get; set; }
         public TileItemElementCollection Elements { get; } = new TileItemElementCollection();
         public string Text { get => text ?? (Elements.Count > 0 ? Elements[0].Text : ""); set { text = value; Changed(); } }
         public bool TextVisible { get; set; } = true;

@@ -159,7 +159,7 @@ namespace DevExpress.Utils
     public class SimpleContextButton
     {
         public string Name { get; set; }
-        public string Id { get; set; }
+        public Guid Id { get; set; }
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;
         public ContextItemAlignmentOptions AlignmentOptions { get; } = new ContextItemAlignmentOptions();

@@ -101,6 +101,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event EventHandler RowCountChanged, ColumnPositionChanged;
         public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
         public event ValidateRowEventHandler ValidateRow;
         public event RowObjectEventHandler RowUpdated;
@@ -420,7 +421,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             g.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             g.DataError += (s, e) => e.ThrowException = false;
-            g.DataBindingComplete += (s, e) => { if (focused >= 0 && focused < g.Rows.Count) MoveGrid(focused); };
+            g.DataBindingComplete += (s, e) => { if (focused >= 0 && focused < g.Rows.Count) MoveGrid(focused); RowCountChanged?.Invoke(this, EventArgs.Empty); };
+            g.ColumnDisplayIndexChanged += (s, e) => { if (!rebuilding) ColumnPositionChanged?.Invoke(this, EventArgs.Empty); };
             g.CellFormatting += (s, e) => OnCellFormatting(e);
             g.CellPainting += (s, e) =>
             {

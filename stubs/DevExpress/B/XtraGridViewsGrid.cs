@@ -304,6 +304,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetVisibleIndex(int rowHandle) => rowHandle;
         public void SelectCell(int rowHandle, GridColumn column) { var g = Grid; int c = g == null ? -1 : g.Columns.Cast<DataGridViewColumn>().Where(x => x.Tag == column).Select(x => x.Index).FirstOrDefault(); if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && c >= 0) g[c, rowHandle].Selected = true; }
         /// <summary>A small list of the columns with check boxes that show or hide them.</summary>
+        public void ShowCustomization(Point location) { ShowCustomization(); CustomizationForm.Location = location; }
         public void ShowCustomization()
         {
             if (CustomizationForm != null) return;

@@ -406,8 +406,24 @@ namespace DevExpress.XtraScheduler
         public object GetService(Type serviceType) { services.TryGetValue(serviceType, out var s); return s; }
         public void AddService(Type serviceType, object service) => services[serviceType] = service;
         public void RemoveService(Type serviceType) => services.Remove(serviceType);
-        public void ShowPrintPreview() { }
-        public void Print() { }
+        public void ShowPrintPreview() => DevExpress.XtraPrinting.DocumentOutput.ShowPreview(PrintedView(), false);
+        public void Print() => DevExpress.XtraPrinting.DocumentOutput.Print(PrintedView(), null, false);
+
+        /// <summary>One page holding the view as drawn on the screen, all its time rows, scaled to fit an A4 sheet.</summary>
+        DevExpress.XtraPrinting.PrintingSystem PrintedView()
+        {
+            var vt = Views.DayView.VisibleTime;
+            int rows = viewType == SchedulerViewType.Month ? 0 : (int)Math.Ceiling((vt.End - vt.Start).Ticks / (double)Scale.Ticks);
+            var bmp = new Bitmap(Math.Max(1, Width), Math.Max(Math.Max(1, Height), Header + rows * SlotHeight));
+            using (var g = Graphics.FromImage(bmp)) { g.Clear(BackColor); OnPaint(new PaintEventArgs(g, new Rectangle(Point.Empty, bmp.Size))); }
+            var size = bmp.Width > bmp.Height ? new SizeF(1169, 827) : new SizeF(827, 1169);
+            float k = Math.Min((size.Width - 100) / bmp.Width, (size.Height - 100) / bmp.Height);
+            var page = new DevExpress.XtraPrinting.Page(size);
+            page.Items.Add(new DevExpress.XtraPrinting.PageItem { Bounds = new RectangleF(50, 50, bmp.Width * k, bmp.Height * k), Paint = (g, i, n) => g.DrawImage(bmp, 50, 50, bmp.Width * k, bmp.Height * k) });
+            var ps = new DevExpress.XtraPrinting.PrintingSystem();
+            ps.Pages.Add(page);
+            return ps;
+        }
         public void GoToToday() { Start = DateTime.Today; Invalidate(); }
 
         internal TimeIntervalCollection VisibleIntervals()

@@ -1480,7 +1480,7 @@ SELECT '' as Seq, p.ChartID, p.`Name` as PName
             {
                 if (iProMessageBox.Show("예약에서 연동정보가 확인되지 않습니다.\r\n매칭된 연동정보를 삭제하고 다시 진행하시겠습니까?(연동정보 삭제진행)", "연동 확인불가", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    if (Sql.ExecuteNonQuery(string.Format("UPDATE APPTIME SET bot_Type = null, GoodocAppflag = null WHERE Seq = {0}", p_apptimeid), null) > 0)
+                    if (Sql.ExecuteNonQuery(string.Format("UPDATE APPTIME SET bot_Type = null, GoodocAppflag = null WHERE Seq = {0}", p_apptimeid), (List<MySqlParameter>)null) > 0)
                         return "RELOAD";
                 }
 
