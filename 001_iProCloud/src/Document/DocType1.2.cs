@@ -11,7 +11,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using static iProCloud.Content.NXConstants;
 
 namespace iProCloud.Document
 {

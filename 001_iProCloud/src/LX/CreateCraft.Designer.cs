@@ -150,7 +150,6 @@ namespace iProCloud.LX
             this.cardView1.CardWidth = 200;
             this.cardView1.GridControl = this.gridControl1;
             this.cardView1.Name = "cardView1";
-            this.cardView1.OptionsBehavior.Editable = false;
             this.cardView1.Click += new System.EventHandler(this.cardView1_Click);
             this.cardView1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cardView1_MouseDown);
             // 

@@ -226,6 +226,8 @@ namespace DevExpress.XtraGrid.Views.Card
         public ColumnViewAppearances Appearance { get; } = new ColumnViewAppearances();
         public string CardCaptionFormat { get; set; }
         public int CardWidth { get; set; } = 200;
+        public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
+        internal override bool Editable2 => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
     }
 
     public class CardCaptionCustomDrawEventArgs : CustomDrawEventArgs

@@ -92,6 +92,7 @@ namespace DevExpress.XtraReports.UI
         public bool ShowPrintStatusDialog { get; set; } = true;
         public bool ShowPreviewMarginLines { get; set; } = true;
         public bool RequestParameters { get; set; } = true;
+        public bool DrawGrid { get; set; } = true;
         public XRControlStyleSheet StyleSheet { get; } = new XRControlStyleSheet();
 
         /// <summary>Builds the pages anew from the bands and the data.</summary>
