@@ -1545,7 +1545,7 @@ CREATE TABLE IF NOT EXISTS `CrmSetting` (
   `Days` INT,
   `Flag1` VARCHAR(100),
   `Doctors` VARCHAR(100),
-  `Filter` VARCHAR(100),
+  `Filter` TEXT,
   `Valid` VARCHAR(10),
   `AddID` VARCHAR(50),
   `AddDate` DATETIME,

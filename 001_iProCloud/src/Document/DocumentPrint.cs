@@ -22,8 +22,8 @@ namespace iProCloud.Document
         public string DocType { get; set; }
         public int Seq { get; set; }
 
-        /// <summary>(caption, column) pairs printed when the row has a value; a subclass may give its own.</summary>
-        protected List<(string, string)> Items = new List<(string, string)>
+        /// <summary>(caption, column) pairs printed when the row has a value.</summary>
+        public List<(string, string)> Items = new List<(string, string)>
         {
             ("병명", "DxName"), ("질병분류기호", "DxCode"), ("발병일", "BeginDate"), ("초진일", "FirstTxDate"), ("치료개시일", "StartTxDate"),
             ("치료기간", "FromTreatTerm"), ("~", "ToTreatTerm"), ("치아", "ToothNo"),

@@ -204,7 +204,7 @@ namespace iProCloud.TX
 
         private void GetMemo()
         {
-            DataTable dt = _dbTxPerio.ExecuteData(this.Name, "M");
+            DataTable dt = _dbTxPerio.ExecuteData(this.Name, "M", null);
             memo = (from DataRow dr in dt.Rows select
                                                     new EtcCode()
                                                     {

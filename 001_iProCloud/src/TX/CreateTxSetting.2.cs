@@ -3,6 +3,7 @@ using iProCloud.JX;
 using iProCloud.TX.DTTimer;
 using iProCloud.TX.TXSetting;
 using iProCloud.TXPopUp;
+using iProCloud.TX.TXPopUp;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -606,7 +606,7 @@ UPDATE txtree
         {
             StringBuilder tempString = new StringBuilder();
 
-            Sql.ExecuteNonQuery(tempString.ToString(), null);
+            Sql.ExecuteNonQuery(tempString.ToString(), (List<MySqlParameter>)null);
         }
 
 

@@ -5,6 +5,7 @@ namespace iProCloud.iProControl.RxControl
     using iProCloud.Interface;
     using iProCloud.Model;
     using iProCloud.Receipt;
+    using Receipt = iProCloud.Receipt;
     using iProCloud.Util;
     using welroRen;
     using welroRen.Control;

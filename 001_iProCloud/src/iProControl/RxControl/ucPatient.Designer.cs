@@ -105,8 +105,8 @@ namespace iProCloud.iProControl.RxControl
             this.cboTendency = new iProCloud.iProControl.ucCombo();
             this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
             this.cboSogaeType = new iProCloud.iProControl.ucCombo();
-            this.cboNurse_old = new iProCloud.iProControl.RxControl.ucDoctorCombo();
-            this.cboDoctor = new iProCloud.iProControl.RxControl.ucDoctorCombo();
+            this.cboNurse_old = new iProCloud.iProControl.ucDoctorCombo();
+            this.cboDoctor = new iProCloud.iProControl.ucDoctorCombo();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.lblSearchAddress = new DevExpress.XtraEditors.LabelControl();

@@ -21,7 +21,6 @@ using MySql.Data.MySqlClient;
 
 
 using System.Runtime.Remoting.Metadata;
-using VALDATEC.IRO.IROAPI;
 using System.IO.Ports;
 using Image = System.Drawing.Image;
 

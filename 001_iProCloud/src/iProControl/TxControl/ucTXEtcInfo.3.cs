@@ -33,9 +33,7 @@ using MySql.Data.MySqlClient;
 using Microsoft.Win32;
 using RestSharp;
 using System.Drawing.Printing;
-using MySQL.XDevAPI.Relational;
 using DevExpress.XtraEditors;
-using LabelPaper = iProCloud.Util.RXCommon.LabelPaper;
 using System.Security.Policy;
 
 #endregion

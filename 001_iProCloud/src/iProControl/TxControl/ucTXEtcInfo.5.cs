@@ -8,11 +8,8 @@ using System.Windows.Forms;
 using Model = iProCloud.Model;
 using Util = iProCloud.Util;
 using iProCloud.Util.RXCommon;
-using CCF2 = iProCloud.Control;
 using iProCloud.RXPopUp;
 using RXCommon = iProCloud.Util.RXCommon.RXCommon;
-using RXComponent = iProCloud.Util.RXCommon.RXComponent;
-using RXText = iProCloud.RX.RXText;
 using RXUtil = iProCloud.RX.RXUtil;
 using String = System.String;
 namespace iProCloud.iProControl.TxControl

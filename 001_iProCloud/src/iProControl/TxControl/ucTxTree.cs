@@ -22,6 +22,7 @@ using System.Text;
 using System.Windows.Forms;
 using iProCloud.TX.TXPopUp;
 using System.Linq;
+using Dental = iProCloud.iProControl.TxControl;
 
 namespace iProCloud.iProControl.TxControl
 {
@@ -794,7 +795,7 @@ namespace iProCloud.iProControl.TxControl
             Main.MakeWorkLog("진료입력", "", "", "케이스 삭제", (int)LOG.진료입력_케이스삭제, -1, _caseID);
 
             int result = Sql.ExecuteNonQuery(string.Format("DELETE FROM txcase  WHERE CaseId = {1} ;   ",
-                                                    LoginInfo.UserID, _caseID), null);
+                                                    LoginInfo.UserID, _caseID), (List<MySqlParameter>)null);
 
             // The tile is removed only when the database reported deleted rows.
             if (result > 0)
