@@ -39,5 +39,32 @@ namespace iProCloud.Tests
             }
             finally { DeskTests.Run("DELETE FROM CrmSetting WHERE Title = @p0;", title); }
         }
+
+        // A recall as CreateRecallPopUp saves it (tag S, one parameter array a date) and lists it (tag Q):
+        // the text-message choice of the popup holds for one patient; for several, each patient's own setting.
+        [Theory]
+        [InlineData(1, "Y")]
+        [InlineData(2, "N")]
+        public void RecallSavedAndListed(int count, string sms)
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var crm = Activator.CreateInstance(typeof(DBService_RX).Assembly.GetType("iProCloud.DBService.DBCRMSetting"));
+            var rows = new System.Collections.ArrayList { new[] {
+                new MySqlParameter("@iID", id), new MySqlParameter("@iDocID", "D1"), new MySqlParameter("@iChair", "1"),
+                new MySqlParameter("@iNurse", ""), new MySqlParameter("@iInsert", "tests"), new MySqlParameter("@iType", "01"),
+                new MySqlParameter("@iRecallDate", "20991231"), new MySqlParameter("@iRecallTime", "10:00"), new MySqlParameter("@iDuration", "30"),
+                new MySqlParameter("@iColor", "-1"), new MySqlParameter("@iTodo", "스케일링"), new MySqlParameter("@iUserID", "tests"),
+                new MySqlParameter("@iCrmInput", "0"), new MySqlParameter("@iSmsAuto", "Y"), new MySqlParameter("@iCount", count) } };
+            try
+            {
+                DeskTests.Run("INSERT INTO Patient (ID, AutoSmsSend) VALUES (@p0, 'N');", id);
+                Assert.Equal(1, (int)crm.GetType().GetMethod("ExecuteNonQuery", new[] { typeof(string), typeof(string), typeof(System.Collections.ArrayList) })
+                    .Invoke(crm, new object[] { "CreateRecallPopUp", "S", rows }));
+                DataTable r = (DataTable)crm.GetType().GetMethod("ExecuteData").Invoke(crm, new object[] { "CreateRecallPopUp", "Q",
+                    new List<MySqlParameter> { new MySqlParameter("@iID", id) } });
+                Assert.Equal("2099-12-31/스케일링/" + sms, r.Rows[0]["RecallDate"] + "/" + r.Rows[0]["Todo"] + "/" + r.Rows[0]["SmsSendYN"]);
+            }
+            finally { DeskTests.Run("DELETE FROM Recall WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
     }
 }

@@ -5401,11 +5401,13 @@ CREATE TABLE IF NOT EXISTS `SExam` (
 );
 
 CREATE TABLE IF NOT EXISTS `sexamchargemaster` (
+  `Seq` INT NOT NULL AUTO_INCREMENT,
   `ExamDateF` VARCHAR(100),
   `ExamDateT` VARCHAR(100),
   `Cnt` DECIMAL(18,2),
   `ExamPrice` DOUBLE,
-  `MakeFileDate` DATETIME
+  `MakeFileDate` DATETIME,
+  PRIMARY KEY (`Seq`)
 );
 
 CREATE TABLE IF NOT EXISTS `sexamchargePerson` (

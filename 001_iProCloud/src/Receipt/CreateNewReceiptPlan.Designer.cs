@@ -42,15 +42,14 @@ namespace iProCloud.Receipt
             this.tileView1.GridControl = this.grdPlan;
             this.tileView1.CustomUnboundColumnData += new CustomColumnDataEventHandler(this.tileView1_CustomUnboundColumnData);
             this.tileView1.FocusedRowChanged += new FocusedRowChangedEventHandler(this.tileView1_FocusedRowChanged);
-            TileViewColumnSet(this.gridColumn18 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "PlanName", 0);
-            TileViewColumnSet(this.gridColumn19 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "StartDate", 1);
-            TileViewColumnSet(this.gridColumn20 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "RealPrice", 2);
-            TileViewColumnSet(this.gridColumn21 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "ReceiptPrice", 3);
-            TileViewColumnSet(this.tileViewColumn4 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "Status", 4);
-            this.tileViewColumn4.UnboundType = DevExpress.Data.UnboundColumnType.String;
-            TileViewColumnSet(this.tileViewColumn1 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "PlanID", -1);
-            TileViewColumnSet(this.tileViewColumn2 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "OriPlanID", -1);
-            TileViewColumnSet(this.tileViewColumn3 = new DevExpress.XtraGrid.Views.Tile.TileViewColumn(), "TxPlanKey", -1);
+            TileViewColumnSet(this.gridColumn18 = new TileViewColumn(), "PlanName", 0);
+            TileViewColumnSet(this.gridColumn19 = new TileViewColumn(), "StartDate", 1);
+            TileViewColumnSet(this.gridColumn20 = new TileViewColumn(), "RealPrice", 2);
+            TileViewColumnSet(this.gridColumn21 = new TileViewColumn(), "ReceiptPrice", 3);
+            TileViewColumnSet(this.tileViewColumn4 = new TileViewColumn(), "Status", 4);
+            TileViewColumnSet(this.tileViewColumn1 = new TileViewColumn(), "PlanID", -1);
+            TileViewColumnSet(this.tileViewColumn2 = new TileViewColumn(), "OriPlanID", -1);
+            TileViewColumnSet(this.tileViewColumn3 = new TileViewColumn(), "TxPlanKey", -1);
             this.labelControl3.Dock = DockStyle.Top;
             this.labelControl3.Text = "수납계획";
             pnlLeft.Controls.Add(this.grdPlan);
@@ -166,7 +165,7 @@ namespace iProCloud.Receipt
             this.ResumeLayout(false);
         }
 
-        private void TileViewColumnSet(DevExpress.XtraGrid.Views.Tile.TileViewColumn col, string field, int index)
+        private void TileViewColumnSet(TileViewColumn col, string field, int index)
         {
             col.FieldName = field;
             col.Visible = index >= 0;

@@ -44,6 +44,7 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Click;
         public event EventHandler Enter;
         public event EventHandler Leave;
+        public event System.Windows.Forms.KeyEventHandler KeyDown;
         public event CustomDisplayTextEventHandler CustomDisplayText;
 
         public void BeginInit() { }

@@ -21,6 +21,14 @@ namespace iProCloud.iProControl.GalreriaControl
             InitializeComponent();
         }
 
+        /// <summary>txTree: 진료 트리(txtree)에서 rootGroupID 아래 노드를 찾는다. Tag에 {노드 GroupId, 탭 GroupId} 문자열을 담는다.</summary>
+        public SearchGalreriaButton(bool txTree, string rootGroupID) : this()
+        {
+            if (txTree) _treeRootID = rootGroupID;
+        }
+
+        private readonly string _treeRootID;
+
         private void mfnSearch()
         {
             string sql = @"SELECT c.GroupId, c.GroupName, b.GroupName MidName, a.GroupId TabID, a.GroupName TabName
@@ -30,10 +38,19 @@ namespace iProCloud.iProControl.GalreriaControl
                             WHERE c.Valid = 'Y' AND c.GroupDiv = '3' AND a.DoctorID = @iDoctorID
                               AND c.GroupName LIKE CONCAT('%', @iKeyword, '%')
                             ORDER BY a.DisSeqH, b.DisSeqV, b.DisSeqH, c.DisSeqH;";
+            if (_treeRootID != null)
+                sql = @"WITH RECURSIVE t AS (
+                            SELECT GroupId, GroupName, GroupName MidName, GroupId TabID, GroupName TabName FROM txtree
+                             WHERE DoctorID = @iDoctorID AND UpperGroupId = @iRootID AND Valid = 'Y'
+                             UNION ALL
+                            SELECT a.GroupId, a.GroupName, t.GroupName, t.TabID, t.TabName FROM txtree a JOIN t ON a.UpperGroupId = t.GroupId
+                             WHERE a.DoctorID = @iDoctorID AND a.Valid = 'Y')
+                        SELECT * FROM t WHERE GroupId <> TabID AND GroupName LIKE CONCAT('%', @iKeyword, '%');";
             var param = new List<MySqlParameter>
             {
                 new MySqlParameter("@iDoctorID", TreatDoctor ?? ""),
                 new MySqlParameter("@iKeyword", txtKeyword.Text.Trim()),
+                new MySqlParameter("@iRootID", _treeRootID ?? ""),
             };
             grdButton.DataSource = Sql.ExecuteData(sql, param);
         }
@@ -47,6 +64,9 @@ namespace iProCloud.iProControl.GalreriaControl
         private void grdButtonView_DoubleClick(object sender, EventArgs e)
         {
             if (grdButtonView.FocusedRowHandle < 0) return;
+            if (_treeRootID != null)
+                this.Tag = new string[] { grdButtonView.GetFocusedRowCellValue("GroupId").ToString(), grdButtonView.GetFocusedRowCellValue("TabID").ToString() };
+            else
             this.Tag = new int[]
             {
                 Convert.ToInt32(grdButtonView.GetFocusedRowCellValue("GroupId")),
