@@ -31,6 +31,8 @@ namespace iProCloud.GALRERIA
             Open();
         }
 
+        public bool ShowSaveBtn { get => btnSave.Visible; set => btnSave.Visible = value; }
+
         public void Open()
         {
             CboPresDoctor.IncludeBlank = true;

@@ -701,7 +701,7 @@ SELECT CASE WHEN dif1 > dif2 THEN dif1 ELSE dif2 END as LastTime
                     {
                         // If several product items match, the last one sets doctor and chair.
                         retStr[0] = p.doctor;
-                        retStr[4] = mSetDoctorChair.Where(r => r.ClassTypeCode == p.slot.ToString()).FirstOrDefault().ChairName;
+                        retStr[4] = mSetDoctorChair.Where(r => r.Seq == p.slot.ToString()).FirstOrDefault().ChairName;
                         issetting = true;
                     }
 

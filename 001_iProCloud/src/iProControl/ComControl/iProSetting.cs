@@ -105,6 +105,12 @@ namespace iProCloud.iProControl.ComControl
             set { btnSave.Text = value; }
         }
 
+        public bool ShowMainMenu
+        {
+            get { return lstMenu.Visible; }
+            set { lstMenu.Visible = value; }
+        }
+
         public bool ShowClearBtn
         {
             get { return btnClear.Visible; }
