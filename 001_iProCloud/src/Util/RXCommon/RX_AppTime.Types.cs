@@ -119,6 +119,16 @@ namespace iProCloud.Util.RXCommon
         }
 
         /// <summary>Stops the blinking of a found appointment cell.</summary>
+        /// <summary>The cell a dragged booking is over: drag state, grid cell and the row's time text.</summary>
+        public class _DragFocusInfo
+        {
+            public bool DragStarted;
+            public bool IsDraging;
+            public int RowHandle;
+            public int ColHandle;
+            public string AppTime;
+        }
+
         public class _CellBlinker
         {
             public int RowHandle = -1;
@@ -144,6 +154,9 @@ namespace iProCloud.Util.RXCommon
             public List<AppNext> AppNextList = new List<AppNext>();
             public List<PatientQuestionAlert> PatientQuestionAlertData = new List<PatientQuestionAlert>();
             public _CellBlinker FindAppCellBlinker = new _CellBlinker();
+            /// <summary>Per cell of the day grid, the Seq of the multi-slot booking that covers it ("Y" + Seq).</summary>
+            public DataTable AppShadowDur;
+            public _DragFocusInfo DragFocusInfo = new _DragFocusInfo();
 
             public void RefreshSetting(RXDataTables p_table)
             {

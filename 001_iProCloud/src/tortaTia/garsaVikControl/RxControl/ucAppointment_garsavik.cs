@@ -39,7 +39,7 @@ namespace iProCloud.iProControl.RxControl
     /// <summary>
     /// RX 예약 시간 설정 
     /// </summary>
-    public partial class ucAppointment_garsavik : RX_AppTime, ICommon
+    public partial class ucAppointment_garsavik : ucAppointment_echart, ICommon
     {
         /// <summary>
         /// Writes the text of one booking cell. AppType "11" rows are tasks and breaks; every other
