@@ -166,6 +166,7 @@ namespace DevExpress.XtraEditors.Repository
         public new bool AutoComplete { get; set; } = true;
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged { add => SelectedIndexChanged += value; remove => SelectedIndexChanged -= value; }
         public event DrawItemEventHandler DrawItem;
         internal void RaiseSelectedIndexChanged(object s) => SelectedIndexChanged?.Invoke(s, EventArgs.Empty);
         internal bool HasDrawItem => DrawItem != null;

@@ -108,7 +108,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor, HiddenEditor, ColumnFilterChanged;
+        public event EventHandler ShownEditor, HiddenEditor, ColumnFilterChanged, EndSorting;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 
         internal PropertyDescriptor GetProperty(string field)

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using welroRen.Control;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
-using Ionic.Zip;
 using Newtonsoft.Json.Linq;
 
 namespace iProCloud.SMS.Setting
@@ -216,7 +215,7 @@ namespace iProCloud.SMS.Setting
             return grdSearchView.GetRowCellValue(index, columnname).ToString();
         }
 
-        private void SetTabGubun(string tabcode, string type)
+        private void SetTabGubun(string tabcode, string type = "")
         {
             if (Savedata != null) Savedata.DoctorID = "";    //Savedata null check
             // 009 and 010 start with an empty path; their branches below fill it from
@@ -399,7 +398,7 @@ namespace iProCloud.SMS.Setting
             if (view.GetFocusedRowCellValue(columnname) == null) return "";
             return view.GetFocusedRowCellValue(columnname).ToString();
         }
-        private void TabChanged(string gubun, string type)  //참조 TabChanged > undo, redo , 일반저장 구분
+        private void TabChanged(string gubun, string type = "")  //참조 TabChanged > undo, redo , 일반저장 구분
         {
             /* SelectedrdoAVR로 관리되었던 코드
              * 현치,미내,내원,초진*/

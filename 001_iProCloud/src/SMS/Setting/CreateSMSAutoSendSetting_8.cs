@@ -384,7 +384,7 @@ namespace iProCloud.SMS.Setting
         /// 불러온 자료의 코드값으로 ComboBox 데이터를 셋팅
         /// <param name="cbo">대상 ComboBox</param>
         /// <param name="code">코드값</param>
-        private void ComboEditDataSet(ComboBoxEdit cbo, string code, string text)
+        private void ComboEditDataSet(ComboBoxEdit cbo, string code, string text = "")
         {
             bool IsExistFlag = true;
 
