@@ -57,10 +57,9 @@ namespace iProCloud
         [STAThread]
         static void Main()
         {
-            // SetProcessDPIAware exists only from Windows Vista (major version 6) on; calling it
-            // on older systems would fail to resolve the entry point, so the check guards the
-            // P/Invoke.
-            if (System.Environment.OSVersion.Version.Major >= 6) SetProcessDPIAware();     // for WIN 2016
+            // SetProcessDPIAware exists only on Windows from Vista (major version 6) on; calling it
+            // elsewhere would fail to resolve the entry point, so the check guards the P/Invoke.
+            if (System.Environment.OSVersion.Platform == PlatformID.Win32NT && System.Environment.OSVersion.Version.Major >= 6) SetProcessDPIAware();     // for WIN 2016
 
             Application.EnableVisualStyles();
 
