@@ -5,7 +5,7 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 cd "$top"
 bash tools/db.sh
 [ -f 001_iProCloud/bin/Release/iProCloud.exe ] || dotnet build iProCloud.slnx -c Release -nologo -v q
-[ -f 001_iProCloud/bin/Release/iProCloud.exe ] || { echo "iProCloud.exe is not built yet: Program and Main wait on files not built yet (README, Files not built yet)."; exit 1; }
+[ -f 001_iProCloud/bin/Release/iProCloud.exe ] || { echo "iProCloud.exe did not build."; exit 1; }
 export MONO_IOMAP=all
 cd 001_iProCloud/bin/Release
 if [ -n "$DISPLAY" ]; then exec mono iProCloud.exe "$@"; else exec xvfb-run -a -s "-screen 0 1920x1080x24" mono iProCloud.exe "$@"; fi

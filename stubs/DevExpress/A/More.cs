@@ -133,8 +133,8 @@ namespace DevExpress.XtraEditors
         public bool MultiColumn { get => List.MultiColumn; set => List.MultiColumn = value; }
         public int ColumnWidth { get => List.ColumnWidth; set => List.ColumnWidth = value; }
         public SelectionMode SelectionMode { get => List.SelectionMode; set => List.SelectionMode = value; }
-        public void SetSelected(int index, bool value) => List.SetSelected(index, value);
-        public string GetItemText(int index) => List.GetItemText(List.Items[index]);
+        public void SetSelected(int index, bool value) { if (index >= 0 && index < List.Items.Count) List.SetSelected(index, value); }
+        public string GetItemText(int index) => index >= 0 && index < List.Items.Count ? List.GetItemText(List.Items[index]) : string.Empty;
         public object GetItemValue(int index) => List.DataSource != null && !string.IsNullOrEmpty(List.ValueMember) ? Repository.RepositoryItemLookUpEditBase.GetFieldValue(List.Items[index], List.ValueMember) : List.Items[index];
         public int FindItem(object value) { for (int i = 0; i < ItemCount; i++) if (Equals(GetItemValue(i), value)) return i; return -1; }
         /// <summary>The first item from startIndex (searching down or up) for which the predicate sets IsFound.</summary>
