@@ -1,3 +1,4 @@
+using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using welroRen;
@@ -68,6 +69,12 @@ namespace iProCloud.REX
                 strDateT = dt.ToShortDateString().Replace("-", "");
             }
 
+            e.Result = SearchRegistrations(strDateF, strDateT, rdoDentrue.Checked);
+        }
+
+        /// <summary>The registrations between the two yyyyMMdd dates: dentures when denture is set, else implants.</summary>
+        internal static DataTable SearchRegistrations(string strDateF, string strDateT, bool denture)
+        {
             // @iClinicNo is compared with the clinic number inside each registration to flag
             // registrations held by other clinics.
             List<MySqlParameter> lsPar = new List<MySqlParameter>
@@ -84,7 +91,7 @@ namespace iProCloud.REX
             
             // Only the final SELECT of the chosen batch returns rows. Everything before it fills
             // per-session temporary tables.
-            if(rdoDentrue.Checked)
+            if(denture)
             {
                 // Each registration row is crossed with SDummy rows '01' and '02' to yield one
                 // upper-arch and one lower-arch row. Upper registrations come from DentTop and
@@ -568,8 +575,8 @@ ORDER BY ID , Gubun, StartDate  ;
  DROP TEMPORARY TABLE TempImpList2;  ";
             }
 
-            // e.Result hands the query result to the worker's completion handler.
-            e.Result = iProCloud.Util.Sql.ExecuteData(strQuery, lsPar);
+            // The result goes to the worker's completion handler.
+            return iProCloud.Util.Sql.ExecuteData(strQuery, lsPar);
         }
     }
 }
