@@ -15,7 +15,7 @@ if [ -n "$need" ]; then
 fi
 dotnet build iProCloud.slnx -c Release -nologo -v q
 bash tools/db.sh
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=ko_KR.UTF-8
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 xvfb-run -a mono "$runner" tests/bin/Release/iProCloud.Tests.dll -noappdomain -parallel none | tee /tmp/xunit.out
 line=$(grep -E '^=== TEST EXECUTION SUMMARY|Total: [0-9]+' /tmp/xunit.out | tail -1)

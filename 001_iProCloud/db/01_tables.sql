@@ -3704,6 +3704,7 @@ CREATE TABLE IF NOT EXISTS `INXTREATDAY` (
   `TreatDate` VARCHAR(20),
   `TotalTreatFee` DOUBLE,
   `NonInsuranceAmount` DOUBLE,
+  `SelfFee` DOUBLE,
   `INXDAYID` VARCHAR(50),
   `NightTreatTime` VARCHAR(20),
   `TreatDiv` VARCHAR(20),

@@ -101,3 +101,33 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, U
 -- Company types of the material companies (JX/J13): the lab screens list type 1 (기공소).
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
 ('JX', 'J13', '1', '기공소', 1, 'Y', 'Y', 'admin', NOW());
+
+-- The appointment book's one settings row (the settings screens only update it): 30-minute slots, 09:00 to 18:00 every day.
+INSERT INTO AppointmentSetting (BaseAppTime, StartAppTime, EndAppTime, SameTimeAppCnt, DisplayDocCnt, AppType, DefaultFlag, WeekSundayFlag, TimeGubun,
+  MonStartAppTime, TueStartAppTime, WedStartAppTime, ThurStartAppTime, FriStartAppTime, SatStartAppTime, SunStartAppTime,
+  MonEndAppTime, TueEndAppTime, WedEndAppTime, ThurEndAppTime, FriEndAppTime, SatEndAppTime, SunEndAppTime, AddId, AddDate)
+SELECT '30', '09:00', '18:00', 1, 5, 'G', 'D', 'N', '24', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00',
+  '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AppointmentSetting);
+
+-- The chart's treatment kinds (TxSetting, DoctorID 'Default' is the template that a new doctor copies): 1000 보험 and 1100 처방,
+-- which the insurance screens read; the seeded doctor 0001 holds its copy as the doctor setting screen makes it.
+INSERT INTO TxSetting (DoctorID, Gubun, Code, CodeName, DefaultUse, InputType, ChartShowYn, UseYn, KindColor, ListColor, SetValue, DefaultSetUse, Sort, Valid, AddId, AddDate, UpdID, UpdDate)
+SELECT d, g, c, n, '', '', 'Y', 'Y', -1, -1, '', s, o, 'Y', 'admin', NOW(), 'admin', NOW() FROM (
+  SELECT 'Default' d, 'M' g, '1000' c, '보험' n, '' s, 1 o UNION ALL SELECT 'Default', 'M', '1100', '처방', '', 2
+  UNION ALL SELECT '0001', 'D', '000', '기본의사사용여부', 'Y', 0 UNION ALL SELECT '0001', 'M', '1000', '보험', 'Y', 1 UNION ALL SELECT '0001', 'M', '1100', '처방', 'Y', 2
+) a WHERE NOT EXISTS (SELECT 1 FROM TxSetting);
+
+-- The chart-number format (the chart-ID setting screen updates this one row; the patient screen reads it when it opens): six-digit serial numbers.
+INSERT INTO ChartFormat (FormatType, YearType, YearFormat, YearHypen, MonthType, MonthHypen, DayType, DayHypen, SeqType, Seq, StartString, AddId, AddDate)
+SELECT '002', 'N', 'YYYY', 'N', 'N', 'N', 'N', 'N', 'Y', '6', '', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM ChartFormat);
+
+-- The built-in appointment kinds (codes below 11; the appointment-type screen adds its own from 11 on): 0 일반, 1 수술, 2 리콜, 3 신환, 9 기타.
+INSERT INTO AppointmentType (Code, Remark, Valid, DisSeq, Alphabet, ForeColor, BackColor, BoxBackColor, BoxForeColor, AddId, AddDate)
+SELECT c, r, 'Y', s, a, '-16777216', b, '-1', '-16777216', 'admin', NOW() FROM (
+  SELECT '0' c, '일반' r, 1 s, 'A' a, '-1' b UNION ALL SELECT '1', '수술', 2, 'S', '-32640' UNION ALL SELECT '2', '리콜', 3, 'R', '-8355585'
+  UNION ALL SELECT '3', '신환', 4, 'N', '-8323200' UNION ALL SELECT '9', '기타', 5, 'E', '-2894893'
+) t WHERE NOT EXISTS (SELECT 1 FROM AppointmentType);
+
+-- The insurance screen's bundle tabs: one empty large group for the default bundle set ('Default'), which the bundle settings screen fills.
+INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, Gubun, UpperGroupID, DisSeqV, DisSeqH, GroupHeightCount, Valid, AddId, AddDate, UpdId, UpdDate)
+SELECT 1, '기본', 'Default', '1', '', '0', '1', '1', '1', 'Y', 'admin', NOW(), 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM BundleGroupCode);

@@ -65,6 +65,7 @@ namespace iProCloud
                 return;
             }
 
+            Util.IPC.IPCMgr.IPCStart();   // the channel the 32-bit insurance helper (x86INS) calls back on
             s_selectPatientInfo = new PatientInfo();
             msearchPatientHistory = new List<RowSearchPatient>();
             XRaySettings = new List<XRaySetting>();
@@ -177,6 +178,7 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
             loginButtonItem.Caption = LoginInfo.UserName;
 
             WindowState = FormWindowState.Maximized;
+            mMmenuType = MenuType.진료;   // Main_Shown left the chart in pnlMain, so the desk replaces it
             UcMainMenu1_MenuButtonClickedValue(this, new MenuEventArgs("Desk"));
             ucMainMenu1.MainMenuItemClick(MenuType.데스크, false);
         }

@@ -505,6 +505,11 @@ namespace iProCloud.CRM
             pnlCRMSaveTop.Controls.Add(labelControl13);
             ucSearchDate1.Location = new System.Drawing.Point(50, 6);
             ucSearchDate1.Size = new System.Drawing.Size(220, 24);
+            ucSearchDate1.BtnAllVisible = true;
+            ucSearchDate1.BtnDayVisible = true;
+            ucSearchDate1.BtnMonthVisible = true;
+            ucSearchDate1.BtnWeekVisible = true;
+            ucSearchDate1.BtnYearVisible = true;
             ucSearchDate1.Name = "ucSearchDate1";
             pnlCRMSaveTop.Controls.Add(ucSearchDate1);
             labelControl26.Location = new System.Drawing.Point(274, 6);

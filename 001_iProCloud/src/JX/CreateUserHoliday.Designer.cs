@@ -480,6 +480,11 @@ namespace iProCloud.JX
             spnlBottom.Controls.Add(radioButton1);
             ucSearchDate1.Location = new System.Drawing.Point(530, 6);
             ucSearchDate1.Size = new System.Drawing.Size(230, 24);
+            ucSearchDate1.BtnAllVisible = true;
+            ucSearchDate1.BtnDayVisible = true;
+            ucSearchDate1.BtnMonthVisible = true;
+            ucSearchDate1.BtnWeekVisible = true;
+            ucSearchDate1.BtnYearVisible = true;
             ucSearchDate1.Name = "ucSearchDate1";
             spnlBottom.Controls.Add(ucSearchDate1);
             rdoAfter.Text = "이후";
@@ -583,6 +588,11 @@ namespace iProCloud.JX
             sidePanel7.Controls.Add(dteDDate);
             ucSearchDate2.Location = new System.Drawing.Point(392, 6);
             ucSearchDate2.Size = new System.Drawing.Size(230, 24);
+            ucSearchDate2.BtnAllVisible = true;
+            ucSearchDate2.BtnDayVisible = true;
+            ucSearchDate2.BtnMonthVisible = true;
+            ucSearchDate2.BtnWeekVisible = true;
+            ucSearchDate2.BtnYearVisible = true;
             ucSearchDate2.Name = "ucSearchDate2";
             sidePanel7.Controls.Add(ucSearchDate2);
             btnSearch.Location = new System.Drawing.Point(626, 6);

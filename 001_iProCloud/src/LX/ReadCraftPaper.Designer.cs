@@ -125,6 +125,11 @@ namespace iProCloud.LX
             // dteSearch
             // 
             this.dteSearch.Location = new System.Drawing.Point(6, 5);
+            this.dteSearch.BtnAllVisible = true;
+            this.dteSearch.BtnDayVisible = true;
+            this.dteSearch.BtnMonthVisible = true;
+            this.dteSearch.BtnWeekVisible = true;
+            this.dteSearch.BtnYearVisible = true;
             this.dteSearch.Name = "dteSearch";
             this.dteSearch.Size = new System.Drawing.Size(560, 34);
             this.dteSearch.DTDateChanged += new ixriZo.Control.ucSearchDate.KEventHandleChangedDate(this.dteSearch_DTDateChanged);

@@ -38,6 +38,11 @@ namespace iProCloud.REX
             // ucSearchDate1
             // 
             this.ucSearchDate1.Location = new System.Drawing.Point(6, 5);
+            this.ucSearchDate1.BtnAllVisible = true;
+            this.ucSearchDate1.BtnDayVisible = true;
+            this.ucSearchDate1.BtnMonthVisible = true;
+            this.ucSearchDate1.BtnWeekVisible = true;
+            this.ucSearchDate1.BtnYearVisible = true;
             this.ucSearchDate1.Name = "ucSearchDate1";
             this.ucSearchDate1.Size = new System.Drawing.Size(560, 34);
             // 

@@ -31,6 +31,11 @@ namespace iProCloud.Receipt
             this.panelControl1.Controls.Add(this.BtnFunctionExcel);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl1.Size = new System.Drawing.Size(1000, 40);
+            this.ucSearchDate1.BtnAllVisible = true;
+            this.ucSearchDate1.BtnDayVisible = true;
+            this.ucSearchDate1.BtnMonthVisible = true;
+            this.ucSearchDate1.BtnWeekVisible = true;
+            this.ucSearchDate1.BtnYearVisible = true;
             this.ucSearchDate1.Location = new System.Drawing.Point(5, 6);
             this.ucSearchDate1.Size = new System.Drawing.Size(520, 28);
             this.btnRead.Location = new System.Drawing.Point(535, 7);

@@ -39,6 +39,18 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         /// <summary>The close button (with it the window's other title-bar buttons).</summary>
         public bool CloseBox { get => ControlBox; set => ControlBox = value; }
+        bool visibleChanging;
+        /// <summary>
+        /// Under Mono a form placed in another control is re-shown while its window manager lays it
+        /// out (a docked form whose parent grows from zero size), which recurses without end; the
+        /// inner call is dropped.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (visibleChanging) return;
+            visibleChanging = true;
+            try { base.OnVisibleChanged(e); } finally { visibleChanging = false; }
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -300,8 +312,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SidePanel : Panel
+    public class SidePanel : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool AllowResize { get; set; } = true;
     }

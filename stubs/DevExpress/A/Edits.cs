@@ -23,6 +23,7 @@ namespace DevExpress.XtraEditors
         {
             properties = item ?? CreateRepositoryItem();
             if (item == null) properties.OwnerEdit = this;
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Inner = CreateInner();
             if (Inner != null)
             {

@@ -222,8 +222,10 @@ namespace DevExpress.Utils
     public delegate void FlyoutPanelButtonClickEventHandler(object sender, FlyoutPanelButtonClickEventArgs e);
 
     /// <summary>A panel shown next to OwnerControl (ShowBeakForm) and hidden again (HideBeakForm).</summary>
-    public class FlyoutPanel : XtraEditors.XtraUserControl
+    public class FlyoutPanel : XtraEditors.XtraUserControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, Visible = false };
         public FlyoutPanel() { Visible = false; Controls.Add(buttons); }
         public Control OwnerControl { get; set; }

@@ -291,17 +291,21 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         public Document Element { get; set; }
     }
 
-    public class StackGroup
+    public class StackGroup : ISupportInitialize
     {
         public StackGroup() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public StackGroup(IContainer container) { }
         public List<Document> Items { get; } = new List<Document>();
         public Length Length { get; } = new Length();
     }
 
-    public class RowDefinition
+    public class RowDefinition : ISupportInitialize
     {
         public Length Length { get; } = new Length();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class ColumnDefinition

@@ -115,9 +115,10 @@ namespace DevExpress.XtraBars.Navigation
             UpdateButtons();
         }
 
+        /// <summary>A page taken out of Pages stays among the pane's controls, hidden, so it can be found and added again.</summary>
         internal void PageRemoved(NavigationPageBase p)
         {
-            Controls.Remove(p);
+            p.Visible = false;
             if (p == selected) SelectedPage = Pages.FirstOrDefault();
             UpdateButtons();
         }

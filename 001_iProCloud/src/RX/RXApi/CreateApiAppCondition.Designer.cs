@@ -99,6 +99,11 @@ namespace iProCloud.RX.RXApi
                 new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "신청일"),
                 new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "예약일") });
             this.rdoDate.SelectedIndexChanged += new System.EventHandler(this.rdoDate_SelectedIndexChanged);
+            this.ucSearchDate1.BtnAllVisible = true;
+            this.ucSearchDate1.BtnDayVisible = true;
+            this.ucSearchDate1.BtnMonthVisible = true;
+            this.ucSearchDate1.BtnWeekVisible = true;
+            this.ucSearchDate1.BtnYearVisible = true;
             this.ucSearchDate1.Location = new System.Drawing.Point(184, 6);
             this.btnSearch.Location = new System.Drawing.Point(560, 6);
             this.btnSearch.Text = "조회";

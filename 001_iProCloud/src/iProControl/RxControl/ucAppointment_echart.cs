@@ -303,7 +303,7 @@ SELECT a.ID, b.ImgIndex
 
             mfnInitSchedulerControl();
 
-            string pstrDate = GetStrDate();
+            string pstrDate = GetStrDate(true);
             // The first 10 characters of the date string are the date itself, and the weekday
             // label is built from the full string.
             lblDate.Text = pstrDate.Substring(0, 10);
