@@ -2,7 +2,7 @@ INSERT INTO Clinic (ClinicName, ChiefName, ClinicKind, Address, TelNo, BizNo, Cl
 SELECT '치과', '원장', '', '', '', '', '', 'N', 'N', '', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
 
 INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, DefaultFlag, ManagerYN, EnterDate, WorkFlag, RetireDate, LicenseNo, AddId, AddDate)
-SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', '', '', '', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
+SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', '1', '', '', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
 
 INSERT INTO GroupAuthor (GroupID, Name, Valid, DisSeq, AddID, AddDate)
 SELECT 1, '관리자', 'Y', 1, 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GroupAuthor WHERE GroupID = 1);
@@ -131,3 +131,13 @@ SELECT c, r, 'Y', s, a, '-16777216', b, '-1', '-16777216', 'admin', NOW() FROM (
 -- The insurance screen's bundle tabs: one empty large group for the default bundle set ('Default'), which the bundle settings screen fills.
 INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, Gubun, UpperGroupID, DisSeqV, DisSeqH, GroupHeightCount, Valid, AddId, AddDate, UpdId, UpdDate)
 SELECT 1, '기본', 'Default', '1', '', '0', '1', '1', '1', 'Y', 'admin', NOW(), 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM BundleGroupCode);
+
+-- Insurance kinds (GALRERIA/A02; Desc4 'Y' = offered on the patient screen), those the code names: 3 is the fallback the patient screen binds.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, Desc4, AddId, AddDate) VALUES
+('GALRERIA', 'A02', '0', '일반', 1, 'Y', 'N', 'Y', 'admin', NOW()),
+('GALRERIA', 'A02', '3', '국민건강보험', 2, 'Y', 'N', 'Y', 'admin', NOW()),
+('GALRERIA', 'A02', '4', '의료보호', 3, 'Y', 'N', 'Y', 'admin', NOW()),
+('GALRERIA', 'A02', '5', '의료보호(진찰)', 4, 'Y', 'N', 'Y', 'admin', NOW()),
+('GALRERIA', 'A02', '7', '의료급여', 5, 'Y', 'N', 'Y', 'admin', NOW()),
+('GALRERIA', 'A02', '9', '자동차보험', 6, 'Y', 'N', 'Y', 'admin', NOW()),
+('GALRERIA', 'A02', '10', '산재보험', 7, 'Y', 'N', 'Y', 'admin', NOW());
