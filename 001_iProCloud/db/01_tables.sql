@@ -1733,7 +1733,7 @@ CREATE TABLE IF NOT EXISTS `Document` (
   `AddDate` DATETIME,
   `ToothNo` VARCHAR(10),
   `ForeignPrint` VARCHAR(100),
-  `DxCode2` DATETIME,
+  `DxCode2` VARCHAR(100),
   `DxName2` VARCHAR(100),
   `ToDate` VARCHAR(20),
   `ToothNo2` VARCHAR(100),

@@ -102,11 +102,12 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, U
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
 ('JX', 'J13', '1', '기공소', 1, 'Y', 'Y', 'admin', NOW());
 
--- The appointment book's one settings row (the settings screens only update it): 30-minute slots, 09:00 to 18:00 every day.
-INSERT INTO AppointmentSetting (BaseAppTime, StartAppTime, EndAppTime, SameTimeAppCnt, DisplayDocCnt, AppType, DefaultFlag, WeekSundayFlag, TimeGubun,
+-- The appointment book's one settings row (the settings screens only update it): 30-minute slots, 09:00 to 18:00 every day,
+-- 30-minute treatment terms (the recall popup), white grid cells (the appointment settings dialog).
+INSERT INTO AppointmentSetting (BaseAppTime, StartAppTime, EndAppTime, SameTimeAppCnt, DisplayDocCnt, AppType, DefaultFlag, WeekSundayFlag, TimeGubun, TreatTerm, ColorCell1, ColorCell2,
   MonStartAppTime, TueStartAppTime, WedStartAppTime, ThurStartAppTime, FriStartAppTime, SatStartAppTime, SunStartAppTime,
   MonEndAppTime, TueEndAppTime, WedEndAppTime, ThurEndAppTime, FriEndAppTime, SatEndAppTime, SunEndAppTime, AddId, AddDate)
-SELECT '30', '09:00', '18:00', 1, 5, 'G', 'D', 'N', '24', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00',
+SELECT '30', '09:00', '18:00', 1, 5, 'G', 'D', 'N', '24', '30', '-1', '-1', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00',
   '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AppointmentSetting);
 
 -- The chart's treatment kinds (TxSetting, DoctorID 'Default' is the template that a new doctor copies): 1000 보험 and 1100 처방,
@@ -141,3 +142,31 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, U
 ('GALRERIA', 'A02', '7', '의료급여', 5, 'Y', 'N', 'Y', 'admin', NOW()),
 ('GALRERIA', 'A02', '9', '자동차보험', 6, 'Y', 'N', 'Y', 'admin', NOW()),
 ('GALRERIA', 'A02', '10', '산재보험', 7, 'Y', 'N', 'Y', 'admin', NOW());
+
+-- Document type names (EtcCode RX/A11): the chart's 서류발급 list and the document list (DBDocument, DocTypeNm) read them.
+INSERT INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate)
+SELECT 'RX', 'A11', c.Code, c.CodeName, c.Code, 'Y', 'N', 'admin', NOW()
+  FROM (SELECT '1' Code, '진단서' CodeName UNION ALL SELECT '2', '진료의뢰서' UNION ALL SELECT '3', '진료확인서'
+        UNION ALL SELECT '4', '내용증명서' UNION ALL SELECT '5', '소견서' UNION ALL SELECT '6', '진료확인서(영문)'
+        UNION ALL SELECT '8', '상해진단서' UNION ALL SELECT '10', '병무용진단서' UNION ALL SELECT '12', '진료의뢰회신서'
+        UNION ALL SELECT '14', '향후치료비추정서' UNION ALL SELECT '15', '판독소견서' UNION ALL SELECT '16', '통원진료확인서'
+        UNION ALL SELECT '17', '입퇴원확인서' UNION ALL SELECT '18', '의료급여의뢰서' UNION ALL SELECT '20', '수술확인서') c
+ WHERE NOT EXISTS (SELECT 1 FROM EtcCode e WHERE e.SystemID = 'RX' AND e.CodeKind = 'A11' AND e.Code = c.Code);
+
+-- The one SMS settings row: Model/SmsSetting.GetData reads it (the SMS compose screen needs SMSType), and
+-- SMS/CreateSMSMainSetting only UPDATEs it. Sending stays off until the clinic configures a carrier.
+INSERT INTO SmsSetting (UseFlag, SMSType, AutoLMS) SELECT 'N', '', 'N' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM SmsSetting);
+
+-- A chair for the seeded doctor and for the 'Default' template that a new doctor copies (DBJX): the appointment
+-- book and the booking form (CreateSetApp, "체어가 선택되지 않았습니다") read SetDoctorChair.
+INSERT INTO SetDoctorChair (DoctorID, ChairName, DisSeq, AddID, AddDate)
+SELECT d.DoctorID, '체어1', 1, 'admin', NOW() FROM (SELECT 'Default' AS DoctorID UNION ALL SELECT '0001') d
+ WHERE NOT EXISTS (SELECT 1 FROM SetDoctorChair c WHERE c.DoctorID = d.DoctorID);
+
+-- The appointment settings dialog reads (DBAppoint getAppSetting) and only UPDATEs (updateAppSettingEtc) its option rows EtcCode RX/D03.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, Valid, UnUseYn) VALUES
+ ('RX', 'D03', '001', '긴 예약 표시', 'NN', 1, 'Y', 'N'),
+ ('RX', 'D03', '003', '예약 현황에 수정 내역 표시', 'N', 3, 'Y', 'N'),
+ ('RX', 'D03', '004', '오늘 날짜 선택시 현재 시간으로 스크롤 이동', 'N', 4, 'Y', 'N'),
+ ('RX', 'D03', '007', '예약 변경 안내 팝업에 예약자 변경 여부 확인', 'N', 7, 'Y', 'N'),
+ ('RX', 'D03', '008', '긴 예약 표시 - 주별보기', 'NN', 8, 'Y', 'N');

@@ -169,6 +169,7 @@ namespace iProCloud.JX
             rdoType1.Name = "rdoType1";
             rdoType1.Text = "휴가";
             plType.Controls.Add(rdoType1);
+            rdoType1.Checked = true;
             rdoType1.CheckedChanged += new System.EventHandler(rdoType_CheckedChanged);
             rdoType2.Location = new System.Drawing.Point(96, 6);
             rdoType2.Size = new System.Drawing.Size(86, 22);
@@ -212,7 +213,6 @@ namespace iProCloud.JX
             rdoType8.Text = "기타";
             plType.Controls.Add(rdoType8);
             rdoType8.CheckedChanged += new System.EventHandler(rdoType_CheckedChanged);
-            rdoType1.Checked = true;
             labelControl1.Location = new System.Drawing.Point(10, 112);
             labelControl1.Size = new System.Drawing.Size(70, 18);
             labelControl1.Name = "labelControl1";

@@ -28,12 +28,10 @@ namespace iProCloud.LX
         {
             FlowLayoutPanel side = CraftUi.Side();
             grid = CraftUi.Grid(this, side);
-            grid.ReadOnly = false;
             lstCompany = CraftUi.Field(side, "기공소", new ListBox { Height = 360, DisplayMember = "CodeName", ValueMember = "Code" });
             btnSave = CraftUi.Button(side, "저장", btnSave_Click);
             lstCompany.SelectedIndexChanged += (s, e) => check();
-            grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.IsCurrentCellDirty) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            grid.CellValueChanged += grid_CellValueChanged;
+            grid.CellClick += grid_CellClick;
             Name = "CreateCraftPlan";
             Text = "기공소별기공물";
             ClientSize = new System.Drawing.Size(900, 560);
@@ -47,7 +45,6 @@ namespace iProCloud.LX
             grid.DataSource = ds.Tables[1];
             grid.Columns.Remove("Checked");
             grid.Columns.Insert(0, new DataGridViewCheckBoxColumn { Name = "Checked", DataPropertyName = "Checked", TrueValue = "Y", FalseValue = "N", HeaderText = "", Width = 40 });
-            foreach (DataGridViewColumn c in grid.Columns) c.ReadOnly = c.Name != "Checked";
             foreach (string c in new[] { "Code", "DisSeq" }) grid.Columns[c].Visible = false;
             grid.Columns["CodeName"].HeaderText = "기공물";
             grid.Columns["ComboName"].HeaderText = "종류";
@@ -73,10 +70,12 @@ namespace iProCloud.LX
             loading = false;
         }
 
-        private void grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        /// <summary>A click on the tick box links or unlinks the item (the list is read-only; the click toggles it).</summary>
+        private void grid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (loading || e.RowIndex < 0 || grid.Columns[e.ColumnIndex].Name != "Checked" || company == "") return;
+            if (loading || e.RowIndex < 0 || e.ColumnIndex < 0 || grid.Columns[e.ColumnIndex].Name != "Checked" || company == "") return;
             DataRow row = ((DataRowView)grid.Rows[e.RowIndex].DataBoundItem).Row;
+            row["Checked"] = row["Checked"].ToString() == "Y" ? "N" : "Y";
             if (row["Checked"].ToString() == "Y")
                 _db.ExecuteNonQuery("CreateCraftPlan", "I", new ArrayList { new[] { new MySqlParameter("@iCompany", company), new MySqlParameter("@iCode", row["Code"]), new MySqlParameter("@iUserID", LoginInfo.UserID) } });
             else

@@ -133,7 +133,7 @@ namespace iProCloud.TXPopUp
             else
             {
                 DataRow next = _db.ExecuteData("CreateCraftSetting", "AS", null).Rows[0];
-                param.Add(new MySqlParameter("@iCraftID", next["nextID"]));
+                param.Add(new MySqlParameter("@iCraftID", next["nextID"].ToString().PadLeft(5, '0'))); // order lines store the id as 5 digits
                 param.Add(new MySqlParameter("@iSort", next["Sort"]));
                 _db.ExecuteNonQuery("CreateCraftSetting", "AI", param);
             }

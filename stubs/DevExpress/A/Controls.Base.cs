@@ -51,6 +51,15 @@ namespace DevExpress.XtraEditors
             visibleChanging = true;
             try { base.OnVisibleChanged(e); } finally { visibleChanging = false; }
         }
+        /// <summary>
+        /// Mono's ShowDialog disables every open form, also the forms already placed inside the
+        /// dialog being shown (not yet visible); those stay enabled, as on Windows.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            if (!Enabled && !TopLevel && TopLevelControl is Form host && !host.Visible) { Enabled = true; return; }
+            base.OnEnabledChanged(e);
+        }
     }
 
     public class XtraUserControl : UserControl

@@ -46,7 +46,7 @@ namespace DevExpress.XtraEditors
         public int SplitterPosition
         {
             get => split.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? (Horizontal ? split.Width : split.Height) - split.SplitterDistance - split.SplitterWidth : split.SplitterDistance;
-            set { try { split.SplitterDistance = split.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Math.Max(0, (Horizontal ? split.Width : split.Height) - value - split.SplitterWidth) : value; } catch (InvalidOperationException) { } catch (ArgumentException) { } }
+            set { split.Size = ClientSize; try { split.SplitterDistance = split.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Math.Max(0, (Horizontal ? split.Width : split.Height) - value - split.SplitterWidth) : value; } catch (InvalidOperationException) { } catch (ArgumentException) { } }
         }
         public SplitFixedPanel FixedPanel { get => (SplitFixedPanel)split.FixedPanel; set => split.FixedPanel = (System.Windows.Forms.FixedPanel)value; }
         public SplitCollapsePanel CollapsePanel { get => collapsePanel; set => collapsePanel = value; }

@@ -384,7 +384,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
                 dc.Frozen = false;
                 dc.SortMode = c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
-                if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString)) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
+                if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString) && !c.DisplayFormat.FormatString.Contains("{0")) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
                 dc.DefaultCellStyle.Alignment = Align(c.AppearanceCell.TextOptions.HAlignment);
                 dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment);
                 g.Columns.Add(dc);
@@ -534,6 +534,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (col.ColumnEdit != null && string.IsNullOrEmpty(col.DisplayFormat.FormatString) && !(col.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit) && !(e.Value is bool))
             {
                 e.Value = col.ColumnEdit.GetDisplayText(e.Value);
+                e.FormattingApplied = true;
+            }
+            if ((col.DisplayFormat.FormatString ?? "").Contains("{0") && !e.FormattingApplied && e.Value != null && e.Value != DBNull.Value)
+            {   // a composite format ("{0:N0}분") that the cell style's Format can't take
+                e.Value = col.DisplayFormat.GetDisplayText(e.Value);
                 e.FormattingApplied = true;
             }
             if (CustomColumnDisplayText != null)

@@ -230,6 +230,7 @@ namespace DevExpress.XtraScheduler
         public AppointmentStorage Appointments { get; } = new AppointmentStorage();
         public ResourceStorage Resources { get; } = new ResourceStorage();
         public event PersistentObjectCancelEventHandler AppointmentDeleting, AppointmentChanging;
+        internal bool Changing(Appointment a) { var e = new PersistentObjectCancelEventArgs(a); AppointmentChanging?.Invoke(this, e); return !e.Cancel; }
         public void RefreshData() => Appointments.Load();
         public void BeginUpdate() { }
         public void EndUpdate() { }
@@ -502,11 +503,11 @@ namespace DevExpress.XtraScheduler
                 AppointmentViewInfoCustomizing?.Invoke(this, new AppointmentViewInfoCustomizingEventArgs(vi));
                 var text = new AppointmentDisplayTextEventArgs(vi, a.Subject);
                 InitAppointmentDisplayText?.Invoke(this, text);
+                using (var b = new SolidBrush(appearance.BackColor)) g.FillRectangle(b, rect);
+                if (vi.Status.Brush != null) g.FillRectangle(vi.Status.Brush, rect.Left, rect.Top, 5, rect.Height);
                 var cd = new CustomDrawObjectEventArgs(new DevExpress.Utils.Drawing.GraphicsCache(g), rect, vi);
                 CustomDrawAppointment?.Invoke(this, cd);
                 if (cd.Handled) continue;
-                using (var b = new SolidBrush(appearance.BackColor)) g.FillRectangle(b, rect);
-                if (vi.Status.Brush != null) g.FillRectangle(vi.Status.Brush, rect.Left, rect.Top, 5, rect.Height);
                 g.DrawRectangle(vi.Selected ? Pens.Blue : SystemPens.ControlDark, rect);
                 TextRenderer.DrawText(g, text.Text, Font, rect, appearance.ForeColor.IsEmpty ? Color.Black : appearance.ForeColor, TextFormatFlags.WordBreak);
             }
@@ -534,19 +535,46 @@ namespace DevExpress.XtraScheduler
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnMouseDown(e);
             var hit = Views.DayView.ViewInfo.CalcHitInfo(e.Location, false);
             SelectedAppointments.Clear();
             if (hit.ViewInfo is AppointmentViewInfo av) SelectedAppointments.Add(av.Appointment);
+            dragged = e.Button == MouseButtons.Left ? SelectedAppointments.FirstOrDefault() : null;
             SelectionChanged?.Invoke(this, EventArgs.Empty);
+            base.OnMouseDown(e);    // the MouseDown handlers see the clicked appointment selected
             Invalidate();
             if (e.Button == MouseButtons.Right) PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs(hit));
+        }
+
+        Appointment dragged;
+
+        /// <summary>Dropping a dragged appointment on another cell moves it there (Drag/Drop events, then the storage's AppointmentChanging).</summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            var a = dragged; dragged = null;
+            if (a == null || !CellAt(e.Location, out var res, out var cell)) return;
+            var start = cell.Start <= a.Start && a.Start < cell.End ? a.Start : cell.Start;
+            if (start == a.Start && (res.Id == null || Equals(Convert.ToString(res.Id), Convert.ToString(a.ResourceId)))) return;
+            var edited = new Appointment(start, start + a.Duration) { ResourceId = res.Id ?? a.ResourceId };
+            var args = new AppointmentDragEventArgs(a, edited);
+            AppointmentDrag?.Invoke(this, args);
+            if (args.AllowAll && args.Allow) AppointmentDrop?.Invoke(this, args);
+            if (!args.AllowAll || !args.Allow) { Invalidate(); return; }
+            DateTime oldStart = a.Start, oldEnd = a.End; object oldRes = a.ResourceId;
+            a.Start = edited.Start; a.End = edited.End; a.ResourceId = edited.ResourceId;
+            if (storage != null && !storage.Changing(a)) { a.Start = oldStart; a.End = oldEnd; a.ResourceId = oldRes; }
+            Invalidate();
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
             var apt = SelectedAppointments.FirstOrDefault();
+            if (apt == null)
+            {   // an empty cell opens the form for a new appointment in that cell
+                if (!(Views.DayView.ViewInfo.CalcHitInfo(e.Location, false).ViewInfo is SchedulerViewCellBase cell) || cell.Interval == null) return;
+                apt = new Appointment(cell.Interval.Start, cell.Interval.End) { ResourceId = cell.Resource?.Id };
+            }
             EditAppointmentFormShowing?.Invoke(this, new AppointmentFormEventArgs(apt) { Location = e.Location });
         }
 

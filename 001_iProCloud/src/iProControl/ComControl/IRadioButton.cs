@@ -159,5 +159,18 @@ namespace iProCloud.iProControl.ComControl
 
             this.Width = TextRenderer.MeasureText(this.Text, this.Font).Width + (addSize);
         }
+
+        // The designer sets Size before Text; without a later rescale the width stays that of an empty caption.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            OnResize(e);
+        }
+
+        // AutoSize asks for the same width OnResize sets; under Mono two different widths resize each other without end.
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return new Size(TextRenderer.MeasureText(this.Text, this.Font).Width + (Common.Ratio > 1 ? (int)(15 * Common.Ratio) : 15), base.GetPreferredSize(proposedSize).Height);
+        }
     }
 }

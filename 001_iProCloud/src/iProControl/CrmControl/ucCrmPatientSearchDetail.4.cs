@@ -433,7 +433,7 @@ namespace iProCloud.iProControl.CrmControl
             // mErrCheck and shows the timing.
             if (wating != null && wating.Visible == true)
             {
-                wating.Hide();
+                wating.Close(); // closing (not only hiding) ends the modal loop and enables the windows it disabled
                 wating.Dispose();
             }
 

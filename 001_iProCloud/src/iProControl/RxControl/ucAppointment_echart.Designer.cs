@@ -151,7 +151,7 @@ namespace iProCloud.iProControl.RxControl
             this.groupControl1.Name = "groupControl1";
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl1.Text = "";
-            this.groupControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.panelControl6, this.panelControl5, this.panelControl4 });
+            this.groupControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.panelControl4, this.panelControl5, this.panelControl6 });
             // 
             // icSmall
             // 
@@ -627,7 +627,7 @@ namespace iProCloud.iProControl.RxControl
             // 
             this.pnlFill.Name = "pnlFill";
             this.pnlFill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlFill.Controls.AddRange(new System.Windows.Forms.Control[] { this.panelControl10, this.PnlTimeError, this.schedulerControl1 });
+            this.pnlFill.Controls.AddRange(new System.Windows.Forms.Control[] { this.schedulerControl1, this.PnlTimeError, this.panelControl10 });
             // 
             // panelControl10
             // 
@@ -921,7 +921,7 @@ namespace iProCloud.iProControl.RxControl
             // 
             // ucAppointment_echart
             // 
-            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.barDockControlRight, this.barDockControlLeft, this.barDockControlBottom, this.barDockControlTop, this.pnlTopMenu, this.pnlLeft, this.pnlFill });
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.pnlFill, this.barDockControlRight, this.barDockControlLeft, this.barDockControlBottom, this.barDockControlTop, this.pnlTopMenu, this.pnlLeft });
             this.Size = new System.Drawing.Size(1000, 600);
             this.Name = "ucAppointment_echart";
             this.ResumeLayout(false);

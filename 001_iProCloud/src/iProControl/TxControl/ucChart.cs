@@ -169,6 +169,7 @@ namespace iProCloud.iProControl.TxControl
                 tx.KindNo = tx.FilterKindNo = Str(dr, "C85");
                 tx.KindName = tx.RealKindName = KindName(tx.KindNo);
                 tx.MedicalName = Str(dr, "C66");
+                tx.TxMemo = Str(dr, "C67") != "" ? Str(dr, "C67") : Str(dr, "C66");
                 tx.FilterMedicalName = Regex.Replace(Str(dr, "C66"), "<[^>]*>", "");
                 tx.DetailKey = Str(dr, "C58");
                 tx.EtcMemos = Str(dr, "C37");
@@ -228,7 +229,7 @@ namespace iProCloud.iProControl.TxControl
                     rows.Add(new TXChart
                     {
                         MDate = Date(dr["IssueDate"].ToString()), KindNo = "9040", FilterKindNo = "9040", KindName = KindName("9040"),
-                        DetailKey = Str(dr, "Seq"), DoctorNo = Str(dr, "DoctorID"), Doctor = DoctorName(Str(dr, "DoctorID")),
+                        DetailKey = Str(dr, "Seq"), EtcMemos = Str(dr, "DocType"), DoctorNo = Str(dr, "DoctorID"), Doctor = DoctorName(Str(dr, "DoctorID")),
                         MedicalName = Str(dr, "DocType"), FilterMedicalName = Str(dr, "DocType"), Lock = "N", ImportantYN = "N", LastShow = "N", ESignYN = "N",
                     });
             return rows;
