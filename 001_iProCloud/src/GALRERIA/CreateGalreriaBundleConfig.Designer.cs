@@ -257,6 +257,14 @@ namespace iProCloud.GALRERIA
             this.repositoryItemSpinEdit1.Name = "repositoryItemSpinEdit1";
             this.btnAdd.Name = "btnAdd";
             this.grdPrice.MainView = this.grdPriceView;
+            this.behaviorManager1.SetBehaviors(this.grdPriceView, new DevExpress.Utils.Behaviors.Behavior[] {
+            ((DevExpress.Utils.Behaviors.Behavior)(DevExpress.Utils.DragDrop.DragDropBehavior.Create(typeof(DevExpress.XtraGrid.Extensions.ColumnViewDragDropSource), true, true, true, true, this.dragDropEvents1)))});
+            this.behaviorManager1.SetBehaviors(this.grdDiseaseView, new DevExpress.Utils.Behaviors.Behavior[] {
+            ((DevExpress.Utils.Behaviors.Behavior)(DevExpress.Utils.DragDrop.DragDropBehavior.Create(typeof(DevExpress.XtraGrid.Extensions.ColumnViewDragDropSource), true, true, true, true, this.dragDropEvents2)))});
+            this.behaviorManager1.SetBehaviors(this.grdNoteView, new DevExpress.Utils.Behaviors.Behavior[] {
+            ((DevExpress.Utils.Behaviors.Behavior)(DevExpress.Utils.DragDrop.DragDropBehavior.Create(typeof(DevExpress.XtraGrid.Extensions.ColumnViewDragDropSource), true, true, true, true, this.dragDropEvents3)))});
+            this.behaviorManager1.SetBehaviors(this.grdMemoView, new DevExpress.Utils.Behaviors.Behavior[] {
+            ((DevExpress.Utils.Behaviors.Behavior)(DevExpress.Utils.DragDrop.DragDropBehavior.Create(typeof(DevExpress.XtraGrid.Extensions.ColumnViewDragDropSource), true, true, true, true, this.dragDropEvents4)))});
             this.grdPriceView.GridControl = this.grdPrice;
             this.grdPriceView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.grdPriceView_CellValueChanged);
             this.grdPriceView.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.grdPriceView_PopupMenuShowing);

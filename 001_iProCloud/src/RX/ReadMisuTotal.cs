@@ -97,7 +97,7 @@ namespace iProCloud.RX
         {
             if (this.wating != null && this.wating.Visible)
             {
-                this.wating.Hide();
+                this.wating.Close(); // closing (not only hiding) ends the modal loop and enables the windows it disabled
                 this.wating.Dispose();
             }
             // The source is cleared first so the grid rebinds even when the new table has the same

@@ -135,6 +135,8 @@ namespace iProCloud.TX
             this.SuspendLayout();
             this.grdTxSetting.MainView = this.grdTxSettingView;
             this.grdTxSetting.ViewCollection.Add(this.grdTxSettingView);
+            this.behaviorManager1.SetBehaviors(this.grdTxSettingView, new DevExpress.Utils.Behaviors.Behavior[] {
+            ((DevExpress.Utils.Behaviors.Behavior)(DevExpress.Utils.DragDrop.DragDropBehavior.Create(typeof(DevExpress.XtraGrid.Extensions.ColumnViewDragDropSource), true, true, true, true, this.dragDropEvents1)))});
             this.grdTxSettingView.GridControl = this.grdTxSetting;
             this.grdTxSettingView.Columns.Add(this.colName);
             this.colName.Name = "colName";

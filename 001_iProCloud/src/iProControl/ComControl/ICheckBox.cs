@@ -140,6 +140,19 @@ namespace iProCloud.iProControl.ComControl
             this.Width = TextRenderer.MeasureText(this.Text, this.Font).Width + iGap;
         }
 
+        // The designer sets Size before Text; without a later rescale the width stays that of an empty caption.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            OnResize(e);
+        }
+
+        // AutoSize asks for the same width OnResize sets; under Mono two different widths resize each other without end.
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return new Size(TextRenderer.MeasureText(this.Text, this.Font).Width + (iProCloud.Util.Common.Ratio > 1.0 ? (int)(20 * iProCloud.Util.Common.Ratio) : 20), base.GetPreferredSize(proposedSize).Height);
+        }
+
 
     }
 }

@@ -496,7 +496,7 @@ namespace iProCloud.iProControl.CrmControl
 
                 if (wating != null && wating.Visible == true)
                 {
-                    wating.Hide();
+                    wating.Close(); // closing (not only hiding) ends the modal loop and enables the windows it disabled
                     wating.Dispose();
                 }
             }
