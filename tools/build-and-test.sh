@@ -5,7 +5,6 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 cd "$top"
 need=""
 command -v mono >/dev/null || need="$need mono-devel"
-[ -f /usr/lib/mono/4.5/System.Windows.Forms.DataVisualization.dll ] || need="$need libmono-system-windows-forms-datavisualization4.0a-cil"
 [ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/x86_64-linux-gnu/libgdiplus.so.0 ] || need="$need libgdiplus"
 command -v xvfb-run >/dev/null || need="$need xvfb xauth"
 command -v mariadbd >/dev/null || need="$need mariadb-server mariadb-client"

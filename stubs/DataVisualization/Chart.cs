@@ -136,7 +136,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             var xs = xValue.Cast<object>().ToList();
             var ys = yValues.Select(y => y.Cast<object>().ToList()).ToList();
             for (int i = 0; i < xs.Count; i++)
-                Add(new DataPoint { XValue = xs[i], YValues = ys.Select(y => i < y.Count ? Convert.ToDouble(y[i]) : 0).ToArray() });
+                Add(new DataPoint { XValue = xs[i], YValues = ys.Select(y => i < y.Count && !(y[i] is DBNull) ? Convert.ToDouble(y[i]) : 0).ToArray() });
         }
     }
 

@@ -211,6 +211,11 @@ namespace iProCloud.OralExam
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Text = "검진일";
             this.ucSearchDateLoad.Location = new System.Drawing.Point(90, 8);
+            this.ucSearchDateLoad.BtnAllVisible = true;
+            this.ucSearchDateLoad.BtnDayVisible = true;
+            this.ucSearchDateLoad.BtnMonthVisible = true;
+            this.ucSearchDateLoad.BtnWeekVisible = true;
+            this.ucSearchDateLoad.BtnYearVisible = true;
             this.ucSearchDateLoad.Name = "ucSearchDateLoad";
             this.ucSearchDateLoad.Size = new System.Drawing.Size(560, 30);
             this.labelControl2.Location = new System.Drawing.Point(12, 54);
