@@ -102,7 +102,8 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Numeric masks ("n0", "###,###,##0") also format the shown value.</summary>
         public override string GetDisplayText(object editValue)
         {
-            string mask = MaskSettings.MaskExpression ?? (Mask.MaskType == MaskType.Numeric ? Mask.EditMask : null);
+            string mask = MaskSettings.Get("MaskManagerType") as Type == typeof(DevExpress.Data.Mask.RegExpMaskManager) ? null   // a regular expression only limits typing
+                : MaskSettings.MaskExpression ?? (Mask.MaskType == MaskType.Numeric ? Mask.EditMask : null);
             if (string.IsNullOrEmpty(DisplayFormat.FormatString) && !string.IsNullOrEmpty(mask) && editValue != null && editValue != DBNull.Value
                 && decimal.TryParse(editValue.ToString(), out var d))
             {
