@@ -62,6 +62,8 @@ namespace iProCloud.iProControl.RxControl
         public ucVisit()
         {
             InitializeComponent();
+            // The doctor and nurse columns hold staff IDs; both look their names up among all staff.
+            relupDoctor.DataSource = relupNurse.DataSource = Sql.ExecuteData("SELECT DoctorID Code, Name CodeName FROM Doctor;");
             backgroundWorker.DoWork += BackgroundWorker_DoWork;
             backgroundWorker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
         }
