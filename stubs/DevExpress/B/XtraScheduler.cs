@@ -572,8 +572,8 @@ namespace DevExpress.XtraScheduler
             var apt = SelectedAppointments.FirstOrDefault();
             if (apt == null)
             {   // an empty cell opens the form for a new appointment in that cell
-                if (!(Views.DayView.ViewInfo.CalcHitInfo(e.Location, false).ViewInfo is SchedulerViewCellBase cell) || cell.Interval == null) return;
-                apt = new Appointment(cell.Interval.Start, cell.Interval.End) { ResourceId = cell.Resource?.Id };
+                if (!CellAt(e.Location, out var res, out var cell)) return;
+                apt = new Appointment(cell.Start, cell.End) { ResourceId = res.Id };
             }
             EditAppointmentFormShowing?.Invoke(this, new AppointmentFormEventArgs(apt) { Location = e.Location });
         }
