@@ -91,7 +91,7 @@ CREATE TABLE IF NOT EXISTS `AppColor` (
 );
 
 CREATE TABLE IF NOT EXISTS `AppMemo` (
-  `MemoId` VARCHAR(50),
+  `MemoId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `DoctorID` VARCHAR(50),
   `Note` TEXT,
   `MemoDate` VARCHAR(20),
@@ -333,7 +333,7 @@ CREATE TABLE IF NOT EXISTS `apppopupsetting` (
 
 CREATE TABLE IF NOT EXISTS `AppSetColor` (
   `CodeName` VARCHAR(100),
-  `Code` VARCHAR(50),
+  `Code` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `DisSeq` INT,
   `Color` VARCHAR(100),
   `Valid` VARCHAR(10),
@@ -526,7 +526,7 @@ CREATE TABLE IF NOT EXISTS `BundleTreatItem` (
   `Valid` VARCHAR(10),
   `GroupId` INT,
   `Seq` INT,
-  `InsuranceDiv` INT,
+  `InsuranceDiv` BIGINT,
   `ItemsName` VARCHAR(100),
   `OneTimeMediDose` INT,
   `Count` DECIMAL(18,2),
@@ -1159,7 +1159,7 @@ CREATE TABLE IF NOT EXISTS `ColumnChoice` (
   `PcName` VARCHAR(100),
   `PageID` VARCHAR(50),
   `Seq` INT NOT NULL AUTO_INCREMENT,
-  `Layout` VARCHAR(100),
+  `Layout` LONGTEXT,
   `AddID` VARCHAR(50),
   `AddDate` DATETIME,
   `UpdID` VARCHAR(50),
@@ -1309,7 +1309,7 @@ CREATE TABLE IF NOT EXISTS `CraftMaterial` (
   `CraftMatName` VARCHAR(100),
   `CraftCompanyName` VARCHAR(100),
   `UnitPrice` DOUBLE,
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `FirstQty` DOUBLE,
   `Price` DOUBLE,
   `Note` TEXT,
@@ -1418,7 +1418,7 @@ CREATE TABLE IF NOT EXISTS `CreditReceipt2` (
   `ConfirmDate` VARCHAR(20),
   `ID` VARCHAR(50),
   `ConfirmTime` VARCHAR(20),
-  `CreditReceiptID` VARCHAR(50),
+  `CreditReceiptID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `TradeDate` VARCHAR(20),
   `TotalAmount` DOUBLE,
   `ServiceGubun` VARCHAR(20),
@@ -1993,7 +1993,7 @@ CREATE TABLE IF NOT EXISTS `DrugIO` (
   `ProductCode` VARCHAR(50),
   `MakeNum` VARCHAR(50),
   `DrugSerialNum` VARCHAR(50),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `MinUnit` VARCHAR(100),
   `ProMinUnitAmount` DOUBLE,
   `TotalUnitAmount` DOUBLE,
@@ -2039,7 +2039,7 @@ CREATE TABLE IF NOT EXISTS `DrugPatient` (
   `ProductCode` VARCHAR(50),
   `MinUnit` VARCHAR(100),
   `UnitAmount` DOUBLE,
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `DrugName` VARCHAR(100),
   `ProMinUnitAmount` DOUBLE,
   `TotalUnitAmount` DOUBLE,
@@ -2117,13 +2117,13 @@ CREATE TABLE IF NOT EXISTS `EtcReceipt` (
   `EtcMemo` TEXT,
   `AddId` VARCHAR(50),
   `AddDate` DATETIME,
-  `EtcID` VARCHAR(50),
+  `EtcID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `UpdId` VARCHAR(50),
   `UpdDate` DATETIME
 );
 
 CREATE TABLE IF NOT EXISTS `EtcSubjectCode` (
-  `SubjectCode` VARCHAR(50),
+  `SubjectCode` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `SubjectName` VARCHAR(100),
   `InOutGubun` VARCHAR(20),
   `UnUseFlag` VARCHAR(20),
@@ -3196,12 +3196,14 @@ CREATE TABLE IF NOT EXISTS `F130_3` (
 );
 
 CREATE TABLE IF NOT EXISTS `Family` (
-  `ID` VARCHAR(50),
   `GroupCode` VARCHAR(50),
+  `ID` VARCHAR(50),
   `Valid` VARCHAR(10),
-  `Rst` VARCHAR(100),
+  `AddID` VARCHAR(50),
+  `AddDate` DATETIME,
   `UpdID` VARCHAR(50),
   `UpdDate` DATETIME,
+  `Rst` VARCHAR(100),
   UNIQUE KEY (`GroupCode`, `ID`)
 );
 
@@ -3260,12 +3262,12 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatDay` (
   `ID` VARCHAR(50),
   `TreatDate` VARCHAR(20),
   `Valid` VARCHAR(10),
-  `GalreriaDayId` INT,
+  `GalreriaDayId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `UnionFee` DOUBLE,
   `galreriaTreatID` INT,
   `UnionType` VARCHAR(20),
   `CarAccidentNo` VARCHAR(50),
-  `Confirm` VARCHAR(10),
+  `Confirm` VARCHAR(10) DEFAULT 'N',
   `UpdDate` DATETIME,
   `UpdID` VARCHAR(50),
   `TotalTreatFee` DOUBLE,
@@ -3319,7 +3321,7 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatDetail` (
   `DurSeq` VARCHAR(100),
   `UpdID` VARCHAR(50),
   `UpdDate` DATETIME,
-  `GalreriaDetailID` VARCHAR(50),
+  `GalreriaDetailID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `OneTimeMediDose` INT,
   `Days` INT,
   `ActAdd1` VARCHAR(100),
@@ -3364,13 +3366,13 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatNum` (
   `DCode2` VARCHAR(100),
   `DCode3` VARCHAR(100),
   `DName` VARCHAR(100),
-  `DName2` INT,
-  `DName3` INT,
-  `Tooth1` INT,
-  `Tooth2` INT,
-  `Tooth3` INT,
-  `Tooth4` INT,
-  `GalreriaTreatId` INT,
+  `DName2` VARCHAR(100),
+  `DName3` VARCHAR(100),
+  `Tooth1` VARCHAR(100),
+  `Tooth2` VARCHAR(100),
+  `Tooth3` VARCHAR(100),
+  `Tooth4` VARCHAR(100),
+  `GalreriaTreatId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `ToothNumber` VARCHAR(100),
   `inxtreatid` VARCHAR(50),
   `AddDate` DATETIME,
@@ -3381,10 +3383,10 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatNum` (
   `SignSeq` INT,
   `TreatDept` VARCHAR(100),
   `TreatNote` TEXT,
-  `ImpTooth` INT,
-  `Surface` INT,
-  `NonImpFlag` INT,
-  `ClassDiv` INT,
+  `ImpTooth` VARCHAR(100),
+  `Surface` VARCHAR(100),
+  `NonImpFlag` VARCHAR(100),
+  `ClassDiv` VARCHAR(100),
   `Note` TEXT,
   `InjectPrescript` TEXT,
   `AddId` VARCHAR(50),
@@ -3472,7 +3474,7 @@ CREATE TABLE IF NOT EXISTS `HappyCall` (
 );
 
 CREATE TABLE IF NOT EXISTS `HappyCallGubun` (
-  `HappyCallGubun` VARCHAR(20),
+  `HappyCallGubun` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `GUBUNNAME` VARCHAR(100),
   `Valid` VARCHAR(10),
   `Dw` VARCHAR(100),
@@ -3699,58 +3701,6 @@ CREATE TABLE IF NOT EXISTS `Introducer` (
   `AddDate` DATETIME
 );
 
-CREATE TABLE IF NOT EXISTS `INXTREATDAY` (
-  `ID` VARCHAR(50),
-  `TreatDate` VARCHAR(20),
-  `TotalTreatFee` DOUBLE,
-  `NonInsuranceAmount` DOUBLE,
-  `SelfFee` DOUBLE,
-  `INXDAYID` VARCHAR(50),
-  `NightTreatTime` VARCHAR(20),
-  `TreatDiv` VARCHAR(20),
-  `VALID` VARCHAR(10),
-  `GalreriaDayID` INT,
-  `UnionType` VARCHAR(20)
-);
-
-CREATE TABLE IF NOT EXISTS `INXTREATDetail` (
-  `ItemsName` VARCHAR(100),
-  `InsuranceDiv` INT,
-  `Price` DOUBLE,
-  `Clause` VARCHAR(100),
-  `Item` VARCHAR(100),
-  `ItemsCode` VARCHAR(50),
-  `INXDAYID` VARCHAR(50),
-  `Valid` VARCHAR(10),
-  `GalreriaTreatID` INT,
-  `ListIndex` VARCHAR(100),
-  `GroupID` INT,
-  `GalreriaDayID` INT,
-  `MediPayDiv` INT,
-  `AllUnderFlag` VARCHAR(20),
-  `Count` DECIMAL(18,2),
-  `Days` INT
-);
-
-CREATE TABLE IF NOT EXISTS `inxtreatnum` (
-  `DiseaseKind` VARCHAR(20),
-  `DoctorID` VARCHAR(50),
-  `Valid` VARCHAR(10),
-  `GalreriaDayID` INT,
-  `GalreriaTreatId` INT,
-  `inxdayid` VARCHAR(50),
-  `inxtreatID` VARCHAR(50),
-  `nurseid` VARCHAR(50),
-  `ToothNumber` VARCHAR(100),
-  `tooth1` VARCHAR(100),
-  `tooth2` VARCHAR(100),
-  `tooth3` VARCHAR(100),
-  `tooth4` VARCHAR(100),
-  `PrintYN` VARCHAR(10),
-  `UpdID` VARCHAR(50),
-  `UpdDate` DATETIME
-);
-
 CREATE TABLE IF NOT EXISTS `JohapCode` (
   `NAme` VARCHAR(100),
   `Code` VARCHAR(50)
@@ -3761,7 +3711,7 @@ CREATE TABLE IF NOT EXISTS `KDASetting` (
 );
 
 CREATE TABLE IF NOT EXISTS `KioskReceipt` (
-  `ReceiptKey` VARCHAR(50),
+  `ReceiptKey` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `ID` VARCHAR(50),
   `ReceiptDate` VARCHAR(20),
   `TreatDate` VARCHAR(20),
@@ -3878,14 +3828,29 @@ CREATE TABLE IF NOT EXISTS `KocesFtpBuyLocal` (
   `ConfirmNum` VARCHAR(50),
   `OriTradeDate` VARCHAR(20),
   `MACAddr` TEXT,
-  `BizNo` VARCHAR(50)
+  `BizNo` VARCHAR(50),
+  `TotalAmount` DOUBLE,
+  `VAT` DOUBLE,
+  `Halbu` INT,
+  `BuyerCode` VARCHAR(20),
+  `CardNumber` VARCHAR(100),
+  `SerialNo` INT
 );
 
 CREATE TABLE IF NOT EXISTS `KocesFtpCashLocal` (
   `ConfirmGubun` VARCHAR(20),
   `MACAddr` TEXT,
   `ConfirmNum` VARCHAR(50),
-  `TradeDate` VARCHAR(20)
+  `TradeDate` VARCHAR(20),
+  `TradeTime` VARCHAR(20),
+  `TotalAmount` DOUBLE,
+  `VAT` DOUBLE,
+  `CardNumber` VARCHAR(100),
+  `OriConfirmDate` VARCHAR(20),
+  `OriConfirmNum` VARCHAR(50),
+  `KeyIN` VARCHAR(20),
+  `TID` VARCHAR(50),
+  `UseGubun` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `KocesFtpReceiptLocal` (
@@ -3895,7 +3860,17 @@ CREATE TABLE IF NOT EXISTS `KocesFtpReceiptLocal` (
   `OriTradeDate` VARCHAR(20),
   `TradeDate` VARCHAR(20),
   `TotalAmount` DOUBLE,
-  `BizNo` VARCHAR(50)
+  `BizNo` VARCHAR(50),
+  `TradeTime` VARCHAR(20),
+  `VAT` DOUBLE,
+  `Halbu` INT,
+  `BuyerCode` VARCHAR(20),
+  `IssuerCode` VARCHAR(20),
+  `CardNumber` VARCHAR(100),
+  `TranNum` INT,
+  `KeyIN` VARCHAR(20),
+  `TID` VARCHAR(50),
+  `CompanyNo` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `loginlog` (
@@ -3972,11 +3947,11 @@ CREATE TABLE IF NOT EXISTS `Material` (
   `MaterialName` VARCHAR(100),
   `CompanyCode` VARCHAR(50),
   `Standards` VARCHAR(100),
-  `MaterialCode` VARCHAR(50),
+  `MaterialCode` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `BarCode` VARCHAR(50),
   `Price` DOUBLE,
   `BarCodeYN` VARCHAR(10),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `MaterialEname` VARCHAR(100),
   `PackageUnit` VARCHAR(100),
   `PackageUnitCnt` INT,
@@ -4032,7 +4007,7 @@ CREATE TABLE IF NOT EXISTS `MaterialCompany` (
   `SubTelNo` VARCHAR(50),
   `Bank` VARCHAR(100),
   `BankName` VARCHAR(100),
-  `Account` INT,
+  `Account` VARCHAR(100),
   `Note` TEXT,
   `ComStorageNo` VARCHAR(50),
   `AddId` VARCHAR(50),
@@ -4110,7 +4085,7 @@ CREATE TABLE IF NOT EXISTS `Medicine` (
   `IncomeCompany` VARCHAR(100),
   `CompanyCode` VARCHAR(50),
   `Standards` VARCHAR(100),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `Price` DOUBLE,
   `Valid` VARCHAR(10),
   `UpdId` VARCHAR(50),
@@ -4211,7 +4186,7 @@ CREATE TABLE IF NOT EXISTS `MMedicine` (
   `EngName` VARCHAR(100),
   `CodeDiv` VARCHAR(20),
   `Standard` VARCHAR(100),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `Company` VARCHAR(100),
   `ProNormal` VARCHAR(100),
   `DrugEquality` VARCHAR(100),
@@ -4303,7 +4278,7 @@ CREATE TABLE IF NOT EXISTS `Msg_Queue` (
   `k_template_code` VARCHAR(50),
   `k_next_type` VARCHAR(20),
   `MSeq` INT NOT NULL AUTO_INCREMENT,
-  `Stat` VARCHAR(100),
+  `Stat` VARCHAR(100) DEFAULT '0',
   `pSeq` INT,
   `Opt_Cmp` VARCHAR(100),
   `Ext_Col0` VARCHAR(100),
@@ -4322,7 +4297,7 @@ CREATE TABLE IF NOT EXISTS `Msg_Queue` (
   `FileLoc5` VARCHAR(100),
   `FileSize5` INT,
   `FileCnt_CheckUp` INT,
-  `Insert_Time` DATETIME,
+  `Insert_Time` DATETIME DEFAULT CURRENT_TIMESTAMP,
   `Send_Time` DATETIME,
   `Report_Time` DATETIME,
   `Tcprecv_Time` DATETIME,
@@ -4395,7 +4370,7 @@ CREATE TABLE IF NOT EXISTS `MTreatMaterial` (
   `CalcFlag` VARCHAR(20),
   `CodeDiv` VARCHAR(20),
   `Standard` VARCHAR(100),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `Company` VARCHAR(100),
   `Material` VARCHAR(100),
   `Offer` VARCHAR(100),
@@ -4648,7 +4623,7 @@ CREATE TABLE IF NOT EXISTS `oralexamitem` (
 );
 
 CREATE TABLE IF NOT EXISTS `OrthoColGroup` (
-  `GroupID` INT,
+  `GroupID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `GroupName` VARCHAR(100),
   `DoctorID` VARCHAR(50),
   `Valid` VARCHAR(10),
@@ -5106,7 +5081,7 @@ CREATE TABLE IF NOT EXISTS `Receipt` (
   `CardPrice` DOUBLE,
   `OnlinePrice` DOUBLE,
   `ID` VARCHAR(50),
-  `ReceiptKey` VARCHAR(50),
+  `ReceiptKey` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `UpdId` VARCHAR(50),
   `UpdDate` DATETIME,
   `ReceiptID` VARCHAR(50),
@@ -5291,7 +5266,9 @@ CREATE TABLE IF NOT EXISTS `sdb_PatientSafe` (
 );
 
 CREATE TABLE IF NOT EXISTS `SeNote` (
-  `Seq` INT,
+  `Seq` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `AddID` VARCHAR(50),
+  `AddDate` DATETIME,
   `Note` TEXT,
   `Gubun` VARCHAR(20),
   `Valid` VARCHAR(10),
@@ -5422,6 +5399,7 @@ CREATE TABLE IF NOT EXISTS `sexamchargePerson` (
 );
 
 CREATE TABLE IF NOT EXISTS `SignData` (
+  `Seq` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `DoctorId` VARCHAR(50),
   `ChartID` VARCHAR(50),
   `Name` VARCHAR(100),
@@ -5594,7 +5572,7 @@ CREATE TABLE IF NOT EXISTS `smtpserver` (
 );
 
 CREATE TABLE IF NOT EXISTS `SpecialType` (
-  `Code` VARCHAR(50),
+  `Code` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `CodeName` VARCHAR(100),
   `Color` VARCHAR(100),
   `Valid` VARCHAR(10),
@@ -5690,7 +5668,7 @@ CREATE TABLE IF NOT EXISTS `TreatMemo` (
 );
 
 CREATE TABLE IF NOT EXISTS `TreatNote` (
-  `Code` VARCHAR(50),
+  `Code` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `Note` TEXT,
   `Valid` VARCHAR(10),
   `OrderBy` VARCHAR(100),

@@ -9,6 +9,15 @@ UNION ALL SELECT Code, Name FROM MMedicine
 UNION ALL SELECT Code, Name FROM MTreatMaterial
 UNION ALL SELECT Code, Name FROM MNonIns;
 
+-- INXTREATDAY/INXTREATDetail/inxtreatnum (INXDAYID, inxtreatID) are other names of GalreriaTreatDay/Detail/Num that some queries still read.
+CREATE OR REPLACE VIEW `INXTREATDAY` AS SELECT a.*, a.GalreriaDayId AS INXDAYID FROM GalreriaTreatDay a;
+CREATE OR REPLACE VIEW `INXTREATDetail` AS SELECT a.*, a.GalreriaDayId AS INXDAYID FROM GalreriaTreatDetail a;
+CREATE OR REPLACE VIEW `inxtreatnum` AS
+SELECT GalreriaDayID, GalreriaDayID AS inxdayid, GalreriaTreatId, GalreriaTreatId AS inxtreatID, DCode, DName, DiseaseKind, DCode2, DName2, DiseaseKind2,
+       DCode3, DName3, DiseaseKind3, ToothNumber, Tooth1, Tooth2, Tooth3, Tooth4, ImpTooth, Surface, NonImpFlag, ClassDiv, DoctorID, NurseID, SignSeq,
+       TreatDept, TreatNote, Note, InjectPrescript, PrintYN, Valid, AddId, AddDate, UpdID, UpdDate
+  FROM GalreriaTreatNum;
+
 DELIMITER //
 
 CREATE FUNCTION IF NOT EXISTS fn_CharSeqMake(pNum BIGINT, pLen INT) RETURNS VARCHAR(50) DETERMINISTIC

@@ -12,8 +12,8 @@ SELECT 'admin', '0001', 'ac9689e2272427085e35b9d3e3e8bed88cb3434828b43b86fc0596c
   FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM UserTable WHERE LoginID = 'admin' AND Valid = 'Y');
 
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
-('JX', 'J06', '0', '의사', 1, 'Y', 'Y', 'admin', NOW()),
-('JX', 'J06', '3', '치과위생사', 2, 'Y', 'Y', 'admin', NOW());
+('JX', 'J06', '0', '의사', 1, 'Y', 'N', 'admin', NOW()),
+('JX', 'J06', '3', '치과위생사', 2, 'Y', 'N', 'admin', NOW());
 
 INSERT IGNORE INTO SDummy (N)
 WITH RECURSIVE n AS (SELECT 1 AS i UNION ALL SELECT i + 1 FROM n WHERE i < 99) SELECT LPAD(i, 2, '0') FROM n;
@@ -26,6 +26,8 @@ UNION ALL SELECT 'M0003', 'CreateBoard', '게시판', '0', 3
 UNION ALL SELECT 'M0004', 'ReadMaterialContainer', '재료관리', '0', 4
 UNION ALL SELECT 'M0005', 'CreateWarning', '주의사항', '0', 5
 UNION ALL SELECT 'M0006', 'Setting', '설정', '0', 99
+UNION ALL SELECT 'M0007', 'Template선택', '화면 구성', '0', 98
+UNION ALL SELECT 'M0201', 'Setting', '설정', '2', 99
 UNION ALL SELECT 'M0101', 'Setting', '설정', '1', 99
 UNION ALL SELECT 'M0301', 'CreateRootPipeTreat', '근관치료', '3', 1
 UNION ALL SELECT 'M0302', 'CreatePerioChart', '치주차트', '3', 2
@@ -56,7 +58,7 @@ UNION ALL SELECT 'M1101', 'Setting', '설정', '11', 99
 
 INSERT INTO MenuInfo (FormID, FormName)
 SELECT DISTINCT CallFormID, CallFormName FROM SubMenu
- WHERE CallFormID <> 'Setting' AND NOT EXISTS (SELECT 1 FROM MenuInfo x WHERE x.FormID = SubMenu.CallFormID);
+ WHERE CallFormID NOT IN ('Setting', 'Template선택') AND NOT EXISTS (SELECT 1 FROM MenuInfo x WHERE x.FormID = SubMenu.CallFormID);
 
 -- The rights the program reads (VariableMgr.<Struct>.<Field>); the rights screen lists these and a group's grant turns them on.
 INSERT INTO AuthorTable (AuthorName, AuthorCode, AuthorType, DisSeq)
@@ -170,3 +172,81 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, V
  ('RX', 'D03', '004', '오늘 날짜 선택시 현재 시간으로 스크롤 이동', 'N', 4, 'Y', 'N'),
  ('RX', 'D03', '007', '예약 변경 안내 팝업에 예약자 변경 여부 확인', 'N', 7, 'Y', 'N'),
  ('RX', 'D03', '008', '긴 예약 표시 - 주별보기', 'NN', 8, 'Y', 'N');
+
+-- Settings rows that their screens only UPDATE (SaveXxx has no INSERT): CRM 자동조회 (CrmSetting Type 'A', one per kind),
+-- the duty switches of 설정 › 담당자 (managersetting), 치아보기 (TxSetting 'Default' 013-016), 보험기본설정 (GalreriaSetting)
+-- and 영상 설정 (imagesetting), each with the screen's own defaults.
+INSERT INTO CrmSetting (Gubun, Type, Title, UseToday, Days, Flag1, Valid, AddID, AddDate)
+SELECT g, 'A', t, 'N', 0, 'N', 'N', 'admin', NOW() FROM (
+  SELECT 'New' g, '신환' t UNION ALL SELECT 'Recall', '리콜' UNION ALL SELECT 'Intro', '소개자' UNION ALL SELECT 'NoV', '미내원'
+  UNION ALL SELECT 'Happy', '해피콜' UNION ALL SELECT 'Voc', '고객신문고' UNION ALL SELECT 'Last', '마지막 내원'
+) a WHERE NOT EXISTS (SELECT 1 FROM CrmSetting WHERE Type = 'A');
+
+INSERT INTO managersetting (Manager, UseYn, Seq)
+SELECT m, 'N', s FROM (
+  SELECT 'ReceiptYN' m, 1 s UNION ALL SELECT 'TreatPlanYN', 2 UNION ALL SELECT 'InputYN', 3 UNION ALL SELECT 'NurseYN', 4
+  UNION ALL SELECT 'StatisticsDoctorYN', 5 UNION ALL SELECT 'DocTargetYN', 6 UNION ALL SELECT 'MemoYN', 7 UNION ALL SELECT 'AssignedYN', 8
+) a WHERE NOT EXISTS (SELECT 1 FROM managersetting);
+
+INSERT INTO TxSetting (DoctorID, Gubun, Code, CodeName, UseYn, KindColor, Sort, Valid, AddId, AddDate)
+SELECT 'Default', 'D', c, n, u, k, 0, 'Y', 'admin', NOW() FROM (
+  SELECT '013' c, '8번 치아 선택' n, 'Y' u, -1 k UNION ALL SELECT '014', '진료 히스토리', 'N', -1
+  UNION ALL SELECT '015', '보험 히스토리', 'N', -1 UNION ALL SELECT '016', '치아별 히스토리 개수', 'Y', 3
+) a WHERE NOT EXISTS (SELECT 1 FROM TxSetting WHERE DoctorID = 'Default' AND Code = '013');
+
+INSERT INTO GalreriaSetting (Term, AddTreat, ShowAlert, PrintCnt, PresDoctor, DisplayDays)
+SELECT 30, 'N', 'YYNY', 1, '', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GalreriaSetting);
+
+INSERT INTO imagesetting (ShowPatientInfo, PrintPatientInfo) SELECT 'N', 'N' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM imagesetting);
+
+-- The fields 데스크설정 › 차트출력설정 places on the chart print (PatientPrintSetting, one per key CreateChartPrint fills in).
+INSERT INTO PatientPrintSetting (Label, X, Y, Text, Visible, Font, Tooltip, Width, Height)
+SELECT l, 20 + 200 * ((n - 1) % 4), 20 + 40 * FLOOR((n - 1) / 4), t, v, '맑은고딕,10,0', t, '', '' FROM (
+            SELECT 'Name' l, '이름' t, 'Y' v, 1 n UNION ALL SELECT 'ChartID', '차트번호', 'Y', 2 UNION ALL SELECT 'BirthDate', '생년월일', 'Y', 3
+  UNION ALL SELECT 'AGE', '나이', 'N', 4 UNION ALL SELECT 'Gender', '성별', 'Y', 5 UNION ALL SELECT 'HP', '휴대폰', 'Y', 6
+  UNION ALL SELECT 'Tel', '전화번호', 'N', 7 UNION ALL SELECT 'Email', '이메일', 'N', 8 UNION ALL SELECT 'ADDR', '주소', 'Y', 9
+  UNION ALL SELECT 'ADDRM', '주소(기본)', 'N', 10 UNION ALL SELECT 'ADDRD', '주소(상세)', 'N', 11 UNION ALL SELECT 'SSNF', '주민번호 앞자리', 'N', 12
+  UNION ALL SELECT 'SSNT', '주민번호 뒷자리', 'N', 13 UNION ALL SELECT 'SSNTV', '주민번호 뒷자리(전체)', 'N', 14 UNION ALL SELECT 'FirstDate', '초진일', 'N', 15
+  UNION ALL SELECT 'LastDate', '최종내원일', 'N', 16 UNION ALL SELECT 'Doctor', '담당의', 'N', 17 UNION ALL SELECT 'CrmGubun', '고객구분', 'N', 18
+  UNION ALL SELECT 'introduce', '소개자', 'N', 19 UNION ALL SELECT 'UnionType', '보험구분', 'N', 20 UNION ALL SELECT 'UnionName', '조합명', 'N', 21
+  UNION ALL SELECT 'UnionGiho', '조합기호', 'N', 22 UNION ALL SELECT 'CardNumber', '증번호', 'N', 23 UNION ALL SELECT 'Pibohum', '피보험자', 'N', 24
+) a WHERE NOT EXISTS (SELECT 1 FROM PatientPrintSetting);
+
+-- The mail server 기공 › 메일 sends through (smtpserver, one row; 설정 › SMTP 설정 replaces it with the clinic's account).
+INSERT INTO smtpserver (Server, Port, ID, PassWd, Email, UseSSL) SELECT 'smtp.naver.com', '587', '', '', '', 'Y' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM smtpserver);
+
+-- 검진 › 문진표: the general exam's questionnaire (oralexam ExamType 'G', ApplyDate 20240101, Gubun 'E'), the items ITEM12-ITEM25 and
+-- answer values that ucOralExamResult scores. The other exam types' questionnaires are not seeded.
+INSERT INTO oralexam (Seq, ExamType, Question, RadioType, checkType, TextType, ApplyDate, Gubun)
+SELECT s, 'G', q, 1, 0, 0, '20240101', 'E' FROM (
+            SELECT 12 s, '최근 1년 동안 치과 병(의)원에 간 적이 있습니까?' q
+  UNION ALL SELECT 13, '최근 3개월 동안, 치아가 쑤시거나 욱신거리거나 아픈 적이 있습니까?'
+  UNION ALL SELECT 14, '최근 3개월 동안, 잇몸이 아프거나 피가 난 적이 있습니까?'
+  UNION ALL SELECT 15, '치아가 깨지거나 부러진 곳이 있습니까?'
+  UNION ALL SELECT 16, '뜨겁거나 찬 음식을 먹을 때 치아가 시리거나 아픕니까?'
+  UNION ALL SELECT 17, '입 냄새가 난다는 말을 들은 적이 있습니까?'
+  UNION ALL SELECT 18, '자신의 구강건강이 어떻다고 생각하십니까?'
+  UNION ALL SELECT 19, '담배를 피우십니까?'
+  UNION ALL SELECT 20, '어제 하루 동안 칫솔질을 몇 번 하셨습니까?'
+  UNION ALL SELECT 21, '잠자기 전에 칫솔질을 하십니까?'
+  UNION ALL SELECT 22, '치실이나 치간칫솔을 사용하십니까?'
+  UNION ALL SELECT 23, '불소가 든 치약을 사용하십니까?'
+  UNION ALL SELECT 24, '하루에 과자, 사탕 같은 단 간식을 몇 번 드십니까?'
+  UNION ALL SELECT 25, '하루에 탄산음료, 주스 같은 단 음료를 몇 번 드십니까?'
+) a WHERE NOT EXISTS (SELECT 1 FROM oralexam WHERE ExamType = 'G');
+
+INSERT INTO oralexamitem (OralSeq, Seq, ItemKey, ItemValue, Answer)
+SELECT o, v, CONCAT('ITEM', o), v, a FROM (
+            SELECT 12 o, 1 v, '예' a UNION ALL SELECT 12, 2, '아니오'
+  UNION ALL SELECT 13, 1, '예' UNION ALL SELECT 13, 2, '아니오' UNION ALL SELECT 14, 1, '예' UNION ALL SELECT 14, 2, '아니오'
+  UNION ALL SELECT 15, 1, '예' UNION ALL SELECT 15, 2, '아니오' UNION ALL SELECT 16, 1, '예' UNION ALL SELECT 16, 2, '아니오'
+  UNION ALL SELECT 17, 1, '예' UNION ALL SELECT 17, 2, '아니오'
+  UNION ALL SELECT 18, 1, '매우 좋음' UNION ALL SELECT 18, 2, '좋음' UNION ALL SELECT 18, 3, '보통' UNION ALL SELECT 18, 4, '나쁨' UNION ALL SELECT 18, 5, '매우 나쁨'
+  UNION ALL SELECT 19, 1, '피운 적 없음' UNION ALL SELECT 19, 2, '피움' UNION ALL SELECT 19, 3, '끊었음'
+  UNION ALL SELECT 20, 0, '안 함' UNION ALL SELECT 20, 1, '1번' UNION ALL SELECT 20, 2, '2번' UNION ALL SELECT 20, 3, '3번 이상'
+  UNION ALL SELECT 21, 1, '항상' UNION ALL SELECT 21, 2, '가끔' UNION ALL SELECT 21, 3, '안 함'
+  UNION ALL SELECT 22, 1, '매일' UNION ALL SELECT 22, 2, '가끔' UNION ALL SELECT 22, 3, '안 함'
+  UNION ALL SELECT 23, 1, '예' UNION ALL SELECT 23, 2, '아니오' UNION ALL SELECT 23, 3, '모름'
+  UNION ALL SELECT 24, 1, '안 먹음' UNION ALL SELECT 24, 2, '1번' UNION ALL SELECT 24, 3, '2번' UNION ALL SELECT 24, 4, '3번' UNION ALL SELECT 24, 5, '4번 이상'
+  UNION ALL SELECT 25, 1, '안 먹음' UNION ALL SELECT 25, 2, '1번' UNION ALL SELECT 25, 3, '2번' UNION ALL SELECT 25, 4, '3번' UNION ALL SELECT 25, 5, '4번 이상'
+) a WHERE NOT EXISTS (SELECT 1 FROM oralexamitem);

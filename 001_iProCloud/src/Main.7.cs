@@ -169,7 +169,7 @@ namespace iProCloud
         {
             // Every click reloads all valid patients and looks up the neighbour in memory, so
             // patients added or invalidated since the last click are taken into account.
-            var query = @"SELECT ChartID, Id, Name, ROW_NUMBER() OVER(ORDER BY length(ChartID), ChartID) Seq2
+            var query = @"SELECT ChartID, Id, Name, CAST(ROW_NUMBER() OVER(ORDER BY length(ChartID), ChartID) AS UNSIGNED) Seq2
                                FROM Patient WHERE Valid = 'Y' ORDER BY Seq2 ; ";
             var dt = Sql.ExecuteData(query, null);
             if (dt.Rows.Count > 0)

@@ -775,7 +775,7 @@ INSERT INTO VisitNewColor(Code
      , UpdId
      , UpdDate
      , DisSeq)
-Values ((SELECT LPad(MAX(x.Code) + 1, 3, '0') FROM VisitNewColor x)
+Values ((SELECT LPad(IFNULL(MAX(x.Code), 0) + 1, 3, '0') FROM VisitNewColor x)
      , @iCodeName
      , @iRemark
      , @iColor

@@ -2583,7 +2583,7 @@ UPDATE CID
                                                  , UpdDate )
                                           VALUES ( 'RX'
                                                  ,  @iCodeKind
-                                                 , (SELECT CAST(Max(LPAD(x.Code, '3', '0')) AS UNSIGNED) + 1 FROM EtcCode X WHERE x.SystemID = 'RX' AND x.CodeKind = @iCodeKind)
+                                                 , (SELECT IFNULL(CAST(Max(LPAD(x.Code, '3', '0')) AS UNSIGNED), 0) + 1 FROM EtcCode X WHERE x.SystemID = 'RX' AND x.CodeKind = @iCodeKind)
                                                  , @iCodeName
                                                  , @iCodeName
                                                  , (SELECT Max(x.DisSeq) + 10 FROM EtcCode X WHERE x.SystemID = 'RX' AND x.Valid = 'Y' AND x.CodeKind = @iCodeKind)
@@ -2760,7 +2760,7 @@ UPDATE CID
         private int InsertCrmOption(List<MySqlParameter> param)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append("	INSERT INTO	CrmOption \r\n				(	CrmCode,   CrmGrade,   Point ,Valid,   AddID, 	    AddDate 	)\r\n                SELECT 		(SELECT LPAD(CAST(Max(x.CrmCode) AS UNSIGNED) + 1, '3', '0') FROM CrmOption X ),\r\n					@iCrmGrade, @iPoint, 	'Y',@iUserID, 	    Now(); ");
+            sb.Append("	INSERT INTO	CrmOption \r\n				(	CrmCode,   CrmGrade,   Point ,Valid,   AddID, 	    AddDate 	)\r\n                SELECT 		(SELECT LPAD(IFNULL(CAST(Max(x.CrmCode) AS UNSIGNED), 0) + 1, '3', '0') FROM CrmOption X ),\r\n					@iCrmGrade, @iPoint, 	'Y',@iUserID, 	    Now(); ");
             return Sql.ExecuteNonQuery(sb.ToString(), param);
         }
         private int UpdateCrmOption(List<MySqlParameter> param)

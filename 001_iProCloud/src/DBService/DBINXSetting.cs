@@ -1856,8 +1856,8 @@ UpdId= @iUserID,  UpdDate = Now() , Valid = 'Y' ;
 
         /// <summary>
         /// Code is the numeric MAX+1 within the kind, ignoring the codes '998' and '999', so new
-        /// codes do not continue from them. With no other codes in the kind, MAX is NULL and so is
-        /// the new Code. DisSeq does count 998 and 999, and it starts at 1 for an empty kind.
+        /// codes do not continue from them; an empty kind starts at 1. DisSeq does count 998 and
+        /// 999, and it starts at 1 for an empty kind.
         /// </summary>
         private int InsertGalreriaEtcCode(List<MySqlParameter> param)
         {
@@ -1883,7 +1883,7 @@ UpdId= @iUserID,  UpdDate = Now() , Valid = 'Y' ;
                                                  , UpdDate )
                                           VALUES ( 'GALRERIA'
                                                  ,  @iCodeKind 
-                                                 , (SELECT  Max( CAST(x.Code AS UNSIGNED)  ) + 1 FROM EtcCode X WHERE x.SystemID = 'GALRERIA' AND x.CodeKind =  @iCodeKind  AND Code Not in ('998', '999') )
+                                                 , (SELECT  IFNULL(Max( CAST(x.Code AS UNSIGNED)  ), 0) + 1 FROM EtcCode X WHERE x.SystemID = 'GALRERIA' AND x.CodeKind =  @iCodeKind  AND Code Not in ('998', '999') )
                                                  , @iCodeName
                                                  , @iCodeName
                                                  , IFNULL((SELECT Max(x.DisSeq) + 1 FROM EtcCode X WHERE x.SystemID = 'GALRERIA' AND x.CodeKind =  @iCodeKind ), 1)

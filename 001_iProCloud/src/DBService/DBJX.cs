@@ -68,7 +68,7 @@ namespace iProCloud.DBService
 
             if (pageid == "CreateKMsgTemplate")
             {
-                if (tag == "Q") return getCompleteCheck(param);
+                if (tag == "Q") return param == null ? getSMSSetting() : getCompleteCheck(param); // the settings form (JX) asks for its keys without a template code
                 if (tag == "Q1") return getSMSBefore(param);
                 if (tag == "Q2") return getMSGWord();
                 if (tag == "Q3") return getNameCheck(param);
@@ -1943,7 +1943,7 @@ ON DUPLICATE KEY UPDATE Valid = 'Y', HolName = @iHolName, Remarks = @iRemarks,  
 									 , UpdDate )
                               VALUES ( @iType
 									 , @iKind
-									 , (SELECT LPAD(CAST(Max(x.Code) AS UNSIGNED) + 1, '3', '0') FROM EtcCode X WHERE x.SystemID = @iType AND x.CodeKind = @iKind AND x.Code <> '999')
+									 , (SELECT LPAD(IFNULL(CAST(Max(x.Code) AS UNSIGNED), 0) + 1, '3', '0') FROM EtcCode X WHERE x.SystemID = @iType AND x.CodeKind = @iKind AND x.Code <> '999')
 									 , @iCodeName
 									 , ''
 									 , @iSort
@@ -2028,7 +2028,7 @@ ON DUPLICATE KEY UPDATE Valid = 'Y', HolName = @iHolName, Remarks = @iRemarks,  
         private int InsertCreditCard(List<MySqlParameter> param)
         {
             string sql = $@"SET @wCode = '', @wSeq = 0;
-								SELECT LPAD(CAST(Max(CardCode) AS UNSIGNED) + 1, '2', '0'), IFNULL(MAX(Seq), 0) + 1 INTO @wCode, @wSeq
+								SELECT LPAD(IFNULL(CAST(Max(CardCode) AS UNSIGNED), 0) + 1, '2', '0'), IFNULL(MAX(Seq), 0) + 1 INTO @wCode, @wSeq
 								FROM CreditCard ;
 
 						   INSERT INTO CreditCard
@@ -2192,7 +2192,7 @@ ON DUPLICATE KEY UPDATE Valid = 'Y', HolName = @iHolName, Remarks = @iRemarks,  
 							 , UpdDate )
                       VALUES ( 'RX'
 							 , 'R02'
-							 , (SELECT CAST(Max(IFNULL(x.Code, 0)) AS UNSIGNED) + 1 FROM EtcCode X WHERE x.SystemID = 'RX' AND x.CodeKind = 'R02')
+							 , (SELECT IFNULL(CAST(Max(x.Code) AS UNSIGNED), 0) + 1 FROM EtcCode X WHERE x.SystemID = 'RX' AND x.CodeKind = 'R02')
 							 , @iCodeName
 							 , ''
 							 , (SELECT CAST(Max(IFNULL(x.DisSeq, 0)) AS UNSIGNED) + 1 FROM EtcCode X WHERE x.SystemID = 'RX' AND x.CodeKind = 'R02')

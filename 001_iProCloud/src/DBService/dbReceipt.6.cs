@@ -15,15 +15,15 @@ namespace iProCloud.DBService
 set @wMisu = 0;
 select  fn_PatientMisu(@iID, '99999999') into @wMisu;
 
-SELECT  CASE WHEN ROW_NUMBER() OVER (Partition By Tmp.ID ORDER BY Tmp.ID, ReceiptDate, Tmp.AddDate) = 1 
+SELECT  CASE WHEN ROW_NUMBER() OVER (Partition By Tmp.ID ORDER BY Tmp.ID, Tmp.ReceiptDate, Tmp.AddDate) = 1 
 				 THEN ChartId
 			   ELSE '' 
 	  END AS ChartId  
-	, CASE WHEN ROW_NUMBER() OVER (Partition By Tmp.ID ORDER BY Tmp.ID, ReceiptDate, Tmp.AddDate) = 1 
+	, CASE WHEN ROW_NUMBER() OVER (Partition By Tmp.ID ORDER BY Tmp.ID, Tmp.ReceiptDate, Tmp.AddDate) = 1 
 			 	 THEN Name 
 			   ELSE ''
 	  END AS Name 
-	, CASE WHEN ROW_NUMBER() OVER (Partition By Tmp.ID, ReceiptDate ORDER BY Tmp.ID, ReceiptDate, Tmp.AddDate) = 1 
+	, CASE WHEN ROW_NUMBER() OVER (Partition By Tmp.ID, Tmp.ReceiptDate ORDER BY Tmp.ID, Tmp.ReceiptDate, Tmp.AddDate) = 1 
                  THEN  ReceiptDate 
                ELSE '' 
       END AS ReceiptDate 

@@ -192,10 +192,9 @@ namespace iProCloud.GALRERIA
                 }
 
                 actList();
-                // Only 5-character codes without "UH" are listed here. CopyToDataTable throws if
-                // no row matches, so dtAct must hold at least one such row. A null Code would
-                // throw on Length.
-                grdAct.DataSource = dtAct.AsEnumerable().Where<DataRow>(a => a.Field<string>("Code").Length == 5 && !a.Field<string>("Code").Contains("UH")).CopyToDataTable();
+                // Only 5-character codes without "UH" are listed here. A null Code would throw on
+                // Length.
+                grdAct.DataSource = Rows(dtAct.AsEnumerable().Where<DataRow>(a => a.Field<string>("Code").Length == 5 && !a.Field<string>("Code").Contains("UH")), dtAct);
                 txtFAct.Text = SearchText;
                 txtFAct.Focus();
 
@@ -215,7 +214,7 @@ namespace iProCloud.GALRERIA
                 }
 
                 actList();
-                grdAct.DataSource = dtAct.AsEnumerable().Where<DataRow>(a => a.Field<string>("Code").Length == 5 && !a.Field<string>("Code").Contains("UH")).CopyToDataTable();
+                grdAct.DataSource = Rows(dtAct.AsEnumerable().Where<DataRow>(a => a.Field<string>("Code").Length == 5 && !a.Field<string>("Code").Contains("UH")), dtAct);
                 txtFAct.Text = SearchText;
                 txtFAct.Focus();
 
@@ -336,9 +335,9 @@ namespace iProCloud.GALRERIA
                     grdMedicine.DataSource = dtMedicine;
             }
             else if (tabMain.SelectedTabPageIndex == 3)
-                grdCar.DataSource = dtAct2.AsEnumerable().Where(a => a.Field<string>("Name").Contains("자보")).CopyToDataTable();
+                grdCar.DataSource = Rows(dtAct2.AsEnumerable().Where(a => a.Field<string>("Name").Contains("자보")), dtAct2);
             else if (tabMain.SelectedTabPageIndex == 4)
-                grdInd.DataSource = dtAct2.AsEnumerable().Where(a => a.Field<string>("Name").Contains("공상")).CopyToDataTable();
+                grdInd.DataSource = Rows(dtAct2.AsEnumerable().Where(a => a.Field<string>("Name").Contains("공상")), dtAct2);
             else if (tabMain.SelectedTabPageIndex == 5)
                 grdAct3.DataSource = dtAct3;
             else if (tabMain.SelectedTabPageIndex == 6)

@@ -446,7 +446,7 @@ namespace iProCloud.GALRERIA
                 iProMessageBox.Show(Message.MESSAGE_INSERT, "행위저장", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button2);
                 actList();
                 // The grid shows only codes exactly five characters long that do not contain "UH".
-                grdAct.DataSource = dtAct.AsEnumerable().Where(a => a.Field<string>("Code").Length == 5 && !a.Field<string>("Code").Contains("UH")).CopyToDataTable();
+                grdAct.DataSource = Rows(dtAct.AsEnumerable().Where(a => a.Field<string>("Code").Length == 5 && !a.Field<string>("Code").Contains("UH")), dtAct);
             }
         }
 

@@ -387,12 +387,10 @@ namespace iProCloud.GALRERIA {
             // Clause does not contain "01". This list is therefore exactly the rows left after the
             // other two groups are taken out. Field<String> returns null for a DBNull cell, and
             // calling Contains on null throws. Rows need a non-null Name, and those without either
-            // marker also need a non-null Clause. CopyToDataTable throws InvalidOperationException
-            // when no row passes the filter. So this method finishes only if each of the three
-            // filters here matches at least one row.
-            dtAct = dt.AsEnumerable().Where(a => !a.Field<String>("Name").Contains("자보") &&
+            // marker also need a non-null Clause. A filter that matches no row gives an empty table.
+            dtAct = Rows(dt.AsEnumerable().Where(a => !a.Field<String>("Name").Contains("자보") &&
                                              !a.Field<String>("Name").Contains("공상") &&
-                                             !a.Field<String>("Clause").Contains("01")).CopyToDataTable();
+                                             !a.Field<String>("Clause").Contains("01")), dt);
                        
             #endregion
             #region 자보, 공상 수가
@@ -400,8 +398,8 @@ namespace iProCloud.GALRERIA {
             // row. Clause is not read here, so long-term-care rows with a marker are kept as well.
             // For example, Name "외래 자보" with Clause "01" appears here and in dtAct3, but not in
             // dtAct.
-            dtAct2 = dt.AsEnumerable().Where(a =>a.Field<String>("Name").Contains("자보") ||
-                                            a.Field<String>("Name").Contains("공상")).CopyToDataTable();
+            dtAct2 = Rows(dt.AsEnumerable().Where(a =>a.Field<String>("Name").Contains("자보") ||
+                                            a.Field<String>("Name").Contains("공상")), dt);
             #endregion
             #region 장기요양인정
             // The "01" test matches anywhere in Clause, not only the whole value. Clause "01",
@@ -409,11 +407,11 @@ namespace iProCloud.GALRERIA {
             // and it ignores Name. So a row whose Name holds 자보 or 공상 and whose Clause holds "01"
             // lands in both dtAct2 and dtAct3. Of the three tables, only dtAct shares no rows with
             // the others.
-            dtAct3 = dt.AsEnumerable().Where(a =>a.Field<String>("Clause").Contains("01")).CopyToDataTable();
+            dtAct3 = Rows(dt.AsEnumerable().Where(a =>a.Field<String>("Clause").Contains("01")), dt);
             #endregion
 
-            // The three tables above are new DataTables built by CopyToDataTable. Disposing the
-            // source therefore leaves their rows in place.
+            // The three tables above are new DataTables. Disposing the source therefore leaves their
+            // rows in place.
             dt.Dispose();
         }
 
@@ -426,19 +424,21 @@ namespace iProCloud.GALRERIA {
             var dt = _dbGalreriaSetting.ExecuteData(this.Name, "N");
             // StartsWith is called without a StringComparison, so the match is case-sensitive.
             // "G12" goes to dtNonIns2, while "g12" and " G12" stay here. A null Code throws here.
-            dtNonIns = dt.AsEnumerable().Where(a => !a.Field<String>("Code").StartsWith("G")).CopyToDataTable();
+            dtNonIns = Rows(dt.AsEnumerable().Where(a => !a.Field<String>("Code").StartsWith("G")), dt);
             // This is the exact negation of the filter above, run as a second pass over dt. Every
             // row lands in exactly one of the two tables. Any change to the prefix rule must be
-            // made on both lines, or rows will be lost or duplicated. Each filter throws
-            // InvalidOperationException if nothing matches it. The list must therefore hold at
-            // least one code starting with "G" and at least one that does not.
-            dtNonIns2 = dt.AsEnumerable().Where(a =>a.Field<String>("Code").StartsWith("G")).CopyToDataTable();
+            // made on both lines, or rows will be lost or duplicated.
+            dtNonIns2 = Rows(dt.AsEnumerable().Where(a =>a.Field<String>("Code").StartsWith("G")), dt);
         }
 
         private void treatMaterialList() {
-            // The material list is kept exactly as returned, with no split. No filter runs on it,
-            // so the empty-result rule of CopyToDataTable does not apply here.
+            // The material list is kept exactly as returned, with no split.
             dtTreatMaterial = _dbGalreriaSetting.ExecuteData(this.Name, "T");
+        }
+
+        // The filtered rows as a table; no row gives an empty table with the source's columns (CopyToDataTable throws on none).
+        private static DataTable Rows(System.Collections.Generic.IEnumerable<DataRow> rows, DataTable source) {
+            return rows.Any() ? rows.CopyToDataTable() : source.Clone();
         }
 
         private void medicineList() {

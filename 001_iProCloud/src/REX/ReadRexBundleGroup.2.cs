@@ -191,7 +191,7 @@ SELECT a.ID, date_format(a.TreatDate,'%Y-%m-%d') TreatDate
 	 , SUM(b.Price) Price,  1 Cnt, c.doctorID , (LENGTH(MAX(c.ToothNumber)) - LENGTH(REPLACE(MAX(c.ToothNumber), ',', '')) + 1) Tooth
   FROM GalreriaTreatDay a
   JOIN (
- SELECT a.inxdayid, a.galreriaTreatID, a.doctorID, group_concat(d.Name)  NurseName, group_concat(d.DoctorID)  NurseID, a.ToothNumber
+ SELECT a.inxdayid GalreriaDayId, a.inxtreatID galreriaTreatID, a.doctorID, group_concat(d.Name)  NurseName, group_concat(d.DoctorID)  NurseID, a.ToothNumber
    FROM (
  select
   i.inxdayid,
