@@ -1,5 +1,5 @@
 INSERT INTO Clinic (ClinicName, ChiefName, ClinicKind, Address, TelNo, BizNo, ClinicNo, NetworkFlag, AutoLogoutYN, Version, OnlyTxYN, AddDate)
-SELECT '치과', '원장', '', '', '', '', '', 'N', 'N', '', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
+SELECT '치과', '원장', '0', '', '', '', '', 'N', 'N', '', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
 
 INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, DefaultFlag, ManagerYN, EnterDate, WorkFlag, RetireDate, LicenseNo, AddId, AddDate)
 SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', '1', '', '', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
@@ -250,3 +250,30 @@ SELECT o, v, CONCAT('ITEM', o), v, a FROM (
   UNION ALL SELECT 24, 1, '안 먹음' UNION ALL SELECT 24, 2, '1번' UNION ALL SELECT 24, 3, '2번' UNION ALL SELECT 24, 4, '3번' UNION ALL SELECT 24, 5, '4번 이상'
   UNION ALL SELECT 25, 1, '안 먹음' UNION ALL SELECT 25, 2, '1번' UNION ALL SELECT 25, 3, '2번' UNION ALL SELECT 25, 4, '3번' UNION ALL SELECT 25, 5, '4번 이상'
 ) a WHERE NOT EXISTS (SELECT 1 FROM oralexamitem);
+
+-- Fee reference data. The national fee tables (HIRA's) are not shipped; these are the smallest sample rows the fee engine reads, valid
+-- from 1 January of the year the schema is loaded: 진찰구분 (GALRERIA/A01: Desc4 초진 1/재진 2, Desc3 the kind, 000 = plain), which with
+-- the clinic kind (Clinic.ClinicKind 0, a 의원) give the 진찰료 codes AA100/AA200 (MAct, MActTime, sample prices); 진료과 (A05, Desc1 the
+-- HIRA department); and the rates of MBasePointTime (IBP00 unit value, IBP02 self-pay %, IBP06 surcharge %, IBP08 V193 %, IBP11 the
+-- elderly fixed-fee limit, IBP57/IBP58 the elderly %).
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, Desc3, Desc4, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('GALRERIA', 'A01', '000', '진찰료 없음', NULL, NULL, NULL, 1, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '001', '초진', NULL, '000', '1', 2, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '002', '재진', NULL, '000', '2', 3, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '003', '야간 초진', NULL, '000', '1', 4, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '004', '야간 재진', NULL, '000', '2', 5, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '005', '공휴 초진', NULL, '000', '1', 6, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '006', '공휴 재진', NULL, '000', '2', 7, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A05', '01', '치과', '49', NULL, NULL, 1, 'Y', 'N', 'admin', NOW());
+
+INSERT INTO MAct (Code, Name, Clause, Item, Department, CalcFlag, CalcCodeName, Frequency, Valid)
+SELECT c, n, '', '', '', '', '', '1', 'Y' FROM (SELECT 'AA100' c, '초진진찰료' n UNION ALL SELECT 'AA200', '재진진찰료') a
+ WHERE NOT EXISTS (SELECT 1 FROM MAct);
+INSERT INTO MActTime (Code, ApplyDate, Price, Point, OneTwoDiv, MediPayDiv, DuplicationYN, Valid, AddId, AddDate)
+SELECT c, DATE_FORMAT(NOW(), '%Y0101'), p, 0, '1', 0, 'N', 'Y', 'admin', NOW() FROM (SELECT 'AA100' c, 17000 p UNION ALL SELECT 'AA200', 12000) a
+ WHERE NOT EXISTS (SELECT 1 FROM MActTime);
+INSERT INTO MBasePointTime (ApplyDate, Code, Gubun, Point)
+SELECT DATE_FORMAT(NOW(), '%Y0101'), c, 'E', p FROM (
+  SELECT 'IBP00' c, 90 p UNION ALL SELECT 'IBP02', 30 UNION ALL SELECT 'IBP06', 15 UNION ALL SELECT 'IBP08', 30
+  UNION ALL SELECT 'IBP11', 15000 UNION ALL SELECT 'IBP57', 10 UNION ALL SELECT 'IBP58', 20
+) a WHERE NOT EXISTS (SELECT 1 FROM MBasePointTime);
