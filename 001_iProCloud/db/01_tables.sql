@@ -774,7 +774,7 @@ CREATE TABLE IF NOT EXISTS `ChargeDetail` (
   `Mm` VARCHAR(100),
   `GalreriaDayId` INT,
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `ListIndex` INT,
   `InxdayId` VARCHAR(50),
@@ -787,7 +787,7 @@ CREATE TABLE IF NOT EXISTS `ChargeDisease` (
   `DiseaseKind` VARCHAR(20),
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
   `SepFlag` INT,
@@ -813,7 +813,7 @@ CREATE TABLE IF NOT EXISTS `ChargeErrCode` (
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeMaster` (
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
   `ChargeGubun` VARCHAR(20),
@@ -862,7 +862,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularDay` (
   `Mm` VARCHAR(100),
   `GalreriaDayId` INT,
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `InxdayId` VARCHAR(50),
   `Wk` VARCHAR(100),
@@ -876,7 +876,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularDetail` (
   `ItemsCode` VARCHAR(50),
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
   `SepFlag` INT,
@@ -903,7 +903,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularPre` (
   `Gubun` VARCHAR(20),
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
@@ -927,7 +927,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularPres` (
 );
 
 CREATE TABLE IF NOT EXISTS `ChargePerson` (
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `ReportDate` VARCHAR(20),
   `ChargeGubun` VARCHAR(20),
@@ -961,7 +961,7 @@ CREATE TABLE IF NOT EXISTS `ChargePerson` (
 CREATE TABLE IF NOT EXISTS `ChargePrescription` (
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
   `SepFlag` VARCHAR(20),

@@ -201,7 +201,7 @@ INSERT INTO imagesetting (ShowPatientInfo, PrintPatientInfo) SELECT 'N', 'N' FRO
 
 -- The fields 데스크설정 › 차트출력설정 places on the chart print (PatientPrintSetting, one per key CreateChartPrint fills in).
 INSERT INTO PatientPrintSetting (Label, X, Y, Text, Visible, Font, Tooltip, Width, Height)
-SELECT l, 20 + 200 * ((n - 1) % 4), 20 + 40 * FLOOR((n - 1) / 4), t, v, '맑은고딕,10,0', t, '', '' FROM (
+SELECT l, 20 + 200 * ((n - 1) % 3), 20 + 40 * FLOOR((n - 1) / 3), t, v, '맑은고딕,10,0', t, '', '' FROM (
             SELECT 'Name' l, '이름' t, 'Y' v, 1 n UNION ALL SELECT 'ChartID', '차트번호', 'Y', 2 UNION ALL SELECT 'BirthDate', '생년월일', 'Y', 3
   UNION ALL SELECT 'AGE', '나이', 'N', 4 UNION ALL SELECT 'Gender', '성별', 'Y', 5 UNION ALL SELECT 'HP', '휴대폰', 'Y', 6
   UNION ALL SELECT 'Tel', '전화번호', 'N', 7 UNION ALL SELECT 'Email', '이메일', 'N', 8 UNION ALL SELECT 'ADDR', '주소', 'Y', 9
@@ -255,7 +255,8 @@ SELECT o, v, CONCAT('ITEM', o), v, a FROM (
 -- from 1 January of the year the schema is loaded: 진찰구분 (GALRERIA/A01: Desc4 초진 1/재진 2, Desc3 the kind, 000 = plain), which with
 -- the clinic kind (Clinic.ClinicKind 0, a 의원) give the 진찰료 codes AA100/AA200 (MAct, MActTime, sample prices); 진료과 (A05, Desc1 the
 -- HIRA department); and the rates of MBasePointTime (IBP00 unit value, IBP02 self-pay %, IBP06 surcharge %, IBP08 V193 %, IBP11 the
--- elderly fixed-fee limit, IBP57/IBP58 the elderly %).
+-- elderly fixed-fee limit, IBP57/IBP58 the elderly %); and two disease codes (Mdiseasename, from which 자주쓰는상병 picks), as a day is
+-- saved only with a 상병.
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, Desc3, Desc4, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
 ('GALRERIA', 'A01', '000', '진찰료 없음', NULL, NULL, NULL, 1, 'Y', 'N', 'admin', NOW()),
 ('GALRERIA', 'A01', '001', '초진', NULL, '000', '1', 2, 'Y', 'N', 'admin', NOW()),
@@ -266,8 +267,8 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, Desc3, De
 ('GALRERIA', 'A01', '006', '공휴 재진', NULL, '000', '2', 7, 'Y', 'N', 'admin', NOW()),
 ('GALRERIA', 'A05', '01', '치과', '49', NULL, NULL, 1, 'Y', 'N', 'admin', NOW());
 
-INSERT INTO MAct (Code, Name, Clause, Item, Department, CalcFlag, CalcCodeName, Frequency, Valid)
-SELECT c, n, '', '', '', '', '', '1', 'Y' FROM (SELECT 'AA100' c, '초진진찰료' n UNION ALL SELECT 'AA200', '재진진찰료') a
+INSERT INTO MAct (Code, Name, Clause, Item, Department, OperationDiv, CalcFlag, CalcCodeName, Frequency, Valid)
+SELECT c, n, '', '', '0', '0', '', '', '1', 'Y' FROM (SELECT 'AA100' c, '초진진찰료' n UNION ALL SELECT 'AA200', '재진진찰료') a
  WHERE NOT EXISTS (SELECT 1 FROM MAct);
 INSERT INTO MActTime (Code, ApplyDate, Price, Point, OneTwoDiv, MediPayDiv, DuplicationYN, Valid, AddId, AddDate)
 SELECT c, DATE_FORMAT(NOW(), '%Y0101'), p, 0, '1', 0, 'N', 'Y', 'admin', NOW() FROM (SELECT 'AA100' c, 17000 p UNION ALL SELECT 'AA200', 12000) a
@@ -277,3 +278,6 @@ SELECT DATE_FORMAT(NOW(), '%Y0101'), c, 'E', p FROM (
   SELECT 'IBP00' c, 90 p UNION ALL SELECT 'IBP02', 30 UNION ALL SELECT 'IBP06', 15 UNION ALL SELECT 'IBP08', 30
   UNION ALL SELECT 'IBP11', 15000 UNION ALL SELECT 'IBP57', 10 UNION ALL SELECT 'IBP58', 20
 ) a WHERE NOT EXISTS (SELECT 1 FROM MBasePointTime);
+INSERT INTO Mdiseasename (Deference, ApplyTime, DiseaseCode, KoreanName, EnglishName, MainDisease, Valid)
+SELECT '1', '20000101', c, n, e, 'Y', 'Y' FROM (SELECT 'K0510' c, '만성 단순 변연 치은염' n, 'Chronic simple marginal gingivitis' e
+  UNION ALL SELECT 'K021', '상아질의 우식', 'Caries of dentine') a WHERE NOT EXISTS (SELECT 1 FROM Mdiseasename);
