@@ -170,3 +170,13 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, V
  ('RX', 'D03', '004', '오늘 날짜 선택시 현재 시간으로 스크롤 이동', 'N', 4, 'Y', 'N'),
  ('RX', 'D03', '007', '예약 변경 안내 팝업에 예약자 변경 여부 확인', 'N', 7, 'Y', 'N'),
  ('RX', 'D03', '008', '긴 예약 표시 - 주별보기', 'NN', 8, 'Y', 'N');
+
+-- SMS/CRM: the replaceable words of message texts and a sample value of each (SMSMSGWordReplace). The automatic
+-- message settings check a text's words against them and the phone preview shows the samples; nothing writes them.
+INSERT INTO SMSMSGWordReplace (Word, `Convert`)
+SELECT w.Word, w.Cv FROM (SELECT '<이름>' Word, '홍길동' Cv UNION ALL SELECT '<생일>', '20240315' UNION ALL SELECT '<요일>', '(월)'
+        UNION ALL SELECT '<치과명>', '치과' UNION ALL SELECT '<예약날짜>', '20240315' UNION ALL SELECT '<예약시간>', '1430'
+        UNION ALL SELECT '<리콜>', '20240315' UNION ALL SELECT '<리콜시간>', '1430' UNION ALL SELECT '<수납금>', '10,000원'
+        UNION ALL SELECT '<소개받은자>', '김철수' UNION ALL SELECT '<내원일>', '20240315' UNION ALL SELECT '<광고>', '(광고)'
+        UNION ALL SELECT '<080번호>', '(무료수신거부 080-000-0000)' UNION ALL SELECT '<상점코드>', '(상점코드:CODE)') w
+ WHERE NOT EXISTS (SELECT 1 FROM SMSMSGWordReplace r WHERE r.Word = w.Word);

@@ -27,9 +27,7 @@ namespace iProCloud.CRM
 		{
 			string text = "";
 			// Short-date text of the apply date. Queries pass it through date_format(...,
-			// '%Y%m%d'), so it is turned into the yyyymmdd form there. It is declared outside the
-			// loop, so a value assigned from checkHoliday stays in place for the rules that
-			// follow.
+			// '%Y%m%d'), so it is turned into the yyyymmdd form there.
 			string text2 = this.ucApplyDate.ToDate.ToShortDateString();
 			DataTable dataTable = new DataTable();
 			foreach (CrmSetting crm in from c in this.crmSettings
@@ -87,8 +85,7 @@ namespace iProCloud.CRM
 					// compared without date_format, so it is used exactly as returned.
 					if (crm.Days != 0)
 					{
-						text2 = this.checkHoliday(crm.Days);
-						text += string.Format("\r\n                          AND  b.AppDate = '{1}'\r\n                          AND b.AppType in ( '0', '9') ", crm.Days * -1, text2, crm.Title);
+						text += string.Format("\r\n                          AND  b.AppDate = '{1}'\r\n                          AND b.AppType in ( '0', '9') ", crm.Days * -1, this.checkHoliday(crm.Days), crm.Title);
 						if (!string.IsNullOrEmpty(crm.Doctors))
 						{
 							text += string.Format(" AND b.Doctorid in ( {0}) ", doctorParams);
@@ -195,8 +192,7 @@ namespace iProCloud.CRM
 					}
 					if (crm.Days != 0)
 					{
-						text2 = this.checkHoliday(crm.Days);
-						text += string.Format(" AND  b.C61 = '{1}'  ", crm.Days * -1, text2);
+						text += string.Format(" AND  b.C61 = '{1}'  ", crm.Days * -1, this.checkHoliday(crm.Days));
 					}
 					if (!string.IsNullOrEmpty(crm.Doctors))
 					{
@@ -291,8 +287,7 @@ namespace iProCloud.CRM
 					}
 					if (crm.Days != 0)
 					{
-						text2 = this.checkHoliday(crm.Days);
-						text += string.Format(" AND  b.TreatDate = '{1}'  ", crm.Days * -1, text2);
+						text += string.Format(" AND  b.TreatDate = '{1}'  ", crm.Days * -1, this.checkHoliday(crm.Days));
 					}
 					if (!string.IsNullOrEmpty(crm.Doctors))
 					{
@@ -359,8 +354,7 @@ namespace iProCloud.CRM
 					}
 					if (crm.Days != 0)
 					{
-						text2 = this.checkHoliday(crm.Days);
-						text += string.Format(" AND  b.VisitDate = '{1}' ", crm.Days * -1, text2);
+						text += string.Format(" AND  b.VisitDate = '{1}' ", crm.Days * -1, this.checkHoliday(crm.Days));
 					}
 					if (!string.IsNullOrEmpty(crm.Doctors))
 					{

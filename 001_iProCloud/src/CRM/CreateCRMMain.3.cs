@@ -179,12 +179,12 @@ namespace iProCloud.CRM
                     , date_format(AddDate, '%Y%m%d') ApplyDate
                     , '' ConfirmYN , '' ConfirmID, '' ConfirmDate, '' ConfirmType
                     ,   CONCAT( date_format(AddDate, '%Y-%m-%d') , '(',
-                                                                                      (CASE WHEN DAYOFWEEK(AddDate) = 0 THEN '일'
-WHEN DAYOFWEEK(AddDate) = 1 THEN '월'
-WHEN DAYOFWEEK(AddDate) = 2 THEN '화'
-WHEN DAYOFWEEK(AddDate) = 3 THEN '수'
-WHEN DAYOFWEEK(AddDate) = 4 THEN '목'
-WHEN DAYOFWEEK(AddDate) = 5 THEN '금'
+                                                                                      (CASE WHEN DAYOFWEEK(AddDate) = 1 THEN '일'
+WHEN DAYOFWEEK(AddDate) = 2 THEN '월'
+WHEN DAYOFWEEK(AddDate) = 3 THEN '화'
+WHEN DAYOFWEEK(AddDate) = 4 THEN '수'
+WHEN DAYOFWEEK(AddDate) = 5 THEN '목'
+WHEN DAYOFWEEK(AddDate) = 6 THEN '금'
 ELSE  '토' END ), ')', ' 신환')  Remark, {2} CrmKey, a.AutoSmsSend, a.KaKaoSend, date_format(a.BirthDate, '%Y-%m-%d')   BirthDate, a.GSmsSend, a.GCellPhone, 0 DataKey
                     FROM Patient a
                     WHERE Valid = 'Y' ", setting.Days * -1, applyDate, setting.Seq);
@@ -193,14 +193,10 @@ ELSE  '토' END ), ')', ' 신환')  Remark, {2} CrmKey, a.AutoSmsSend, a.KaKaoSe
                     // conditions are ANDed.
                     if (setting.Days > 0)
                     {
-                        // applyDate is reassigned here and keeps that value for every later
-                        // setting in this loop, including the UseToday clauses and the Happy and
-                        // Voc queries. The order of crmSettings therefore changes the dates used.
                         // The result of checkHoliday is compared with date_format(..., '%Y%m%d'),
                         // so it must be in yyyyMMdd form.
-                        applyDate = checkHoliday(setting.Days);
                         query0 += String.Format(@"
-                        AND date_format(AddDate, '%Y%m%d') = '{1}' ", setting.Days * -1, applyDate, setting.Seq);
+                        AND date_format(AddDate, '%Y%m%d') = '{1}' ", setting.Days * -1, checkHoliday(setting.Days), setting.Seq);
                     }
 
                     if (setting.UseToday)
@@ -222,18 +218,17 @@ ELSE  '토' END ), ')', ' 신환')  Remark, {2} CrmKey, a.AutoSmsSend, a.KaKaoSe
                  , CASE WHEN CrmResult > 0 or  INSTR(result, '자동전송') > 0 THEN date_format(ContactDate , '%Y-%m-%d') ELSE '' END ConfirmDate  
                  , CASE WHEN CrmResult > 0 THEN Result WHEN  INSTR(result, '자동전송') > 0  THEN '문자' ELSE '' END ConfirmType  
                                                         , CONCAT( date_format(RecallDate, '%Y-%m-%d') , '(',
-                                                                                      (CASE WHEN DAYOFWEEK(RecallDate) = 0 THEN '일'
-WHEN DAYOFWEEK(RecallDate) = 1 THEN '월'
-WHEN DAYOFWEEK(RecallDate) = 2 THEN '화'
-WHEN DAYOFWEEK(RecallDate) = 3 THEN '수'
-WHEN DAYOFWEEK(RecallDate) = 4 THEN '목'
-WHEN DAYOFWEEK(RecallDate) = 5 THEN '금'
+                                                                                      (CASE WHEN DAYOFWEEK(RecallDate) = 1 THEN '일'
+WHEN DAYOFWEEK(RecallDate) = 2 THEN '월'
+WHEN DAYOFWEEK(RecallDate) = 3 THEN '화'
+WHEN DAYOFWEEK(RecallDate) = 4 THEN '수'
+WHEN DAYOFWEEK(RecallDate) = 5 THEN '목'
+WHEN DAYOFWEEK(RecallDate) = 6 THEN '금'
 ELSE  '토' END ), ') ', b.Todo)  Remark , {2} CrmKey , a.AutoSmsSend, a.KaKaoSend  , date_format(a.BirthDate, '%Y-%m-%d')   BirthDate, a.GSmsSend, a.GCellPhone, b.RecallID DataKey FROM Patient a, Recall b  
 WHERE a.ID = b.ID AND a.Valid = 'Y' AND b.Valid = 'Y' ", setting.Days * -1, applyDate, setting.Seq);
                     if (setting.Days > 0)
                     {
-                        applyDate = checkHoliday(setting.Days);
-                        query1 += String.Format(@" AND  b.RecallDate = '{1}' ", setting.Days * -1, applyDate, setting.Seq);
+                        query1 += String.Format(@" AND  b.RecallDate = '{1}' ", setting.Days * -1, checkHoliday(setting.Days), setting.Seq);
                     }
                     if (setting.UseToday)
                     {
@@ -249,8 +244,7 @@ WHERE a.ID = b.ID AND a.Valid = 'Y' AND b.Valid = 'Y' ", setting.Days * -1, appl
                                 FROM Patient a, Introducer b WHERE a.ID = b.ID AND a.Valid = 'Y' AND b.Valid = 'Y' ", setting.Days * -1, applyDate, setting.Seq);
                     if (setting.Days > 0)
                     {
-                        applyDate = checkHoliday(setting.Days);
-                        query2 += String.Format(@" AND  date_format(a.AddDate , '%Y%m%d') =  '{1}' ", setting.Days * -1, applyDate, setting.Seq);
+                        query2 += String.Format(@" AND  date_format(a.AddDate , '%Y%m%d') =  '{1}' ", setting.Days * -1, checkHoliday(setting.Days), setting.Seq);
                     }
                     if (setting.UseToday)
                     {
@@ -263,12 +257,12 @@ WHERE a.ID = b.ID AND a.Valid = 'Y' AND b.Valid = 'Y' ", setting.Days * -1, appl
                     ,  AppDate ApplyDate
                     , '' ConfirmYN , '' ConfirmID, '' ConfirmDate, '' ConfirmType
  , CONCAT( date_format(AppDate, '%Y-%m-%d') , '(',
-                                                                                      (CASE WHEN DAYOFWEEK(AppDate) = 0 THEN '일'
-WHEN DAYOFWEEK(AppDate) = 1 THEN '월'
-WHEN DAYOFWEEK(AppDate) = 2 THEN '화'
-WHEN DAYOFWEEK(AppDate) = 3 THEN '수'
-WHEN DAYOFWEEK(AppDate) = 4 THEN '목'
-WHEN DAYOFWEEK(AppDate) = 5 THEN '금'
+                                                                                      (CASE WHEN DAYOFWEEK(AppDate) = 1 THEN '일'
+WHEN DAYOFWEEK(AppDate) = 2 THEN '월'
+WHEN DAYOFWEEK(AppDate) = 3 THEN '화'
+WHEN DAYOFWEEK(AppDate) = 4 THEN '수'
+WHEN DAYOFWEEK(AppDate) = 5 THEN '목'
+WHEN DAYOFWEEK(AppDate) = 6 THEN '금'
 ELSE  '토' END ), ') ',  (CASE WHEN IFNULL(b.executeFlag,'N') IN ('', 'N') THEN '미이행' 
                                               WHEN b.executeFlag =  'C' THEN 'CA' 
                                               WHEN b.executeFlag =  'B' THEN 'BA' ELSE '' END), ' ', b.Todo)  Remark   , {2} CrmKey, a.AutoSmsSend, a.KaKaoSend, date_format(a.BirthDate, '%Y-%m-%d')   BirthDate , a.GSmsSend, a.GCellPhone, b.Seq DataKey

@@ -266,7 +266,7 @@ namespace iProCloud.CRM
 
             // This is reached when the target day is not a holiday or when all 29 steps hit
             // holidays.
-            return ucApplyDate.ToDate.ToShortDateString().Replace("-", "");
+            return ucApplyDate.ToDate.AddDays(days * -1).ToShortDateString().Replace("-", "");
         }
 
         private void chkMain_CheckedChanged(object sender, EventArgs e)

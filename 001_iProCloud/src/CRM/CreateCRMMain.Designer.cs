@@ -724,9 +724,9 @@ namespace iProCloud.CRM
             // 
             // ucCrmPatientInfo1
             // 
-            ucCrmPatientInfo1.Dock = System.Windows.Forms.DockStyle.Right;
+            ucCrmPatientInfo1.Dock = System.Windows.Forms.DockStyle.Bottom;
             ucCrmPatientInfo1.Name = "ucCrmPatientInfo1";
-            ucCrmPatientInfo1.Size = new System.Drawing.Size(320, 700);
+            ucCrmPatientInfo1.Size = new System.Drawing.Size(1240, 203);
             // 
             // CreateCRMMain
             // 

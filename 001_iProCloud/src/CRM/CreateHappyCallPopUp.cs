@@ -73,13 +73,13 @@ namespace iProCloud.CRM
                 GridObjectMgr.SetucComboBind(cboDept, ds.Tables[1], "Code", "CodeName", false, false);
                 GridObjectMgr.SetucComboBind(cboContact, ds.Tables[2], "Code", "CodeName", false, false);
                 GridObjectMgr.SetucComboBind(cboDoctor, ds.Tables[3], "Code", "CodeName", false, false);
-                GridObjectMgr.SetucComboBind(cboConfirmID, ds.Tables[4], "Code", "CodeName", false, false);
             }
             else
             {
                 GridObjectMgr.SetucComboBind(cboGubun, _CRM.ExecuteData("CreateHappyCallSetting", "Q"), "Code", "CodeName", false, false);
-                GridObjectMgr.SetucComboBind(cboConfirmID, users, "Code", "CodeName", false, false);
             }
+            // 처리자는 해피콜과 고객신문고 모두 CRM 담당자 (고객신문고 목록의 처리자 조회와 같은 목록).
+            GridObjectMgr.SetucComboBind(cboConfirmID, users, "Code", "CodeName", false, false);
             grdNote.DataSource = _CRM.ExecuteData("CreateHappyCallSetting", "NQ", new List<MySqlParameter> { new MySqlParameter("@iGubun", Gubun) });
             dteWriteDate.DateTime = DateTime.Today;
             dteConfirmDate.DateTime = DateTime.Today;

@@ -95,7 +95,7 @@ namespace iProCloud.CRM.CRMSetting
 
                 int result = _CRM.ExecuteNonQuery(this.Name, "CU", PArray);
 
-                if (result < 0)
+                if (result <= 0)
                 {
                     welroRen.Control.iProMessageBox.Show(welroRen.VariableMgr.Message.MESSAGE_ERRSVAE);
                 }
@@ -167,7 +167,7 @@ namespace iProCloud.CRM.CRMSetting
 
                 int result = _CRM.ExecuteNonQuery(this.Name, "CU", PArray);
 
-                if (result < 0)
+                if (result <= 0)
                 {
                     welroRen.Control.iProMessageBox.Show(welroRen.VariableMgr.Message.MESSAGE_ERRSVAE);
                 }

@@ -166,6 +166,7 @@ namespace iProCloud.SMS.Setting
             chkChild.Size = new System.Drawing.Size(166, 24);
             chkChild.TabIndex = 1;
             chkChild.MouseHover += new System.EventHandler(this.chkChild_MouseHover);
+            chkChild.CheckedChanged += new System.EventHandler(this.chkChild_CheckedChanged);
             // 
             // chkLMSYN8
             // 

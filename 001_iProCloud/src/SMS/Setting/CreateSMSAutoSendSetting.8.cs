@@ -434,6 +434,7 @@ namespace iProCloud.SMS.Setting
             base.Name = "CreateSMSAutoSendSetting";
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "자동전송 설정";
+            this.Activated += new EventHandler(this.CreateSmsAutoSendSetting_Activated);
             ((ISupportInitialize)this.repositoryItemTimeEdit1).EndInit();
             ((ISupportInitialize)this.panelControl19).EndInit();
             this.panelControl19.ResumeLayout(false);

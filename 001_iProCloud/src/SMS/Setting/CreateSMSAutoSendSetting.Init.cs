@@ -1,4 +1,8 @@
+using System;
 using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 
 namespace iProCloud.SMS.Setting
 {
@@ -478,6 +482,109 @@ namespace iProCloud.SMS.Setting
             this.pnlDFormat10.SuspendLayout();
             this.panelControl7.SuspendLayout();
             this.SuspendLayout();
+            // btnWord1 (the first of the word buttons; pnlWords holds it)
+            this.btnWord1.Appearance.BackColor = System.Drawing.Color.FromArgb(214, 219, 233);
+            this.btnWord1.Appearance.BorderColor = System.Drawing.Color.LightSteelBlue;
+            this.btnWord1.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.btnWord1.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.btnWord1.Appearance.Options.UseBackColor = true;
+            this.btnWord1.Appearance.Options.UseBorderColor = true;
+            this.btnWord1.Appearance.Options.UseFont = true;
+            this.btnWord1.Appearance.Options.UseForeColor = true;
+            this.btnWord1.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnWord1.Enabled = false;
+            this.btnWord1.Location = new System.Drawing.Point(4, 3);
+            this.btnWord1.Name = "btnWord1";
+            this.btnWord1.Size = new System.Drawing.Size(71, 27);
+            this.btnWord1.TabIndex = 0;
+            this.btnWord1.Text = "이름";
+            this.btnWord1.Click += btnWord_Click;
+            // hidden grid columns the screen reads by field name
+            this.repositoryItemTimeEdit1.AutoHeight = false;
+            this.repositoryItemTimeEdit1.Name = "repositoryItemTimeEdit1";
+            GridColumn[] hidden = { this.gridColumn39, this.gridColumn50, this.gridColumn51, this.gridColumn52, this.gridColumn55 };
+            string[] hiddenFields = { "kMsgID", "RecType", "Parents", "VisitExecuteFlag", "NewPatientFlag" };
+            for (int i = 0; i < hidden.Length; i++)
+            {
+                hidden[i].Caption = hiddenFields[i];
+                hidden[i].FieldName = hiddenFields[i];
+                hidden[i].MinWidth = 26;
+                hidden[i].Name = "gridColumn" + new[] { 39, 50, 51, 52, 55 }[i];
+                hidden[i].Width = 96;
+            }
+            // panelControl19: the bar above the list (order up/down, new, save, change, delete)
+            this.panelControl19.Controls.Add(this.btngrdSearchUP);
+            this.panelControl19.Controls.Add(this.btngrdSearchDown);
+            this.panelControl19.Controls.Add(this.btnClear);
+            this.panelControl19.Controls.Add(this.btnSave);
+            this.panelControl19.Controls.Add(this.btnAlter);
+            this.panelControl19.Controls.Add(this.btnDelete);
+            this.panelControl19.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl19.Location = new System.Drawing.Point(2, 2);
+            this.panelControl19.Name = "panelControl19";
+            this.panelControl19.Size = new System.Drawing.Size(1017, 34);
+            this.panelControl19.TabIndex = 0;
+            SimpleButton[] bar = { this.btngrdSearchUP, this.btngrdSearchDown, this.btnClear, this.btnSave, this.btnAlter, this.btnDelete };
+            string[] barNames = { "btngrdSearchUP", "btngrdSearchDown", "btnClear", "btnSave", "btnAlter", "btnDelete" };
+            string[] barTexts = { "▲", "▼", "신규", "저장", "수정", "삭제" };
+            EventHandler[] barClicks = { btngrdSearchUP_Click, btngrdSearchDown_Click, btnClear_Click, btnSave_Click, btnSave_Click, btnDelete_Click };
+            for (int i = 0; i < bar.Length; i++)
+            {
+                bar[i].Appearance.BackColor = System.Drawing.Color.FromArgb(214, 219, 233);
+                bar[i].Appearance.Font = new System.Drawing.Font("Malgun Gothic", 10F, System.Drawing.FontStyle.Bold);
+                bar[i].Appearance.Options.UseBackColor = true;
+                bar[i].Appearance.Options.UseFont = true;
+                bar[i].ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+                bar[i].Anchor = i < 2 ? (AnchorStyles.Top | AnchorStyles.Left) : (AnchorStyles.Top | AnchorStyles.Right);
+                bar[i].Location = i < 2 ? new System.Drawing.Point(4 + 36 * i, 4) : new System.Drawing.Point(1017 - 74 * (6 - i), 4);
+                bar[i].Name = barNames[i];
+                bar[i].Size = i < 2 ? new System.Drawing.Size(32, 26) : new System.Drawing.Size(70, 26);
+                bar[i].TabIndex = i;
+                bar[i].Text = barTexts[i];
+                bar[i].Click += barClicks[i];
+            }
+            // panelControl6: image path, sender number and the word buttons, under the phone preview
+            this.panelControl6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.panelControl6.Controls.Add(this.labelControl16);
+            this.panelControl6.Controls.Add(this.bxtFilePath);
+            this.panelControl6.Controls.Add(this.labelControl20);
+            this.panelControl6.Controls.Add(this.txtSenderNo);
+            this.panelControl6.Controls.Add(this.pnlWords);
+            this.panelControl6.Location = new System.Drawing.Point(802, 312);
+            this.panelControl6.Name = "panelControl6";
+            this.panelControl6.Size = new System.Drawing.Size(224, 204);
+            this.panelControl6.TabIndex = 4;
+            this.labelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(233, 217, 206);
+            this.labelControl16.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 9F);
+            this.labelControl16.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labelControl16.Appearance.Options.UseBackColor = true;
+            this.labelControl16.Appearance.Options.UseFont = true;
+            this.labelControl16.Appearance.Options.UseForeColor = true;
+            this.labelControl16.Appearance.Options.UseTextOptions = true;
+            this.labelControl16.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl16.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+            this.labelControl16.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.labelControl16.Location = new System.Drawing.Point(4, 3);
+            this.labelControl16.Name = "labelControl16";
+            this.labelControl16.Size = new System.Drawing.Size(71, 23);
+            this.labelControl16.TabIndex = 0;
+            this.labelControl16.Text = "이미지";
+            this.bxtFilePath.Location = new System.Drawing.Point(77, 3);
+            this.bxtFilePath.Name = "bxtFilePath";
+            this.bxtFilePath.Properties.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 9F);
+            this.bxtFilePath.Properties.Appearance.Options.UseFont = true;
+            this.bxtFilePath.Properties.AutoHeight = false;
+            this.bxtFilePath.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+                new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus) { Caption = "ImageAdd" },
+                new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) { Caption = "imageRemove" } });
+            this.bxtFilePath.Properties.ReadOnly = true;
+            this.bxtFilePath.Size = new System.Drawing.Size(143, 23);
+            this.bxtFilePath.TabIndex = 1;
+            this.bxtFilePath.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bxtFilePath_ButtonClick);
+            this.labelControl20.Appearance.BackColor = System.Drawing.Color.FromArgb(233, 217, 206);
+            this.labelControl20.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 9F);
+            this.labelControl20.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labelControl20.Appearance.Options.UseBackColor = true;
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();

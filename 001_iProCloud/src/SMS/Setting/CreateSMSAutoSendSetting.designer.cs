@@ -395,6 +395,7 @@ namespace iProCloud.SMS.Setting
             this.btnAlimtalk.TabIndex = 3;
             this.btnAlimtalk.Text = "알림톡";
             this.btnAlimtalk.Visible = false;
+            this.btnAlimtalk.Click += btnAlimtalk_Click;
 
             // 
             // lblUnit
@@ -457,6 +458,10 @@ namespace iProCloud.SMS.Setting
             this.mmoComments.Properties.ScrollBars = ScrollBars.None;
             this.mmoComments.Size = new Size(148, 89);
             this.mmoComments.TabIndex = 0;
+            this.mmoComments.EditValueChanged += mmoComments_EditValueChanged;
+            this.mmoComments.Click += mmoComments_Click;
+            this.mmoComments.KeyUp += mmoComments_KeyUp;
+            this.mmoComments.Leave += mmoComments_Leave;
 
             // 
             // picImg
