@@ -178,5 +178,7 @@ SELECT w.Word, w.Cv FROM (SELECT '<이름>' Word, '홍길동' Cv UNION ALL SELEC
         UNION ALL SELECT '<치과명>', '치과' UNION ALL SELECT '<예약날짜>', '20240315' UNION ALL SELECT '<예약시간>', '1430'
         UNION ALL SELECT '<리콜>', '20240315' UNION ALL SELECT '<리콜시간>', '1430' UNION ALL SELECT '<수납금>', '10,000원'
         UNION ALL SELECT '<소개받은자>', '김철수' UNION ALL SELECT '<내원일>', '20240315' UNION ALL SELECT '<광고>', '(광고)'
-        UNION ALL SELECT '<080번호>', '(무료수신거부 080-000-0000)' UNION ALL SELECT '<상점코드>', '(상점코드:CODE)') w
+        UNION ALL SELECT '<080번호>', '(무료수신거부 080-000-0000)' UNION ALL SELECT '<상점코드>', '(상점코드:CODE)'
+        UNION ALL SELECT '<다음예약>', '20240315' UNION ALL SELECT '<다음시간>', '1430' UNION ALL SELECT '<최종내원일>', '20240315'
+        UNION ALL SELECT '<미수금>', '10,000원') w
  WHERE NOT EXISTS (SELECT 1 FROM SMSMSGWordReplace r WHERE r.Word = w.Word);

@@ -45,7 +45,7 @@ namespace iProCloud.iProControl.ComControl
 
         public iProSetting()
         {
-            Font = new Font("맑은 고딕", 9.75F);
+            Font = new Font("맑은 고딕", 11.25F);
             ClientSize = new Size(1100, 720);
             StartPosition = FormStartPosition.CenterParent;
 
