@@ -25,6 +25,7 @@ namespace iProCloud.Tests
             var errors = new List<string>();
             var shown = new List<string>();
             var messages = new List<string>();
+            bool folders = false;
             var thread = new Thread(() =>
             {
                 // Mono marshals every thread's posts through one control made on the first thread that used Windows Forms (an
@@ -60,6 +61,7 @@ namespace iProCloud.Tests
                         return;
                     }
                     if (menu == null) { menu = main.Controls.Find("ucMainMenu1", true)[0]; panel = main.Controls.Find("pnlMain", true)[0]; }
+                    if (step < 0) folders = System.IO.Directory.Exists(welroRen.VariableMgr.Ftp.localSaveTempDir) && welroRen.VariableMgr.CID.MessagePopUpUseFlag != null;
                     if (step >= 0) shown.Add(string.Join(",", panel.Controls.Cast<Control>().Select(c => c.Name)));
                     if (++step == Tiles.Length) { timer.Stop(); main.Close(); return; }
                     var tile = (DevExpress.XtraEditors.TileItem)menu.GetType().GetField(Tiles[step][0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
@@ -73,6 +75,7 @@ namespace iProCloud.Tests
             thread.Start();
             thread.Join();
             Assert.Empty(errors);
+            Assert.True(folders, "the login makes the work folders and reads this PC's caller-ID settings");
             Assert.True(Tiles.Select(t => t[1]).SequenceEqual(shown), string.Join(" | ", shown) + " / messages: " + string.Join(" | ", messages));
         }
     }

@@ -115,6 +115,19 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
             CommonFunction.SelectDoctor();
             DoctorRefreshTime = DateTime.Now;
 
+            // Work folders beside the program: the local copies of the image server's files, and the
+            // caller-ID logs that LogMgr.WriteCIDLog writes under CID\<carrier> of the current folder.
+            string temp = Application.StartupPath + "\\Temp\\";
+            VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir\\";
+            VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir\\";
+            VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir\\";
+            VariableMgr.Ftp.localSaveTempDir = XRay.Common.XrayUtil.LocalSaveTempDir = temp + "LocalSaveTempDir\\";
+            VariableMgr.Ftp.localScanTempDir = temp + "LocalScanTempDir\\";
+            foreach (string dir in new[] { VariableMgr.Ftp.localDicomTempDir, VariableMgr.Ftp.localMedicalTempDir, VariableMgr.Ftp.localThumbnailTempDir,
+                                           VariableMgr.Ftp.localSaveTempDir, VariableMgr.Ftp.localScanTempDir, System.IO.Path.Combine("CID", "KT"), System.IO.Path.Combine("CID", "LG"), System.IO.Path.Combine("CID", "SK") })
+                System.IO.Directory.CreateDirectory(dir);
+            LoadCIDSetting();
+
             // Image (FTP) server and message server, as the server settings (F10) keep them.
             mServerIP = IPAddress.None;
             try
@@ -134,6 +147,21 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
                 }
             }
             catch { }   // settings not saved (or not readable): no image or message server
+        }
+
+        /// <summary>
+        /// This PC's caller-ID settings (설정 › CID), which the ring handlers and the pop-up read;
+        /// with no row saved yet, caller ID is off and no pop-up shows.
+        /// </summary>
+        internal void LoadCIDSetting()
+        {
+            DataTable dt = _dbCID.ExecuteData("CreateCIDSetting", "Q", new List<MySqlParameter> { new MySqlParameter("@iPcName", Environment.MachineName) });
+            DataRow row = dt.Rows.Count > 0 ? dt.Rows[0] : null;
+            VariableMgr.CID.CIDUse = row?["UseFlag"].ToString() == "Y" ? "Y" : "N";
+            VariableMgr.CID.MessagePopUpUseFlag = row?["MessagePopUpUseFlag"].ToString() ?? "N";
+            VariableMgr.CID.CIDPopUpUseFlag = row?["CIDPopUpUseFlag"].ToString() ?? "F";
+            VariableMgr.CID.MessageAutoClose = row?["MessageAutoClose"].ToString() ?? "N";
+            int.TryParse(row?["MessageDelay"].ToString(), out VariableMgr.CID.MessageDelay);
         }
 
         private void LoginBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -377,7 +377,7 @@ namespace iProCloud
             // The running processes are counted to detect another instance. The count includes
             // this process, so more than one match means a second copy is already running. Entries
             // whose working set reads exactly 20480 bytes are not counted.
-            Process[] processlist = Process.GetProcesses();
+            Process[] processlist = Process.GetProcessesByName("iProCloud");
             int chkList = 0;
             foreach (Process process in processlist)
             {

@@ -42,10 +42,10 @@ namespace ixriZo
         public ReadVisit()
         {
             InitializeComponent();
-            // The lookup form lives in garsaVikCloud.exe in the startup folder; if the file or
+            // The lookup form lives in iProCloud.exe in the startup folder; if the file or
             // type is missing, construction throws and this form cannot open.
-            asm = Assembly.LoadFile(string.Format("{0}\\{1}", Application.StartupPath, "garsaVikCloud.exe"));
-            type = asm.GetType("garsaVikCloud.REX.ReadCustomerSql");
+            asm = Assembly.LoadFile(System.IO.Path.Combine(Application.StartupPath, "iProCloud.exe"));
+            type = asm.GetType("iProCloud.REX.ReadCustomerSql");
             frm = (Form)Activator.CreateInstance(type, null);
         }
 

@@ -46,7 +46,7 @@ namespace ixriZo
             InitializeComponent();
 
             // 프로젝트 DLL Load
-            asm = System.Reflection.Assembly.LoadFile(string.Format("{0}\\{1}", System.Windows.Forms.Application.StartupPath, "iProCloud.exe"));
+            asm = System.Reflection.Assembly.LoadFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "iProCloud.exe"));
             // 프로젝트 Class 연결
             type = asm.GetType("iProCloud.REX.ReadCustomerSql");
             // The main program is loaded by reflection from the executable in the startup folder,

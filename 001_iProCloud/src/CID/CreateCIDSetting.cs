@@ -274,6 +274,7 @@ namespace iProCloud.CID
             if (exCnt > 0)
             {
                 Main.MakeWorkLog(Text, "", "", "CID 설정 수정", 801);
+                Program.MainForm.LoadCIDSetting();
             }
         }
         /// <summary>

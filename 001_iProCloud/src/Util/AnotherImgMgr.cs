@@ -311,13 +311,15 @@ namespace iProCloud.Util
             return paramm;
         }
 
-        static OleDbConnection TrophyConnection = new OleDbConnection();
+        // Made when the Trophy DB is first opened, so launching the other programs needs no OleDb provider.
+        static OleDbConnection TrophyConnection;
         static DataSet myDataSet = new DataSet();
 
         private static bool ConnectToTrophyDB(string path)
         {
             string StrSql = "";
 
+            if (TrophyConnection == null) TrophyConnection = new OleDbConnection();
             if (TrophyConnection.State != ConnectionState.Open)
             {
                 StrSql = "Provider=vfpoledb;Data Source=" + path + ";";

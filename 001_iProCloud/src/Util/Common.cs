@@ -63,7 +63,7 @@ namespace iProCloud.Util
             {
                 // Loads the main executable from the startup folder by path, so formName must be
                 // the full namespace-qualified type name inside it.
-                var assemblyA = System.Reflection.Assembly.LoadFile(string.Format(@"{0}\{1}", Application.StartupPath, "iProCloud.exe"));
+                var assemblyA = System.Reflection.Assembly.LoadFile(System.IO.Path.Combine(Application.StartupPath, "iProCloud.exe"));
                 var formType = assemblyA.GetType(formName);
                 Form frm = (Form)Activator.CreateInstance(formType);
 

@@ -89,7 +89,7 @@ namespace iProCloud.Util
             try
             {
                 Assembly assembly = Assembly.LoadFile(
-                       string.Format("{0}\\{1}.exe", Application.StartupPath, Assembly.GetEntryAssembly().GetName().Name));
+                       System.IO.Path.Combine(Application.StartupPath, Assembly.GetEntryAssembly().GetName().Name + ".exe"));
 
                 Type type = assembly.GetType(pFormType);
 

@@ -60,6 +60,13 @@ namespace DevExpress.XtraEditors
             if (!Enabled && !TopLevel && TopLevelControl is Form host && !host.Visible) { Enabled = true; return; }
             base.OnEnabledChanged(e);
         }
+        Form activeChild;
+        /// <summary>
+        /// On Windows the form given to ActivateMdiChild is the active child also of a form that is no
+        /// MDI container (a form placed in it), while it is visible and enabled; Mono's Form keeps none.
+        /// </summary>
+        protected new void ActivateMdiChild(Form form) { if (IsMdiContainer) base.ActivateMdiChild(form); else activeChild = form; }
+        public new Form ActiveMdiChild => IsMdiContainer ? base.ActiveMdiChild : activeChild != null && activeChild.Visible && activeChild.Enabled ? activeChild : null;
     }
 
     public class XtraUserControl : UserControl

@@ -59,6 +59,17 @@ namespace DevExpress.XtraBars.Docking
         public Size FloatSize { get; set; }
         public Point FloatLocation { get; set; }
         public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
+        /// <summary>A control added to the panel goes into its control container, once it has one.</summary>
+        protected override ControlCollection CreateControlsInstance() => new PanelControls(this);
+        class PanelControls : ControlCollection
+        {
+            public PanelControls(DockPanel owner) : base(owner) { }
+            public override void Add(Control value)
+            {
+                ControlContainer container = value is ControlContainer ? null : ((DockPanel)Owner).ControlContainer;
+                if (container != null) container.Controls.Add(value); else base.Add(value);
+            }
+        }
         public new void Show() => Visibility = DockVisibility.Visible;
         public new void Hide() => Visibility = DockVisibility.Hidden;
         public void Close() => Hide();
