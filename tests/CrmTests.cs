@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using iProCloud.DBService;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
@@ -8,9 +12,182 @@ using Xunit;
 
 namespace iProCloud.Tests
 {
-    /// <summary>A CRM auto-query rule saved, read back, and deleted as CreateCrmSetting does it.</summary>
+    /// <summary>CRM and SMS settings: rules, recalls, the daily target list and the settings screens, through their own handlers.</summary>
     public class CrmTests
     {
+        // Runs a screen on an STA thread; message boxes that it opens are closed and their text kept.
+        internal static List<string> OnSta(Action a)
+        {
+            var shown = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        shown.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                try { a(); } catch (Exception ex) { error = ex; } finally { timer.Stop(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception("on the screen", error);
+            return shown;
+        }
+
+        const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+
+        // A field or a method of the screen, declared in its class or in a base class.
+        internal static T F<T>(object o, string name)
+        {
+            for (var t = o.GetType(); ; t = t.BaseType)
+                if (t.GetField(name, Own) is FieldInfo f) return (T)f.GetValue(o);
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            for (var t = o.GetType(); ; t = t.BaseType)
+                if (t.GetMethod(method, Own) is MethodInfo m) return m.Invoke(o, args);
+        }
+
+        // 일일 대상자: a "3 days before" new-patient rule lists the patients registered 3 days before the apply date, with
+        // their weekday; the patient history strip below the list shows its tabs.
+        [Fact]
+        public void DailyTargetsOfDaysBefore()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                DeskTests.Run("INSERT INTO Patient (ID, Name, Valid, AddDate) VALUES (@p0, @p0, 'Y', '2026-12-14 10:00:00');", id);
+                OnSta(() =>
+                {
+                    var crm = new CRM.CreateCRMMain { Size = new System.Drawing.Size(1240, 760) };
+                    crm.CreateControl();
+                    var date = F<iProControl.ComControl.ucSearchDate2>(crm, "ucApplyDate");
+                    date.FromDate = date.ToDate = new DateTime(2026, 12, 17);
+                    var setting = typeof(CRM.CreateCRMMain).Assembly.GetType("iProCloud.CRM.CrmSetting");
+                    var rule = Activator.CreateInstance(setting);
+                    foreach (var kv in new Dictionary<string, object> { { "Type", "A" }, { "Gubun", "New" }, { "Days", 3 }, { "Seq", 1 } })
+                        setting.GetProperty(kv.Key).SetValue(rule, kv.Value);
+                    var list = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(setting));
+                    list.Add(rule);
+                    typeof(CRM.CreateCRMMain).GetField("crmSettings", Own).SetValue(crm, list);
+                    Call(crm, "BgWorker_DoWork", null, new System.ComponentModel.DoWorkEventArgs(false));
+                    var found = ((System.Collections.IEnumerable)F<object>(crm, "crmAutoQueries"))
+                        .Cast<object>().Where(q => (string)q.GetType().GetProperty("ID").GetValue(q) == id).ToList();
+                    Assert.Single(found);
+                    Assert.StartsWith("2026-12-14(월)", (string)found[0].GetType().GetProperty("Remark").GetValue(found[0]));
+                    var history = F<Control>(crm, "ucCrmPatientInfo1");
+                    Assert.True(F<Control>(history, "tabGroup").Width > 0, "history tabs have width");
+                });
+            }
+            finally { DeskTests.Run("DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
+        // 자동전송 설정: the page builds (its image-path buttons) and its save button stores a per-trigger message.
+        [Fact]
+        public void AutoSendMessageSaved()
+        {
+            string subject = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                var shown = OnSta(() =>
+                {
+                    var page = new SMS.Setting.CreateSMSAutoSendSetting();
+                    page.Show();
+                    F<Control>(page, "txtMsgSubject").Text = subject;
+                    F<Control>(page, "mmoComments").Text = "<이름>님 내일 예약입니다";
+                    F<Control>(page, "cboSendTimeTOTHH").Text = "10";
+                    F<Control>(page, "cboSendTimeTOTMM").Text = "00";
+                    F<Control>(page, "txtSenderNo").Text = "0212345678";
+                    F<DevExpress.XtraEditors.SimpleButton>(page, "btnSave").PerformClick();
+                    page.Dispose();
+                });
+                Assert.True(DeskTests.One("SELECT COUNT(*) FROM SMSMsgNew WHERE MsgSubject = @p0;", subject) == "1", string.Join(" | ", shown));
+                Assert.Equal("<이름>님 내일 예약입니다/1000", DeskTests.One("SELECT CONCAT(Comments, '/', SendTimeTOT) FROM SMSMsgNew WHERE MsgSubject = @p0 AND Valid = 'Y';", subject));
+            }
+            finally { DeskTests.Run("DELETE FROM SMSMsgNew WHERE MsgSubject = @p0;", subject); }
+        }
+
+        // 설정 › CRM › 자동조회 opens the auto-query page (리콜 opens recall settings), and saving it where no rule row is
+        // changed says so rather than "수정되었습니다".
+        [Fact]
+        public void CrmSettingFrameOpensItsPage()
+        {
+            var shown = OnSta(() =>
+            {
+                using (var frame = new CRM.CRMSetting.CreateCrmSettingFrame("Recall"))
+                    Assert.Contains(frame.Controls.Cast<Control>(), c => c is CRM.CRMSetting.CreateRecallSetting);
+                using (var frame = new CRM.CRMSetting.CreateCrmSettingFrame("CrmSetting"))
+                {
+                    var page = frame.Controls.OfType<CRM.CRMSetting.CreateCrmSetting>().Single();
+                    DeskTests.Run("UPDATE CrmSetting SET Gubun = CONCAT('x', Gubun) WHERE Type = 'A';");
+                    try { page.mfnCrmSave(); }
+                    finally { DeskTests.Run("UPDATE CrmSetting SET Gubun = SUBSTRING(Gubun, 2) WHERE Type = 'A';"); }
+                }
+            });
+            Assert.Contains(shown, t => t.Contains(welroRen.VariableMgr.Message.MESSAGE_ERRSVAE));
+        }
+
+        // 수신거부 번호: a patient's number added to the list refuses texts, and taken off it receives them again.
+        [Fact]
+        public void RejectNumberAddedAndRemoved()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            string phone = "010-" + new Random().Next(1000, 9999) + "-" + new Random().Next(1000, 9999);
+            try
+            {
+                DeskTests.Run("INSERT INTO Patient (ID, Name, Valid, CellPhone, AutoSmsSend) VALUES (@p0, @p0, 'Y', @p1, 'Y');", id, phone);
+                var states = new List<string>();
+                OnSta(() =>
+                {
+                    var list = new SMS.CreateSmsRejectList();
+                    list.Show();
+                    var numbers = F<DevExpress.XtraEditors.ListBoxControl>(list, "lstRejectNumber");
+                    F<Control>(list, "txtNumber").Text = phone.Replace("-", "");
+                    F<DevExpress.XtraEditors.SimpleButton>(list, "btnAdd").PerformClick();
+                    states.Add(DeskTests.One("SELECT AutoSmsSend FROM Patient WHERE ID = @p0;", id));
+                    int i = numbers.FindItem(phone);
+                    Assert.True(i >= 0, "the number is listed");
+                    numbers.SelectedIndex = i;
+                    F<DevExpress.XtraEditors.SimpleButton>(list, "btnDelete").PerformClick();
+                    states.Add(DeskTests.One("SELECT AutoSmsSend FROM Patient WHERE ID = @p0;", id));
+                    list.Dispose();
+                });
+                Assert.Equal(new[] { "N", "Y" }, states);
+            }
+            finally { DeskTests.Run("DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
+        // 고객신문고: the handler (처리자) of a VOC is chosen among the CRM staff, as the VOC list filters its handlers.
+        [Fact]
+        public void VocHandlerIsCrmStaff()
+        {
+            string doctor = "T" + new Random().Next(100000, 999999);
+            try
+            {
+                DeskTests.Run("INSERT INTO Doctor (DoctorID, Name, Valid, WorkFlag, CrmYN) VALUES (@p0, @p0, 'Y', '1', 'Y');", doctor);
+                string chosen = null;
+                OnSta(() =>
+                {
+                    var voc = new CRM.CreateCustomerOpinionPopUp();
+                    voc.CreateControl();
+                    Call(voc, "CreateHappyCallPopUp_Load", voc, EventArgs.Empty);
+                    var handler = F<iProControl.ucCombo>(voc, "cboConfirmID");
+                    handler.DTSetComboCode(doctor);
+                    chosen = handler.SearchCode;
+                    voc.Dispose();
+                });
+                Assert.Equal(doctor, chosen);
+            }
+            finally { DeskTests.Run("DELETE FROM Doctor WHERE DoctorID = @p0;", doctor); }
+        }
         [Fact]
         public void AppRuleRoundTrip()
         {
