@@ -153,7 +153,7 @@ namespace iProCloud.Tests
                     F<Control>(list, "txtNumber").Text = phone.Replace("-", "");
                     F<DevExpress.XtraEditors.SimpleButton>(list, "btnAdd").PerformClick();
                     states.Add(DeskTests.One("SELECT AutoSmsSend FROM Patient WHERE ID = @p0;", id));
-                    int i = numbers.FindItem(phone);
+                    int i = Enumerable.Range(0, numbers.ItemCount).Where(n => numbers.GetItemText(n).StartsWith(phone)).DefaultIfEmpty(-1).First();
                     Assert.True(i >= 0, "the number is listed");
                     numbers.SelectedIndex = i;
                     F<DevExpress.XtraEditors.SimpleButton>(list, "btnDelete").PerformClick();

@@ -3,6 +3,7 @@ using iProCloud.Util;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using welroRen.Control;
 
@@ -19,6 +20,7 @@ namespace iProCloud.SMS
         private TextEdit txtNumber;
         private SimpleButton btnAdd;
         private SimpleButton btnDelete;
+        private readonly List<string> mPhones = new List<string>();
 
         public CreateSmsRejectList()
         {
@@ -45,7 +47,7 @@ namespace iProCloud.SMS
             btnDelete.Size = new System.Drawing.Size(60, 26);
             btnDelete.Name = "btnDelete";
             btnDelete.Text = "삭제";
-            btnDelete.Click += (s, e) => mfnSetReject(Convert.ToString(lstRejectNumber.SelectedValue), "Y");
+            btnDelete.Click += (s, e) => { if (lstRejectNumber.SelectedIndex >= 0) mfnSetReject(mPhones[lstRejectNumber.SelectedIndex], "Y"); };
             pnlBottom.Controls.AddRange(new Control[] { lblNote, txtNumber, btnAdd, btnDelete });
             ClientSize = new System.Drawing.Size(360, 420);
             Controls.Add(lstRejectNumber);
@@ -58,10 +60,15 @@ namespace iProCloud.SMS
 
         private void mfnOpen()
         {
-            lstRejectNumber.DisplayMember = "Text";
-            lstRejectNumber.ValueMember = "CellPhone";
-            lstRejectNumber.DataSource = Sql.ExecuteData(@"SELECT DISTINCT CellPhone, CONCAT(CellPhone, '  ', Name, ' (', IFNULL(ChartID, ''), ')') AS Text
+            DataTable dt = Sql.ExecuteData(@"SELECT DISTINCT CellPhone, CONCAT(CellPhone, '  ', Name, ' (', IFNULL(ChartID, ''), ')') AS Text
   FROM Patient WHERE Valid = 'Y' AND AutoSmsSend = 'N' AND IFNULL(CellPhone, '') <> '' ORDER BY CellPhone;", (List<MySqlParameter>)null);
+            mPhones.Clear();
+            lstRejectNumber.Items.Clear();
+            foreach (DataRow row in dt.Rows)
+            {
+                mPhones.Add(row["CellPhone"].ToString());
+                lstRejectNumber.Items.Add(row["Text"].ToString());
+            }
         }
 
         /// <summary>Sets the SMS choice of the patients with this cell phone (dashes ignored) and reloads the list.</summary>
