@@ -115,6 +115,22 @@ namespace iProCloud.Tests
             finally { DeskTests.Run("DELETE FROM SMSMsgNew WHERE MsgSubject = @p0;", subject); }
         }
 
+        // 자동전송 설정 ▲/▼: two automatic messages trade their places (tag C of the page's DB page).
+        [Fact]
+        public void AutoSendMessagesReordered()
+        {
+            string a = "t" + Guid.NewGuid().ToString("N").Substring(0, 10), b = a + "b";
+            try
+            {
+                DeskTests.Run("INSERT INTO SMSMsgNew (MsgID, MsgGubun, Valid, DisSeq) VALUES (@p0, '001', 'Y', 901), (@p1, '002', 'Y', 902);", a, b);
+                int r = new DBService_SMS().ExecuteNonQuery("CreateSMSAutoSendSetting", "C", new List<MySqlParameter> {
+                    new MySqlParameter("@iMsgID", b), new MySqlParameter("@iPreMsgID", a), new MySqlParameter("@iUserID", "tests") });
+                Assert.Equal(1, r);
+                Assert.Equal("902/901", DeskTests.One("SELECT CONCAT((SELECT DisSeq FROM SMSMsgNew WHERE MsgID = @p0), '/', (SELECT DisSeq FROM SMSMsgNew WHERE MsgID = @p1));", a, b));
+            }
+            finally { DeskTests.Run("DELETE FROM SMSMsgNew WHERE MsgID IN (@p0, @p1);", a, b); }
+        }
+
         // 설정 › CRM › 자동조회 opens the auto-query page (리콜 opens recall settings), and saving it where no rule row is
         // changed says so rather than "수정되었습니다".
         [Fact]

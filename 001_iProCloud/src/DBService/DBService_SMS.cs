@@ -689,10 +689,9 @@ UPDATE SMSMsgSuga a
 
         private int ChangeProc(List<MySqlParameter> param)
         {
-            // The method returns -1 whenever either probe finds a row. The second probe filters on
-            // @MsgID, not on a column.
-            if (ExecuteExists("SELECT 'DisSeq' FROM SMSMsgNew WHERE MsgID = @iMsgID", param) || 
-                ExecuteExists("SELECT 'PreDisSeq' FROM SMSMsgNew WHERE @MsgID = @iPreMsgID", param)) return -1;
+            // Returns -1 when either of the two rows is missing.
+            if (!ExecuteExists("SELECT 'DisSeq' FROM SMSMsgNew WHERE MsgID = @iMsgID", param) || 
+                !ExecuteExists("SELECT 'PreDisSeq' FROM SMSMsgNew WHERE MsgID = @iPreMsgID", param)) return -1;
             
             SetParamValue(param, "@wDisSeq", iProCloud.Util.Sql.ExecuteScalar("SELECT IFNULL(DisSeq, 0) FROM SMSMsgNew WHERE MsgID = @iPreMsgID", param));
 

@@ -656,7 +656,7 @@ namespace DevExpress.XtraEditors
             if (Syncing) return;
             var vals = new System.Collections.Generic.List<string>();
             foreach (var i in Properties.Items) if (i.CheckState == CheckState.Checked) vals.Add(Convert.ToString(i.Value));
-            Syncing = true; try { SetEditValue(vals.Count == 0 ? null : string.Join(Sep, vals)); } finally { Syncing = false; }
+            Syncing = true; try { SetEditValue(string.Join(Sep, vals)); } finally { Syncing = false; }
             UpdateInner();
         }
         protected override void UpdateInner()
