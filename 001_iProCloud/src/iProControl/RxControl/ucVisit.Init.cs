@@ -102,6 +102,7 @@ namespace iProCloud.iProControl.RxControl
             grdVisit.DataSource = e.Error == null ? e.Result as DataTable : null;
             if (mFocusedRowHandle > 0 && mFocusedRowHandle < grdVisitView.RowCount) grdVisitView.FocusedRowHandle = mFocusedRowHandle;
             IdentificationText();
+            if (SendFlag != null) SendFlag((int)mVisitGubun + 1);
         }
 
         private void grdVisitView_KeyDown(object sender, KeyEventArgs e)
