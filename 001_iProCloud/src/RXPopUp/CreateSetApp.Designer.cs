@@ -747,7 +747,7 @@ public partial class CreateSetApp
             this.rdoAppKind.Name = "rdoAppKind";
             this.rdoAppKind.Location = new System.Drawing.Point(4, 4);
             this.rdoAppKind.Size = new System.Drawing.Size(300, 28);
-            this.rdoAppKind.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "환자"), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "미등록환자"), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "그 외") });
+            this.rdoAppKind.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem("0", "환자"), new DevExpress.XtraEditors.Controls.RadioGroupItem("9", "미등록환자"), new DevExpress.XtraEditors.Controls.RadioGroupItem("11", "그 외") });
             this.rdoAppKind.SelectedIndexChanged += this.rdoAppKind_SelectedIndexChanged;
             // 
             // ucMedicalAlert1
