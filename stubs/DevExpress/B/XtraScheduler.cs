@@ -170,7 +170,14 @@ namespace DevExpress.XtraScheduler
         public bool Visible { get; set; } = true;
         public object RowHandle { get; set; }
         public CustomFieldCollection CustomFields { get; } = new CustomFieldCollection();
-        public static Resource Empty { get; } = new Resource(null, "");
+        public static Resource Empty { get; } = new Resource(EmptyResourceId.Id, "");
+    }
+
+    /// <summary>The Id of Resource.Empty, the one column a book with no resources shows.</summary>
+    public sealed class EmptyResourceId
+    {
+        public static EmptyResourceId Id { get; } = new EmptyResourceId();
+        public override string ToString() => "";
     }
 
     public class Resource : ResourceBase
@@ -494,7 +501,7 @@ namespace DevExpress.XtraScheduler
             var day = Start.Date;
             foreach (var a in apts.Where(a => a.Start.Date == day))
             {
-                int c = res.FindIndex(r => r.Id == null ? true : Equals(Convert.ToString(r.Id), Convert.ToString(a.ResourceId)));
+                int c = res.FindIndex(r => r.Id == null || r.Id is EmptyResourceId ? true : Equals(Convert.ToString(r.Id), Convert.ToString(a.ResourceId)));
                 if (c < 0) continue;
                 double top = (a.Start - day - vt.Start).Ticks / (double)Scale.Ticks, h = Math.Max(1, (a.End - a.Start).Ticks / (double)Scale.Ticks);
                 var rect = new Rectangle(Ruler + c * colW + 2, Header + (int)(top * SlotHeight), colW - 4, (int)(h * SlotHeight) - 1);
@@ -554,7 +561,7 @@ namespace DevExpress.XtraScheduler
             var a = dragged; dragged = null;
             if (a == null || !CellAt(e.Location, out var res, out var cell)) return;
             var start = cell.Start <= a.Start && a.Start < cell.End ? a.Start : cell.Start;
-            if (start == a.Start && (res.Id == null || Equals(Convert.ToString(res.Id), Convert.ToString(a.ResourceId)))) return;
+            if (start == a.Start && (res.Id == null || res.Id is EmptyResourceId || Equals(Convert.ToString(res.Id), Convert.ToString(a.ResourceId)))) return;
             var edited = new Appointment(start, start + a.Duration) { ResourceId = res.Id ?? a.ResourceId };
             var args = new AppointmentDragEventArgs(a, edited);
             AppointmentDrag?.Invoke(this, args);
@@ -780,7 +787,7 @@ namespace DevExpress.XtraScheduler.Drawing
             var hi = new SchedulerHitInfo { HitPoint = pt };
             if (!control.CellAt(pt, out var res, out var interval)) return hi;
             var apt = control.DataStorage?.Appointments.Items.FirstOrDefault(a => a.Start < interval.End && a.End > interval.Start
-                && (res.Id == null || Convert.ToString(res.Id) == Convert.ToString(a.ResourceId)));
+                && (res.Id == null || res.Id is EmptyResourceId || Convert.ToString(res.Id) == Convert.ToString(a.ResourceId)));
             if (apt != null) { hi.ViewInfo = new AppointmentViewInfo(apt, new AppearanceObject()) { Resource = res }; hi.HitTest = SchedulerHitTest.AppointmentContent; }
             else { hi.ViewInfo = new SchedulerViewCellBase { Resource = res, Interval = interval }; hi.HitTest = SchedulerHitTest.Cell; }
             return hi;
