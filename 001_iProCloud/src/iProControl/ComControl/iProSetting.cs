@@ -129,19 +129,25 @@ namespace iProCloud.iProControl.ComControl
             set { btnSaveClose.Visible = value; }
         }
 
+        private bool mLoading;
+
         /// <summary>
-        /// Fills the menu from MenuInfo and selects the first page.
+        /// Fills the menu from MenuInfo and marks the first page, without reporting it: each screen shows its
+        /// first page itself.
         /// </summary>
         public void LoadMenu()
         {
             lstMenu.Items.Clear();
             if (MenuInfo == null) return;
             foreach (PageInfo info in MenuInfo) lstMenu.Items.Add(info);
+            mLoading = true;
             if (lstMenu.Items.Count > 0) lstMenu.SelectedIndex = 0;
+            mLoading = false;
         }
 
         private void RaiseMenuItemSelect()
         {
+            if (mLoading) return;
             PageInfo info = lstMenu.SelectedItem as PageInfo;
             if (info != null) DTMenuItemSelect?.Invoke(this, new MunuItemEventArgs(info.PageID));
         }
