@@ -215,7 +215,7 @@ CREATE TABLE IF NOT EXISTS `AppointmentSetting` (
   `CellOneLine` VARCHAR(100),
   `AppTerm` INT,
   `TreatTerm` INT,
-  `AppPatientCount` INT,
+  `AppPatientCount` VARCHAR(20),
   `AllAppFind` VARCHAR(100),
   `GoodocColor` VARCHAR(100),
   `TimeGubun` VARCHAR(20),

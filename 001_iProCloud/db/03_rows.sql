@@ -103,11 +103,12 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, U
 ('JX', 'J13', '1', '기공소', 1, 'Y', 'Y', 'admin', NOW());
 
 -- The appointment book's one settings row (the settings screens only update it): 30-minute slots, 09:00 to 18:00 every day,
--- 30-minute treatment terms (the recall popup), white grid cells (the appointment settings dialog).
+-- 30-minute treatment terms (the recall popup); the basic settings dialog's own values: doctor view (DefaultFlag 1), white grid cells, options off.
 INSERT INTO AppointmentSetting (BaseAppTime, StartAppTime, EndAppTime, SameTimeAppCnt, DisplayDocCnt, AppType, DefaultFlag, WeekSundayFlag, TimeGubun, TreatTerm, ColorCell1, ColorCell2,
+  ShowRTime, AppPatientCount, DefaultReCall, ApplyEditTodo, AppDuplicateFlag, AlertAppPrint,
   MonStartAppTime, TueStartAppTime, WedStartAppTime, ThurStartAppTime, FriStartAppTime, SatStartAppTime, SunStartAppTime,
   MonEndAppTime, TueEndAppTime, WedEndAppTime, ThurEndAppTime, FriEndAppTime, SatEndAppTime, SunEndAppTime, AddId, AddDate)
-SELECT '30', '09:00', '18:00', 1, 5, 'G', 'D', 'N', '24', '30', '-1', '-1', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00',
+SELECT '30', '09:00', '18:00', 1, 5, 'G', '1', 'N', '24', '30', '-1', '-1', 'N', 'NN', 'N', 'N', 'N', 'N', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00',
   '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AppointmentSetting);
 
 -- The chart's treatment kinds (TxSetting, DoctorID 'Default' is the template that a new doctor copies): 1000 보험 and 1100 처방,

@@ -362,7 +362,7 @@ namespace DevExpress.XtraEditors
             using (var d = new ColorDialog { Color = Color }) if (d.ShowDialog(this) == DialogResult.OK) EditValue = d.Color;
             base.OnButtonClick(button);
         }
-        public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
+        public Color Color { get => EditValue is Color c ? c : EditValue is int argb ? Color.FromArgb(argb) : Color.Empty; set => EditValue = value; }
         protected override void UpdateInner() { base.UpdateInner(); if (MaskBox != null) MaskBox.BackColor = Color.IsEmpty ? SystemColors.Window : Color; }
         public override string DisplayText => Color.IsEmpty ? "" : Color.IsNamedColor ? Color.Name : $"{Color.R}, {Color.G}, {Color.B}";
     }
