@@ -59,7 +59,7 @@ RETURN IFNULL((SELECT KoreanName FROM MDiseaseName WHERE DiseaseCode = pCode ORD
 
 CREATE FUNCTION IF NOT EXISTS fn_TotalStock(pCode VARCHAR(50), pDate VARCHAR(20)) RETURNS DOUBLE READS SQL DATA
 RETURN IFNULL((SELECT SUM(CASE WHEN IOFlag = '0' THEN Amount ELSE Amount * -1 END) FROM MaterialIo
-                WHERE MaterialCode = pCode AND Valid = 'Y' AND IODate <= pDate), 0)//
+                WHERE MaterialCode = pCode AND Valid = 'Y' AND (pDate = '' OR IODate <= pDate)), 0)//
 
 CREATE FUNCTION IF NOT EXISTS fn_GalreriaTreatNameDay(pDate VARCHAR(20), pID VARCHAR(50)) RETURNS VARCHAR(1000) READS SQL DATA
 RETURN IFNULL((SELECT GROUP_CONCAT(DISTINCT b.ItemsName SEPARATOR ', ') FROM GalreriaTreatDay a
