@@ -32,12 +32,18 @@ namespace iProCloud.Util.RXCommon
         public bool mNoSelectFlag = false;
         public List<UserHoliday> mUserHolidays = new List<UserHoliday>();
 
-        /// <summary>Raised after a booking is saved, to print the appointment card: name, date, time, execute flag, saved (not only printed), print asked, patient.</summary>
-        public event Action<string, string, string, string, bool, bool, PatientInfo> AlertAppPrint;
-
+        /// <summary>
+        /// Prints the appointment card (예약증) on the card terminal's printer, NICE or else Koces, as 상세수납's 다음예약 출력
+        /// does: name, date (yyyyMMdd) and time. p_print: asked for (the menu, the editor's 예약증 button, or a patient who
+        /// wants cards); p_saved: just booked, so the user is asked first. A cancelled or missed booking (C, B) gets none.
+        /// </summary>
         protected void AlertAppPrintEvent(string p_name, string p_date, string p_time, string p_execute, bool p_saved, bool p_print, PatientInfo p_patient)
         {
-            AlertAppPrint?.Invoke(p_name, p_date, p_time, p_execute, p_saved, p_print, p_patient);
+            if (!p_print || p_execute == "C" || p_execute == "B") return;
+            if (p_saved && iProMessageBox.Show(p_name + "님의 예약증을 출력하시겠습니까?", "예약증", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            string date = p_date.Length == 8 ? p_date.Insert(6, "-").Insert(4, "-") : p_date;
+            if (VariableMgr.NICE.gUseFlag) new Receipt.Nice.NICEPrint(date, p_time, p_name);
+            else Receipt.Koces.KocesUse.AppBillPrint(date, p_time, p_name);
         }
 
         private DataTable _treatFilter;
