@@ -171,3 +171,8 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, V
  ('RX', 'D03', '004', '오늘 날짜 선택시 현재 시간으로 스크롤 이동', 'N', 4, 'Y', 'N'),
  ('RX', 'D03', '007', '예약 변경 안내 팝업에 예약자 변경 여부 확인', 'N', 7, 'Y', 'N'),
  ('RX', 'D03', '008', '긴 예약 표시 - 주별보기', 'NN', 8, 'Y', 'N');
+
+-- Desk, reception and appointments: the 예약 sub-menu's print and summary (ucSimpleAppointment.SelectSubMenu "Print", "ReadAppSum").
+INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
+SELECT m.f, m.c, m.n, '2', m.s FROM (SELECT 'M0202' f, 'Print' c, '출력' n, 1 s UNION ALL SELECT 'M0203', 'ReadAppSum', '진료종류 집계', 2) m
+ WHERE NOT EXISTS (SELECT 1 FROM SubMenu x WHERE x.MenuType = '2' AND x.CallFormID = m.c);

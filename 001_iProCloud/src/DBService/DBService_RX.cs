@@ -65,6 +65,8 @@ namespace iProCloud.DBService
                     return new str_CreateSetApp_Save().ExecuteData(p_tag, p_param);
                 case "str_CreateAppointment_Paste":
                     return new str_CreateAppointment_Paste().ExecuteData(p_tag, p_param);
+                case "str_CreateAppointment_Summary":
+                    return new str_CreateAppointment_Summary().ExecuteData(p_tag, p_param);
                 case "str_ReadRetirementDoctor":
                     return new str_ReadRetirementDoctor().ExecuteData(p_tag, p_param);
                 case "str_CreateAppBoard":

@@ -382,6 +382,18 @@ SELECT a.ID, b.ImgIndex
             mfnPrint(p_optionShow);
         }
 
+        /// <summary>
+        /// 진료종류2 SUMMARY of the day shown: in doctor view for the doctors the book shows, in chair view for the doctor
+        /// chosen. One window at a time: while it is open it is brought up again.
+        /// </summary>
+        public void FunctionAppSum()
+        {
+            if (frm != null && frm.PopUp) { frm.Activate(); return; }
+            frm = new ReadAppSum(AppViewModeToStr, GetStrDate(false), GetStrDate(false), cboDoctorID.SearchCode, "");
+            frm.StartPosition = FormStartPosition.CenterParent;
+            frm.Show(FindForm());
+        }
+
         private void mfnPrint(bool p_optionShow)
         {
             string pstrDoctors = "";

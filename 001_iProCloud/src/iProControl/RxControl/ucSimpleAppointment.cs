@@ -8,7 +8,8 @@ namespace iProCloud.iProControl.RxControl
 {
     /// <summary>
     /// 예약 탭(메인 메뉴 "AppTime", 데스크의 예약 창): 예약표(ucAppointment_echart)를 품고, 메인이 고른 환자를 넘기며
-    /// 그 환자의 예약을 찾는다. 하위 메뉴 "Setting" 은 설정 창을 열고, 예약 설정이 바뀌었으면 다시 읽는다.
+    /// 그 환자의 예약을 찾는다. 하위 메뉴 "Setting" 은 설정 창을 열고, 예약 설정이 바뀌었으면 다시 읽는다; "Print" 는 예약표 출력,
+    /// "ReadAppSum" 은 진료종류2 집계를 연다.
     /// </summary>
     public class ucSimpleAppointment : XtraUserControl, ISelectSubMenu
     {
@@ -70,6 +71,9 @@ namespace iProCloud.iProControl.RxControl
 
         void ISelectSubMenu.SelectSubMenu(string menu)
         {
+            // 출력: the book's print settings and preview; 진료종류 집계: the day's bookings by kind.
+            if (menu.Equals("Print")) mAppointment.FunctionPrint(true);
+            else if (menu.Equals("ReadAppSum")) mAppointment.FunctionAppSum();
             if (!menu.Equals("Setting")) return;
             using (RX.RXSetting.CreateRXSetting frm = new RX.RXSetting.CreateRXSetting())
             {
