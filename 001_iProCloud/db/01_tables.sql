@@ -385,6 +385,7 @@ CREATE TABLE IF NOT EXISTS `AppTime` (
   `DetailAppType` VARCHAR(20),
   `VisitDate` VARCHAR(20),
   `EtcAppSeq` INT,
+  `CancelNote` TEXT,
   PRIMARY KEY (`Seq`)
 );
 
