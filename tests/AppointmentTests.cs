@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using iProCloud.DBService;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -65,6 +67,127 @@ namespace iProCloud.Tests
                 Assert.Equal("1", One("SELECT COUNT(*) FROM AppTime WHERE DoctorID = @p0", d[0]));
             }
             finally { Drop(d); }
+        }
+
+        // The 예약 tile's screen, shown and opened as Main does.
+        static iProControl.RxControl.ucSimpleAppointment OpenBook(Form host)
+        {
+            var book = new iProControl.RxControl.ucSimpleAppointment { Dock = DockStyle.Fill };
+            host.Controls.Add(book);
+            host.Show();
+            book.FunctionOpen();
+            return book;
+        }
+
+        // 예약 › 새예약하기 for someone not registered, with a background colour made in the colour dialog: it is saved.
+        [Fact]
+        public void UnregisteredBookingKeepsItsColour()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                new DBAppNote().ExecuteNonQuery("CreateAppColor", "S", new List<MySqlParameter> { new MySqlParameter("@iGubun", "B"),
+                    new MySqlParameter("@iCodeName", name), new MySqlParameter("@iRemark", ""), new MySqlParameter("@iColor", "-256"), new MySqlParameter("@iUserID", "tests") });
+                string color = One("SELECT Code FROM AppColor WHERE CodeName = @p0", name);
+                string chair = One("SELECT Seq FROM SetDoctorChair WHERE DoctorID = '0001'");
+                OnScreen(() =>
+                {
+                    using (var app = new RXPopUp.CreateSetApp("0", "", "0001", 30, Day, "10:00", chair, "", "", "", 0, 0, "", "", "", false, "0", "A", "1", "N", "", ""))
+                    {
+                        app.Show();
+                        ((DevExpress.XtraEditors.RadioGroup)F(app, "rdoAppKind")).SelectedIndex = 1;   // 미등록환자
+                        ((Control)F(app, "txtPatientName")).Text = name;
+                        ((Control)F(app, "txtPhone")).Text = "010-1234-5678";
+                        M(app, "txtPatientName_KeyUp", null, new KeyEventArgs(Keys.A));
+                        var mine = ((List<Model.AppColor>)F(app, "mBackColorList")).FindIndex(c => c.Code == color);
+                        ((ComboBox)F(app, "cboBackColor")).SelectedIndex = mine;
+                        var save = (DevExpress.XtraEditors.SimpleButton)F(app, "btnSave");
+                        Assert.True(save.Enabled, "저장 stays disabled");
+                        Click(app, "btnSave_Click");
+                    }
+                });
+                Assert.Equal("9/010-1234-5678/" + color, One("SELECT CONCAT(AppType, '/', NonePatientPhone, '/', AppColor) FROM AppTime WHERE Name = @p0", name));
+            }
+            finally { Run("DELETE FROM AppTime WHERE Name = @p0; DELETE FROM AppColor WHERE CodeName = @p0;", name); }
+        }
+
+        // 예약 › right-click on a book with no doctor chosen: the menu is set up (새예약하기 offered).
+        [Fact]
+        public void FreshBookMenuOpens()
+        {
+            OnScreen(() =>
+            {
+                using (var host = new Form { Size = new System.Drawing.Size(1200, 800) })
+                {
+                    var book = OpenBook(host);
+                    var echart = (iProControl.RxControl.ucAppointment_echart)F(book, "mAppointment");
+                    Set(echart, "MouseLoc", new System.Drawing.Point(400, 200));   // where the right button went down
+                    Assert.Equal(false, M(echart, "mfnPopUpMenuSet"));
+                    Assert.True(((ToolStripMenuItem)F(echart, "TsmiApp_새예약하기")).Enabled);
+                }
+            });
+        }
+
+        // 예약증: the card goes to the card terminal (with none attached, Koces reports its port), asked first after a booking;
+        // a cancelled booking gets none.
+        [Fact]
+        public void AppointmentCardGoesToTheTerminal()
+        {
+            var shown = OnScreen(() =>
+            {
+                using (var book = new iProControl.RxControl.ucSimpleAppointment())
+                {
+                    var echart = F(book, "mAppointment");
+                    M(echart, "AlertAppPrintEvent", "홍길동", Day, "10:00", "N", false, true, new Model.PatientInfo());
+                    M(echart, "AlertAppPrintEvent", "홍길동", Day, "10:00", "C", false, true, new Model.PatientInfo());
+                    M(echart, "AlertAppPrintEvent", "홍길동", Day, "10:00", "N", true, true, new Model.PatientInfo());
+                }
+            });
+            Assert.Equal(2, shown.Count);
+            Assert.StartsWith("예약 안내 출력중 오류", shown[0]);
+            Assert.Contains("예약증을 출력하시겠습니까", shown[1]);
+        }
+
+        // 예약 sub-menu: 출력 opens the print settings; 진료종류 집계 counts the day's bookings of the shown doctors by kind.
+        [Fact]
+        public void SubMenuPrintAndSummary()
+        {
+            string doctor = "ts" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                Run("INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, WorkFlag) VALUES (@p0, @p0, '0', 'Y', '1');" +
+                    "INSERT INTO DoctorChoice (PcName, DoctorID, Choice, FormGubun) VALUES (@p1, @p0, '1', 'A');" +
+                    "INSERT INTO AppTime (ID, AppDate, AppTime, DoctorID, Valid, ChangeType, DetailAppType) VALUES ('x', @p2, '10:00', @p0, 'Y', '1', '1'), ('y', @p2, '11:00', @p0, 'Y', '1', '1'), ('z', @p2, '12:00', @p0, 'Y', '2', '1');",
+                    doctor, Environment.MachineName, Today);
+                string kind = One("SELECT IFNULL((SELECT Remark FROM AppointmentType WHERE Code = '1'), '')");
+                OnScreen(() =>
+                {
+                    using (var host = new Form { Size = new System.Drawing.Size(1200, 800) })
+                    {
+                        var book = OpenBook(host);
+                        M(book, "iProCloud.Interface.ISelectSubMenu.SelectSubMenu", "Print");
+                        Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Name == "CreateAppPrintSetting" && f.Visible);
+                        M(book, "iProCloud.Interface.ISelectSubMenu.SelectSubMenu", "ReadAppSum");
+                        var sum = Application.OpenForms.Cast<Form>().OfType<RXPopUp.ReadAppSum>().Single();
+                        var rows = ((DataTable)((DevExpress.XtraGrid.GridControl)F(sum, "GrdAppType2")).DataSource).Rows.Cast<DataRow>().Select(r => r[0] + "=" + r[1]);
+                        Assert.Contains(kind + "=2", rows);
+                        sum.Close();
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Name == "CreateAppPrintSetting").ToList()) f.Close();
+                    }
+                });
+            }
+            finally { Run("DELETE FROM Doctor WHERE DoctorId = @p0; DELETE FROM DoctorChoice WHERE DoctorID = @p0; DELETE FROM AppTime WHERE DoctorID = @p0;", doctor); }
+        }
+
+        // 설정 › 예약 › 기본설정 › 저장 with nothing changed leaves the settings row as it was.
+        [Fact]
+        public void BasicSettingsSaveKeepsTheRow()
+        {
+            const string row = "SELECT CONCAT_WS('|', AppType, DefaultFlag, WeekSundayFlag, TimeGubun, ColorCell1, ColorCell2, ShowRTime, AppPatientCount, DefaultReCall, ApplyEditTodo, AppDuplicateFlag, AlertAppPrint) FROM AppointmentSetting";
+            string before = One(row);
+            var shown = OnScreen(() => { using (var setting = new RXPopUp.CreateAppSetting()) setting.AppSettingSave(); });
+            Assert.Equal(before, One(row));
+            Assert.DoesNotContain(shown, m => m.Contains(welroRen.VariableMgr.Message.MESSAGE_ERRSVAE));
         }
     }
 }

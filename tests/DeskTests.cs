@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using iProCloud.DBService;
 using iProCloud.Model;
 using MySql.Data.MySqlClient;
@@ -46,6 +50,71 @@ namespace iProCloud.Tests
                 new MySqlParameter("@iERYN", "N"), new MySqlParameter("@iMemo", ""), new MySqlParameter("@iPCName", Environment.MachineName),
                 new MySqlParameter("@iNurseID", ""), new MySqlParameter("@iTreatmentKind", ""), new MySqlParameter("@iIdentificationchk", ""),
                 new MySqlParameter("@iReferFlag", 'N') });
+
+        // A private field or method of a screen (walking its base classes), for driving its own handlers.
+        internal static object F(object o, string name) => Field(o.GetType(), name).GetValue(o);
+        internal static void Set(object o, string name, object value) => Field(o as Type ?? o.GetType(), name).SetValue(o is Type ? null : o, value);
+        static FieldInfo Field(Type type, string name)
+        {
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (f != null) return f;
+            }
+            throw new MissingFieldException(type.Name, name);
+        }
+        internal static object M(object o, string name, params object[] args) =>
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+        internal static void Click(object o, string handler) => M(o, handler, null, EventArgs.Empty);
+
+        /// <summary>
+        /// Runs screen code on an STA thread that pumps its own posts (the screens' workers end there), logged in as the
+        /// seeded admin with the appointment rights. Message boxes shown meanwhile are closed; their texts are returned.
+        /// </summary>
+        internal static List<string> OnScreen(Action body)
+        {
+            var messages = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                // Mono posts every thread's work through one control (see StartTests); it is made here.
+                var marshal = new Control();
+                marshal.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, marshal);
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                typeof(Main).Assembly.GetType("iProCloud.Model.LoginInfo").GetProperty("UserID").SetValue(null, "0001");
+                welroRen.VariableMgr.AppTimeAuthor.Insert = welroRen.VariableMgr.AppTimeAuthor.Update = true;
+                Set(typeof(Main), "MacNo", "");   // the work log skips a PC with no address
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        messages.Add(f.Text + ": " + string.Join(" ", Texts(f)));
+                        f.Close();
+                    }
+                };
+                ThreadExceptionEventHandler onError = (s, e) => error = error ?? e.Exception;
+                Application.ThreadException += onError;
+                timer.Start();
+                try { body(); } catch (Exception ex) { error = ex; }
+                finally { timer.Stop(); Application.ThreadException -= onError; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception("on the screen: " + error, error);
+            return messages;
+        }
+        static IEnumerable<string> Texts(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x.Text }.Concat(Texts(x))).Where(t => !string.IsNullOrEmpty(t));
+
+        /// <summary>Pumps the thread's messages until the condition holds (at most ten seconds).</summary>
+        internal static bool Pump(Func<bool> until)
+        {
+            for (int i = 0; i < 200 && !until(); i++) { Application.DoEvents(); Thread.Sleep(50); }
+            return until();
+        }
 
         [Fact]
         public void RegisterPatientThenVisit()
@@ -99,6 +168,75 @@ namespace iProCloud.Tests
                 Assert.Equal("9", One("SELECT ChangeType FROM " + table + " WHERE ID = @p0", p.ID));
             }
             finally { Drop(p.ID); }
+        }
+
+        // A stage list of the 접수 screen reports its load done; the screen enables its top bar only when all four have.
+        [Fact]
+        public void VisitListReportsItsLoad()
+        {
+            var flags = new List<int>();
+            OnScreen(() =>
+            {
+                var visit = new iProControl.RxControl.ucVisit();
+                visit.SendFlag += g => flags.Add(g);
+                visit.SetInit(2, Today);
+                Assert.True(Pump(() => flags.Count > 0), "no SendFlag");
+            });
+            Assert.Equal(2, flags[0]);
+        }
+
+        // 데스크 › 설정 opens on its first page, 차트번호, which LoadMenu would report before the page was made.
+        [Fact]
+        public void DeskSettingsOpenOnChartNumber()
+        {
+            OnScreen(() =>
+            {
+                using (var setting = new RX.RXSetting.CreateRXSetting())
+                {
+                    setting.Show();
+                    Assert.Equal("CreateSetChartId", setting.Controls[0].Name);
+                }
+            });
+        }
+
+        // 데스크 › 재료관리: a material saved, 30 in, then a count of 25: the stock follows and the ledger holds the adjustment.
+        [Fact]
+        public void MaterialStockFollowsMovements()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                OnScreen(() =>
+                {
+                    using (var material = new RX.CreateMaterial())
+                    {
+                        material.Show();
+                        var edits = (DevExpress.XtraEditors.TextEdit[])F(material, "edits");
+                        edits[0].Text = name; edits[3].Text = "개"; edits[4].Text = "1,200";
+                        Click(material, "btnSave_Click");
+                    }
+                    string code = One("SELECT MaterialCode FROM Material WHERE MaterialName = @p0", name);
+                    using (var io = new RX.CreateMaterialIO())
+                    {
+                        io.Show();
+                        ((DevExpress.XtraEditors.LookUpEdit)F(io, "cboMaterial")).EditValue = code;
+                        ((DevExpress.XtraEditors.TextEdit)F(io, "txtAmount")).Text = "30";
+                        Click(io, "btnSave_Click");
+                    }
+                    using (var status = new RX.ReadMaterialStatus())
+                    {
+                        status.Show();
+                        var rows = ((DataTable)((DataGridView)F(status, "grid")).DataSource).Rows.Cast<DataRow>();
+                        Assert.Equal("30", rows.Single(r => r["MaterialCode"].ToString() == code)["CurTotStock"].ToString());
+                        rows.Single(r => r["MaterialCode"].ToString() == code)["StockBalance"] = 25;
+                        Click(status, "btnSave_Click");
+                    }
+                    Assert.Equal("25", One("SELECT fn_TotalStock(@p0, '')", code));
+                    Assert.Equal("30/36000|5/재고조정", string.Join("|", Util.Sql.ExecuteData("SELECT CONCAT(Amount, '/', IF(IOFlag = '0', Price, Note)) FROM MaterialIO WHERE MaterialCode = @p0 ORDER BY Seq",
+                        new List<MySqlParameter> { new MySqlParameter("@p0", code) }).Rows.Cast<DataRow>().Select(r => r[0].ToString())));
+                });
+            }
+            finally { Run("DELETE m, i, s FROM Material m LEFT JOIN MaterialIO i ON i.MaterialCode = m.MaterialCode LEFT JOIN MaterialIoSum s ON s.MaterialCode = m.MaterialCode WHERE m.MaterialName = @p0;", name); }
         }
     }
 }
