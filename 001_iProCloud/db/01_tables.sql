@@ -77,7 +77,7 @@ CREATE TABLE IF NOT EXISTS `AppCancel` (
 );
 
 CREATE TABLE IF NOT EXISTS `AppColor` (
-  `Code` VARCHAR(50),
+  `Code` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `CodeName` VARCHAR(100),
   `Color` VARCHAR(100),
   `DisSeq` INT,
@@ -215,7 +215,7 @@ CREATE TABLE IF NOT EXISTS `AppointmentSetting` (
   `CellOneLine` VARCHAR(100),
   `AppTerm` INT,
   `TreatTerm` INT,
-  `AppPatientCount` INT,
+  `AppPatientCount` VARCHAR(20),
   `AllAppFind` VARCHAR(100),
   `GoodocColor` VARCHAR(100),
   `TimeGubun` VARCHAR(20),
@@ -385,6 +385,7 @@ CREATE TABLE IF NOT EXISTS `AppTime` (
   `DetailAppType` VARCHAR(20),
   `VisitDate` VARCHAR(20),
   `EtcAppSeq` INT,
+  `CancelNote` TEXT,
   PRIMARY KEY (`Seq`)
 );
 
