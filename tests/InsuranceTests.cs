@@ -1,9 +1,26 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using iProCloud.GALRERIA;
+using iProCloud.Model;
 using velbeVex;
 using Xunit;
+using static iProCloud.Tests.DeskTests;
 
 namespace iProCloud.Tests
 {
-    /// <summary>The self-pay share as the claim screen sets CalcSelfFee up and calls it.</summary>
+    /// <summary>
+    /// 보험 (insurance entry) as a user reaches it: the program logged in as admin, a registered patient with today's visit selected,
+    /// the 보험 tile clicked. A day is entered with a bundle button (one 처치 item) and a 상병 chosen through 전체상병 › 상병 추가.
+    /// </summary>
     public class InsuranceTests
     {
         // uninsured pays all (cut to 10 won); medical aid type 9 pays nothing; B014 pays 30%; a low-income adult after 2024-07 pays 90% (cut to 100 won)
@@ -29,6 +46,307 @@ namespace iProCloud.Tests
             CalcSelfFee.PNote = "";
             CalcSelfFee.DentSum = CalcSelfFee.DentSum2 = CalcSelfFee.ImpSum = 0;
             Assert.Equal(fee, CalcSelfFee.mfnCalcSelfFee());
+        }
+
+        // Opening 보험 for a patient with a visit: no certificate prompt (none is set), the visit's 진찰료 and kind shown; a bundle
+        // button asks for the 상병 and saves the day; the totals follow the 보험구분: 일반 pays all, 국민건강보험 30%.
+        [Fact]
+        public void EnteredDayIsPricedByInsuranceKind()
+        {
+            var messages = OnInsurance((f, p) =>
+            {
+                Assert.Contains("초진", Combo(f, "CboTreatDiv").Text);
+                Assert.Equal("일반", Combo(f, "CboUnionType").Text);
+                EnterDay(f);
+                Assert.Equal("22,000/0/22,000/0", Totals(f));
+                Combo(f, "CboUnionType").ItemIndex = 1;   // 국민건강보험
+                Assert.Equal("22,000/15,400/6,600/0", Totals(f));
+                Assert.Equal("3/22000/15400/6600", Day(p, "UnionType, TotalTreatFee, UnionFee, SelfFee"));
+            });
+            Assert.DoesNotContain(messages, m => m.Contains("인증서") || m.Contains("웹서비스"));
+        }
+
+        // 장애인 ticked on a saved day is kept and shown again when the day is reopened.
+        [Fact]
+        public void VisitBoxIsKept()
+        {
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                ((CheckEdit)F(F(f, "TreatInfo"), "ChkDisabled")).Checked = true;
+                Assert.Equal("Y/22000", Day(p, "Disabled, TotalTreatFee"));
+                f.SelectPatient = new PatientInfo(p);
+                M(f, "mfnDataLoad", false);
+                Assert.True(((CheckEdit)F(F(f, "TreatInfo"), "ChkDisabled")).Checked);
+            });
+        }
+
+        // 진료일자변경 moves the saved day to the date chosen.
+        [Fact]
+        public void DayMovesToAnotherDate()
+        {
+            string yesterday = DateTime.Today.AddDays(-1).ToString("yyyyMMdd");
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                OnDialog = d => d is GALRERIAPopUp.CreateExamDate && Act(d, () =>
+                {
+                    ((DateEdit)F(d, "dteDate")).DateTime = DateTime.Today.AddDays(-1);
+                    Click(d, "btnOK_Click");
+                });
+                Click(f, "toolStripMenuItem2_Click");
+                Assert.Equal(yesterday, Day(p, "TreatDate"));
+            });
+        }
+
+        // 명세서 › 미리보기 builds the statement of the day.
+        [Fact]
+        public void StatementPreviews()
+        {
+            int pages = -1;
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                OnDialog = d =>
+                {
+                    if (d is PrintDetailBill) return Act(d, () => { Click(d, "btnPreview_Click"); d.Close(); });
+                    if (d.Text != "Preview") return false;
+                    pages = d.Controls.OfType<FlowLayoutPanel>().Single().Controls.Count;
+                    d.Close();
+                    return true;
+                };
+                Click(f, "btnBill_Click");
+            });
+            Assert.True(pages > 0, "no statement pages");
+        }
+
+        // A 의료급여 day at a 의원 costs the patient the fixed self-pay, and 승인 opens 진료내역승인 for it.
+        [Fact]
+        public void MedicalAidDayOpensApproval()
+        {
+            bool approval = false;
+            var messages = OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                Combo(f, "CboUnionType").ItemIndex = 4;   // 의료급여
+                Assert.Equal("22,000/21,000/1,000/0", Totals(f));
+                // No insurance-network helper sits beside the test runner: with its channel down the eligibility request the
+                // approval form makes on opening returns false, as the code expects on a PC without one.
+                var channels = (IDictionary)typeof(Main).Assembly.GetType("iProCloud.Util.IPC.IPCMgr").GetField("mIPCSvrChannels", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                object channel = channels["Insurance32bitWrapper"];
+                channels.Remove("Insurance32bitWrapper");
+                OnDialog = d => d is CreateGalreriaApproval && Act(d, () => { approval = true; d.Close(); });
+                try { Click(F(f, "TreatInfo"), "btnHealthApp_Click"); }
+                finally { channels["Insurance32bitWrapper"] = channel; }
+            });
+            Assert.True(approval, string.Join(" | ", messages));
+        }
+
+        // 특정내역 › 저장 keeps the note, and a 부상병 added through 상병 stays beside the 주상병 when the day is reopened.
+        [Fact]
+        public void NoteAndSubDiagnosisStay()
+        {
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                var detail = F(f, "TreatDetail");
+                ((Control)F(detail, "TxtNote")).Text = "특정내역";
+                Click(detail, "btnSaveNote_Click");
+                OnDialog = Diagnosis("K021", 2);
+                Click(detail, "btnDCode_Click");
+                f.SelectPatient = new PatientInfo(p);
+                M(f, "mfnDataLoad", false);
+                Assert.Equal("K0510:1,K021:2", string.Join(",", ((DataTable)F(detail, "mdtDCode")).Rows.Cast<DataRow>().Select(r => r["DCode"] + ":" + r["DiseaseKind"])));
+                Assert.Equal("특정내역/K0510/K021", Num(p, "Note, DCode, DCode2"));
+            });
+        }
+
+        // A tooth set to 임플란트 from the teeth menu is entered with its state.
+        [Fact]
+        public void ToothStateIsEntered()
+        {
+            OnInsurance((f, p) =>
+            {
+                var teeth = (iProControl.ucMiniTeeth)F(f, "ucMiniTeeth1");
+                var tooth = (iProControl.Tooth)((Hashtable)F(teeth, "TeethList"))[11];
+                Set(teeth, "mRightClickPoint", Point.Round(new PointF(tooth.RectFrame.X + 2, tooth.RectFrame.Y + 2)));
+                M(teeth, "CmsTeethOption_ItemClicked", null, new ToolStripItemClickedEventArgs((ToolStripItem)F(teeth, "임플란트ToolStripMenuItem")));
+                EnterDay(f);
+                Assert.Equal("11I|", Num(p, "Tooth1"));
+            });
+        }
+
+        // 내역추가 on a day with no 상병 yet says one must be entered (it threw writing the work log of a day not saved).
+        [Fact]
+        public void AddedItemAsksForDiagnosis()
+        {
+            var messages = OnInsurance((f, p) =>
+            {
+                SelectTooth(f);
+                Combo(F(f, "TreatDetail"), "CboTreatDept").ItemIndex = 1;   // 치과
+                OnDialog = d => d is CreateSugaSetting && Act(d, () => Click(d, "grid_DoubleClick"));
+                Click(F(f, "TreatDetail"), "내역추가ToolStripMenuItem_Click");
+            });
+            Assert.Contains(messages, m => m.Contains("상병은 하나 이상 등록 해야 합니다."));
+        }
+
+        // ---- the way there ----
+
+        static Func<Form, bool> OnDialog;
+        static readonly HashSet<string> acted = new HashSet<string>();
+
+        // Acts once per step on a dialog, posted so the timer's tick ends before any dialog the action opens.
+        static bool Act(Form d, Action a, string step = "")
+        {
+            if (acted.Add(d.GetHashCode() + step)) d.BeginInvoke(a);
+            return true;
+        }
+
+        static LookUpEdit Combo(object f, string name) => (LookUpEdit)F(F(f is GALRERIA.CreateGalreriaTreatment ? F(f, "TreatInfo") : f, name), "cboList");
+
+        static string Totals(object f) => string.Join("/", new[] { "txtTotal", "txtUnion", "txtSelf", "txtNonTreat" }
+            .Select(n => ((Control)F(F(f, "DisplaySumPrice"), n)).Text));
+
+        static string Day(string id, string columns) => One("SELECT CONCAT_WS('/', " + columns + ") FROM GalreriaTreatDay WHERE ID = @p0 AND Valid = 'Y'", id);
+
+        static string Num(string id, string columns) =>
+            One("SELECT CONCAT_WS('/', " + columns + ") FROM GalreriaTreatNum n JOIN GalreriaTreatDay y ON y.GalreriaDayId = n.GalreriaDayId WHERE y.ID = @p0", id);
+
+        static void SelectTooth(object f)
+        {
+            var teeth = (iProControl.ucMiniTeeth)F(f, "ucMiniTeeth1");
+            teeth.SetSelectedTeeth("11|");
+            M(f, "ucMiniTeeth1_TeethSelected", teeth, new iProControl.TeethEventArgs("11", ""));
+        }
+
+        // Tooth 11, the bundle button 처치 (U0010), 상병 K0510 as 주상병.
+        static void EnterDay(object f)
+        {
+            SelectTooth(f);
+            var button = All((Control)F(f, "galreRia_Bundle1")).OfType<iProControl.GalreriaControl.GALRERIA_ButtonGroup>()
+                .SelectMany(g => g.GalreriaButtonList).Single(b => b.GroupID == BundleId);
+            OnDialog = Diagnosis("K0510", 1);
+            M(f, "GalreRia_Bundle1_GalreriaBundleClick_Event", button, false);
+            Assert.Equal("1", ((velbeVex.MakeGalreriaTreatment)F(f, "makeGalreriaTreatment")).TreatItemsList.Rows.Count.ToString());
+        }
+
+        // 상병 선택 › 전체상병: the code from the 자주쓰는상병 list, first added to it from the full list (상병 추가) as a new user must.
+        static Func<Form, bool> Diagnosis(string code, int rows) => d =>
+        {
+            if (d is GALRERIAPopUp.SearchDisease)
+            {
+                if (d.Opacity == 0) return true;   // the hidden picker, which closes itself
+                int chosen = ((GridView)F(d, "grdTreatDiseaseView")).RowCount;
+                return chosen < rows ? Act(d, () => Click(d, "btnDiseaseAll_Click"), "all" + chosen) : Act(d, () => Click(d, "btnConfirm_Click"), "ok");
+            }
+            if (!(d is GALRERIAPopUp.SearchDiseaseAll)) return false;
+            var list = (GridView)F(d, "grdAllDiseaseView");
+            if (((GALRERIAPopUp.SearchDiseaseAll)d).AddFavorite)
+                return Act(d, () =>
+                {
+                    ((Control)F(d, "TxtCode")).Text = code;
+                    Click(d, "btnSearch_Click");
+                    list.FocusedRowHandle = 0;
+                    Click(d, "btnConfirm_Click");
+                    d.Close();
+                });
+            int row = Enumerable.Range(0, list.RowCount).Where(i => list.GetRowCellValue(i, "DCode").ToString() == code).DefaultIfEmpty(-1).First();
+            if (row < 0) return Act(d, () => Click(d, "btnAddDCode_Click"), "favourite");
+            return Act(d, () =>
+            {
+                list.FocusedRowHandle = row;
+                M(d, "GridView_Click", list, EventArgs.Empty);
+                Click(d, "btnConfirm_Click");
+            }, "pick");
+        };
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        static IEnumerable<string> Texts(Control c) => All(c).Select(x => x.Text).Where(t => !string.IsNullOrEmpty(t));
+
+        const int BundleId = 90002;
+
+        /// <summary>
+        /// Runs the program's Main as Program does, logs in as admin, selects a new patient with a visit at 10:00 today and clicks the
+        /// 보험 tile; then runs the body on the 보험 screen. Dialogs the body opens go to OnDialog, else are closed and their texts
+        /// returned. The bundle button is the one a user makes in 설정 › 묶음버튼 (the 기본 tab, a 처치 group, a 처치 button of U0010).
+        /// </summary>
+        static List<string> OnInsurance(Action<GALRERIA.CreateGalreriaTreatment, string> body)
+        {
+            var p = new PatientInfoMgr { Name = "T" + Guid.NewGuid().ToString("N").Substring(0, 10), Ssn = "800101-1234567", BirthDate = "19800101" };
+            Assert.Equal("OK", p.PatientSave()[0]);
+            Run("INSERT INTO Visit (ID, VisitDate, VisitTime, DoctorID, Valid) VALUES (@p0, @p1, '10:00', '0001', 'Y');", p.ID, Today);
+            Run("INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, UpperGroupID, DisSeqV, DisSeqH, GroupHeightCount, Valid) VALUES (@p0 - 1, '처치', 'Default', '2', '1', '1', '1', '1', 'Y'), (@p0, '처치', 'Default', '3', @p0 - 1, '1', '1', '1', 'Y');" +
+                "INSERT INTO BundleTreat (GroupId, TreatName, TreatDept, Valid, AddDate, UpdDate) VALUES (@p0, '처치', '01', 'Y', NOW(), NOW());" +
+                "INSERT INTO BundleTreatItem (GroupId, Seq, ItemsCode, ItemsName, Count, Days, InsuranceDiv, DisSeq, Valid) VALUES (@p0, 1, 'U0010', '처치', 1, 1, 1, 1, 'Y');", BundleId);
+            var messages = new List<string>();
+            Exception error = null;
+            try
+            {
+                var thread = new Thread(() =>
+                {
+                    var marshal = new Control();
+                    marshal.CreateControl();
+                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, marshal);
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    ThreadExceptionEventHandler onError = (s, e) => error = error ?? e.Exception;
+                    Application.ThreadException += onError;
+                    var main = new Main(true);
+                    typeof(Main).Assembly.GetType("iProCloud.Program").GetField("m_Main", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, main);
+                    var login = typeof(Main).GetField("loginBackgroundWorker", BindingFlags.NonPublic | BindingFlags.Instance);
+                    bool started = false;
+                    int ticks = 0;
+                    var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x != main && x.Visible && x.TopLevel).ToList())
+                        {
+                            if (d.Name == "LoginForm")
+                            {
+                                d.Controls.Find("txtID", true)[0].Text = "admin";
+                                d.Controls.Find("txtPassword", true)[0].Text = "admin1234";
+                                ((Button)d.Controls.Find("btnLogin", true)[0]).PerformClick();
+                            }
+                            else if (OnDialog == null || !OnDialog(d))
+                            {
+                                messages.Add(d.Text + ": " + string.Join(" ", Texts(d)));
+                                d.Close();
+                            }
+                        }
+                        var worker = (System.ComponentModel.BackgroundWorker)login.GetValue(main);
+                        if (started || ++ticks < 3 || worker == null || worker.IsBusy || Application.OpenForms.Cast<Form>().Any(x => x.Name == "LoginForm")) return;
+                        started = true;
+                        main.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            try
+                            {
+                                Main.SelectPatientInfo = new PatientInfo(p.ID);
+                                ((DevExpress.XtraEditors.TileItem)F(main.Controls.Find("ucMainMenu1", true)[0], "barGalreria")).PerformItemClick();
+                                body((GALRERIA.CreateGalreriaTreatment)main.Controls.Find("GalreriaMain", true)[0], p.ID);
+                            }
+                            catch (Exception ex) { error = error ?? ex; }
+                            finally { timer.Stop(); main.Close(); }
+                        }));
+                    };
+                    timer.Start();
+                    Application.Run(main);
+                    Application.ThreadException -= onError;
+                });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                thread.Join();
+            }
+            finally
+            {
+                OnDialog = null;
+                acted.Clear();
+                Run("DELETE FROM BundleGroupCode WHERE GroupId IN (@p0, @p0 - 1); DELETE FROM BundleTreat WHERE GroupId = @p0; DELETE FROM BundleTreatItem WHERE GroupId = @p0;" +
+                    "DELETE FROM FavoriteDisease WHERE DiseaseCode IN ('K0510', 'K021');" +
+                    "DELETE n, d FROM GalreriaTreatDay y LEFT JOIN GalreriaTreatNum n ON n.GalreriaDayId = y.GalreriaDayId LEFT JOIN GalreriaTreatDetail d ON d.GalreriaDayId = y.GalreriaDayId WHERE y.ID = @p1;" +
+                    "DELETE FROM GalreriaTreatDay WHERE ID = @p1; DELETE FROM TX8088 WHERE C21 = @p1;" +
+                    "DELETE FROM Visit WHERE ID = @p1; DELETE FROM sdb_PatientSafe WHERE ID = @p1; DELETE FROM Patient WHERE ID = @p1;", BundleId, p.ID);
+            }
+            if (error != null) throw new Exception("on the screen: " + error + " / dialogs: " + string.Join(" | ", messages), error);
+            return messages;
         }
     }
 }

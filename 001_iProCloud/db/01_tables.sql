@@ -3284,7 +3284,6 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatDay` (
   `DentImpl1` VARCHAR(100),
   `DentImpl2` VARCHAR(100),
   `SelffeeCode` VARCHAR(50),
-  `Count` DECIMAL(18,2),
   `IndDate` VARCHAR(20),
   `NightTreatTime` VARCHAR(20),
   `MT001` VARCHAR(100),

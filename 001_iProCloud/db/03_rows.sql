@@ -299,3 +299,22 @@ SELECT w.Word, w.Cv FROM (SELECT '<이름>' Word, '홍길동' Cv UNION ALL SELEC
         UNION ALL SELECT '<다음예약>', '20240315' UNION ALL SELECT '<다음시간>', '1430' UNION ALL SELECT '<최종내원일>', '20240315'
         UNION ALL SELECT '<미수금>', '10,000원') w
  WHERE NOT EXISTS (SELECT 1 FROM SMSMSGWordReplace r WHERE r.Word = w.Word);
+
+-- Insurance entry (보험): the completion states of a day (GALRERIA/A03, which a save writes as 1 미수납, 2 수납완료); the 진찰료 codes
+-- the engine builds when 장애인 (…900) or 검진당일 (…003) is ticked, priced as the plain ones; and one sample treatment act besides
+-- the 진찰료 (U0010), so a bundle or 내역추가 has an item to enter; and the rates a 의료급여 day (보험구분 4-8) at a 의원 reads: the
+-- fixed self-pay IBP30 (no prescription) and IBP31 (dispensed here), less IBP28 for 의료급여 (7).
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('GALRERIA', 'A03', '1', '미수납', 1, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A03', '2', '수납완료', 2, 'Y', 'N', 'admin', NOW());
+INSERT INTO MAct (Code, Name, Clause, Item, Department, OperationDiv, CalcFlag, CalcCodeName, Frequency, Valid)
+SELECT c, n, '', '', '0', '0', '', '', '1', 'Y' FROM (SELECT 'AA100900' c, '초진진찰료(장애인)' n UNION ALL SELECT 'AA200900', '재진진찰료(장애인)'
+  UNION ALL SELECT 'AA100003', '초진진찰료(검진당일)' UNION ALL SELECT 'AA200003', '재진진찰료(검진당일)' UNION ALL SELECT 'U0010', '처치 (표본)') a
+ WHERE NOT EXISTS (SELECT 1 FROM MAct m WHERE m.Code = a.c);
+INSERT INTO MActTime (Code, ApplyDate, Price, Point, OneTwoDiv, MediPayDiv, DuplicationYN, Valid, AddId, AddDate)
+SELECT c, DATE_FORMAT(NOW(), '%Y0101'), p, 0, '1', d, 'N', 'Y', 'admin', NOW() FROM (SELECT 'AA100900' c, 17000 p, 0 d UNION ALL SELECT 'AA200900', 12000, 0
+  UNION ALL SELECT 'AA100003', 17000, 0 UNION ALL SELECT 'AA200003', 12000, 0 UNION ALL SELECT 'U0010', 5000, 1) a
+ WHERE NOT EXISTS (SELECT 1 FROM MActTime m WHERE m.Code = a.c);
+INSERT INTO MBasePointTime (ApplyDate, Code, Gubun, Point)
+SELECT DATE_FORMAT(NOW(), '%Y0101'), c, 'E', p FROM (SELECT 'IBP28' c, 0 p UNION ALL SELECT 'IBP30', 1000 UNION ALL SELECT 'IBP31', 1500) a
+ WHERE NOT EXISTS (SELECT 1 FROM MBasePointTime m WHERE m.Code = a.c);

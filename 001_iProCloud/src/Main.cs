@@ -605,11 +605,12 @@ namespace iProCloud
                 {
                     galreriaMain.mfnSetDisplay();
                 }
-                // The insurance view gets the current patient and fresh settings every time it is
+                // The insurance view is put in place first (under Mono, re-adding a form fires its Load again,
+                // which rebinds its combos), then gets the current patient and fresh settings every time it is
                 // opened, not only on creation.
+                InputMainControl(galreriaMain);
                 galreriaMain.SelectPatient = SelectPatientInfo;
                 LoadGalreriaTreatSetting();
-                InputMainControl(galreriaMain);
             }
 
 

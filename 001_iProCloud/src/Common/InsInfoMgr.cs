@@ -2087,7 +2087,7 @@ SELECT IFNULL(CertName, '')		 AS CertName
             }
 
 
-            System.Diagnostics.ProcessStartInfo proc = new System.Diagnostics.ProcessStartInfo(Application.StartupPath + @"\iPro.x86INS.exe");
+            System.Diagnostics.ProcessStartInfo proc = new System.Diagnostics.ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "iPro.x86INS.exe"));
             proc.WorkingDirectory = Application.StartupPath;
             // The flag is cleared just before use, so the second argument passed to the helper is
             // always "Real".

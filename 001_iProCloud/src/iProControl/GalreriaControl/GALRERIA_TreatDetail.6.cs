@@ -284,10 +284,10 @@ namespace iProCloud.iProControl.GalreriaControl
                     makeGalreriaTreatment.CarCompany = mstrCarCompany;
                     makeGalreriaTreatment.UpdDate = mstrUpdDate;
                     makeGalreriaTreatment.AddGalreriaItem();
-                    // When mstrGalreriaDayId is empty, the log uses the GalreriaDayId that AddGalreriaItem set.
-                    // The chosen id must parse as an Int32.
-                    Main.MakeWorkLog("보험입력", _patientInfo.ID, _patientInfo.ChartID, "보험내역추가", 500,
-                        Convert.ToInt32(mstrGalreriaDayId.Equals("") ? makeGalreriaTreatment.GalreriaDayId : mstrGalreriaDayId),
+                    // When mstrGalreriaDayId is empty, the log uses the GalreriaDayId that AddGalreriaItem set,
+                    // 0 while the day is not saved (no 상병 yet).
+                    int.TryParse(mstrGalreriaDayId.Equals("") ? makeGalreriaTreatment.GalreriaDayId : mstrGalreriaDayId, out int logDayId);
+                    Main.MakeWorkLog("보험입력", _patientInfo.ID, _patientInfo.ChartID, "보험내역추가", 500, logDayId,
                         arrParam[0].ToString());
                     var dtbMsg = makeGalreriaTreatment.ReturnMsg;
                     foreach (DataRow dr in dtbMsg.Rows)

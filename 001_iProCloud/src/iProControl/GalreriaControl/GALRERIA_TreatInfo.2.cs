@@ -448,11 +448,11 @@ public partial class GALRERIA_TreatInfo : UserControl
 
         // The eligibility query runs on an explicit click. It also runs automatically when
         // auto-request is on, the clinic is not in demo mode, the insurance is not car insurance
-        // ("C"), and the last check date differs from today's date with dashes stripped, so it
-        // runs at most once per day.
+        // ("C"), the last check date differs from today's date with dashes stripped, so it
+        // runs at most once per day, and a certificate is set, as the menu's request asks.
         bool bolRequest = bolClick ||
                          (AutoRequestM1 && !VariableMgr.ClinicInfo.gDemo &&
-                         mstrUnionGubun != "C" && insInfoMgr.ChkDate != DateTime.Now.ToShortDateString().Replace("-", ""));
+                         mstrUnionGubun != "C" && insInfoMgr.ChkDate != DateTime.Now.ToShortDateString().Replace("-", "") && mfnCertificateAuthCheck());
 
         if (bolRequest)
         {
