@@ -73,6 +73,17 @@ namespace DevExpress.XtraEditors
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        bool loaded;
+        /// <summary>
+        /// Load is raised once, as on Windows; Mono raises it again each time the window of a form holding the control is
+        /// re-created (a form moved into another control), and controls that add their parts in Load added them twice.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (loaded) return;
+            loaded = true;
+            base.OnLoad(e);
+        }
     }
 
     public class BaseControl : Control, ISupportInitialize
