@@ -32,6 +32,23 @@ namespace DevExpress.XtraGrid
         {
             Controls.Add(Grid);
             Grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= EditorKey; e.Control.KeyDown += EditorKey; };
+            // The grid control raises its own mouse and key events for what happens on its rows; a right click focuses
+            // the row under the mouse first, as a left click does.
+            Grid.MouseDown += (s, e) =>
+            {
+                int row = Grid.HitTest(e.X, e.Y).RowIndex;
+                if (e.Button == MouseButtons.Right && row >= 0 && mainView is ColumnView cv) cv.FocusedRowHandle = row;
+                OnMouseDown(e);
+            };
+            Grid.MouseUp += (s, e) => OnMouseUp(e);
+            Grid.MouseMove += (s, e) => OnMouseMove(e);
+            Grid.MouseClick += (s, e) => OnMouseClick(e);
+            Grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.KeyDown += (s, e) => OnKeyDown(e);
+            Grid.KeyUp += (s, e) => OnKeyUp(e);
+            Grid.KeyPress += (s, e) => OnKeyPress(e);
         }
 
         void EditorKey(object sender, KeyEventArgs e) => EditorKeyDown?.Invoke(this, e);

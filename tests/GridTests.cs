@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using static iProCloud.Tests.DeskTests;
+
+namespace iProCloud.Tests
+{
+    /// <summary>Screens whose jobs rest on what the grid, pivot, editors, split containers and scheduler do, driven as a user
+    /// would: the screen's own controls on an STA thread with a message loop, the real database underneath.</summary>
+    public class GridTests
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Shows the form that make builds and runs each step on a timer tick once the one before has returned true
+        /// (a step waits, for a worker or a dialog, by returning false); fails on a UI-thread exception or after 30 s.</summary>
+        internal static void OnScreen(Func<Form> make, params Func<Form, bool>[] steps)
+        {
+            var errors = new List<string>();
+            var thread = new Thread(() =>
+            {
+                var marshal = new Control();   // as in StartTests: the posts of background workers come to this thread
+                marshal.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, marshal);
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception.ToString());
+                Application.ThreadException += onError;
+                var form = make();
+                int step = 0, ticks = 0;
+                bool busy = false;   // a step that opens a modal dialog goes on ticking inside it
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    if (busy) return;
+                    busy = true;
+                    try
+                    {
+                        if (errors.Count == 0 && ++ticks < 150 && step < steps.Length && !steps[step](form)) return;
+                        if (errors.Count == 0 && ++step < steps.Length && ticks < 150) return;
+                        if (ticks >= 150) errors.Add("step " + step + " never came");
+                    }
+                    catch (Exception ex) { errors.Add(ex.ToString()); }
+                    finally { busy = false; }
+                    timer.Stop();
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != form).Reverse().ToList()) { f.DialogResult = DialogResult.Cancel; f.Close(); }
+                    form.Close();
+                };
+                form.Shown += (s, e) => timer.Start();
+                Application.Run(form);
+                Application.ThreadException -= onError;
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(90)), "the screen did not close: " + string.Join("\n", errors));
+            Assert.True(errors.Count == 0, string.Join("\n", errors));
+        }
+
+        /// <summary>A form hosting one control filling it.</summary>
+        internal static Form Host(Control c)
+        {
+            var f = new Form { Size = new Size(1200, 800), StartPosition = FormStartPosition.Manual, Location = Point.Empty };
+            c.Dock = DockStyle.Fill;
+            f.Controls.Add(c);
+            return f;
+        }
+
+        internal static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        internal static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+
+        /// <summary>A mouse click as the window system delivers it: button down and up at a point of the control.</summary>
+        internal static void Click(Control c, Point p, MouseButtons button = MouseButtons.Left)
+        {
+            int down = button == MouseButtons.Right ? 0x204 : 0x201, key = button == MouseButtons.Right ? 2 : 1;
+            var wndProc = typeof(Control).GetMethod("WndProc", Any);
+            foreach (var msg in new[] { down, down + 1 })
+            {
+                var m = Message.Create(c.Handle, msg, (IntPtr)(msg == down ? key : 0), (IntPtr)((p.Y << 16) | p.X));
+                wndProc.Invoke(c, new object[] { m });
+            }
+        }
+
+        /// <summary>The grid control's rows are shown by a DataGridView inside it.</summary>
+        internal static DataGridView Rows(DevExpress.XtraGrid.GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
+
+        static string NewVisit()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Run("INSERT INTO Patient (ID, Name, ChartID, Valid) VALUES (@p0, @p0, @p0, 'Y');" +
+                "INSERT INTO Visit (ID, VisitDate, DoctorID, Valid, VisitFlag, TreatFlag, CloseFlag, HomeFlag) VALUES (@p0, @p1, '0001', 'Y', 'Y', 'N', 'N', 'N');", id, Today);
+            return id;
+        }
+
+        // 접수 board: a right click on a waiting patient's row focuses it and opens the board's menu for that patient.
+        [Fact]
+        public void ReceptionRowRightClickOpensItsMenu()
+        {
+            string other = NewVisit(), id = NewVisit();
+            var board = new iProCloud.iProControl.RxControl.ucVisit();
+            var grid = Field<DevExpress.XtraGrid.GridControl>(board, "grdVisit");
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            try
+            {
+                OnScreen(() => Host(board),
+                    f => { board.SetInit(1, Today); return true; },
+                    f => view.LocateByValue("ID", id) >= 0 && view.LocateByValue("ID", other) >= 0,
+                    f =>
+                    {
+                        view.FocusedRowHandle = view.LocateByValue("ID", other);
+                        var g = Rows(grid);
+                        var cell = g.GetCellDisplayRectangle(0, view.LocateByValue("ID", id), false);
+                        Click(g, new Point(cell.X + 5, cell.Y + 5), MouseButtons.Right);
+                        return true;
+                    },
+                    f =>
+                    {
+                        Assert.Equal(id, Field<string>(board, "mMovePatientID"));
+                        Assert.True(Field<ContextMenuStrip>(board, "CmsVisit").Visible);
+                        return true;
+                    });
+            }
+            finally { foreach (var p in new[] { id, other }) Run("DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", p); }
+        }
+        /// <summary>The grid's popup edit form open now, and its editor of a field.</summary>
+        internal static Form EditForm() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "EditFormForm");
+        internal static Control Editor(Form editForm, string field) =>
+            Field<Dictionary<DevExpress.XtraGrid.Columns.GridColumn, Control>>(editForm, "BindableControls").Single(k => k.Key.FieldName == field).Value;
+
+        // 데스크설정 › 내원유형 › 신규: the edit form takes a typed visit type (its columns are locked in the grid, not in
+        // the form) and the row is saved as an EtcCode of kind A07.
+        [Fact]
+        public void VisitTypeEditFormAcceptsTyping()
+        {
+            string name = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            var screen = new iProCloud.RX.RXSetting.CreateSogaeType();
+            try
+            {
+                OnScreen(() => screen,
+                    f => { f.BeginInvoke((Action)Field<DevExpress.XtraEditors.SimpleButton>(f, "btnNew").PerformClick); return true; },
+                    f => EditForm() != null,
+                    f =>
+                    {
+                        var form = EditForm();
+                        ((DevExpress.XtraEditors.TextEdit)Editor(form, "CodeName")).MaskBox.Text = name;
+                        All(form).OfType<DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormUpdateButton>().Single().PerformClick();
+                        return true;
+                    },
+                    f => EditForm() == null);
+                Assert.Equal("1", One("SELECT COUNT(*) FROM EtcCode WHERE CodeKind = 'A07' AND CodeName = @p0 AND Valid = 'Y'", name));
+            }
+            finally { Run("DELETE FROM EtcCode WHERE CodeKind = 'A07' AND CodeName = @p0;", name); }
+        }
+        // 통계 › 진료 › Ortho: the treatments of the period are counted in the pivot by the groups ticked in 행 구성
+        // (대분류, 중분류, 진료용어 as the screen opens); the wait box goes away.
+        [Fact]
+        public void OrthoStatisticsPivotShowsRows()
+        {
+            string day = "2" + new Random().Next(100, 999) + "0615", id = "t" + Guid.NewGuid().ToString("N").Substring(0, 9), kind = "3" + new Random().Next(1000, 9999);
+            Run("INSERT INTO Patient (ID, Name, ChartID, Valid) VALUES (@p0, @p0, @p0, 'Y');" +
+                "INSERT INTO TxSetting (DoctorID, Gubun, Code, UseYN, DefaultSetUse, CodeName, Sort, KindColor, ListColor, Valid) VALUES (@p0, 'M', '3000', 'Y', 'Y', @p0, 99, -1, -1, 'Y');" +
+                "INSERT INTO txtree (DoctorID, groupid, uppergroupid, GroupName, TreatKind, Valid) VALUES ('Default', 1, '300000000000000000000000', @p0, @p2, 'Y');" +
+                "INSERT INTO tx0124 (c21, c23, c45, c76, c85, c66, c88) VALUES (@p0, @p0, @p1, 'Y', @p2, '', '');" +
+                "INSERT INTO tx1686 (c34, c11, c79) VALUES (LAST_INSERT_ID(), 'Bracket', '');", id, day, kind);
+            var screen = new iProCloud.REX.ReadRexTreatOrtho();
+            var pivot = Field<DevExpress.XtraPivotGrid.PivotGridControl>(screen, "pivotGridControl1");
+            try
+            {
+                OnScreen(() => screen,
+                    f => !Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker").IsBusy,
+                    f =>
+                    {
+                        Field<RadioButton>(f, "rdoPeriod").Checked = true;
+                        Field<DevExpress.XtraEditors.DateEdit>(f, "dteDateF").DateTime = Field<DevExpress.XtraEditors.DateEdit>(f, "dteDateT").DateTime = DateTime.ParseExact(day, "yyyyMMdd", null);
+                        Field<DevExpress.XtraEditors.SimpleButton>(f, "btnSearch").PerformClick();
+                        return true;
+                    },
+                    f => pivot.DataSource != null && Field<Form>(f, "wating") == null,
+                    f =>
+                    {
+                        var cells = pivot.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value));
+                        Assert.Contains(id, cells);
+                        Assert.Contains("Bracket", cells);
+                        return true;
+                    });
+            }
+            finally
+            {
+                Run("DELETE FROM tx1686 WHERE c34 IN (SELECT c34 FROM tx0124 WHERE c21 = @p0); DELETE FROM tx0124 WHERE c21 = @p0; DELETE FROM txtree WHERE TreatKind = @p1;" +
+                    "DELETE FROM TxSetting WHERE DoctorID = @p0; DELETE FROM Patient WHERE ID = @p0;", id, kind);
+            }
+        }
+    }
+}
