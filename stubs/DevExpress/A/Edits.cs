@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -50,6 +51,8 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties => properties;
 
         public object OldEditValue { get; private set; }
+        /// <summary>The value an in-place editor opens with (no events).</summary>
+        internal void InitEditValue(object value) { editValue = OldEditValue = value; UpdateInnerSafe(); }
         public bool IsModified { get; set; }
         public string ErrorText { get; set; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
@@ -438,6 +441,8 @@ namespace DevExpress.XtraEditors
         protected override string PickerFormat => string.IsNullOrEmpty(Properties.Mask.EditMask) ? "HH:mm" : Properties.Mask.EditMask;
         protected override Control CreateInner() { var p = (DateTimePicker)base.CreateInner(); p.ShowUpDown = true; return p; }
         public DateTime Time { get => DateTime; set => DateTime = value; }
+        /// <summary>The time as its mask shows it ("HH:mm" where none is set), unless a display format is given.</summary>
+        public override string DisplayText => EditValue is DateTime d && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? d.ToString(PickerFormat) : base.DisplayText;
     }
 
     /// <summary>NumericUpDown-based number editor; EditValue is a decimal.</summary>
@@ -517,7 +522,7 @@ namespace DevExpress.XtraEditors
             b.Click += (s, e) => { if (!Properties.ReadOnly) Toggle(); };
             return b;
         }
-        protected virtual void Toggle()
+        protected internal virtual void Toggle()
         {
             if (Properties.RadioGroupIndex >= 0) { if (!Checked) Checked = true; return; }
             CheckState = Properties.AllowGrayed ? (CheckState == CheckState.Unchecked ? CheckState.Checked : CheckState == CheckState.Checked ? CheckState.Indeterminate : CheckState.Unchecked)
@@ -659,12 +664,20 @@ namespace DevExpress.XtraEditors
             Syncing = true; try { SetEditValue(vals.Count == 0 ? null : string.Join(Sep, vals)); } finally { Syncing = false; }
             UpdateInner();
         }
+        int itemCount;
         protected override void UpdateInner()
         {
             FillFromDataSource();
             var set = new System.Collections.Generic.HashSet<string>();
             if (EditValue != null) foreach (var v in EditValue.ToString().Split(Properties.SeparatorChar)) set.Add(v.Trim());
             bool old = Syncing; Syncing = true;
+            if (Properties.Items.Count != itemCount)
+            {   // items added checked (as a designer adds them) join the edit value
+                int before = set.Count;
+                foreach (var i in Properties.Items) if (i.CheckState == CheckState.Checked) set.Add(Convert.ToString(i.Value));
+                itemCount = Properties.Items.Count;
+                if (set.Count > before) SetEditValue(string.Join(Sep, Properties.Items.Select(i => Convert.ToString(i.Value)).Where(set.Contains)));
+            }
             foreach (var i in Properties.Items) i.CheckState = set.Contains(Convert.ToString(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
             if (MaskBox != null) MaskBox.Text = DisplayText;
             Syncing = old;

@@ -1,5 +1,6 @@
-// Stand-in for DevExpress (DevExpress.XtraGrid.EditForm.Helpers.Controls): the grid's popup edit form, a plain form with a
-// text box per visible column and update/cancel buttons in a PanelControl inside an EditFormContainer.
+// Stand-in for DevExpress (DevExpress.XtraGrid.EditForm.Helpers.Controls): the grid's popup edit form, a plain form with the
+// column's editor (a text box where it has none) per visible column and update/cancel buttons in a PanelControl inside an
+// EditFormContainer. As in the real form, AllowEdit (which is for the cells) does not lock an editor; ReadOnly does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,8 +35,11 @@ namespace DevExpress.XtraGrid.EditForm.Helpers.Controls
                 .OrderBy(c => c.OptionsEditForm.VisibleIndex != 0 ? c.OptionsEditForm.VisibleIndex : c.VisibleIndex).ToList();
             foreach (var c in cols)
             {
-                var box = new TextBox { Dock = DockStyle.Fill, Text = Convert.ToString(view.GetRowCellValue(rowHandle, c)), ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly };
-                if (c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit) { box.Multiline = true; box.Height = 60; }
+                var box = c.ColumnEdit?.CreateEditor() ?? new TextEdit();
+                box.Dock = DockStyle.Fill;
+                box.InitEditValue(view.GetRowCellValue(rowHandle, c));
+                box.Enabled = !c.OptionsColumn.ReadOnly;
+                if (box is MemoEdit) box.Height = 60;
                 table.Controls.Add(new Label { Text = c.OptionsEditForm.Caption ?? c.Caption, AutoSize = true, Anchor = AnchorStyles.Left });
                 table.Controls.Add(box);
                 BindableControls[c] = box;
@@ -48,11 +52,11 @@ namespace DevExpress.XtraGrid.EditForm.Helpers.Controls
             panel.Resize += (s, e) => { cancel.Location = new System.Drawing.Point(panel.Width - 90, 8); update.Location = new System.Drawing.Point(panel.Width - 180, 8); };
             update.Click += (s, e) =>
             {
-                foreach (var kv in BindableControls.Where(k => !((TextBox)k.Value).ReadOnly))
+                foreach (var kv in BindableControls.Where(k => k.Value.Enabled))
                 {
-                    object v = kv.Value.Text;
+                    object v = ((BaseEdit)kv.Value).EditValue;
                     var t = Nullable.GetUnderlyingType(kv.Key.ColumnType) ?? kv.Key.ColumnType;
-                    if (t != typeof(object) && t != typeof(string)) { try { v = kv.Value.Text.Length == 0 ? null : Convert.ChangeType(kv.Value.Text, t); } catch (FormatException) { continue; } }
+                    if (v is string text && t != typeof(object) && t != typeof(string)) { try { v = text.Length == 0 ? null : Convert.ChangeType(text, t); } catch (FormatException) { continue; } }
                     view.SetRowCellValue(rowHandle, kv.Key, v);
                 }
                 if (view.UpdateCurrentRow()) { DialogResult = DialogResult.OK; Close(); }

@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void Invalidate() => GridControl?.Invalidate(true);
         public void Focus() => GridControl?.Focus();
         public bool IsFocusedView => GridControl != null && GridControl.ContainsFocus;
-        public bool PostEditor() => GridControl?.Grid.EndEdit() ?? true;
+        public bool PostEditor() => (this as ColumnView)?.CloseEditor() ?? true;
     }
 
     /// <summary>A view over the bound list: row handles are positions in the list as shown.</summary>
@@ -79,19 +79,42 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumnCollection Columns { get; }
         public object DataSource => GridControl?.List;
-        internal IList List => GridControl?.List;
+        internal IList List => filtered ?? GridControl?.List;
         internal DataGridView Grid => GridControl?.Grid;
         public new int RowCount => List?.Count ?? 0;
         internal int DataRowCountInternal => RowCount;
         public int DataRowCount => RowCount;
         public GridColumn FocusedColumn { get; set; }
+        /// <summary>The filter (DataView row-filter syntax) holds for the data bound now and later: a DataView takes it as
+        /// its RowFilter; a list of objects is shown as the items that pass it.</summary>
         public string ActiveFilterString
         {
-            get => List is DataView dv ? dv.RowFilter : "";
-            set { if (List is DataView dv) dv.RowFilter = value ?? ""; }
+            get => GridControl?.List is DataView dv ? dv.RowFilter : filter;
+            set { filter = value ?? ""; if (GridControl?.List is DataView dv) dv.RowFilter = filter; else GridControl?.RefreshDataSource(); }
+        }
+        string filter = "";
+        IList filtered;
+
+        static IList Filter(IList list, string filter)
+        {
+            var props = ListBindingHelper.GetListItemProperties(list).Cast<PropertyDescriptor>().ToList();
+            var t = new DataTable();
+            foreach (var p in props) t.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+            foreach (var item in list) t.Rows.Add(props.Select(p => p.GetValue(item) ?? DBNull.Value).ToArray());
+            var index = new Dictionary<DataRow, int>();
+            for (int i = 0; i < t.Rows.Count; i++) index[t.Rows[i]] = i;
+            return new FilteredList(ListBindingHelper.GetListItemProperties(list), t.Select(filter).Select(r => list[index[r]]));
+        }
+
+        class FilteredList : List<object>, ITypedList
+        {
+            readonly PropertyDescriptorCollection props;
+            public FilteredList(PropertyDescriptorCollection props, IEnumerable<object> items) : base(items) { this.props = props; }
+            public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) => props;
+            public string GetListName(PropertyDescriptor[] listAccessors) => "";
         }
         public bool ActiveFilterEnabled { get; set; } = true;
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor => Grid?.EditingControl?.Tag as DevExpress.XtraEditors.BaseEdit;
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => checkEdit ?? Grid?.EditingControl?.Tag as DevExpress.XtraEditors.BaseEdit;
         public bool IsEditing => Grid?.IsCurrentCellInEditMode ?? false;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
@@ -143,7 +166,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null || wired != g || handle < 0 || handle >= g.Rows.Count) return;
-            var col = g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
+            var col = g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible && c.Tag is GridColumn);
             if (col == null || (g.CurrentCell != null && g.CurrentCell.RowIndex == handle)) return;
             try { rebuilding = true; g.CurrentCell = g.Rows[handle].Cells[col.Index]; } catch (InvalidOperationException) { } finally { rebuilding = false; }
         }
@@ -157,7 +180,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var row = GetRow(rowHandle);
             if (row is DataRowView drv) return drv.Row.Table.Rows.IndexOf(drv.Row);
-            return row == null ? -1 : rowHandle;
+            return row == null ? -1 : filtered != null ? GridControl.List.IndexOf(row) : rowHandle;
         }
         public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
 
@@ -217,12 +240,20 @@ namespace DevExpress.XtraGrid.Views.Base
             else
             {
                 var pd = row is DataRowView ? null : GetProperty(fieldName);
-                if (pd != null && !pd.IsReadOnly) pd.SetValue(row, value);
+                if (pd != null && !pd.IsReadOnly) pd.SetValue(row, To(value, pd.PropertyType));
                 else unbound[Tuple.Create(row, fieldName)] = value;
                 if (Grid != null && rowHandle < Grid.Rows.Count) Grid.InvalidateRow(rowHandle);
             }
             var col = Columns.ColumnByFieldName(fieldName);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col, value));
+        }
+
+        /// <summary>A value given for a field of another type is converted to the field's type (a decimal to an int field).</summary>
+        static object To(object value, Type type)
+        {
+            var t = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value == DBNull.Value || t.IsInstanceOfType(value) || !(value is IConvertible)) return value == DBNull.Value ? null : value;
+            try { return Convert.ChangeType(value, t); } catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return value; }
         }
 
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
@@ -246,15 +277,77 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
         public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
 
-        public void SelectRow(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = false; }
-        public void SelectAll() => Grid?.SelectAll();
-        public void ClearSelection() => Grid?.ClearSelection();
-        public bool IsRowSelected(int rowHandle) { var g = Grid; return g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && g.Rows[rowHandle].Selected; }
+        public void SelectRow(int rowHandle) { if (CheckSelect) Tick(rowHandle, true); else { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = true; } }
+        public void UnselectRow(int rowHandle) { if (CheckSelect) Tick(rowHandle, false); else { var g = Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = false; } }
+        public void SelectAll() { if (CheckSelect) for (int i = 0; i < RowCount; i++) Tick(i, true); else Grid?.SelectAll(); }
+        public void ClearSelection() { if (CheckSelect) for (int i = 0; i < RowCount; i++) Tick(i, false); else Grid?.ClearSelection(); }
+        public bool IsRowSelected(int rowHandle)
+        {
+            if (CheckSelect) return CheckSelectField != null ? IsChecked(GetRowCellValue(rowHandle, CheckSelectField), true) : ticked.Contains(Key(GetRow(rowHandle)));
+            var g = Grid; return g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && g.Rows[rowHandle].Selected;
+        }
         public int SelectedRowsCount => GetSelectedRows().Length;
+
+        /// <summary>Check-box selection (GridMultiSelectMode.CheckBoxRowSelect): a row is selected by ticking its box in the
+        /// selector column; the tick is kept in CheckBoxSelectorField (true/"True") when one is named.</summary>
+        internal virtual bool CheckSelect => false;
+        internal virtual string CheckSelectField => null;
+        readonly HashSet<object> ticked = new HashSet<object>();
+        static readonly object Selector = new object();
+        static object Key(object row) => row is DataRowView drv ? drv.Row : row;
+        static bool IsChecked(object value, object valueChecked) => Equals(value, valueChecked) || value != null && valueChecked != null && value.ToString() == valueChecked.ToString();
+
+        void Tick(int rowHandle, bool on)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            if (CheckSelectField != null)
+            {
+                var t = GetProperty(CheckSelectField)?.PropertyType;
+                SetRowCellValue(rowHandle, CheckSelectField, t == typeof(string) ? on.ToString() : (object)on);
+            }
+            else if (on) ticked.Add(Key(GetRow(rowHandle)));
+            else ticked.Remove(Key(GetRow(rowHandle)));
+            RefreshRow(rowHandle);
+        }
+
+        /// <summary>A left click on a check box: the selector ticks its row; a check column's value is toggled through an
+        /// in-place CheckEdit of the column's editor (its CheckedChanged handlers see it as sender), posted when they are done
+        /// or when they close the editor.</summary>
+        DevExpress.XtraEditors.CheckEdit checkEdit;
+        int checkRow;
+        GridColumn checkColumn;
+
+        void ClickCheck(int row, int index)
+        {
+            var dc = Grid.Columns[index];
+            if (!(dc is DataGridViewCheckBoxColumn) || !IsValidRowHandle(row)) return;
+            if (dc.Tag == Selector) { Tick(row, !IsRowSelected(row)); OnSelectionChanged(); return; }
+            var col = (GridColumn)dc.Tag;
+            var item = col.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit ?? new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            if (!Editable2 || !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly || item.ReadOnly) return;
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            if (ce.Cancel) return;
+            checkEdit = (DevExpress.XtraEditors.CheckEdit)item.CreateEditor();
+            checkEdit.InitEditValue(GetRowCellValue(row, col));
+            checkRow = row;
+            checkColumn = col;
+            try { checkEdit.Toggle(); } finally { PostCheck(); }
+        }
+
+        void PostCheck()
+        {
+            var ed = checkEdit;
+            if (ed == null) return;
+            checkEdit = null;
+            if (!Equals(ed.EditValue, GetRowCellValue(checkRow, checkColumn))) SetRowCellValue(checkRow, checkColumn, ed.EditValue);
+            RefreshRow(checkRow);
+            ed.Dispose();
+        }
 
         public int[] GetSelectedRows()
         {
+            if (CheckSelect) return Enumerable.Range(0, RowCount).Where(IsRowSelected).ToArray();
             var g = Grid;
             var rows = g == null ? new int[0] : g.Rows.Cast<DataGridViewRow>().Where(r => r.Selected).Select(r => r.Index).OrderBy(i => i).ToArray();
             if (rows.Length == 0 && IsValidRowHandle(FocusedRowHandle) && (g == null || g.Rows.Count == 0)) rows = new[] { FocusedRowHandle };
@@ -291,7 +384,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void OnInitNewRow(int rowHandle) { }
 
-        public bool CloseEditor() { var g = Grid; return g == null || g.EndEdit(); }
+        public bool CloseEditor() { PostCheck(); var g = Grid; return g == null || g.EndEdit(); }
         public void HideEditor() => Grid?.CancelEdit();
         public void ShowEditor() => Grid?.BeginEdit(true);
         public bool UpdateCurrentRow()
@@ -335,7 +428,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null || GridControl.DataSource == null || g.BindingContext == null) { g?.Invalidate(); return; }
-            if (g.BindingContext[GridControl.DataSource, GridControl.DataMember] is CurrencyManager cm) cm.Refresh();
+            if ((filtered != null ? g.BindingContext[filtered] : g.BindingContext[GridControl.DataSource, GridControl.DataMember]) is CurrencyManager cm) cm.Refresh();
             g.Invalidate();
         }
 
@@ -351,12 +444,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (g == null) return;
             if (wired != g) Wire(g);
             rebuilding = true;
+            ticked.Clear();
             try
             {
                 g.DataSource = null;
+                var list = GridControl.List;
+                if (list is DataView dv && filter != "") dv.RowFilter = filter;
+                filtered = list != null && !(list is DataView) && filter != "" ? Filter(list, filter) : null;
                 BuildColumns();
-                g.DataMember = GridControl.DataMember;
-                g.DataSource = GridControl.DataSource;
+                g.DataMember = filtered != null ? "" : GridControl.DataMember;
+                g.DataSource = filtered ?? GridControl.DataSource;
             }
             finally { rebuilding = false; }
             int count = RowCount;
@@ -373,15 +470,17 @@ namespace DevExpress.XtraGrid.Views.Base
             g.Columns.Clear();
             g.ReadOnly = !Editable2;
             g.MultiSelect = MultiSelect2;
+            if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, ReadOnly = true, Tag = Selector, SortMode = DataGridViewColumnSortMode.NotSortable });
             foreach (var c in VisibleColumns)
             {
                 var type = c.ColumnType;
-                DataGridViewColumn dc = type == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                bool check = type == typeof(bool) || c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit;
+                DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.DataPropertyName = c.FieldName;
                 dc.HeaderText = c.Caption;
                 dc.Width = Math.Max(c.Width, 5);
                 dc.Tag = c;
-                dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                dc.ReadOnly = check || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;   // a check box is toggled by ClickCheck
                 dc.Frozen = false;
                 dc.SortMode = c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                 if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString) && !c.DisplayFormat.FormatString.Contains("{0")) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
@@ -407,7 +506,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (rebuilding || g.CurrentCell == null) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
-                if (col != FocusedColumn) { var prev = FocusedColumn; FocusedColumn = col; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, col)); }
+                if (col != null && col != FocusedColumn) { var prev = FocusedColumn; FocusedColumn = col; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, col)); }
                 if (g.CurrentCell.RowIndex != focused) SetFocus(g.CurrentCell.RowIndex, false);
             };
             g.CellValueChanged += (s, e) => { if (!rebuilding && e.RowIndex >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex), g[e.ColumnIndex, e.RowIndex].Value)); };
@@ -426,6 +525,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellFormatting += (s, e) => OnCellFormatting(e);
             g.CellPainting += (s, e) =>
             {
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && g.Columns[e.ColumnIndex].Tag == Selector) { PaintCheck(e, IsRowSelected(e.RowIndex)); return; }
                 var col = e.RowIndex < 0 ? null : ColumnAt(e.ColumnIndex);
                 if (col == null) return;
                 if (CustomDrawCell != null)
@@ -435,7 +535,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     CustomDrawCell(this, args);
                     if (args.Handled) { e.Handled = true; return; }
                 }
-                if (col.ColumnEdit != null && col.ColumnEdit.HasOwnPainter) PaintWithEditor(col.ColumnEdit, e);
+                if (g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                    PaintCheck(e, IsChecked(GetRowCellValue(e.RowIndex, col), (col.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)?.ValueChecked ?? true));
+                else if (col.ColumnEdit != null && col.ColumnEdit.HasOwnPainter) PaintWithEditor(col.ColumnEdit, e);
             };
             g.Click += (s, e) => RaiseClick(e);
             g.DoubleClick += (s, e) => RaiseDoubleClick(e is MouseEventArgs ? e : new MouseEventArgs(Control.MouseButtons, 2, g.PointToClient(Control.MousePosition).X, g.PointToClient(Control.MousePosition).Y, 0));
@@ -449,7 +551,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.KeyPress += (s, e) => RaiseKeyPress(e);
             g.GotFocus += (s, e) => RaiseGotFocus(e);
             g.LostFocus += (s, e) => RaiseLostFocus(e);
-            g.CellMouseClick += (s, e) => OnCellMouseClick(e);
+            g.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0) ClickCheck(e.RowIndex, e.ColumnIndex); OnCellMouseClick(e); };
             g.SelectionChanged += (s, e) => { if (!rebuilding) OnSelectionChanged(); };
             g.CellValidating += (s, e) => { if (g.IsCurrentCellInEditMode) e.Cancel = !OnValidatingEditor(e); };
             g.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) OnHorzScroll(); };
@@ -503,6 +605,16 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             public ColumnView View;
             public int[] Rows;
+        }
+
+        /// <summary>A check box drawn for the cell's value (the grid's own check-box cell reads only bool values).</summary>
+        static void PaintCheck(DataGridViewCellPaintingEventArgs e, bool on)
+        {
+            var r = e.CellBounds;
+            using (var b = new SolidBrush((e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(b, r);
+            e.Paint(r, DataGridViewPaintParts.Border);
+            ControlPaint.DrawCheckBox(e.Graphics, new Rectangle(r.X + (r.Width - 13) / 2, r.Y + (r.Height - 13) / 2, 13, 13), on ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+            e.Handled = true;
         }
 
         /// <summary>A column whose editor is registered with a painter: the cell is drawn by that painter from the editor's view info.</summary>

@@ -277,6 +277,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override bool Editable2 => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
         internal override bool MultiSelect2 => OptionsSelection.MultiSelect;
+        internal override bool CheckSelect => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
+        internal override string CheckSelectField => string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField) ? null : OptionsSelection.CheckBoxSelectorField;
 
         protected override void OnInitNewRow(int rowHandle) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
 

@@ -233,7 +233,7 @@ namespace DevExpress.XtraPivotGrid
             foreach (var ck in colKeys)
                 foreach (var d in dataFields)
                     grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = string.Join(" | ", ck.Select(Convert.ToString).Concat(colKeys.Count > 1 || dataFields.Count > 1 ? new[] { d.DisplayName } : new string[0])), Width = d.Width, SortMode = DataGridViewColumnSortMode.NotSortable, DefaultCellStyle = { Alignment = DataGridViewContentAlignment.MiddleRight } });
-            foreach (var r in rows)
+            foreach (var r in grid.Columns.Count == 0 ? new List<PivotRow>() : rows)   // no row or data field: nothing to show
             {
                 var values = new List<object>();
                 for (int i = 0; i < rowFields.Count; i++)
