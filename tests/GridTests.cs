@@ -49,7 +49,7 @@ namespace iProCloud.Tests
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != form).Reverse().ToList()) { f.DialogResult = DialogResult.Cancel; f.Close(); }
                     form.Close();
                 };
-                form.Shown += (s, e) => timer.Start();
+                timer.Start();   // before the form shows: its Load may already ask something
                 Application.Run(form);
                 Application.ThreadException -= onError;
             });
@@ -192,6 +192,47 @@ namespace iProCloud.Tests
                 Run("DELETE FROM tx1686 WHERE c34 IN (SELECT c34 FROM tx0124 WHERE c21 = @p0); DELETE FROM tx0124 WHERE c21 = @p0; DELETE FROM txtree WHERE TreatKind = @p1;" +
                     "DELETE FROM TxSetting WHERE DoctorID = @p0; DELETE FROM Patient WHERE ID = @p0;", id, kind);
             }
+        }
+        /// <summary>Answers the message box open now (iProMessageBox) as the user would.</summary>
+        internal static bool Answer(DialogResult answer)
+        {
+            var box = Application.OpenForms.OfType<DevExpress.XtraEditors.XtraMessageBoxForm>().LastOrDefault();
+            if (box == null) return false;
+            box.DialogResult = answer;
+            return true;
+        }
+
+        /// <summary>Types a value into a grid cell: the cell's editor opens, takes the text, and the edit ends.</summary>
+        internal static void Type(DevExpress.XtraGrid.GridControl grid, int row, string field, string text)
+        {
+            var g = Rows(grid);
+            g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row];
+            g.BeginEdit(true);
+            g.EditingControl.Text = text;
+            g.EndEdit();
+        }
+
+        // 상세수납: a discount rate typed in the receipt row gives that share of the row's treatment fee as its discount.
+        [Fact]
+        public void DetailReceiptDiscountRateTyped()
+        {
+            string id = NewVisit();
+            var screen = new iProCloud.Receipt.CreateDetailReceipt(id, Today, "");
+            var grid = Field<DevExpress.XtraGrid.GridControl>(screen, "GrdReceipt");
+            try
+            {
+                OnScreen(() => screen,
+                    f => Answer(DialogResult.OK),   // "no self-pay on this day: receive anyway?"
+                    f => grid.MainView.RowCount > 0,
+                    f =>
+                    {
+                        Type(grid, 0, "TreatPrice", "30000");
+                        Type(grid, 0, "DiscountRate", "10");
+                        Assert.Equal("3000", Convert.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).GetRowCellValue(0, "DiscountPrice")));
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
         }
     }
 }

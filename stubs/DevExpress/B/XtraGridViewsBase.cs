@@ -384,7 +384,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void OnInitNewRow(int rowHandle) { }
 
-        public bool CloseEditor() { PostCheck(); var g = Grid; return g == null || g.EndEdit(); }
+        bool posting;
+        public bool CloseEditor() { PostCheck(); var g = Grid; return g == null || posting || g.EndEdit(); }
         public void HideEditor() => Grid?.CancelEdit();
         public void ShowEditor() => Grid?.BeginEdit(true);
         public bool UpdateCurrentRow()
@@ -427,7 +428,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             var g = Grid;
-            if (g == null || GridControl.DataSource == null || g.BindingContext == null) { g?.Invalidate(); return; }
+            if (g == null || GridControl.DataSource == null || g.BindingContext == null || posting) { g?.Invalidate(); return; }   // while an edit is posted, rebinding would post it again
             if ((filtered != null ? g.BindingContext[filtered] : g.BindingContext[GridControl.DataSource, GridControl.DataMember]) is CurrencyManager cm) cm.Refresh();
             g.Invalidate();
         }
@@ -509,7 +510,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (col != null && col != FocusedColumn) { var prev = FocusedColumn; FocusedColumn = col; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, col)); }
                 if (g.CurrentCell.RowIndex != focused) SetFocus(g.CurrentCell.RowIndex, false);
             };
-            g.CellValueChanged += (s, e) => { if (!rebuilding && e.RowIndex >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex), g[e.ColumnIndex, e.RowIndex].Value)); };
+            g.CellValueChanged += (s, e) =>
+            {   // raised while the edit is being posted: a CloseEditor in the handlers has nothing more to post
+                if (rebuilding || e.RowIndex < 0) return;
+                posting = true;
+                try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex), g[e.ColumnIndex, e.RowIndex].Value)); }
+                finally { posting = false; }
+            };
             g.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 if (g.CurrentCell != null && CellValueChanging != null)
