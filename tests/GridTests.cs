@@ -234,5 +234,54 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
         }
+        // CRM › the auto-query list: ticking 미확인 (with 전체 off) keeps the unconfirmed targets, and a target is ticked
+        // with the mouse in the list's check column ("True" in Chk, as the send and recall buttons read it).
+        [Fact]
+        public void CrmListFilterAndTick()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            iProCloud.Main.SelectPatientInfo = new iProCloud.Model.PatientInfo { ID = id };   // the rows' patient is the one selected
+            var list = new[] { "미확인", "확인", "미확인" }.Select(t => new iProCloud.CRM.CrmAutoQuery { ID = id, Name = t, Gubun = "리콜", ConfirmType = t, Chk = "N" }).ToList();
+            var screen = new iProCloud.CRM.CreateCRMMain();
+            var grid = Field<DevExpress.XtraGrid.GridControl>(screen, "grdCrm");
+            OnScreen(() => Host(screen),
+                f =>
+                {   // the list as the screen's query worker hands it over
+                    screen.GetType().GetMethod("BgInsertAutoCrm_RunWorkerCompleted", Any).Invoke(screen, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(list, null, false) });
+                    Field<DevExpress.XtraEditors.CheckEdit>(screen, "chkAll").Checked = false;
+                    Field<DevExpress.XtraEditors.CheckEdit>(screen, "chkU").Checked = true;
+                    Assert.Equal(2, grid.MainView.RowCount);
+                    var g = Rows(grid);
+                    var cell = g.GetCellDisplayRectangle(g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "Chk").Index, 1, false);
+                    Click(g, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+                    Assert.Equal(new[] { "N", "N", "True" }, list.Select(q => q.Chk));
+                    return true;
+                });
+        }
+        // 데스크 › 주소 › 자주 쓰는 주소: a favourite's zip code is taken as it is (the box's "999-999" mask formats nothing).
+        [Fact]
+        public void FavouriteAddressKeepsItsZipCode()
+        {
+            string dong = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Run("INSERT INTO Address (Dong, ZipCode, Address, Si, Gu, DongSt, BdNm, Valid) VALUES (@p0, '06234', '서울 강남구', '서울', '강남구', @p0, '', 'Y');", dong);
+            var screen = new iProCloud.RXPopUp.ReadAddress();
+            var address = typeof(iProCloud.RXPopUp.ReadAddress).GetNestedType("Address", BindingFlags.NonPublic);
+            Func<object> blank = () => Activator.CreateInstance(address, Any, null, new object[] { "", "", "", "" }, null);
+            try
+            {
+                OnScreen(() => screen,
+                    f =>
+                    {
+                        f.GetType().GetMethods(Any).Single(m => m.Name == "SetAddress" && m.GetParameters().Length == 7).Invoke(f, new object[] { "1", blank(), blank(), blank(), blank(), false, false });
+                        var combo = Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "cboHomeFavorite");
+                        combo.SelectedIndex = combo.Properties.Items.Cast<object>().ToList().FindIndex(i => (i as iProCloud.Util.ComboItem)?.Name == dong);
+                        f.GetType().GetMethod("BtnOk_Click", Any).Invoke(f, new object[] { null, EventArgs.Empty });
+                        var home = ((System.Collections.IDictionary)Field<object>(f, "mAddress")).Values.Cast<object>().First();
+                        Assert.Equal("06234", address.GetField("ZipCode", Any).GetValue(home));
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM Address WHERE Dong = @p0;", dong); }
+        }
     }
 }

@@ -99,15 +99,16 @@ namespace DevExpress.XtraEditors.Repository
         public ContextImageOptions ContextImageOptions { get; } = new ContextImageOptions();
         public override BaseEdit CreateEditor() => new TextEdit(this);
 
-        /// <summary>Numeric masks ("n0", "###,###,##0") also format the shown value.</summary>
+        /// <summary>Numeric masks ("n0", "###,###,##0") also format the shown value; a simple mask ("999-999") does not.</summary>
         public override string GetDisplayText(object editValue)
         {
             string mask = MaskSettings.Get("MaskManagerType") as Type == typeof(DevExpress.Data.Mask.RegExpMaskManager) ? null   // a regular expression only limits typing
                 : MaskSettings.MaskExpression ?? (Mask.MaskType == MaskType.Numeric ? Mask.EditMask : null);
-            if (string.IsNullOrEmpty(DisplayFormat.FormatString) && !string.IsNullOrEmpty(mask) && editValue != null && editValue != DBNull.Value
+            bool numeric = mask != null && (System.Text.RegularExpressions.Regex.IsMatch(mask, "^[A-Za-z][0-9]{0,2}$") || mask.IndexOfAny(new[] { '0', '#' }) >= 0);
+            if (string.IsNullOrEmpty(DisplayFormat.FormatString) && numeric && editValue != null && editValue != DBNull.Value
                 && decimal.TryParse(editValue.ToString(), out var d))
             {
-                try { editValue = d.ToString(mask); var e = new CustomDisplayTextEventArgs(editValue, (string)editValue); RaiseCustomDisplayText(this, e); return e.DisplayText; }
+                try { editValue = d.ToString(mask.Replace("%%", "\\%")); var e = new CustomDisplayTextEventArgs(editValue, (string)editValue); RaiseCustomDisplayText(this, e); return e.DisplayText; }
                 catch (FormatException) { }
             }
             return base.GetDisplayText(editValue);
