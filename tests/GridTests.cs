@@ -283,5 +283,21 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM Address WHERE Dong = @p0;", dong); }
         }
+        // 통계 › 보험 › 주상병 and 수가별: the split positions the screens set as they are made leave their result grids
+        // room to be seen once the screen is shown.
+        [Theory]
+        [InlineData(typeof(iProCloud.REX.ReadRexTreatDisease), "grdDisease")]
+        [InlineData(typeof(iProCloud.REX.ReadRexTreatItems), "grdItems")]
+        public void StatisticsSplitLeavesResultsRoom(Type screenType, string gridName)
+        {
+            var screen = (Form)Activator.CreateInstance(screenType);
+            OnScreen(() => { screen.Size = new Size(1700, 900); return screen; },
+                f =>
+                {
+                    var grid = Field<Control>(f, gridName);
+                    Assert.True(grid.Width > 300 && grid.Height > 200, grid.Size.ToString());
+                    return true;
+                });
+        }
     }
 }

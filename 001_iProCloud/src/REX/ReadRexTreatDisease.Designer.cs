@@ -240,11 +240,13 @@ namespace iProCloud.REX
             this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainerControl1.Horizontal = false;
             this.splitContainerControl1.Name = "splitContainerControl1";
+            this.splitContainerControl1.Size = new System.Drawing.Size(1400, 806);
             // 
             // splitContainerControl2
             // 
             this.splitContainerControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainerControl2.Name = "splitContainerControl2";
+            this.splitContainerControl2.Size = new System.Drawing.Size(1400, 398);
             // 
             // grdDisease
             // 

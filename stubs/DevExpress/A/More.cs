@@ -26,8 +26,9 @@ namespace DevExpress.XtraEditors
     /// <summary>Two panels with a movable splitter between them (a SplitContainer underneath).</summary>
     public class SplitContainerControl : Control, ISupportInitialize
     {
-        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
+        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = System.Windows.Forms.FixedPanel.Panel1 };
         SplitCollapsePanel collapsePanel;
+        int wanted = -1;   // a position set while the control was too small for it (as in a constructor): taken once it fits
         public SplitContainerControl()
         {
             split.Panel1.Controls.Add(Panel1);
@@ -46,8 +47,15 @@ namespace DevExpress.XtraEditors
         public int SplitterPosition
         {
             get => split.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? (Horizontal ? split.Width : split.Height) - split.SplitterDistance - split.SplitterWidth : split.SplitterDistance;
-            set { split.Size = ClientSize; try { split.SplitterDistance = split.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Math.Max(0, (Horizontal ? split.Width : split.Height) - value - split.SplitterWidth) : value; } catch (InvalidOperationException) { } catch (ArgumentException) { } }
+            set { wanted = value; ApplyPosition(); }
         }
+        void ApplyPosition()
+        {
+            split.Size = ClientSize;
+            try { split.SplitterDistance = split.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Math.Max(0, (Horizontal ? split.Width : split.Height) - wanted - split.SplitterWidth) : wanted; } catch (InvalidOperationException) { } catch (ArgumentException) { }
+            if (SplitterPosition == wanted) wanted = -1;
+        }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (wanted >= 0) ApplyPosition(); }
         public SplitFixedPanel FixedPanel { get => (SplitFixedPanel)split.FixedPanel; set => split.FixedPanel = (System.Windows.Forms.FixedPanel)value; }
         public SplitCollapsePanel CollapsePanel { get => collapsePanel; set => collapsePanel = value; }
         public bool Collapsed
