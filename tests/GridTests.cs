@@ -299,5 +299,25 @@ namespace iProCloud.Tests
                     return true;
                 });
         }
+        // 설정 › 휴무일: a doctor's day off shows on the month's scheduler (the days off are added to its bound list one by one).
+        [Fact]
+        public void DayOffShowsOnTheScheduler()
+        {
+            string doctor = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Run("INSERT INTO Doctor (DoctorID, Name, Gubun, Valid, WorkFlag) VALUES (@p0, @p0, '0', 'Y', '1');" +
+                "INSERT INTO DayOff (DoctorID, Type, StartDate, EndDate, StartTime, EndTime, Memo, AppColor, FontColor, Gubun, WB, DW, DD, Week, LastDayYN, Valid) VALUES (@p0, '1', @p1, @p1, '', '', '', '-1', '-16777216', '0', '0', '0', '', '', '', 'Y');", doctor, Today);
+            try
+            {
+                OnScreen(() => new iProCloud.JX.CreateUserHoliday(),
+                    f =>
+                    {
+                        f.GetType().GetMethod("setSchedulerData", Any).Invoke(f, new object[] { Today, Today });
+                        var storage = Field<DevExpress.XtraScheduler.SchedulerDataStorage>(f, "schedulerDataStorage1");
+                        Assert.Contains(storage.Appointments.Items, a => a.Subject == "(휴가)" + doctor);
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM DayOff WHERE DoctorID = @p0; DELETE FROM Doctor WHERE DoctorID = @p0;", doctor); }
+        }
     }
 }

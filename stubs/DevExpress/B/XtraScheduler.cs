@@ -114,11 +114,26 @@ namespace DevExpress.XtraScheduler
     public class AppointmentStorage
     {
         object dataSource;
+        IBindingList bound;
         readonly AppointmentCollection items = new AppointmentCollection();
         internal event EventHandler ChangedEvent;
+        internal SchedulerDataStorage Owner;
         public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
         public CustomFieldMappingCollection CustomFieldMappings { get; } = new CustomFieldMappingCollection();
-        public object DataSource { get => dataSource; set { dataSource = value; Load(); } }
+        /// <summary>A bound list that tells of its changes (a BindingSource, a DataTable's view) is read again on each change.</summary>
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                dataSource = value;
+                if (bound != null) bound.ListChanged -= Reload;
+                bound = value == null ? null : ListBindingHelper.GetList(value, DataMember) as IBindingList;
+                if (bound != null) bound.ListChanged += Reload;
+                Load();
+            }
+        }
+        void Reload(object sender, ListChangedEventArgs e) { if (AutoReload) Load(); }
         public string DataMember { get; set; }
         public AppointmentCollection Items => items;
         public int Count => items.Count;
@@ -127,7 +142,8 @@ namespace DevExpress.XtraScheduler
         public bool IsNewAppointment(Appointment apt) => apt != null && apt.Row == null && !items.Contains(apt);
         public Appointment CreateAppointment(AppointmentType type) => new Appointment { Type = type, Storage = this };
         public void Add(Appointment apt) { apt.Storage = this; items.Add(apt); Changed(); }
-        public void Remove(Appointment apt) { items.Remove(apt); Changed(); }
+        /// <summary>AppointmentDeleting may cancel the removal (Appointment.Delete comes here too).</summary>
+        public void Remove(Appointment apt) { if (Owner != null && !Owner.Deleting(apt)) return; items.Remove(apt); Changed(); }
         public void Clear() { items.Clear(); Changed(); }
         internal void Changed() => ChangedEvent?.Invoke(this, EventArgs.Empty);
 
@@ -225,12 +241,13 @@ namespace DevExpress.XtraScheduler
 
     public class SchedulerDataStorage : Component, ISupportInitialize
     {
-        public SchedulerDataStorage() { }
-        public SchedulerDataStorage(IContainer container) { container?.Add(this); }
-        public AppointmentStorage Appointments { get; } = new AppointmentStorage();
+        public SchedulerDataStorage() { Appointments = new AppointmentStorage { Owner = this }; }
+        public SchedulerDataStorage(IContainer container) : this() { container?.Add(this); }
+        public AppointmentStorage Appointments { get; }
         public ResourceStorage Resources { get; } = new ResourceStorage();
         public event PersistentObjectCancelEventHandler AppointmentDeleting, AppointmentChanging;
         internal bool Changing(Appointment a) { var e = new PersistentObjectCancelEventArgs(a); AppointmentChanging?.Invoke(this, e); return !e.Cancel; }
+        internal bool Deleting(Appointment a) { var e = new PersistentObjectCancelEventArgs(a); AppointmentDeleting?.Invoke(this, e); return !e.Cancel; }
         public void RefreshData() => Appointments.Load();
         public void BeginUpdate() { }
         public void EndUpdate() { }
