@@ -319,5 +319,33 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM DayOff WHERE DoctorID = @p0; DELETE FROM Doctor WHERE DoctorID = @p0;", doctor); }
         }
+        // 기공 › 의뢰서 출력: the order sheet of a saved order for a lab is previewed, with its due time read from the time box.
+        [Fact]
+        public void LabOrderSheetPreviews()
+        {
+            string lab = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Run("INSERT INTO MaterialCompany (Name, CompanyType, Valid, Email, Note) VALUES (@p0, 1, 'Y', '', @p0);", lab);
+            var patient = new iProCloud.Model.PatientInfo { ID = lab, Name = lab, ChartID = "1", BirthDate = "1990-01-01", Gender = "남", Age = 36, DoctorID = "0001", VisitDoctorID = "" };
+            try
+            {
+                OnScreen(() => new iProCloud.LX.CreateCraft { PatientInfo = patient },
+                    f => !Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker").IsBusy && Field<System.Data.DataTable>(f, "dtCompany") != null,
+                    f =>
+                    {
+                        Field<iProCloud.iProControl.ucCombo>(f, "cboCompany").DTSetComboCode(One("SELECT CompanyCode FROM MaterialCompany WHERE Note = @p0", lab));
+                        Field<DevExpress.XtraEditors.TextEdit>(f, "txtChartId").Text = "2026121400001";   // the number a saved order shows
+                        Field<DevExpress.XtraEditors.TimeEdit>(f, "dteReqTime").EditValue = "10:30";
+                        Field<DevExpress.XtraEditors.SimpleButton>(f, "btnPrint").PerformClick();
+                        return true;
+                    },
+                    f =>
+                    {
+                        var preview = Application.OpenForms.Cast<Form>().Single(x => x.Text == "Preview");
+                        Assert.NotEmpty(All(preview).OfType<PictureBox>());
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM MaterialCompany WHERE Note = @p0;", lab); }
+        }
     }
 }
