@@ -208,12 +208,73 @@ namespace iProCloud.JX
             this.개인정보보호실태점검표ToolStripMenuItem.Click += new System.EventHandler(this.개인정보보호실태점검표ToolStripMenuItem_Click);
             this.개인정보취급ToolStripMenuItem.Click += new System.EventHandler(this.개인정보취급ToolStripMenuItem_Click);
             this.btnCreateSetChartId.Click += new System.EventHandler(this.btnCreateSetChartId_Click);
+            this.btnCreateCrmPoint.Click += new System.EventHandler(this.btnCreateCrmPoint_Click);
+            InitializeComponentPart1();
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();
             InitializeComponentPart5();
             InitializeComponentPart6();
             InitializeComponentPart7();
+        }
+
+        /// <summary>
+        /// 데스크 열(제목과 데스크 설정 화면의 차례대로의 단추)과 예약 열의 아랫부분: 다른 열의 제목, 단추와 같은 모양으로.
+        /// </summary>
+        private void InitializeComponentPart1()
+        {
+            this.lblTTitle.Appearance.BackColor = System.Drawing.Color.FromArgb(63, 75, 149);
+            this.lblTTitle.Appearance.Font = new System.Drawing.Font("맑은 고딕", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.lblTTitle.Appearance.ForeColor = System.Drawing.Color.White;
+            this.lblTTitle.Appearance.Options.UseBackColor = true;
+            this.lblTTitle.Appearance.Options.UseFont = true;
+            this.lblTTitle.Appearance.Options.UseForeColor = true;
+            this.lblTTitle.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblTTitle.Location = new System.Drawing.Point(12, 7);
+            this.lblTTitle.Name = "lblTTitle";
+            this.lblTTitle.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblTTitle.Size = new System.Drawing.Size(180, 41);
+            this.lblTTitle.TabIndex = 0;
+            this.lblTTitle.Text = "데스크";
+            object[,] buttons = {
+                { this.btnCreateSetChartId, "btnCreateSetChartId", "  차트번호" }, { this.btnCreateCrmPoint, "btnCreateCrmPoint", "  CRM등급" },
+                { this.btnCreateSogaeType, "btnCreateSogaeType", "  내원유형" }, { this.btnCreateCrmGubun, "btnCreateCrmGubun", "  고객분류" },
+                { this.btnCreateTendency, "btnCreateTendency", "  성향" }, { this.btnCreateCounsel, "btnCreateCounsel", "  상담구분" },
+                { this.btnCreateSpecialTypeList, "btnCreateSpecialTypeList", "  고객구분" }, { this.btnCreateRst, "btnCreateRst", "  가족/소개자 관계" },
+                { this.btnCreateChartPrint, "btnCreateChartPrint", "  차트출력설정" }, { this.btnAssignedNurse, "btnAssignedNurse", "  담당치과위생사" },
+                { this.btnCreateAddress, "btnCreateAddress", "  자주 찾는 주소" }, { this.simpleButton10, "simpleButton10", "" }, { this.simpleButton15, "simpleButton15", "" },
+                // 예약 열: 휴무구분 아래
+                { this.btnCreateAppBoardView, "btnCreateAppBoardView", "  예약 게시판" }, { this.btnCreateAppCancel, "btnCreateAppCancel", "  예약 취소사유" },
+                { this.btnCreateAppNote, "btnCreateAppNote", "  예약 메모" }, { this.btnCreateAppPrintSetting, "btnCreateAppPrintSetting", "  예약 출력" },
+                { this.btnCreateMoveAppTime, "btnCreateMoveAppTime", "  예약내역 일괄변경" } };
+            for (int i = 0; i < buttons.GetLength(0); i++)
+                MenuButton((DevExpress.XtraEditors.SimpleButton)buttons[i, 0], (string)buttons[i, 1], (string)buttons[i, 2], i < 13 ? 12 : 204, i < 13 ? 48 + i * 29 : 280 + (i - 13) * 29, i < 13 ? 1 + i : 13 + i);
+        }
+
+        /// <summary>A menu button as the designer parts draw them; one with no caption is a disabled filler.</summary>
+        private static void MenuButton(DevExpress.XtraEditors.SimpleButton b, string name, string text, int x, int y, int tab)
+        {
+            b.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            b.Appearance.BorderColor = System.Drawing.Color.White;
+            b.Appearance.ForeColor = System.Drawing.Color.Black;
+            b.Appearance.Options.UseBackColor = true;
+            b.Appearance.Options.UseBorderColor = true;
+            b.Appearance.Options.UseFont = true;
+            b.Appearance.Options.UseForeColor = true;
+            b.Appearance.Options.UseTextOptions = true;
+            b.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            b.AppearanceHovered.BackColor = System.Drawing.Color.Silver;
+            b.AppearanceHovered.Options.UseBackColor = true;
+            b.AppearancePressed.BackColor = System.Drawing.Color.Silver;
+            b.AppearancePressed.Options.UseBackColor = true;
+            b.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            b.Enabled = text.Length > 0;
+            b.Location = new System.Drawing.Point(x, y);
+            b.LookAndFeel.UseDefaultLookAndFeel = false;
+            b.Name = name;
+            b.Size = new System.Drawing.Size(180, 29);
+            b.TabIndex = tab;
+            b.Text = text;
         }
     }
 }
