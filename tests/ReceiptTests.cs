@@ -1,15 +1,65 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using iProCloud.DBService;
+using iProCloud.Model;
 using MySql.Data.MySqlClient;
 using Xunit;
 using static iProCloud.Tests.DeskTests;
 
 namespace iProCloud.Tests
 {
-    /// <summary>A receipt plan saved and then changed, as CreateNewReceiptPlan sends it (page CreateNewReceiptPlan, tag Save).</summary>
+    /// <summary>상세수납's balance, and receipt plans as CreateNewReceiptPlan makes and sends them (page CreateNewReceiptPlan, tag Save).</summary>
     public class ReceiptTests
     {
+        // A patient with one treatment day owing 59,000 (one non-covered item), as the insurance screen saves it.
+        static string OwingPatient()
+        {
+            var p = new PatientInfoMgr { Name = "T" + Guid.NewGuid().ToString("N").Substring(0, 10), Ssn = "800101-1234567", BirthDate = "19800101" };
+            Assert.Equal("OK", p.PatientSave()[0]);
+            int day = new Random().Next(100000000, 999999999);
+            Run("INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionFee, TotalTreatFee, SelfFee, NonInsuranceAmount) VALUES (@p0, @p1, 'Y', @p2, 0, 59000, 59000, 59000);", p.ID, Today, day);
+            Run("INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DoctorID, DiseaseKind) VALUES (@p0, @p0, 'Y', '0001', '1');", day);
+            Run("INSERT INTO GalreriaTreatDetail (InsuranceDiv, MediPayDiv, ItemsCode, ItemsName, Count, Price, Valid, GalreriaDayID, GalreriaTreatID) VALUES ('4', '4', 'U0001', '레진', 1, 59000, 'Y', @p0, @p0);", day);
+            return p.ID;
+        }
+
+        static string Box(Form f, string name) => f.Get<TextEdit>(name).Text.Replace(",", "");
+
+        // 상세수납: the total takes today's payment once, keeps whether it is owed or paid ahead, and agrees with the saved balance.
+        [Fact]
+        public void DetailReceiptBalance()
+        {
+            string id = OwingPatient();
+            Screen.LoggedIn();
+            var seen = new List<string>();
+            try
+            {
+                var msgs = Screen.Run(() => new Receipt.CreateDetailReceipt(id, Today), f =>
+                {
+                    var rows = f.Get<GridView>("gridView3");
+                    seen.Add(Box(f, "txtMisu") + " " + Box(f, "textEdit10"));
+                    rows.FocusedRowHandle = 0;
+                    rows.SetRowCellValue(0, "CashPrice", 51000);
+                    seen.Add(Box(f, "txtMisu") + " " + Box(f, "textEdit10"));
+                    f.Press("btnSave");
+                    seen.Add(Box(f, "txtMisu") + " " + Box(f, "textEdit10") + " / " + One("SELECT fn_PatientMisu(@p0, @p1)", id, Today));
+                    rows.FocusedRowHandle = 0;
+                    rows.SetRowCellValue(0, "CashPrice", 70000);
+                    seen.Add(Box(f, "txtMisu") + " " + Box(f, "textEdit10"));
+                });
+                Assert.Equal(new[] { "59000 총 미수금", "8000 총 미수금", "8000 총 미수금 / 8000", "11000 총 선수금" }, seen);
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Receipt WHERE ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
         static int Save(string id, string tag, string planID) =>
             new dbReceipt().ExecuteInsertReturnID("CreateNewReceiptPlan", "Save", new List<MySqlParameter> {
                 new MySqlParameter("@iWorkingTag", tag), new MySqlParameter("@iID", id), new MySqlParameter("@iPlanID", planID),
@@ -17,6 +67,31 @@ namespace iProCloud.Tests
                 new MySqlParameter("@iDiscountPrice", 0), new MySqlParameter("@iDiscountRate", 0), new MySqlParameter("@iDiscountCode", ""),
                 new MySqlParameter("@iRealPrice", 3000000), new MySqlParameter("@iRemark", ""), new MySqlParameter("@iStartDate", Today),
                 new MySqlParameter("@iDoctorID", "D1"), new MySqlParameter("@iUserID", "tests"), new MySqlParameter("@iOriPlanID", planID) });
+
+        // 수납계획 opens (its amount boxes start at 0) and saves the plan typed in, the discount taken off.
+        [Fact]
+        public void NewReceiptPlan()
+        {
+            string id = OwingPatient();
+            try
+            {
+                Screen.LoggedIn();
+                Screen.Run(() => new Receipt.CreateNewReceiptPlan(true) { PatientInfo = new PatientInfo(id) }, f =>
+                {
+                    f.Get<ComboBoxEdit>("cboPlanName").Text = "교정";
+                    f.Get<TextEdit>("txtPlanAmount").Text = "3000000";
+                    f.Get<TextEdit>("txtRate").Text = "10";
+                    f.Press("BtnSave");
+                });
+                Assert.Equal("교정 3000000 300000 2700000", One("SELECT CONCAT(PlanName, ' ', TotalPrice, ' ', DiscountPrice, ' ', RealPrice) FROM ReceiptPlan WHERE ID = @p0 AND Valid = 'Y'", id));
+            }
+            finally
+            {
+                Run("DELETE FROM ReceiptPlan WHERE ID = @p0;", id);
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
 
         // A changed plan keeps the old one as history, and its receipts (and the treatment plan's link) follow the new PlanID.
         [Fact]

@@ -102,10 +102,9 @@ namespace iProCloud.Receipt
             txtTodayMisu.ForeColor = dTodayMisu > 0 ? Color.Red : Color.Blue;
             textEdit8.Text = dTodayMisu > 0 ? "오늘의 미수" : "오늘의 선수";
 
-            double dTotalMisu = mTotalMisu;
-            // The overall balance adds today's balance to the stored total, so the total has to be
-            // loaded first.
-            dTotalMisu = dTotalMisu + dTodayMisu;
+            // The stored total already holds the day as saved, so the day's saved balance is
+            // replaced by today's balance as now entered.
+            double dTotalMisu = mTotalMisu - mDayMisu + dTodayMisu;
 
             txtMisu.ForeColor = dTotalMisu > 0 ? Color.Red : Color.Blue;
             textEdit10.Text = dTotalMisu > 0 ? "총 미수금" : "총 선수금";

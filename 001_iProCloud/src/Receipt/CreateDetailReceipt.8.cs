@@ -186,6 +186,7 @@ namespace iProCloud.Receipt
             // means money still owed (red, "오늘의 미수"), zero or positive means paid in advance
             // (blue). For example -15000 shows as 15000 in red.
             double vMisu = Convert.ToInt32(gridView1.GetFocusedRowCellValue("MisuPrice"));
+            mDayMisu = -vMisu;
             txtTodayMisu.ForeColor = vMisu < 0 ? Color.Red : Color.Blue;
             textEdit8.Text = vMisu < 0 ? "오늘의 미수" : "오늘의 선수";
             if (vMisu < 0) vMisu *= -1;

@@ -287,6 +287,8 @@ namespace iProCloud.Receipt
         string mstrRemoteMacAddr = "";
         bool mbolVisitHomeFlag = false;
         double mTotalMisu = 0;
+        // The focused treatment day's balance as saved (positive: owed); mTotalMisu already holds it.
+        double mDayMisu = 0;
         bool bolBiboSubCalc = false;
         #endregion
 
@@ -397,22 +399,15 @@ namespace iProCloud.Receipt
             // row exists. An empty table or a DBNull value throws here instead of showing zero.
             double dblMisuPrice = Convert.ToDouble(ds.Tables[1].Rows[0][0]);
 
-            // A negative total is shown in red and labelled as outstanding. Zero or a positive
-            // total is shown in blue and labelled as prepaid, so a zero balance appears as "총
-            // 선수금".
-            txtMisu.ForeColor = dblMisuPrice < 0 ? Color.Red : Color.Blue;
+            // fn_PatientMisu counts what is owed as positive, as mfnTodayMisuReceive does: a
+            // positive total is shown in red as outstanding, zero or a negative one in blue as
+            // prepaid. mTotalMisu keeps the sign; the box shows the size.
+            txtMisu.ForeColor = dblMisuPrice > 0 ? Color.Red : Color.Blue;
 
-            textEdit10.Text = dblMisuPrice < 0 ? "총 미수금" : "총 선수금";
+            textEdit10.Text = dblMisuPrice > 0 ? "총 미수금" : "총 선수금";
 
-            // The sign is read before this point to pick the colour and the label. After that the
-            // stored value is the size only, so mTotalMisu never keeps the sign. For example,
-            // -35000 shows as 35000 in red under "총 미수금", and +12000 shows as 12000 in blue under
-            // "총 선수금".
-            if (dblMisuPrice < 0)
-                dblMisuPrice *= -1;
-
-            txtMisu.Text = dblMisuPrice.ToString();
             mTotalMisu = dblMisuPrice;
+            txtMisu.Text = Math.Abs(dblMisuPrice).ToString();
 
         }
         #endregion

@@ -32,6 +32,9 @@ namespace iProCloud.Receipt
             this.gridPicture = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
             this.repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             this.SuspendLayout();
+            // 금액 칸은 "0"으로 시작한다: 바뀔 때 그 값들을 숫자로 읽는다.
+            foreach (TextEdit money in new[] { txtPlanAmount, txtPlanAmount2, txtRate, txtDCPrice, TxtGetAmount, TxtTotalBalance, TxtUnpaidBalance })
+                money.EditValue = "0";
             // 왼쪽: 환자와 계획 목록
             var pnlLeft = new PanelControl { Dock = DockStyle.Left, Width = 240 };
             var pnlPatient = new PanelControl { Dock = DockStyle.Top, Height = 96 };
