@@ -14,8 +14,9 @@ namespace iProCloud.Tests
     {
         internal const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        /// <summary>Shows the form, runs <paramref name="act"/> once it is up, closes it; returns the texts of the dialogs it raised.</summary>
-        internal static List<string> Run(Func<Form> open, Action<Form> act)
+        /// <summary>Shows the form, runs <paramref name="act"/> once it is up, closes it; returns the texts of the dialogs it raised.
+        /// A dialog goes first to <paramref name="dialog"/> (a user filling it in) and is closed if still open.</summary>
+        internal static List<string> Run(Func<Form> open, Action<Form> act, Action<Form> dialog = null)
         {
             var messages = new List<string>();
             Exception error = null;
@@ -24,13 +25,16 @@ namespace iProCloud.Tests
                 ThreadExceptionEventHandler onError = (s, e) => error = error ?? e.Exception;
                 Application.ThreadException += onError;
                 Form form = null;
+                var busy = new HashSet<Form>();
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible && f.Modal).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible && f.Modal && !busy.Contains(f)).ToList())
                     {
+                        busy.Add(f);
                         messages.Add(string.Join(" ", Texts(f)));
-                        f.Close();
+                        try { dialog?.Invoke(f); } catch (Exception ex) { error = error ?? ex; }
+                        if (!f.IsDisposed && f.Visible) f.Close();
                     }
                 };
                 timer.Start();
@@ -58,9 +62,13 @@ namespace iProCloud.Tests
         static IEnumerable<string> Texts(Control c) =>
             new[] { c.Text }.Concat(c.Controls.Cast<Control>().SelectMany(Texts)).Where(t => !string.IsNullOrWhiteSpace(t));
 
-        /// <summary>What the login sets and the screens' saves read: this PC's MAC address (work log) and the admin's receipt rights.</summary>
+        /// <summary>What the login sets and the screens read: the seeded admin (doctor 0001, the default doctor), this PC's MAC address
+        /// (work log) and the admin's receipt rights.</summary>
         internal static void LoggedIn()
         {
+            var login = typeof(Main).Assembly.GetType("iProCloud.Model.LoginInfo");
+            foreach (var v in new[] { new object[] { "LoginID", "admin" }, new object[] { "UserID", "0001" }, new object[] { "DefaultID", "0001" }, new object[] { "Gubun", 0 } })
+                login.GetProperty((string)v[0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, v[1]);
             typeof(Main).GetField("MacNo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Util.Common.getMacAddress());
             welroRen.VariableMgr.ReceiptAuthor.Insert = welroRen.VariableMgr.ReceiptAuthor.Update = true;
         }
@@ -77,5 +85,44 @@ namespace iProCloud.Tests
     /// <summary>The settings windows of the 설정 menu: each saves what the code that runs on it reads.</summary>
     public class SettingsTests
     {
+        // 설정 › 보험 › 묶음버튼: a 대분류 tab, a 중분류 in it and a button in that, each through its own menu, then the button's details saved.
+        [Fact]
+        public void BundleButtons()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Screen.LoggedIn();
+            try
+            {
+                Screen.Run(() => new GALRERIA.CreateGalreriaBundleConfig(), f =>
+                {
+                    f.Get<iProControl.ComControl.ucDefaultDoctorCombo>("ucDefaultDoctorCombo1").DTSetComboDoctor("Default");   // the shared set
+                    var tabs = f.Get<DevExpress.XtraTab.XtraTabControl>("tabBundle");
+                    f.Call("tabBundle_MouseClick", tabs, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    f.Press("btnAdd");   // 대분류 추가
+                    tabs.SelectedTabPage = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Text == name);
+                    f.Call("tabBundle_MouseClick", tabs, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    f.Get<ToolStripMenuItem>("LargeItem_BtnAdd").PerformClick();   // 중분류 추가
+                    f.Call("UcGalreriaButtonGroup_GalreriaTitleClick_Event", One("SELECT GroupID FROM BundleGroupCode WHERE GroupName = @p0 AND GroupDiv = '2'", name + "M"), true);
+                    f.Get<ToolStripMenuItem>("MiddleItem_BtnAdd").PerformClick();   // 버튼 추가
+                    var button = new iProControl.GalreriaControl.GalreriaButton { GroupID = int.Parse(One("SELECT GroupID FROM BundleGroupCode WHERE GroupName = @p0", name + "B")), GroupName = name + "B" };
+                    f.Call("GalreRia_Bundle1_GalreriaBundleClick_Event", button, false);
+                    f.Get<DevExpress.XtraEditors.MemoEdit>("memToolTip").Text = "툴팁";
+                    f.Press("btnSave");
+                }, d =>
+                {
+                    var title = d.Controls.Find("txtBtnTitle", true).FirstOrDefault();
+                    if (title == null) return;
+                    title.Text = name + (d.Text.Contains("대분류") ? "" : d.Text.Contains("중분류") ? "M" : "B");
+                    ((DevExpress.XtraEditors.SimpleButton)d.Controls.Find("btnCloseSave", true)[0]).PerformClick();
+                });
+                Assert.Equal("1", One("SELECT GroupDiv FROM BundleGroupCode WHERE GroupName = @p0", name));
+                Assert.Equal("툴팁", One("SELECT t.ToolTip FROM BundleTreat t JOIN BundleGroupCode g ON g.GroupID = t.GroupID WHERE g.GroupName = @p0", name + "B"));
+            }
+            finally
+            {
+                Run("DELETE t FROM BundleTreat t JOIN BundleGroupCode g ON g.GroupID = t.GroupID WHERE g.GroupName LIKE @p0;", name + "%");
+                Run("DELETE FROM BundleGroupCode WHERE GroupName LIKE @p0;", name + "%");
+            }
+        }
     }
 }

@@ -282,13 +282,22 @@ namespace iProCloud.GALRERIA
             this.tabBundle.CustomHeaderButtonClick += new DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventHandler(this.tabBundle_CustomHeaderButtonClick);
             this.tabBundle.MouseClick += new System.Windows.Forms.MouseEventHandler(this.tabBundle_MouseClick);
             this.chkTxName.CheckedChanged += new System.EventHandler(this.chkTxName_CheckedChanged);
-            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnAdd.Click += new System.EventHandler(this.btnButtonAdd_Click);
             this.btnChange.Click += new System.EventHandler(this.btnChange_Click);
             this.SmallItem_Copy.Click += new System.EventHandler(this.SmallItem_Copy_Click);
+            this.SmallItem_Cut.Click += new System.EventHandler(this.SmallItem_Copy_Click);
             this.MiddleItem_Copy.Click += new System.EventHandler(this.MiddleItem_Copy_Click);
+            this.MiddleItem_Cut.Click += new System.EventHandler(this.MiddleItem_Copy_Click);
             this.LargeItem_Copy.Click += new System.EventHandler(this.LargeItem_Copy_Click);
+            // 위: 의사, 분류/버튼 추가(글은 고른 것에 따라 바뀐다), 일괄 변경, 저장, 닫기
             this.panelControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.ucDefaultDoctorCombo1, this.btnAdd, this.btnChange, this.btnSave, this.btnClose });
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Height = 40;
+            this.ucDefaultDoctorCombo1.Location = new System.Drawing.Point(8, 7);
+            Place(this.btnAdd, "추가", 350, 6, 110);   // 대분류·중분류·묶음버튼 추가: 탭, 제목, 버튼을 고르면 그 글로 바뀐다
+            Place(this.btnChange, "일괄 변경", 466, 6, 90);
+            Place(this.btnSave, "저장", 600, 6, 90);
+            Place(this.btnClose, "닫기", 696, 6, 90);
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.tabBundle, this.panelControl1 });
             this.ClientSize = new System.Drawing.Size(1200, 800);
             this.Name = "CreateGalreriaBundleConfig";
@@ -296,8 +305,8 @@ namespace iProCloud.GALRERIA
             this.btnClose.Click += new System.EventHandler(this.btnEvent_Click);
             this.btnPrice.Click += new System.EventHandler(this.btnEvent_Click);
             this.btnDisease.Click += new System.EventHandler(this.btnEvent_Click);
-            this.btnNote.Click += new System.EventHandler(this.btnEvent_Click);
-            this.btnMemo.Click += new System.EventHandler(this.btnEvent_Click);
+            this.btnNote.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnMemo.Click += new System.EventHandler(this.btnAdd_Click);
             this.btnProp.Click += new System.EventHandler(this.btnEvent_Click);
             this.btnSave.Click += new System.EventHandler(this.btnEvent_Click);
             this.SmallItemMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.SmallItem_Add, this.SmallItem_Change, this.SmallItem_Delete, this.SmallItem_Cut, this.SmallItem_Copy });
@@ -313,6 +322,9 @@ namespace iProCloud.GALRERIA
             this.CancelLarge.ItemClicked += (s, e) => this.CancelLarge_Click(e.ClickedItem, e);
             this.contItemList.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.시점수정ToolStripMenuItem, this.시점추가ToolStripMenuItem, this.비급여적용ToolStripMenuItem });
             this.grdPrice.ContextMenuStrip = this.contItemList;
+            this.시점수정ToolStripMenuItem.Click += new System.EventHandler(this.비보험ToolStripMenuItem_Click);
+            this.시점추가ToolStripMenuItem.Click += new System.EventHandler(this.비보험ToolStripMenuItem_Click);
+            this.비급여적용ToolStripMenuItem.Click += new System.EventHandler(this.비급여적용ToolStripMenuItem_Click);
             this.grdPriceView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn8, this.colMediPayDiv, this.gridColumn12, this.gridColumn13, this.colNote });
             this.grdDiseaseView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn6, this.gridColumn7, this.gridColumn10, this.gridColumn11 });
             this.grdNoteView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn18, this.gridColumn20, this.gridColumn21 });
@@ -332,7 +344,116 @@ namespace iProCloud.GALRERIA
             }
             this.panelControl4.Controls.AddRange(new System.Windows.Forms.Control[] { this.grdPrice, this.grdDisease, this.grdNote, this.grdMemo, this.btnPrice, this.btnDisease, this.btnNote, this.btnMemo, this.btnProp, this.chkTxName, this.chkDisease, this.chkNote, this.chkMemo, this.txtBtnName, this.txtTxName, this.BackColor, this.FontColor, this.cboDept, this.memToolTip, this.lbTitle, this.lbBtnProp });
             this.panelControl4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panelControl4.Width = 440;
             this.Controls.Add(this.panelControl4);
+            this.panelControl1.SendToBack();   // the top bar spans the whole width, the detail panel sits below it
+            // 오른쪽: 고른 묶음버튼의 상세정보 — 이름, 진료명, 진료과, 색, 툴팁, 속성, 수가·상병·내역설명·진료메모 목록
+            this.lbTitle.Location = new System.Drawing.Point(8, 8);
+            this.lbTitle.Text = "상세정보";
+            System.Windows.Forms.Control[,] rows = {
+                { this.labelControl1, this.txtBtnName }, { this.chkTxName, this.txtTxName }, { this.labelControl2, this.cboDept },
+                { this.labelControl3, this.BackColor }, { this.labelControl4, this.FontColor }, { this.labelControl5, this.memToolTip } };
+            string[] rowTexts = { "버튼명", "진료명", "진료과", "배경색", "글자색", "툴팁" };
+            for (int i = 0; i < rows.GetLength(0); i++)
+            {
+                rows[i, 0].Text = rowTexts[i];
+                rows[i, 0].Location = new System.Drawing.Point(8, 36 + i * 28);
+                rows[i, 0].Size = new System.Drawing.Size(80, 22);
+                rows[i, 1].Location = new System.Drawing.Point(92, 34 + i * 28);
+                rows[i, 1].Size = new System.Drawing.Size(i == 5 ? 336 : 200, 24);
+                this.panelControl4.Controls.Add(rows[i, 0]);
+            }
+            this.memToolTip.Height = 48;
+            Place(this.btnProp, "속성", 8, 220, 80);
+            this.lbBtnProp.Location = new System.Drawing.Point(92, 224);
+            // 수가, 상병, 내역설명, 진료메모: 추가 단추, 팝업 여부, 목록
+            object[,] lists = {
+                { this.btnPrice, "수가 추가", null, "", this.grdPrice }, { this.btnDisease, "상병 추가", this.chkDisease, "입력 때 상병 묻기", this.grdDisease },
+                { this.btnNote, "내역설명 추가", this.chkNote, "입력 때 내역설명 묻기", this.grdNote }, { this.btnMemo, "진료메모 추가", this.chkMemo, "입력 때 진료메모 묻기", this.grdMemo } };
+            for (int i = 0; i < lists.GetLength(0); i++)
+            {
+                int y = 252 + i * 130;
+                Place((DevExpress.XtraEditors.SimpleButton)lists[i, 0], (string)lists[i, 1], 8, y, 110);
+                if (lists[i, 2] is System.Windows.Forms.Control chk)
+                {
+                    chk.Text = (string)lists[i, 3];
+                    chk.Location = new System.Drawing.Point(126, y + 3);
+                    chk.Size = new System.Drawing.Size(200, 22);
+                }
+                var grd = (DevExpress.XtraGrid.GridControl)lists[i, 4];
+                grd.Location = new System.Drawing.Point(8, y + 30);
+                grd.Size = new System.Drawing.Size(420, 94);
+            }
+            // 목록의 칸: 지우기 단추 칸은 그 목록의 지우기 단추(grdDel_Click)
+            Column(this.gridColumn1, "InsuranceDiv", "구분", 0, 40);
+            Column(this.gridColumn2, "ItemsCode", "코드", 1, 70);
+            Column(this.colNote, "ItemsName", "명칭", 2, 120);
+            Column(this.gridColumn3, "Count", "횟수", 3, 40);
+            Column(this.gridColumn4, "Days", "일수", 4, 40);
+            Column(this.gridColumn5, "OneTimeMediDose", "1회량", -1, 40);
+            Column(this.gridColumn8, "Price", "단가", 5, 60);
+            Column(this.colMediPayDiv, "MediPayDiv", "급여", -1, 40);
+            Column(this.gridColumn12, "AUD", "AUD", -1, 40);
+            Column(this.gridColumn13, "Del", "", 6, 30);
+            Column(this.gridColumn6, "DCode", "상병코드", 0, 80);
+            Column(this.gridColumn7, "KoreanName", "상병명", 1, 270);
+            Column(this.gridColumn11, "Seq", "Seq", -1, 40);
+            Column(this.gridColumn10, "Del", "", 2, 30);
+            Column(this.gridColumn18, "Note", "내역설명", 0, 360);
+            Column(this.gridColumn20, "Seq", "Seq", -1, 40);
+            Column(this.gridColumn21, "Del", "", 1, 30);
+            Column(this.gridColumn14, "Memo", "진료메모", 0, 360);
+            Column(this.gridColumn16, "Seq", "Seq", -1, 40);
+            Column(this.gridColumn17, "Del", "", 1, 30);
+            this.gridColumn3.ColumnEdit = this.repositoryItemSpinEdit1;
+            this.gridColumn13.ColumnEdit = this.grdPriceDel;
+            this.gridColumn10.ColumnEdit = this.grdDiseaseDel;
+            this.gridColumn21.ColumnEdit = this.grdNoteDel;
+            this.gridColumn17.ColumnEdit = this.grdMemoDel;
+            foreach (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rb in new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit[] { this.grdPriceDel, this.grdDiseaseDel, this.grdNoteDel, this.grdMemoDel })
+            {
+                rb.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+                rb.Buttons[0].Kind = DevExpress.XtraEditors.Controls.ButtonPredefines.Delete;
+            }
+            foreach (DevExpress.XtraGrid.Views.Grid.GridView gv in new DevExpress.XtraGrid.Views.Grid.GridView[] { this.grdPriceView, this.grdDiseaseView, this.grdNoteView, this.grdMemoView })
+            {
+                gv.OptionsView.ShowGroupPanel = false;
+                gv.OptionsView.ColumnAutoWidth = false;
+            }
+            // 내역설명과 진료메모는 팝업 편집 창에서 쓰고 고친다(grdView_ShowingPopupEditForm, ValidateRow).
+            this.grdNoteView.OptionsBehavior.EditingMode = this.grdMemoView.OptionsBehavior.EditingMode = DevExpress.XtraGrid.Views.Grid.GridEditingMode.EditForm;
+            this.grdDiseaseView.OptionsBehavior.Editable = this.grdNoteView.OptionsBehavior.Editable = this.grdMemoView.OptionsBehavior.Editable = true;
+            // 오른쪽 단추 메뉴의 글
+            System.Windows.Forms.ToolStripItem[] items = { this.SmallItem_Add, this.SmallItem_Change, this.SmallItem_Delete, this.SmallItem_Cut, this.SmallItem_Copy,
+                this.MiddleItem_Add, this.MiddleItem_Change, this.MiddleItem_Delete, this.MiddleItem_Cut, this.MiddleItem_Copy, this.MiddleItem_BtnAdd, this.MiddleItem_All, this.MiddleItem_G, this.MiddleItem_C,
+                this.LargeItem_Add, this.LargeItem_Change, this.LargeItem_Delete, this.LargeItem_Copy, this.LargeItem_BtnAdd, this.LargeItem_All, this.LargeItem_G, this.LargeItem_C,
+                this.CancelItem_Cancel, this.CancelItem_Paste, this.CancelItem_Front, this.CancelItem_Back, this.CancelMiddle_Cancel, this.CancelMiddle_Paste, this.CancelMiddle_Front, this.CancelMiddle_Back,
+                this.CancelLarge_Cancel, this.CancelLarge_Paste, this.CancelLarge_Front, this.CancelLarge_Back,
+                this.시점수정ToolStripMenuItem, this.시점추가ToolStripMenuItem, this.비급여적용ToolStripMenuItem };
+            string[] itemTexts = { "버튼 추가", "버튼 수정", "버튼 삭제", "잘라내기", "복사",
+                "중분류 추가", "중분류 수정", "중분류 삭제", "잘라내기", "복사", "버튼 추가", "전체", "건강보험", "자동차/산재",
+                "대분류 추가", "대분류 수정", "대분류 삭제", "복사", "중분류 추가", "전체", "건강보험", "자동차/산재",
+                "취소", "붙여넣기", "앞에 붙여넣기", "뒤에 붙여넣기", "취소", "붙여넣기", "앞에 붙여넣기", "뒤에 붙여넣기",
+                "취소", "붙여넣기", "앞에 붙여넣기", "뒤에 붙여넣기",
+                "시점수정", "시점추가", "비급여적용" };
+            for (int i = 0; i < items.Length; i++) items[i].Text = itemTexts[i];
+            this.Text = "묶음버튼 설정";
+        }
+
+        private static void Place(DevExpress.XtraEditors.SimpleButton b, string text, int x, int y, int w)
+        {
+            b.Text = text;
+            b.Location = new System.Drawing.Point(x, y);
+            b.Size = new System.Drawing.Size(w, 26);
+        }
+
+        private static void Column(DevExpress.XtraGrid.Columns.GridColumn c, string field, string caption, int index, int width)
+        {
+            c.FieldName = field;
+            c.Caption = caption;
+            c.Visible = index >= 0;
+            c.VisibleIndex = index;
+            c.Width = width;
         }
     }
 }

@@ -363,7 +363,7 @@ namespace DevExpress.XtraEditors
             base.OnButtonClick(button);
         }
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
-        protected override void UpdateInner() { base.UpdateInner(); if (MaskBox != null) MaskBox.BackColor = Color.IsEmpty ? SystemColors.Window : Color; }
+        protected override void UpdateInner() { base.UpdateInner(); if (MaskBox != null) MaskBox.BackColor = Color.IsEmpty || Color.A < 255 ? SystemColors.Window : Color; }
         public override string DisplayText => Color.IsEmpty ? "" : Color.IsNamedColor ? Color.Name : $"{Color.R}, {Color.G}, {Color.B}";
     }
 
