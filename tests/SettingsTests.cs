@@ -85,6 +85,29 @@ namespace iProCloud.Tests
     /// <summary>The settings windows of the 설정 menu: each saves what the code that runs on it reads.</summary>
     public class SettingsTests
     {
+        // 설정 › 사용자관리: 신규 and a save with the licence number filled in ask for nothing; the staff member is kept with it.
+        [Fact]
+        public void UserNewAndSave()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Screen.LoggedIn();
+            try
+            {
+                var seen = Screen.Run(() => new JX.CreateUser(), f =>
+                {
+                    f.Press("btnNew");
+                    f.Get<DevExpress.XtraEditors.TextEdit>("txtName").Text = name;
+                    f.Get<iProControl.ucCombo>("cboGubun").DTSetComboCode("3");
+                    f.Get<DevExpress.XtraEditors.TextEdit>("TxtLicenseNo").Text = "12345";
+                    f.Press("btnAdd");
+                    f.Press("btnNew");
+                });
+                Assert.DoesNotContain(seen, m => m.Contains("면허번호"));
+                Assert.Equal("12345", One("SELECT LicenseNo FROM Doctor WHERE Name = @p0", name));
+            }
+            finally { Run("DELETE FROM Doctor WHERE Name = @p0;", name); }
+        }
+
         // 설정 › 보험 › 묶음버튼: a 대분류 tab, a 중분류 in it and a button in that, each through its own menu, then the button's details saved.
         [Fact]
         public void BundleButtons()

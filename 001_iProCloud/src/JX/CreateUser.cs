@@ -354,6 +354,9 @@ namespace iProCloud.JX
             if (welroRen.VariableMgr.ClinicInfo.gVersion.EndsWith("S"))
                 this.RdoFirstScreen.Properties.Items[4].Enabled = false;
 
+            // The fields are cleared as at construction: the change handlers' checks wait for the user.
+            bool bind = mbolBind;
+            mbolBind = true;
             RRN.RRN = "";
             txtName.Text = "";
             txtName.ReadOnly = false;
@@ -416,6 +419,7 @@ namespace iProCloud.JX
 
             txtName.Focus();
             RdoSelect1.Checked = true;
+            mbolBind = bind;
             // Clearing the doctor ID marks the form as holding no selected staff member until a
             // row is chosen again.
             mfnDoctorID = "";
