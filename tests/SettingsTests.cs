@@ -108,6 +108,35 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM Doctor WHERE Name = @p0;", name); }
         }
 
+        // 설정 › 수납자 (and the other staff lists): the ticked staff are kept after 저장 and shown ticked again.
+        [Fact]
+        public void StaffListKeepsTicks()
+        {
+            Screen.LoggedIn();
+            string kept = null;
+            try
+            {
+                var seen = Screen.Run(() => new JX.CreateManagerChoice("R"), f =>
+                {
+                    f.Get<iProControl.ComControl.ICheckBox>("chkUse").Checked = true;
+                    // a click on the staff member's 수납자 box, as the user ticks it
+                    var grid = f.Get<DevExpress.XtraGrid.GridControl>("grdManager").Controls.OfType<DataGridView>().First();
+                    int col = grid.Columns.Cast<DataGridViewColumn>().First(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == "ReceiptYN").Index;
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", Screen.All).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(col, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+                    f.Press("btnAdd");
+                });
+                Screen.Run(() => new JX.CreateManagerChoice("R"), f =>
+                    kept = f.Get<DevExpress.XtraGrid.Views.Grid.GridView>("grdManagerView").GetRowCellValue(0, "ReceiptYN").ToString());
+                Assert.Equal("Y", kept);
+                Assert.Equal("Y", One("SELECT ReceiptYN FROM Doctor WHERE DoctorID = '0001'"));
+            }
+            finally
+            {
+                Run("UPDATE Doctor SET ReceiptYN = 'N' WHERE DoctorID = '0001';");
+                Run("UPDATE managersetting SET UseYn = 'N' WHERE Manager = 'ReceiptYN';");
+            }
+        }
+
         // 설정 › 보험 › 묶음버튼: a 대분류 tab, a 중분류 in it and a button in that, each through its own menu, then the button's details saved.
         [Fact]
         public void BundleButtons()
