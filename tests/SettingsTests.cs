@@ -73,7 +73,23 @@ namespace iProCloud.Tests
             welroRen.VariableMgr.ReceiptAuthor.Insert = welroRen.VariableMgr.ReceiptAuthor.Update = true;
         }
 
-        internal static T Get<T>(this Form f, string name) => (T)f.GetType().GetField(name, All).GetValue(f);
+        internal static T Get<T>(this Form f, string name)
+        {
+            for (var t = f.GetType(); t != null; t = t.BaseType)
+            {
+                var field = t.GetField(name, All | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(f);
+            }
+            throw new MissingFieldException(f.GetType().Name, name);
+        }
+
+        /// <summary>Fills the boxes of a one-row settings screen (JX.CreateFieldSetting) and presses 저장.</summary>
+        internal static void SaveFields(this Form f, params string[] fieldValues)
+        {
+            var boxes = f.Get<Dictionary<string, DevExpress.XtraEditors.TextEdit>>("Fields");
+            for (int i = 0; i < fieldValues.Length; i += 2) boxes[fieldValues[i]].Text = fieldValues[i + 1];
+            f.Press("btnSave");
+        }
 
         /// <summary>A handler or method of the form, as its control would call it.</summary>
         internal static object Call(this Form f, string method, params object[] args) =>
@@ -134,6 +150,55 @@ namespace iProCloud.Tests
             {
                 Run("UPDATE Doctor SET ReceiptYN = 'N' WHERE DoctorID = '0001';");
                 Run("UPDATE managersetting SET UseYn = 'N' WHERE Manager = 'ReceiptYN';");
+            }
+        }
+
+        // 설정 › 카드 단말기: this PC's Koces IC reader and receipt printing as 상세수납 checks them, and the PC it pays through.
+        [Fact]
+        public void CardTerminal()
+        {
+            Screen.LoggedIn();
+            string mac = Util.Common.getMacAddress() ?? "";
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                    Screen.Run(() => new JX.CreateCreditCardSetting(), f => f.SaveFields("UseYN", "Y", "Gubun", "I", "COMPort", "3", "PrintNew", "Y",
+                        "PrintGubun", "P", "PrintCnt", "2", "CreditMacNo", "0A0B0C0D0E0F", "DeviceUseYN", "Y", "SignPad", "KSP-9020", "SignPadUseYN", "Y"));
+                bool ic = (bool)typeof(Receipt.CreateDetailReceipt).GetMethod("KocesICCheck", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { false, "" });
+                Assert.True(ic);
+                Assert.Equal("2 Y P 2", string.Join(" ", welroRen.VariableMgr.KocesDeviceInfo.COMPort, welroRen.VariableMgr.KocesDeviceInfo.PrintNew,
+                    welroRen.VariableMgr.KocesDeviceInfo.PrintGubun, welroRen.VariableMgr.KocesDeviceInfo.PrintCnt));
+                Assert.Equal("0A0B0C0D0E0F", One("SELECT CreditMacNo FROM CreditRemote WHERE MacNo = @p0", mac));
+                Assert.Equal("1 KSP-9020", One("SELECT CONCAT(COUNT(*), ' ', MAX(SignPad)) FROM CreditDeviceSetting2 WHERE SignPadUseYN = 'Y'"));
+            }
+            finally
+            {
+                Run("DELETE FROM CreditIcSetting WHERE MacAddress = @p0;", mac);
+                Run("DELETE FROM CreditICSetting3 WHERE MacAddress = @p0;", mac);
+                Run("DELETE FROM CreditRemote WHERE MacNo = @p0;", mac);
+                Run("DELETE FROM CreditDeviceSetting2;");
+            }
+        }
+
+        // 설정 › 실손보험청구간소화설정: this PC becomes the one the login starts the claim agent on; 네이버/카카오예약: the IDs the booking code reads.
+        [Fact]
+        public void ClaimAgentAndBookingIds()
+        {
+            Screen.LoggedIn();
+            string mac = Util.Common.getMacAddress() ?? "";
+            try
+            {
+                Screen.Run(() => new JX.CreateKidaSetting(), f => f.SaveFields("UseYN", "Y"));
+                Assert.Equal("1", One("SELECT COUNT(*) FROM etccode WHERE systemid = 'JX' AND codekind = 'E03' AND code = '001' AND CodeName = @p0", mac));
+                Screen.Run(() => new iProCloudAPI.CreateRxApiSetting(), f => f.SaveFields("KakaoPartnerID", "P100", "NaverBusinessID", "N200"));
+                Assert.Equal("P100 N200", One("SELECT CONCAT(KakaoPartnerID, ' ', NaverBusinessID) FROM Clinic"));
+                Assert.True(Util.Common.isApiInfo);
+            }
+            finally
+            {
+                Run("DELETE FROM EtcCode WHERE SystemID = 'JX' AND CodeKind = 'E03';");
+                Run("UPDATE Clinic SET KakaoPartnerID = NULL, NaverBusinessID = NULL;");
+                welroRen.VariableMgr.ClinicInfo.gKakaoPartnerID = welroRen.VariableMgr.ClinicInfo.gNaverBusinessID = "";
             }
         }
 

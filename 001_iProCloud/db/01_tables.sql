@@ -1375,7 +1375,8 @@ CREATE TABLE IF NOT EXISTS `CreditDeviceSetting2` (
   `SerialNo` VARCHAR(50),
   `SignPadUseYN` VARCHAR(10),
   `OnlyCashYN` VARCHAR(10),
-  `DummyYN` VARCHAR(10)
+  `DummyYN` VARCHAR(10),
+  `Seq` INT NOT NULL DEFAULT 1 PRIMARY KEY
 );
 
 CREATE TABLE IF NOT EXISTS `CreditIcSetting` (

@@ -12,7 +12,7 @@ using welroRen.Control;
 namespace iProCloud.JX
 {
     /// <summary>
-    /// One-row settings screen shared by CreateClinic, CreateSMTP and CreateKioskSetting: a label and a
+    /// One-row settings screen of the settings menu (병원정보, SMTP, 키오스크, 카드 단말기, 실손보험청구간소화, 네이버/카카오예약, API사용 등록): a label and a
     /// text box per column, filled from the row that Read returns; Save passes each box as @i&lt;column&gt;.
     /// </summary>
     public class CreateFieldSetting : XtraForm
@@ -36,9 +36,11 @@ namespace iProCloud.JX
                 Fields[f] = txt;
             }
             Panel pnl = new Panel { Dock = DockStyle.Bottom, Height = 40 };
+            btnSave.Name = "btnSave";
             btnSave.Text = "저장";
             btnSave.Location = new Point(200, 6);
             btnSave.Click += (s, e) => { Save(); iProMessageBox.Show(VariableMgr.Message.MESSAGE_SAVE, Text); };
+            btnClose.Name = "btnClose";
             btnClose.Text = "닫기";
             btnClose.Location = new Point(290, 6);
             btnClose.Click += (s, e) => Close();
