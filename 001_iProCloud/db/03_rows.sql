@@ -176,3 +176,15 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, V
 INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
 SELECT m.f, m.c, m.n, '2', m.s FROM (SELECT 'M0202' f, 'Print' c, '출력' n, 1 s UNION ALL SELECT 'M0203', 'ReadAppSum', '진료종류 집계', 2) m
  WHERE NOT EXISTS (SELECT 1 FROM SubMenu x WHERE x.MenuType = '2' AND x.CallFormID = m.c);
+
+-- SMS/CRM: the replaceable words of message texts and a sample value of each (SMSMSGWordReplace). The automatic
+-- message settings check a text's words against them and the phone preview shows the samples; nothing writes them.
+INSERT INTO SMSMSGWordReplace (Word, `Convert`)
+SELECT w.Word, w.Cv FROM (SELECT '<이름>' Word, '홍길동' Cv UNION ALL SELECT '<생일>', '20240315' UNION ALL SELECT '<요일>', '(월)'
+        UNION ALL SELECT '<치과명>', '치과' UNION ALL SELECT '<예약날짜>', '20240315' UNION ALL SELECT '<예약시간>', '1430'
+        UNION ALL SELECT '<리콜>', '20240315' UNION ALL SELECT '<리콜시간>', '1430' UNION ALL SELECT '<수납금>', '10,000원'
+        UNION ALL SELECT '<소개받은자>', '김철수' UNION ALL SELECT '<내원일>', '20240315' UNION ALL SELECT '<광고>', '(광고)'
+        UNION ALL SELECT '<080번호>', '(무료수신거부 080-000-0000)' UNION ALL SELECT '<상점코드>', '(상점코드:CODE)'
+        UNION ALL SELECT '<다음예약>', '20240315' UNION ALL SELECT '<다음시간>', '1430' UNION ALL SELECT '<최종내원일>', '20240315'
+        UNION ALL SELECT '<미수금>', '10,000원') w
+ WHERE NOT EXISTS (SELECT 1 FROM SMSMSGWordReplace r WHERE r.Word = w.Word);
