@@ -364,7 +364,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var col = ColumnAt(e.ColumnIndex);
             // A check editor over a column that is not bool (e.g. "Y"/"N") toggles between its checked and unchecked values, as a check box cell does.
             if (e.Button == MouseButtons.Left && col?.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit ce && col.ColumnType != typeof(bool)
-                && Editable2 && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly && !ce.ReadOnly)
+                && !(g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && Editable2 && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly && !ce.ReadOnly)
                 SetRowCellValue(e.RowIndex, col, Equals(Convert.ToString(GetRowCellValue(e.RowIndex, col)), Convert.ToString(ce.ValueChecked)) ? ce.ValueUnchecked : ce.ValueChecked);
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, col, GetRowCellValue(e.RowIndex, col), hi));
             RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex, hi));
