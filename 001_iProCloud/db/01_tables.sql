@@ -91,7 +91,7 @@ CREATE TABLE IF NOT EXISTS `AppColor` (
 );
 
 CREATE TABLE IF NOT EXISTS `AppMemo` (
-  `MemoId` VARCHAR(50),
+  `MemoId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `DoctorID` VARCHAR(50),
   `Note` TEXT,
   `MemoDate` VARCHAR(20),
@@ -333,7 +333,7 @@ CREATE TABLE IF NOT EXISTS `apppopupsetting` (
 
 CREATE TABLE IF NOT EXISTS `AppSetColor` (
   `CodeName` VARCHAR(100),
-  `Code` VARCHAR(50),
+  `Code` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `DisSeq` INT,
   `Color` VARCHAR(100),
   `Valid` VARCHAR(10),
@@ -527,7 +527,7 @@ CREATE TABLE IF NOT EXISTS `BundleTreatItem` (
   `Valid` VARCHAR(10),
   `GroupId` INT,
   `Seq` INT,
-  `InsuranceDiv` INT,
+  `InsuranceDiv` BIGINT,
   `ItemsName` VARCHAR(100),
   `OneTimeMediDose` INT,
   `Count` DECIMAL(18,2),
@@ -775,7 +775,7 @@ CREATE TABLE IF NOT EXISTS `ChargeDetail` (
   `Mm` VARCHAR(100),
   `GalreriaDayId` INT,
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `ListIndex` INT,
   `InxdayId` VARCHAR(50),
@@ -788,7 +788,7 @@ CREATE TABLE IF NOT EXISTS `ChargeDisease` (
   `DiseaseKind` VARCHAR(20),
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
   `SepFlag` INT,
@@ -814,7 +814,7 @@ CREATE TABLE IF NOT EXISTS `ChargeErrCode` (
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeMaster` (
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
   `ChargeGubun` VARCHAR(20),
@@ -863,7 +863,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularDay` (
   `Mm` VARCHAR(100),
   `GalreriaDayId` INT,
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `InxdayId` VARCHAR(50),
   `Wk` VARCHAR(100),
@@ -877,7 +877,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularDetail` (
   `ItemsCode` VARCHAR(50),
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
   `SepFlag` INT,
@@ -904,7 +904,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularPre` (
   `Gubun` VARCHAR(20),
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
@@ -928,7 +928,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularPres` (
 );
 
 CREATE TABLE IF NOT EXISTS `ChargePerson` (
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `ReportDate` VARCHAR(20),
   `ChargeGubun` VARCHAR(20),
@@ -962,7 +962,7 @@ CREATE TABLE IF NOT EXISTS `ChargePerson` (
 CREATE TABLE IF NOT EXISTS `ChargePrescription` (
   `InxdayId` VARCHAR(50),
   `ChargeGubun` VARCHAR(20),
-  `DemandNum` INT,
+  `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
   `SepFlag` VARCHAR(20),
@@ -1160,7 +1160,7 @@ CREATE TABLE IF NOT EXISTS `ColumnChoice` (
   `PcName` VARCHAR(100),
   `PageID` VARCHAR(50),
   `Seq` INT NOT NULL AUTO_INCREMENT,
-  `Layout` VARCHAR(100),
+  `Layout` LONGTEXT,
   `AddID` VARCHAR(50),
   `AddDate` DATETIME,
   `UpdID` VARCHAR(50),
@@ -1310,7 +1310,7 @@ CREATE TABLE IF NOT EXISTS `CraftMaterial` (
   `CraftMatName` VARCHAR(100),
   `CraftCompanyName` VARCHAR(100),
   `UnitPrice` DOUBLE,
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `FirstQty` DOUBLE,
   `Price` DOUBLE,
   `Note` TEXT,
@@ -1420,7 +1420,7 @@ CREATE TABLE IF NOT EXISTS `CreditReceipt2` (
   `ConfirmDate` VARCHAR(20),
   `ID` VARCHAR(50),
   `ConfirmTime` VARCHAR(20),
-  `CreditReceiptID` VARCHAR(50),
+  `CreditReceiptID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `TradeDate` VARCHAR(20),
   `TotalAmount` DOUBLE,
   `ServiceGubun` VARCHAR(20),
@@ -1995,7 +1995,7 @@ CREATE TABLE IF NOT EXISTS `DrugIO` (
   `ProductCode` VARCHAR(50),
   `MakeNum` VARCHAR(50),
   `DrugSerialNum` VARCHAR(50),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `MinUnit` VARCHAR(100),
   `ProMinUnitAmount` DOUBLE,
   `TotalUnitAmount` DOUBLE,
@@ -2041,7 +2041,7 @@ CREATE TABLE IF NOT EXISTS `DrugPatient` (
   `ProductCode` VARCHAR(50),
   `MinUnit` VARCHAR(100),
   `UnitAmount` DOUBLE,
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `DrugName` VARCHAR(100),
   `ProMinUnitAmount` DOUBLE,
   `TotalUnitAmount` DOUBLE,
@@ -2119,13 +2119,13 @@ CREATE TABLE IF NOT EXISTS `EtcReceipt` (
   `EtcMemo` TEXT,
   `AddId` VARCHAR(50),
   `AddDate` DATETIME,
-  `EtcID` VARCHAR(50),
+  `EtcID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `UpdId` VARCHAR(50),
   `UpdDate` DATETIME
 );
 
 CREATE TABLE IF NOT EXISTS `EtcSubjectCode` (
-  `SubjectCode` VARCHAR(50),
+  `SubjectCode` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `SubjectName` VARCHAR(100),
   `InOutGubun` VARCHAR(20),
   `UnUseFlag` VARCHAR(20),
@@ -3198,12 +3198,14 @@ CREATE TABLE IF NOT EXISTS `F130_3` (
 );
 
 CREATE TABLE IF NOT EXISTS `Family` (
-  `ID` VARCHAR(50),
   `GroupCode` VARCHAR(50),
+  `ID` VARCHAR(50),
   `Valid` VARCHAR(10),
-  `Rst` VARCHAR(100),
+  `AddID` VARCHAR(50),
+  `AddDate` DATETIME,
   `UpdID` VARCHAR(50),
   `UpdDate` DATETIME,
+  `Rst` VARCHAR(100),
   UNIQUE KEY (`GroupCode`, `ID`)
 );
 
@@ -3262,12 +3264,12 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatDay` (
   `ID` VARCHAR(50),
   `TreatDate` VARCHAR(20),
   `Valid` VARCHAR(10),
-  `GalreriaDayId` INT,
+  `GalreriaDayId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `UnionFee` DOUBLE,
   `galreriaTreatID` INT,
   `UnionType` VARCHAR(20),
   `CarAccidentNo` VARCHAR(50),
-  `Confirm` VARCHAR(10),
+  `Confirm` VARCHAR(10) DEFAULT 'N',
   `UpdDate` DATETIME,
   `UpdID` VARCHAR(50),
   `TotalTreatFee` DOUBLE,
@@ -3321,7 +3323,7 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatDetail` (
   `DurSeq` VARCHAR(100),
   `UpdID` VARCHAR(50),
   `UpdDate` DATETIME,
-  `GalreriaDetailID` VARCHAR(50),
+  `GalreriaDetailID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `OneTimeMediDose` INT,
   `Days` INT,
   `ActAdd1` VARCHAR(100),
@@ -3366,13 +3368,13 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatNum` (
   `DCode2` VARCHAR(100),
   `DCode3` VARCHAR(100),
   `DName` VARCHAR(100),
-  `DName2` INT,
-  `DName3` INT,
-  `Tooth1` INT,
-  `Tooth2` INT,
-  `Tooth3` INT,
-  `Tooth4` INT,
-  `GalreriaTreatId` INT,
+  `DName2` VARCHAR(100),
+  `DName3` VARCHAR(100),
+  `Tooth1` VARCHAR(100),
+  `Tooth2` VARCHAR(100),
+  `Tooth3` VARCHAR(100),
+  `Tooth4` VARCHAR(100),
+  `GalreriaTreatId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `ToothNumber` VARCHAR(100),
   `inxtreatid` VARCHAR(50),
   `AddDate` DATETIME,
@@ -3383,10 +3385,10 @@ CREATE TABLE IF NOT EXISTS `GalreriaTreatNum` (
   `SignSeq` INT,
   `TreatDept` VARCHAR(100),
   `TreatNote` TEXT,
-  `ImpTooth` INT,
-  `Surface` INT,
-  `NonImpFlag` INT,
-  `ClassDiv` INT,
+  `ImpTooth` VARCHAR(100),
+  `Surface` VARCHAR(100),
+  `NonImpFlag` VARCHAR(100),
+  `ClassDiv` VARCHAR(100),
   `Note` TEXT,
   `InjectPrescript` TEXT,
   `AddId` VARCHAR(50),
@@ -3474,7 +3476,7 @@ CREATE TABLE IF NOT EXISTS `HappyCall` (
 );
 
 CREATE TABLE IF NOT EXISTS `HappyCallGubun` (
-  `HappyCallGubun` VARCHAR(20),
+  `HappyCallGubun` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `GUBUNNAME` VARCHAR(100),
   `Valid` VARCHAR(10),
   `Dw` VARCHAR(100),
@@ -3701,58 +3703,6 @@ CREATE TABLE IF NOT EXISTS `Introducer` (
   `AddDate` DATETIME
 );
 
-CREATE TABLE IF NOT EXISTS `INXTREATDAY` (
-  `ID` VARCHAR(50),
-  `TreatDate` VARCHAR(20),
-  `TotalTreatFee` DOUBLE,
-  `NonInsuranceAmount` DOUBLE,
-  `SelfFee` DOUBLE,
-  `INXDAYID` VARCHAR(50),
-  `NightTreatTime` VARCHAR(20),
-  `TreatDiv` VARCHAR(20),
-  `VALID` VARCHAR(10),
-  `GalreriaDayID` INT,
-  `UnionType` VARCHAR(20)
-);
-
-CREATE TABLE IF NOT EXISTS `INXTREATDetail` (
-  `ItemsName` VARCHAR(100),
-  `InsuranceDiv` INT,
-  `Price` DOUBLE,
-  `Clause` VARCHAR(100),
-  `Item` VARCHAR(100),
-  `ItemsCode` VARCHAR(50),
-  `INXDAYID` VARCHAR(50),
-  `Valid` VARCHAR(10),
-  `GalreriaTreatID` INT,
-  `ListIndex` VARCHAR(100),
-  `GroupID` INT,
-  `GalreriaDayID` INT,
-  `MediPayDiv` INT,
-  `AllUnderFlag` VARCHAR(20),
-  `Count` DECIMAL(18,2),
-  `Days` INT
-);
-
-CREATE TABLE IF NOT EXISTS `inxtreatnum` (
-  `DiseaseKind` VARCHAR(20),
-  `DoctorID` VARCHAR(50),
-  `Valid` VARCHAR(10),
-  `GalreriaDayID` INT,
-  `GalreriaTreatId` INT,
-  `inxdayid` VARCHAR(50),
-  `inxtreatID` VARCHAR(50),
-  `nurseid` VARCHAR(50),
-  `ToothNumber` VARCHAR(100),
-  `tooth1` VARCHAR(100),
-  `tooth2` VARCHAR(100),
-  `tooth3` VARCHAR(100),
-  `tooth4` VARCHAR(100),
-  `PrintYN` VARCHAR(10),
-  `UpdID` VARCHAR(50),
-  `UpdDate` DATETIME
-);
-
 CREATE TABLE IF NOT EXISTS `JohapCode` (
   `NAme` VARCHAR(100),
   `Code` VARCHAR(50)
@@ -3763,7 +3713,7 @@ CREATE TABLE IF NOT EXISTS `KDASetting` (
 );
 
 CREATE TABLE IF NOT EXISTS `KioskReceipt` (
-  `ReceiptKey` VARCHAR(50),
+  `ReceiptKey` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `ID` VARCHAR(50),
   `ReceiptDate` VARCHAR(20),
   `TreatDate` VARCHAR(20),
@@ -3880,14 +3830,29 @@ CREATE TABLE IF NOT EXISTS `KocesFtpBuyLocal` (
   `ConfirmNum` VARCHAR(50),
   `OriTradeDate` VARCHAR(20),
   `MACAddr` TEXT,
-  `BizNo` VARCHAR(50)
+  `BizNo` VARCHAR(50),
+  `TotalAmount` DOUBLE,
+  `VAT` DOUBLE,
+  `Halbu` INT,
+  `BuyerCode` VARCHAR(20),
+  `CardNumber` VARCHAR(100),
+  `SerialNo` INT
 );
 
 CREATE TABLE IF NOT EXISTS `KocesFtpCashLocal` (
   `ConfirmGubun` VARCHAR(20),
   `MACAddr` TEXT,
   `ConfirmNum` VARCHAR(50),
-  `TradeDate` VARCHAR(20)
+  `TradeDate` VARCHAR(20),
+  `TradeTime` VARCHAR(20),
+  `TotalAmount` DOUBLE,
+  `VAT` DOUBLE,
+  `CardNumber` VARCHAR(100),
+  `OriConfirmDate` VARCHAR(20),
+  `OriConfirmNum` VARCHAR(50),
+  `KeyIN` VARCHAR(20),
+  `TID` VARCHAR(50),
+  `UseGubun` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `KocesFtpReceiptLocal` (
@@ -3897,7 +3862,17 @@ CREATE TABLE IF NOT EXISTS `KocesFtpReceiptLocal` (
   `OriTradeDate` VARCHAR(20),
   `TradeDate` VARCHAR(20),
   `TotalAmount` DOUBLE,
-  `BizNo` VARCHAR(50)
+  `BizNo` VARCHAR(50),
+  `TradeTime` VARCHAR(20),
+  `VAT` DOUBLE,
+  `Halbu` INT,
+  `BuyerCode` VARCHAR(20),
+  `IssuerCode` VARCHAR(20),
+  `CardNumber` VARCHAR(100),
+  `TranNum` INT,
+  `KeyIN` VARCHAR(20),
+  `TID` VARCHAR(50),
+  `CompanyNo` VARCHAR(50)
 );
 
 CREATE TABLE IF NOT EXISTS `loginlog` (
@@ -4034,7 +4009,7 @@ CREATE TABLE IF NOT EXISTS `MaterialCompany` (
   `SubTelNo` VARCHAR(50),
   `Bank` VARCHAR(100),
   `BankName` VARCHAR(100),
-  `Account` INT,
+  `Account` VARCHAR(100),
   `Note` TEXT,
   `ComStorageNo` VARCHAR(50),
   `AddId` VARCHAR(50),
@@ -4112,7 +4087,7 @@ CREATE TABLE IF NOT EXISTS `Medicine` (
   `IncomeCompany` VARCHAR(100),
   `CompanyCode` VARCHAR(50),
   `Standards` VARCHAR(100),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `Price` DOUBLE,
   `Valid` VARCHAR(10),
   `UpdId` VARCHAR(50),
@@ -4213,7 +4188,7 @@ CREATE TABLE IF NOT EXISTS `MMedicine` (
   `EngName` VARCHAR(100),
   `CodeDiv` VARCHAR(20),
   `Standard` VARCHAR(100),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `Company` VARCHAR(100),
   `ProNormal` VARCHAR(100),
   `DrugEquality` VARCHAR(100),
@@ -4305,7 +4280,7 @@ CREATE TABLE IF NOT EXISTS `Msg_Queue` (
   `k_template_code` VARCHAR(50),
   `k_next_type` VARCHAR(20),
   `MSeq` INT NOT NULL AUTO_INCREMENT,
-  `Stat` VARCHAR(100),
+  `Stat` VARCHAR(100) DEFAULT '0',
   `pSeq` INT,
   `Opt_Cmp` VARCHAR(100),
   `Ext_Col0` VARCHAR(100),
@@ -4324,7 +4299,7 @@ CREATE TABLE IF NOT EXISTS `Msg_Queue` (
   `FileLoc5` VARCHAR(100),
   `FileSize5` INT,
   `FileCnt_CheckUp` INT,
-  `Insert_Time` DATETIME,
+  `Insert_Time` DATETIME DEFAULT CURRENT_TIMESTAMP,
   `Send_Time` DATETIME,
   `Report_Time` DATETIME,
   `Tcprecv_Time` DATETIME,
@@ -4397,7 +4372,7 @@ CREATE TABLE IF NOT EXISTS `MTreatMaterial` (
   `CalcFlag` VARCHAR(20),
   `CodeDiv` VARCHAR(20),
   `Standard` VARCHAR(100),
-  `Unit` INT,
+  `Unit` VARCHAR(50),
   `Company` VARCHAR(100),
   `Material` VARCHAR(100),
   `Offer` VARCHAR(100),
@@ -4650,7 +4625,7 @@ CREATE TABLE IF NOT EXISTS `oralexamitem` (
 );
 
 CREATE TABLE IF NOT EXISTS `OrthoColGroup` (
-  `GroupID` INT,
+  `GroupID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `GroupName` VARCHAR(100),
   `DoctorID` VARCHAR(50),
   `Valid` VARCHAR(10),
@@ -5108,7 +5083,7 @@ CREATE TABLE IF NOT EXISTS `Receipt` (
   `CardPrice` DOUBLE,
   `OnlinePrice` DOUBLE,
   `ID` VARCHAR(50),
-  `ReceiptKey` VARCHAR(50),
+  `ReceiptKey` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `UpdId` VARCHAR(50),
   `UpdDate` DATETIME,
   `ReceiptID` VARCHAR(50),
@@ -5293,7 +5268,9 @@ CREATE TABLE IF NOT EXISTS `sdb_PatientSafe` (
 );
 
 CREATE TABLE IF NOT EXISTS `SeNote` (
-  `Seq` INT,
+  `Seq` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `AddID` VARCHAR(50),
+  `AddDate` DATETIME,
   `Note` TEXT,
   `Gubun` VARCHAR(20),
   `Valid` VARCHAR(10),
@@ -5424,6 +5401,7 @@ CREATE TABLE IF NOT EXISTS `sexamchargePerson` (
 );
 
 CREATE TABLE IF NOT EXISTS `SignData` (
+  `Seq` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `DoctorId` VARCHAR(50),
   `ChartID` VARCHAR(50),
   `Name` VARCHAR(100),
@@ -5596,7 +5574,7 @@ CREATE TABLE IF NOT EXISTS `smtpserver` (
 );
 
 CREATE TABLE IF NOT EXISTS `SpecialType` (
-  `Code` VARCHAR(50),
+  `Code` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `CodeName` VARCHAR(100),
   `Color` VARCHAR(100),
   `Valid` VARCHAR(10),
@@ -5692,7 +5670,7 @@ CREATE TABLE IF NOT EXISTS `TreatMemo` (
 );
 
 CREATE TABLE IF NOT EXISTS `TreatNote` (
-  `Code` VARCHAR(50),
+  `Code` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `Note` TEXT,
   `Valid` VARCHAR(10),
   `OrderBy` VARCHAR(100),
