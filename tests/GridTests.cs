@@ -319,7 +319,8 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM DayOff WHERE DoctorID = @p0; DELETE FROM Doctor WHERE DoctorID = @p0;", doctor); }
         }
-        // 기공 › 의뢰서 출력: the order sheet of a saved order for a lab is previewed, with its due time read from the time box.
+        // 기공 › 의뢰서 출력: the order sheet of a saved order for a lab is previewed, its due time read from the time box
+        // as it opens (00:00).
         [Fact]
         public void LabOrderSheetPreviews()
         {
@@ -334,7 +335,6 @@ namespace iProCloud.Tests
                     {
                         Field<iProCloud.iProControl.ucCombo>(f, "cboCompany").DTSetComboCode(One("SELECT CompanyCode FROM MaterialCompany WHERE Note = @p0", lab));
                         Field<DevExpress.XtraEditors.TextEdit>(f, "txtChartId").Text = "2026121400001";   // the number a saved order shows
-                        Field<DevExpress.XtraEditors.TimeEdit>(f, "dteReqTime").EditValue = "10:30";
                         Field<DevExpress.XtraEditors.SimpleButton>(f, "btnPrint").PerformClick();
                         return true;
                     },

@@ -433,12 +433,16 @@ namespace DevExpress.XtraEditors
         public DateTime DateTimeOffset => DateTime;
     }
 
+    /// <summary>A time picker; as the real one, it opens on today's 00:00 rather than empty.</summary>
     public class TimeEdit : DateEdit
     {
-        public TimeEdit() { }
-        public TimeEdit(RepositoryItemTimeEdit item) : base(null) { }
+        public TimeEdit() { InitEditValue(DateTime.Today); }
+        public TimeEdit(RepositoryItemTimeEdit item) : base(null) { InitEditValue(DateTime.Today); }
         protected override DateTime PickerValue(DateTime v) => v;
-        protected override string PickerFormat => string.IsNullOrEmpty(Properties.Mask.EditMask) ? "HH:mm" : Properties.Mask.EditMask;
+        protected override string PickerFormat
+        {
+            get { string m = Properties.MaskSettings.MaskExpression ?? Properties.Mask.EditMask; return string.IsNullOrEmpty(m) || m.Length == 1 ? "HH:mm" : m; }
+        }
         protected override Control CreateInner() { var p = (DateTimePicker)base.CreateInner(); p.ShowUpDown = true; return p; }
         public DateTime Time { get => DateTime; set => DateTime = value; }
         /// <summary>The time as its mask shows it ("HH:mm" where none is set), unless a display format is given.</summary>
