@@ -29,7 +29,8 @@ namespace iProCloud.Tests
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception.ToString());
                 Application.ThreadException += onError;
-                var form = make();
+                Form form;
+                try { form = make(); } catch (Exception ex) { errors.Add(ex.ToString()); return; }
                 int step = 0, ticks = 0;
                 bool busy = false;   // a step that opens a modal dialog goes on ticking inside it
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -346,6 +347,27 @@ namespace iProCloud.Tests
                     });
             }
             finally { Run("DELETE FROM MaterialCompany WHERE Note = @p0;", lab); }
+        }
+        // CRM › 해피콜: a call target is ticked in the list's check-box selector with the mouse, and the screen's send and
+        // confirm buttons take the ticked patients (Chk "True").
+        [Fact]
+        public void HappyCallTargetTicked()
+        {
+            var rows = new System.Data.DataTable();
+            foreach (var c in new[] { "Chk", "ID", "Name" }) rows.Columns.Add(c);
+            rows.Rows.Add("False", "a", "가"); rows.Rows.Add("False", "b", "나");   // as the screen's query gives them
+            var screen = new iProCloud.CRM.CreateHappyCall();
+            OnScreen(() => screen,
+                f =>
+                {
+                    var grid = Field<DevExpress.XtraGrid.GridControl>(screen, "grdHappyCall");
+                    grid.DataSource = rows;
+                    var g = Rows(grid);
+                    var cell = g.GetCellDisplayRectangle(0, 1, false);   // the selector column comes first
+                    Click(g, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+                    Assert.Equal(new[] { "b" }, screen.ReturnSelectIDs());
+                    return true;
+                });
         }
     }
 }
