@@ -13,6 +13,8 @@ if [ -n "$need" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 dotnet build iProCloud.slnx -c Release -nologo -v q
+# the DUR agent's stand-in where the prescription screen starts it: C:\HIRA\IHIRADUR\IHiraDur.exe is /HIRA/IHIRADUR/IHiraDur.exe under Mono
+install -D stubs/IHiraDur/bin/Release/IHiraDur.exe /HIRA/IHIRADUR/IHiraDur.exe
 bash tools/db.sh
 export MONO_IOMAP=all LANG=ko_KR.UTF-8
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)

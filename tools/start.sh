@@ -6,6 +6,8 @@ cd "$top"
 bash tools/db.sh
 [ -f 001_iProCloud/bin/Release/iProCloud.exe ] || dotnet build iProCloud.slnx -c Release -nologo -v q
 [ -f 001_iProCloud/bin/Release/iProCloud.exe ] || { echo "iProCloud.exe did not build."; exit 1; }
+# the DUR agent's stand-in where the prescription screen starts it: C:\HIRA\IHIRADUR\IHiraDur.exe is /HIRA/IHIRADUR/IHiraDur.exe under Mono
+install -D stubs/IHiraDur/bin/Release/IHiraDur.exe /HIRA/IHIRADUR/IHiraDur.exe
 export MONO_IOMAP=all LANG=ko_KR.UTF-8
 cd 001_iProCloud/bin/Release
 if [ -n "$DISPLAY" ]; then exec mono iProCloud.exe "$@"; else exec xvfb-run -a -s "-screen 0 1920x1080x24" mono iProCloud.exe "$@"; fi
