@@ -312,9 +312,9 @@ namespace iProCloud.DBService
         /// </summary>
         private int DurgNotiDataDelete(List<MySqlParameter> param)
         {
-            // Safe-update mode is switched off for this batch and switched back on at the end, so
-            // both SET statements must stay around the updates.
-            string sqlQuery = "SET SQL_SAFE_UPDATES = 0;";
+            // Safe-update mode is switched off for this batch and put back as it was at the end (the
+            // session stays in the connection pool), so both SET statements must stay around the updates.
+            string sqlQuery = "SET @wSafeUpdates = @@SQL_SAFE_UPDATES; SET SQL_SAFE_UPDATES = 0;";
 
             if (param[1].Value.ToString().Equals("PCM"))
             {
@@ -348,7 +348,7 @@ namespace iProCloud.DBService
             }
 
             sqlQuery += "\r\n" +
-                        "\t\t\t\t\t\t  SET SQL_SAFE_UPDATES = 1;";
+                        "\t\t\t\t\t\t  SET SQL_SAFE_UPDATES = @wSafeUpdates;";
 
             return Util.Sql.ExecuteNonQuery(sqlQuery, param);
         }

@@ -18,8 +18,9 @@ namespace iProCloud.DBService
         private int SaveNotiSeq(List<MySqlParameter> param)
         {
             // Safe-update mode is switched off for the batch, since the UPDATE filters on columns
-            // that may not be keys, and it is switched back on at the end of the same script.
-            string sSql = "SET SQL_SAFE_UPDATES = 0;";
+            // that may not be keys, and it is put back as it was at the end of the same script (the
+            // session stays in the connection pool).
+            string sSql = "SET @wSafeUpdates = @@SQL_SAFE_UPDATES; SET SQL_SAFE_UPDATES = 0;";
             // First() throws if no @iReportGubun parameter was passed. Any value other than "PCM"
             // takes the dispensing branch and is recorded as 'MCM'.
             if (param.Where(p => p.ParameterName == "@iReportGubun").First().Value.ToString() == "PCM")
@@ -52,7 +53,7 @@ namespace iProCloud.DBService
 									VALUES (@iBuyDate, 'MCM', @iReportType, @iReportSeq); ";
             }
             sSql += @"
-						  SET SQL_SAFE_UPDATES = 1;";
+						  SET SQL_SAFE_UPDATES = @wSafeUpdates;";
 
             // The whole script is sent in one call, so the return value is whatever
             // ExecuteNonQuery reports for the multi-statement batch, not the count from a single

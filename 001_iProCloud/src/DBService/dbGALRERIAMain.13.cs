@@ -399,50 +399,50 @@ namespace iProCloud.DBService
             // (bound from @iChargeGubunCode) and DemandNum plus the old MgmtNo, so only rows still
             // on @iMgmtF change. ChargePerson is the only table also filtered by @iReportDate;
             // passing a different report date leaves its person row on the old number while the
-            // detail tables move. SQL_SAFE_UPDATES is switched off first and back on at the end;
-            // if an UPDATE fails partway, the statements after it, including the line that sets it
-            // back to 1, may never run. The statements are not wrapped in a transaction here, so a
+            // detail tables move. SQL_SAFE_UPDATES is switched off first and put back as it was at the
+            // end (the session stays in the connection pool); if an UPDATE fails partway, the statements
+            // after it, including the line that puts it back, may never run. The statements are not wrapped in a transaction here, so a
             // failure leaves the earlier tables already moved.
             string sql = @"
-                                SET SQL_SAFE_UPDATES = 0; 
+                                SET @wSafeUpdates = @@SQL_SAFE_UPDATES; SET SQL_SAFE_UPDATES = 0; 
                                 UPDATE ChargeParticularPre
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;	  
 
                                 UPDATE ChargeParticularDetail
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;
 
                                 UPDATE ChargeParticularDay
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;
    
                                 UPDATE ChargePrescription
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;   
 
                                 UPDATE ChargeDetail
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;	  
 
                                 UPDATE ChargeDisease
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF; 
@@ -450,12 +450,12 @@ namespace iProCloud.DBService
                                  UPDATE ChargePerson
                                    SET MgmtNo = @iMgmtT
                                  WHERE ReportDate = @iReportDate 
-                                   AND InxdayId = @iGalreriaDayId
+                                   AND GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;
                             
-                                SET SQL_SAFE_UPDATES = 1; ";
+                                SET SQL_SAFE_UPDATES = @wSafeUpdates; ";
 
             // Returns whatever Sql.ExecuteNonQuery reports for the whole multi-statement batch; no
             // row count is checked here, so zero matching rows is not treated as an error.
@@ -497,21 +497,21 @@ namespace iProCloud.DBService
    
                                 UPDATE Carchargeprescription
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;   
 
                                 UPDATE CarChargeDetail
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;	  
 
                                 UPDATE CarChargeDisease
                                    SET MgmtNo = @iMgmtT
-                                 WHERE InxdayId = @iGalreriaDayId
+                                 WHERE GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF; 
@@ -519,7 +519,7 @@ namespace iProCloud.DBService
                                  UPDATE CarChargePerson
                                    SET MgmtNo = @iMgmtT
                                  WHERE ReportDate = @iReportDate 
-                                   AND InxdayId = @iGalreriaDayId
+                                   AND GalreriaDayId = @iGalreriaDayId
                                    AND ChargeGubun = @iChargeGubunCode
                                    AND DemandNum = @iDemandNum
                                    AND MgmtNo = @iMgmtF;";

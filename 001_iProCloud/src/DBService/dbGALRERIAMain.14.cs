@@ -247,8 +247,8 @@ namespace iProCloud.DBService
             // writes are never read again within this batch. Calling this twice for the same claim
             // inserts a second set of '005' rows.
             sBoby += @"
-                                INSERT INTO ChargeDisease (Yyyy,Mm,Wk,GalreriaDayId,DCode,DiseaseKind,TreatDept,ToothNumber,ChargeGubun,MgmtNo)
-	                            SELECT DISTINCT b.Yyyy,b.Mm,b.Wk,b.GalreriaDayId,b.DCode,b.DiseaseKind,b.TreatDept,b.ToothNumber,'005' ChargeGubun,b.MgmtNo
+                                INSERT INTO ChargeDisease (Yyyy,Mm,Wk,GalreriaDayId,DCode,DiseaseKind,TreatDept,ToothNumber,ChargeGubun,MgmtNo,DemandNum)
+	                            SELECT DISTINCT b.Yyyy,b.Mm,b.Wk,b.GalreriaDayId,b.DCode,b.DiseaseKind,b.TreatDept,b.ToothNumber,'005' ChargeGubun,b.MgmtNo,b.DemandNum
 	                              FROM ChargePerson a
 	                              JOIN ChargeDisease b ON a.GalreriaDayId = b.GalreriaDayID AND a.DemandNum = b.DemandNum AND a.MgmtNo = b.MgmtNo AND b.ChargeGubun IN ('001','003')
 	                             WHERE a.Id = @iID 
@@ -259,8 +259,8 @@ namespace iProCloud.DBService
 	                               AND a.MgmtNo = @iMgmtNo
                                    AND a.DemandNum = @iDemandNum;
 	
-                            INSERT INTO ChargePerson (Yyyy,Mm,Wk,GalreriaDayId,MgmtNo,ID,TreatDate,TotalPrice,SelfPrice,NonInsPrice,HandiPrice,DiffPrice,AllSelfPrice,SepFlag,ChargeGubun,UnionType,ReportDate,ABTotalPrice,ABSelfPrice,ABUnionPrice)
-                            SELECT DISTINCT Yyyy,Mm,Wk,GalreriaDayId,MgmtNo,ID,TreatDate,TotalPrice,SelfPrice,NonInsPrice,HandiPrice,DiffPrice,AllSelfPrice,SepFlag,'005' ChargeGubun,UnionType,ReportDate,ABTotalPrice,ABSelfPrice,ABUnionPrice
+                            INSERT INTO ChargePerson (Yyyy,Mm,Wk,GalreriaDayId,MgmtNo,ID,TreatDate,TotalPrice,SelfPrice,NonInsPrice,HandiPrice,DiffPrice,AllSelfPrice,SepFlag,ChargeGubun,UnionType,ReportDate,ABTotalPrice,ABSelfPrice,ABUnionPrice,DemandNum)
+                            SELECT DISTINCT Yyyy,Mm,Wk,GalreriaDayId,MgmtNo,ID,TreatDate,TotalPrice,SelfPrice,NonInsPrice,HandiPrice,DiffPrice,AllSelfPrice,SepFlag,'005' ChargeGubun,UnionType,ReportDate,ABTotalPrice,ABSelfPrice,ABUnionPrice,DemandNum
                               FROM ChargePerson
                              WHERE Id = @iID 
                                AND TreatDate = @iTreatDate 

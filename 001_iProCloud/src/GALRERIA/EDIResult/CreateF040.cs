@@ -11,6 +11,7 @@ namespace iProCloud.GALRERIA.EDIResult
         {
             Text = "정산심사 내역서";
             LoadTag = "F040Load";
+            RateTag = "F040SelfRateChange";
         }
 
         string _strInformDate = string.Empty;

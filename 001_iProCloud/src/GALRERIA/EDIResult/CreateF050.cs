@@ -11,6 +11,7 @@ namespace iProCloud.GALRERIA.EDIResult
         {
             Text = "보완자료 요청서";
             LoadTag = "F050Load";
+            RateTag = "F050SelfRateChange";
         }
     }
 }

@@ -11,6 +11,7 @@ namespace iProCloud.GALRERIA.EDIResult
         {
             Text = "심사지원통보서";
             LoadTag = "F070Load";
+            RateTag = "F070SelfRateChange";
         }
 
         protected override List<MySqlParameter> LoadParams()

@@ -23,6 +23,8 @@ namespace iProCloud.GALRERIA.EDIResult
             this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+            this.btnPrint = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRate = new DevExpress.XtraEditors.SimpleButton();
             this.groupControl1.SuspendLayout();
             this.groupControl2.SuspendLayout();
             this.panelControl1.SuspendLayout();
@@ -66,6 +68,8 @@ namespace iProCloud.GALRERIA.EDIResult
             // panelControl1
             // 
             this.panelControl1.Controls.Add(this.btnClose);
+            this.panelControl1.Controls.Add(this.btnPrint);
+            this.panelControl1.Controls.Add(this.btnRate);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Size = new System.Drawing.Size(1000, 40);
@@ -78,6 +82,21 @@ namespace iProCloud.GALRERIA.EDIResult
             this.btnClose.Size = new System.Drawing.Size(80, 26);
             this.btnClose.Text = "닫기";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // btnPrint, btnRate: 출력 and 본인부담률 변경 of the focused patient, shown where the file type has them
+            // 
+            this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPrint.Location = new System.Drawing.Point(824, 7);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(80, 26);
+            this.btnPrint.Text = "출력";
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            this.btnRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnRate.Location = new System.Drawing.Point(708, 7);
+            this.btnRate.Name = "btnRate";
+            this.btnRate.Size = new System.Drawing.Size(110, 26);
+            this.btnRate.Text = "본인부담률 변경";
+            this.btnRate.Click += new System.EventHandler(this.btnRate_Click);
             // 
             // CreateResultBase
             // 
@@ -101,5 +120,7 @@ namespace iProCloud.GALRERIA.EDIResult
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.SimpleButton btnClose;
+        private DevExpress.XtraEditors.SimpleButton btnPrint;
+        private DevExpress.XtraEditors.SimpleButton btnRate;
     }
 }

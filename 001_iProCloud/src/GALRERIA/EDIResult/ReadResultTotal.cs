@@ -115,10 +115,11 @@ namespace iProCloud.GALRERIA.EDIResult
             switch (strFileNum)
             {
                 case "F010":                //접수/반송증 
-                    // A receipt is opened by its InformDate, not by its acceptance number.
+                    // A receipt is opened by its InformDate, not by its acceptance number; the list
+                    // shows it as yyyy-MM-dd, the notice stores yyyyMMdd.
                     using (CreateF010 form = new CreateF010
                     {
-                        AcceptanceDate = drSelect["InformDate"].ToString(),
+                        AcceptanceDate = drSelect["InformDate"].ToString().Replace("-", ""),
                         StartPosition = FormStartPosition.CenterScreen
                     })
                         form.ShowDialog();
