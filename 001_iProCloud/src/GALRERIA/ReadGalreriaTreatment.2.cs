@@ -26,8 +26,9 @@ namespace iProCloud.GALRERIA
     {
         /// <summary>
         /// Flattens the query result into grid rows. Table 0 holds one row per chart and date,
-        /// table 1 the treatment rows, and table 2 the billing lines. Both child tables are matched
-        /// by TreatID, UnionType and InOutType "1". Empty tables give an empty list.
+        /// table 1 the treatment rows, and table 2 the billing lines. Treatment rows are matched to
+        /// their day by GalreriaDayID, billing lines to their treatment by GalreriaDayID and
+        /// GalreriaTreatID. Empty tables give an empty list.
         /// </summary>
         private List<GalreriaDetailList> makeBindData(DataSet dsGalreria)
         {
@@ -45,10 +46,8 @@ namespace iProCloud.GALRERIA
                 var nDrug = 0;
                 var unionType = drChart["UnionType"].ToString();
 
-                // Only treatment rows whose TreatID and UnionType match this chart row and whose
-                // InOutType is "1" are taken. The three values are joined into one string and
-                // compared as text, so both sides must format the same way.
-                foreach (var dr in dsGalreria.Tables[1].AsEnumerable().Where(a => string.Format("{0}{1}{2}", a["TreatID"], a["UnionType"], a["InOutType"]).Equals(string.Format("{0}{1}{2}", drChart["TreatID"], unionType, "1"))).ToList())
+                // Only the treatment rows of this day are taken, compared as text.
+                foreach (var dr in dsGalreria.Tables[1].AsEnumerable().Where(a => a["GalreriaDayID"].ToString().Equals(drChart["GalreriaDayID"].ToString())).ToList())
                 {
                     // A treatment note produces its own row with Sort 100, so it sorts ahead of
                     // the diagnosis and billing rows of the same GalreriaTreatId.
@@ -108,11 +107,11 @@ namespace iProCloud.GALRERIA
                         list.Add(u);
                     }
 
-                    // Lines are ordered by ItemID as a number. A non-numeric or null ItemID
-                    // throws.
+                    // Lines are ordered by GalreriaDetailID as a number. A non-numeric or null
+                    // GalreriaDetailID throws.
                     var nMediBill = 0;
-                    foreach (var medibill in dsGalreria.Tables[2].AsEnumerable().Where(a => string.Format("{0}{1}{2}", a["TreatID"], a["UnionType"], a["InOutType"]).Equals(string.Format("{0}{1}{2}", dr["TreatID"], unionType, "1")))
-                        .OrderBy(a => Convert.ToInt32(a["ItemID"])).ToList())
+                    foreach (var medibill in dsGalreria.Tables[2].AsEnumerable().Where(a => string.Format("{0}/{1}", a["GalreriaDayID"], a["GalreriaTreatID"]).Equals(string.Format("{0}/{1}", dr["GalreriaDayID"], dr["GalreriaTreatId"])))
+                        .OrderBy(a => Convert.ToInt32(a["GalreriaDetailID"])).ToList())
                     {
                         // A billing row with InsuranceDiv "7" that belongs to a different
                         // GalreriaTreatID is skipped when the list already holds a row with the same

@@ -94,6 +94,8 @@ namespace iProCloud.GALRERIA
 
         private void btnReLoad_Click(object sender, EventArgs e)
         {
+            // Opened from the main menu, the check covers the one day of the date box.
+            if (pnlAutoSearchTopTopLeft.Visible) mstrDate[0] = mstrDate[1] = dteVisit.Value.ToString("yyyyMMdd");
             mfnCommonOpen();
             mSelectTab = xtraTabControl1.SelectedTabPage;
             // The page handler is called directly because the page has not changed, so
