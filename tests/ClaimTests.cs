@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Xunit;
+using static iProCloud.Tests.DeskTests;
+
+namespace iProCloud.Tests
+{
+    /// <summary>
+    /// Claims (청구 tile) and the insurance records they read: the claim built by 보험청구 from a month's treatment days,
+    /// its missed-claim run, the claim list's number change and NHIS-unpayable copy, and the screens around them.
+    /// </summary>
+    public class ClaimTests
+    {
+        // a month of its own, far from real data
+        static readonly string Month = "1" + new Random().Next(100, 999) + "03";
+        static int Day(int n) => 880000 + int.Parse(Month.Substring(1, 3)) * 100 + n;
+
+        // A patient with a treatment day: a first-visit fee and one filling on tooth 16, 20,000 in all, 6,000 paid by the patient.
+        static string Patient(int n)
+        {
+            string id = "c" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            Run("INSERT INTO Patient (ID, ChartID, Name, BirthDate, Valid) VALUES (@p0, @p1, '청구환자', '19800101', 'Y');" +
+                "INSERT INTO sdb_PatientSafe (ID, Data) VALUES (@p0, '8001011234567');" +
+                "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, Confirm, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount, TreatDiv, DutyInjuryDiv, ChargeGubun, NightTreatTime, TreatComplete)" +
+                "  VALUES (@p0, CONCAT(@p2, LPAD(@p3, 2, '0')), 'Y', @p4, '1', 'N', 20000, 6000, 14000, 0, '001', '0', '001', '', '1');" +
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatDept, ToothNumber, TreatNote) VALUES (@p4, 1, 'Y', 'K021', '1', '상아질우식', '0001', '49', '16', '');" +
+                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, GalreriaDetailID, Valid, ItemsCode, ItemsName, InsuranceDiv, MediPayDiv, Count, Days, OneTimeMediDose, Price, Clause, Item, ChargeGubun, ListIndex)" +
+                "  VALUES (@p4, 1, '1', 'Y', 'AA154', '초진진찰료', 7, 1, 1, 1, 1, 16000, '01', '01', '001', 1), (@p4, 1, '2', 'Y', 'U0010', '충전', 1, 1, 1, 1, 1, 4000, '09', '01', '001', 2);",
+                id, id.Substring(1), Month, n, Day(n));
+            return id;
+        }
+
+        static void Drop(params string[] ids)
+        {
+            foreach (string id in ids)
+                Run("DELETE FROM GalreriaTreatNum WHERE GalreriaDayID IN (SELECT GalreriaDayId FROM GalreriaTreatDay WHERE ID = @p0);" +
+                    "DELETE FROM GalreriaTreatDetail WHERE GalreriaDayID IN (SELECT GalreriaDayId FROM GalreriaTreatDay WHERE ID = @p0);" +
+                    "DELETE FROM GalreriaTreatDay WHERE ID = @p0; DELETE FROM sdb_PatientSafe WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id);
+            foreach (string t in new[] { "ChargeMaster", "ChargePerson", "ChargeDetail", "ChargeDisease", "ChargePrescription", "ChargeParticularDay", "ChargeParticularDetail", "ChargeParticularPre", "ChargeTreatDay", "ChargeSeq" })
+                Run("DELETE FROM " + t + " WHERE CONCAT(Yyyy, Mm) = @p0;", Month);
+        }
+
+        // Runs screen code on an STA thread; every dialog it opens is answered (Yes/OK) and its texts kept.
+        internal static List<string> OnSta(Action act, Func<Form, bool> look = null)
+        {
+            var shown = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        shown.Add(f.Text + ": " + string.Join(" ", Texts(f)));
+                        if (look == null || !look(f)) f.DialogResult = f.AcceptButton != null ? DialogResult.OK : DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                try { act(); } catch (Exception ex) { error = ex; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(string.Join(" | ", shown), error);
+            return shown;
+        }
+
+        static IEnumerable<string> Texts(Control c) => new[] { c.Text }.Concat(c.Controls.Cast<Control>().SelectMany(Texts)).Where(t => !string.IsNullOrEmpty(t));
+
+        internal static object Call(object o, string method, params object[] args) =>
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        internal static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        // The claim screen over the test month, of kind 0 원청구 / 1 누락청구.
+        static GALRERIA.CreateInsuranceCharge Charge(int chargeGubun)
+        {
+            var f = new GALRERIA.CreateInsuranceCharge();
+            Field<DevExpress.XtraEditors.DateEdit>(f, "dteFrom").DateTime = DateTime.ParseExact(Month + "01", "yyyyMMdd", null);
+            Field<DevExpress.XtraEditors.DateEdit>(f, "dteTo").DateTime = DateTime.ParseExact(Month + "28", "yyyyMMdd", null);
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "cboChargeGubun").SelectedIndex = chargeGubun;
+            Call(f, "btnLoad_Click", null, EventArgs.Empty);
+            return f;
+        }
+
+        // The HIRA claim program's settings and sending folder where the code looks for them: C:\HIRA\DDMD, which under Mono
+        // (MONO_IOMAP=all) is C:/HIRA/DDMD below the working folder, here a folder of the test's own.
+        static string ClaimFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "claims-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            Directory.CreateDirectory("C:/HIRA/DDMD/conf");
+            Directory.CreateDirectory("C:/HIRA/DDMD/Gen_in");
+            File.WriteAllText("C:/HIRA/DDMD/conf/ddmd.properties", "# HIRA DDMD\ncompatibility.dmd.dir = C:\\HIRA\\DDMD\\Gen_in\n");
+            welroRen.VariableMgr.ClinicInfo.gClinicNo = "12345678";
+            return dir;
+        }
+
+        // 보험청구: the month's day becomes a claim — its master, the person with its demand and serial numbers and the
+        // day's amounts, its diagnosis and lines (amounts from the day's items, counts kept) — and the claim file.
+        [Fact]
+        public void ClaimBuiltFromTheMonth()
+        {
+            string id = Patient(10), cwd = Environment.CurrentDirectory, dir = ClaimFolder();
+            try
+            {
+                OnSta(() => Call(Charge(0), "btnMake_Click", null, EventArgs.Empty));
+                string demand = One("SELECT DemandNum FROM ChargeMaster WHERE CONCAT(Yyyy, Mm) = @p0", Month);
+                Assert.StartsWith(Month, demand);
+                Assert.Equal("1/20000/6000/" + demand, One("SELECT CONCAT(MgmtNo, '/', TotalPrice, '/', SelfPrice, '/', DemandNum) FROM ChargePerson WHERE ID = @p0 AND ChargeGubun = '001'", id));
+                Assert.Equal("K021/1", One("SELECT CONCAT(DCode, '/', DiseaseKind) FROM ChargeDisease WHERE GalreriaDayID = @p0", Day(10)));
+                Assert.Equal("AA154:16000:1.00,U0010:4000:1.00", One("SELECT GROUP_CONCAT(CONCAT(ItemsCode, ':', Price, ':', Count) ORDER BY ItemsCode) FROM ChargeDetail WHERE GalreriaDayID = @p0 AND DemandNum = @p1", Day(10), demand));
+                // the sending folder as the settings name it, the file name as the claim program takes it
+                string file = File.ReadAllText(@"C:\HIRA\DDMD\Gen_in\" + "\\12345678.B61");
+                Assert.Contains(demand, file);
+                Assert.Contains("U0010", file);
+            }
+            finally { Environment.CurrentDirectory = cwd; Directory.Delete(dir, true); Drop(id); }
+        }
+
+        // 누락청구 lists only the days the month's claim left out, and claims them as 003.
+        [Fact]
+        public void MissedClaimTakesOnlyUnclaimedDays()
+        {
+            string a = Patient(11), cwd = Environment.CurrentDirectory, dir = ClaimFolder();
+            string b = null;
+            try
+            {
+                OnSta(() => Call(Charge(0), "btnMake_Click", null, EventArgs.Empty));
+                b = Patient(12);
+                OnSta(() =>
+                {
+                    var f = Charge(1);
+                    var rows = Field<DevExpress.XtraGrid.GridControl>(f, "grdPerson").DataSource as DataTable;
+                    Assert.Equal(new[] { b }, rows.AsEnumerable().Select(r => r["ID"].ToString()));
+                    Call(f, "btnMake_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal("003", One("SELECT ChargeGubun FROM ChargePerson WHERE ID = @p0", b));
+                Assert.Equal("001", One("SELECT GROUP_CONCAT(ChargeGubun) FROM ChargePerson WHERE ID = @p0", a));
+            }
+            finally { Environment.CurrentDirectory = cwd; Directory.Delete(dir, true); Drop(a); if (b != null) Drop(b); }
+        }
+
+        static int Page(string page, string tag, params object[] nameValues)
+        {
+            var db = Activator.CreateInstance(typeof(Main).Assembly.GetType("iProCloud.DBService.dbGALRERIAMain"), true);
+            var ps = new List<MySqlParameter>();
+            for (int i = 0; i < nameValues.Length; i += 2) ps.Add(new MySqlParameter((string)nameValues[i], nameValues[i + 1]));
+            return (int)db.GetType().GetMethod("ExecuteNonQuery", new[] { typeof(string), typeof(string), typeof(List<MySqlParameter>) }).Invoke(db, new object[] { page, tag, ps });
+        }
+
+        // 청구내역확인: the serial-number change moves the claim's person and lines; the NHIS-unpayable copy (005) carries the
+        // demand number, so the master list shows it and its cancel removes it.
+        [Fact]
+        public void ClaimListChanges()
+        {
+            string id = Patient(13), cwd = Environment.CurrentDirectory, dir = ClaimFolder();
+            try
+            {
+                OnSta(() => Call(Charge(0), "btnMake_Click", null, EventArgs.Empty));
+                string demand = One("SELECT DemandNum FROM ChargePerson WHERE ID = @p0", id), report = One("SELECT ReportDate FROM ChargePerson WHERE ID = @p0", id);
+                Assert.True(Page("ReadChargeReport", "MgmtNoChange", "@iReportDate", report, "@iID", id, "@iGalreriaDayId", Day(13), "@iChargeGubunCode", "001",
+                    "@iDemandNum", demand, "@iMgmtF", "1", "@iMgmtT", "7") > 0);
+                Assert.Equal("7/7", One("SELECT CONCAT(MAX(p.MgmtNo), '/', MIN(d.MgmtNo)) FROM ChargePerson p JOIN ChargeDetail d ON d.GalreriaDayId = p.GalreriaDayId WHERE p.ID = @p0", id));
+
+                object[] key = { "@iReportDate", report, "@iID", id, "@iTreatDate", Month + "13", "@iMgmtNo", "7", "@iSepFlag", "", "@iDemandNum", demand };
+                Page("ReadChargeReport", "GongdanCharge", key);
+                Assert.Equal(demand, One("SELECT DemandNum FROM ChargePerson WHERE ID = @p0 AND ChargeGubun = '005'", id));
+                Page("ReadChargeReport", "GongdanChargeCancel", key.Concat(new object[] { "@iGalreriaDayId", Day(13) }).ToArray());
+                Assert.Equal("0", One("SELECT COUNT(*) FROM ChargePerson WHERE ID = @p0 AND ChargeGubun = '005'", id));
+            }
+            finally { Environment.CurrentDirectory = cwd; Directory.Delete(dir, true); Drop(id); }
+        }
+    }
+}
