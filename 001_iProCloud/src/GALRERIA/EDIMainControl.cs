@@ -25,6 +25,7 @@ namespace iProCloud.GALRERIA
 		private CreateDrugNotify DrugNotify;
 		private iProCloud.GALRERIAPopUp.ReadChargeReport ChargeReport;
 		private CreateNonTreatReport NonTreatReport;
+		private CreateTreatPriceReport TreatPriceReport;
 		private XtraTabControl tabEDI;
 		private XtraTabPage tabEDIPage1;
 		private XtraTabPage tabEDIPage2;
@@ -138,6 +139,19 @@ namespace iProCloud.GALRERIA
                     NonTreatReport.Dock = System.Windows.Forms.DockStyle.Fill;
                     this.tabEDIPage6.Controls.Add(this.NonTreatReport);
                     this.NonTreatReport.Show();
+                }
+            }
+            else if (tabEDI.SelectedTabPageIndex == (int)EDITabPage.TreatPriceReport) //진료비실태조사
+            {
+                if (TreatPriceReport == null)
+                {
+                    this.TreatPriceReport = new CreateTreatPriceReport();
+                    this.TreatPriceReport.Name = "TreatPriceReport";
+                    this.TreatPriceReport.FormBorderStyle = FormBorderStyle.None;
+                    this.TreatPriceReport.TopLevel = false;
+                    this.TreatPriceReport.Dock = System.Windows.Forms.DockStyle.Fill;
+                    this.tabEDIPage7.Controls.Add(this.TreatPriceReport);
+                    this.TreatPriceReport.Show();
                 }
             }
 
@@ -416,7 +430,6 @@ namespace iProCloud.GALRERIA
             tabEDIPage7.Appearance.HeaderActive.Font = new System.Drawing.Font("맑은 고딕", 11.25F, System.Drawing.FontStyle.Bold);
             tabEDIPage7.Appearance.HeaderActive.Options.UseFont = true;
             tabEDIPage7.Name = "tabEDIPage7";
-            tabEDIPage7.PageVisible = false;
             tabEDIPage7.Size = new System.Drawing.Size(1312, 719);
             tabEDIPage7.Text = "진료비실태조사";
             // 

@@ -7,7 +7,8 @@ namespace iProCloud.GALRERIA
         BillReport = 2,   // 청구내역확인
         MedAction = 3,    // 재료/의약품/마약류
         MedPayDed = 4,    // 의료비소득공제
-        NonTreatBill = 5  // 비급여보고
+        NonTreatBill = 5, // 비급여보고
+        TreatPriceReport = 6 // 진료비실태조사
     }
 
     /// <summary>EDIMainControl.tabAction(재료/의약품/마약류) 탭 순서</summary>

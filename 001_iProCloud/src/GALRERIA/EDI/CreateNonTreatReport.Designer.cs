@@ -101,46 +101,34 @@ namespace iProCloud.GALRERIA.EDI
             this.grdGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.reptxtCode, this.repcboTreatDept, this.repTxtPrice, this.repCnt, this.repLUArea, this.repLUGubun, this.repLUClause, this.repcboArea, this.repcboClause, this.repcboGubun, this.reptxtDisease, this.repLUTreatDept, this.repPreCnt, this.repPrice, this.repLUStCode, this.repTxtStName, this.repComboTreatDept });
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colTreatDate, this.gridColumn45, this.gridColumn46, this.gridColumn13, this.gridColumn14, this.gridColumn15, this.gridColumn16, this.gridColumn4, this.colPrice, this.colCnt, this.colTreatPrice, this.gridColumn11, this.gridColumn8, this.gridColumn20, this.colDCode1, this.colDCode2, this.gridColumn19, this.colMgmtNo, this.gridColumn2, this.gridColumn3, this.gridColumn9, this.gridColumn21, this.colID, this.gridColumn28, this.gridColumn31, this.ColTreatDept, this.gridColumn1, this.gridColumn5 });
             this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn43, this.gridColumn10, this.gridColumn12, this.gridColumn30, this.gridColumn24, this.ColPreCnt, this.ColPrePrice, this.gridColumn29, this.gridColumn27, this.gridColumn44, this.gridColumn23, this.ColPreTreatPrice });
-            this.colTreatDate.Visible = true;
-            this.gridColumn45.Visible = true;
-            this.gridColumn46.Visible = true;
-            this.gridColumn13.Visible = true;
-            this.gridColumn14.Visible = true;
-            this.gridColumn15.Visible = true;
-            this.gridColumn16.Visible = true;
-            this.gridColumn4.Visible = true;
-            this.colPrice.Visible = true;
-            this.colCnt.Visible = true;
-            this.colTreatPrice.Visible = true;
-            this.gridColumn11.Visible = true;
-            this.gridColumn8.Visible = true;
-            this.gridColumn20.Visible = true;
-            this.colDCode1.Visible = true;
-            this.colDCode2.Visible = true;
-            this.gridColumn19.Visible = true;
-            this.colMgmtNo.Visible = true;
-            this.gridColumn2.Visible = true;
-            this.gridColumn3.Visible = true;
-            this.gridColumn9.Visible = true;
-            this.gridColumn21.Visible = true;
-            this.colID.Visible = true;
-            this.gridColumn28.Visible = true;
-            this.gridColumn31.Visible = true;
-            this.ColTreatDept.Visible = true;
-            this.gridColumn1.Visible = true;
-            this.gridColumn5.Visible = true;
-            this.gridColumn43.Visible = true;
-            this.gridColumn10.Visible = true;
-            this.gridColumn12.Visible = true;
-            this.gridColumn30.Visible = true;
-            this.gridColumn24.Visible = true;
-            this.ColPreCnt.Visible = true;
-            this.ColPrePrice.Visible = true;
-            this.gridColumn29.Visible = true;
-            this.gridColumn27.Visible = true;
-            this.gridColumn44.Visible = true;
-            this.gridColumn23.Visible = true;
-            this.ColPreTreatPrice.Visible = true;
+            // 제출 대상 목록(ReportList): 보이는 칸 다음에 저장·파일에 쓰는 숨은 값
+            SetColumns(new[] { this.colTreatDate, this.gridColumn45, this.gridColumn46, this.gridColumn13, this.gridColumn14, this.gridColumn15, this.gridColumn16, this.gridColumn4, this.colPrice, this.colCnt, this.colTreatPrice, this.gridColumn11, this.gridColumn8, this.gridColumn20, this.colDCode1, this.colDCode2, this.gridColumn19, this.colMgmtNo, this.gridColumn2, this.gridColumn3, this.gridColumn9, this.gridColumn21, this.colID, this.gridColumn28, this.gridColumn31, this.ColTreatDept, this.gridColumn1, this.gridColumn5 },
+                new[] { "TreatDate", "ChartID", "PatientName", "Code", "Name", "ItemsCode", "ItemsName", "TreatDeptNm", "Price", "Cnt", "TreatPrice", "AreaGubun", "Gubun", "Clause", "Disease1", "Disease2", "MainTreat", "MgmtNo", "UnionTypeNm", "YyyyGen", "ClinicNo", "UnionType", "ID", "C34", "TreatID", "TreatDept", "AUD", "OrderSeq" },
+                new[] { "진료일", "차트번호", "환자명", "표준코드", "표준명칭", "항목코드", "항목명", "진료과", "금액", "횟수", "단가", "영역", "구분", "분류", "상병1", "상병2", "주된처치", "명일련", "진료형태", "사업년도", "", "", "", "", "", "", "", "" },
+                new[] { 80, 70, 70, 90, 160, 80, 160, 80, 70, 45, 70, 70, 70, 70, 60, 60, 70, 55, 70, 60, 0, 0, 0, 0, 0, 0, 0, 0 });
+            this.gridColumn13.ColumnEdit = this.reptxtCode;
+            this.gridColumn4.ColumnEdit = this.repcboTreatDept;
+            this.colPrice.ColumnEdit = this.repTxtPrice;
+            this.colCnt.ColumnEdit = this.repCnt;
+            this.gridColumn11.ColumnEdit = this.repLUArea;
+            this.gridColumn8.ColumnEdit = this.repLUGubun;
+            this.gridColumn20.ColumnEdit = this.repLUClause;
+            this.colDCode1.ColumnEdit = this.reptxtDisease;
+            this.colDCode2.ColumnEdit = this.reptxtDisease;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn col in new[] { this.colTreatDate, this.gridColumn45, this.gridColumn46, this.gridColumn13, this.gridColumn14, this.gridColumn15, this.gridColumn16, this.colTreatPrice, this.gridColumn19, this.colMgmtNo, this.gridColumn2, this.gridColumn3 })
+                col.OptionsColumn.AllowEdit = false;
+            // 비급여 진료 목록(NonTreatList)
+            SetColumns(new[] { this.gridColumn43, this.gridColumn10, this.gridColumn12, this.gridColumn30, this.gridColumn24, this.ColPreCnt, this.ColPrePrice, this.gridColumn29, this.gridColumn27, this.gridColumn44, this.gridColumn23, this.ColPreTreatPrice },
+                new[] { "TreatDate", "ChartID", "PatientName", "ItemsCode", "ItemsName", "Cnt", "Price", "Code", "Name", "TreatDeptNm", "Gubun", "TreatPrice" },
+                new[] { "진료일", "차트번호", "환자명", "항목코드", "항목명", "횟수", "금액", "표준코드", "표준명칭", "진료과", "", "단가" },
+                new[] { 80, 70, 70, 80, 160, 45, 70, 90, 160, 80, 0, 70 });
+            this.ColPreCnt.ColumnEdit = this.repPreCnt;
+            this.ColPrePrice.ColumnEdit = this.repPrice;
+            this.ColPrePrice.OptionsColumn.AllowEdit = false;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn col in new[] { this.gridColumn43, this.gridColumn10, this.gridColumn12, this.gridColumn30, this.gridColumn24, this.gridColumn29, this.gridColumn27, this.gridColumn44, this.ColPreTreatPrice })
+                col.OptionsColumn.AllowEdit = false;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
             this.contCode.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.표준코드검색ToolStripMenuItem, this.추천표준코드적용ToolStripMenuItem });
             this.contCode2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.표준코드검색ToolStripMenuItem2, this.표준코드삭제ToolStripMenuItem, this.상병추가ToolStripMenuItem, this.상병삭제ToolStripMenuItem });
             this.contExcel.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.비급여진료목록ToolStripMenuItem, this.제출대상목록ToolStripMenuItem });
@@ -174,13 +162,58 @@ namespace iProCloud.GALRERIA.EDI
             this.gridView1.ColumnFilterChanged += new System.EventHandler(this.gridView1_ColumnFilterChanged);
             this.grdGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdNonCode.Dock = System.Windows.Forms.DockStyle.Left;
+            this.grdNonCode.Width = 560;
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl2.Height = 44;
+            // 보고 기간 ◀ [기간] ▶ 조회 · 엑셀 | 비급여 진료 목록 → 제출 대상 목록: 중간저장 · 파일생성 · 초기화
+            this.labelControl1.Text = "보고 기간";
+            this.labelControl1.SetBounds(10, 14, 60, 16);
+            this.btnLeft.Text = "◀";
+            this.btnLeft.SetBounds(74, 9, 28, 26);
+            this.cboDate.SetBounds(106, 11, 120, 22);
+            this.btnRight.Text = "▶";
+            this.btnRight.SetBounds(230, 9, 28, 26);
+            this.btnOpen.Text = "조회";
+            this.btnOpen.SetBounds(266, 9, 70, 26);
+            this.btnExcel.Text = "엑셀";
+            this.btnExcel.SetBounds(340, 9, 70, 26);
+            this.labelControl2.Text = "왼쪽: 비급여 진료 목록  /  오른쪽: 제출 대상 목록";
+            this.labelControl2.SetBounds(424, 14, 300, 16);
+            this.labelControl3.Text = "제출 대상";
+            this.labelControl3.SetBounds(740, 14, 60, 16);
+            this.btnReportSave.Text = "중간저장";
+            this.btnReportSave.SetBounds(804, 9, 80, 26);
+            this.btnMakeFile.Text = "파일생성";
+            this.btnMakeFile.SetBounds(888, 9, 80, 26);
+            this.btnReportDel.Text = "초기화";
+            this.btnReportDel.SetBounds(972, 9, 80, 26);
+            this.표준코드검색ToolStripMenuItem.Text = "표준코드 검색";
+            this.추천표준코드적용ToolStripMenuItem.Text = "추천 표준코드 적용";
+            this.표준코드검색ToolStripMenuItem2.Text = "표준코드 검색";
+            this.표준코드삭제ToolStripMenuItem.Text = "표준코드 삭제";
+            this.상병추가ToolStripMenuItem.Text = "상병 추가";
+            this.상병삭제ToolStripMenuItem.Text = "상병 삭제";
+            this.비급여진료목록ToolStripMenuItem.Text = "비급여 진료 목록";
+            this.제출대상목록ToolStripMenuItem.Text = "제출 대상 목록";
             this.panelControl2.Controls.AddRange(new System.Windows.Forms.Control[] { this.labelControl1, this.btnRight, this.btnLeft, this.btnOpen, this.btnExcel, this.labelControl2, this.btnMakeFile, this.btnReportSave, this.labelControl3, this.btnReportDel, this.cboDate });
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grdGrid, this.grdNonCode, this.panelControl2 });
             this.ClientSize = new System.Drawing.Size(1280, 800);
             this.Name = "CreateNonTreatReport";
             this.Load += new System.EventHandler(this.CreateNonTreatReport_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CreateNonTreatReport_FormClosing);
+            this.Text = "비급여보고";
+        }
+
+        private static void SetColumns(DevExpress.XtraGrid.Columns.GridColumn[] columns, string[] fields, string[] captions, int[] widths)
+        {
+            for (int i = 0; i < columns.Length; i++)
+            {
+                columns[i].FieldName = fields[i];
+                columns[i].Caption = captions[i];
+                columns[i].Width = widths[i];
+                columns[i].Visible = widths[i] > 0;
+                if (columns[i].Visible) columns[i].VisibleIndex = i;
+            }
         }
     }
 }
