@@ -745,18 +745,12 @@ namespace iProCloud.GALRERIAPopUp
         /// </summary>
         private void mfnIhiradurExe()
         {
-            //실행한 프로세스 가져오기
-            Process[] processlist = Process.GetProcesses();
-
             // ProcessName has no ".exe", so "IHiraDur" matches the running client, and a second
-            // copy is started only when none is found.
-            foreach (Process process in processlist)
+            // copy is started only when none is found. Looked up by name: reading every process's
+            // name throws when one of them ends meanwhile.
+            if (Process.GetProcessesByName("IHiraDur").Length > 0)
             {
-                //원본 파일과 프로세스 파일이름이 같다면
-                if (process.ProcessName.ToString().Equals("IHiraDur"))
-                {
-                    return;
-                }
+                return;
             }
 
             Process.Start(@"C:\HIRA\IHIRADUR\IHiraDur.exe");
