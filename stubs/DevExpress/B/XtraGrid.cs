@@ -36,7 +36,7 @@ namespace DevExpress.XtraGrid
 
         void EditorKey(object sender, KeyEventArgs e) => EditorKeyDown?.Invoke(this, e);
 
-        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
+        public object DataSource { get => dataSource; set { dataSource = value; enumerated = null; RefreshDataSource(); DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; RefreshDataSource(); } }
         public BaseView MainView
         {
@@ -69,7 +69,9 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() => EndInit();
         public void ForceInitialize() => RefreshDataSource();
 
-        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+        // a plain IEnumerable (a LINQ query) is shown read-only, as its rows when first read
+        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList ?? (enumerated ?? (enumerated = (dataSource as IEnumerable)?.Cast<object>().ToList()));
+        IList enumerated;
 
         public void RefreshDataSource()
         {
