@@ -27,7 +27,7 @@ namespace iProCloud.Tests
         {
             string id = "c" + Guid.NewGuid().ToString("N").Substring(0, 7);
             Run("INSERT INTO Patient (ID, ChartID, Name, BirthDate, Valid) VALUES (@p0, @p1, '청구환자', '19800101', 'Y');" +
-                "INSERT INTO sdb_PatientSafe (ID, Data) VALUES (@p0, '8001011234567');" +
+                "INSERT INTO sdb_PatientSafe (ID, Data) VALUES (@p0, 'F0DKLHT4Ec1m1VIreM5vJQ==');" +
                 "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, Confirm, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount, TreatDiv, DutyInjuryDiv, ChargeGubun, NightTreatTime, TreatComplete)" +
                 "  VALUES (@p0, CONCAT(@p2, LPAD(@p3, 2, '0')), 'Y', @p4, '1', 'N', 20000, 6000, 14000, 0, '001', '0', '001', '', '1');" +
                 "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatDept, ToothNumber, TreatNote) VALUES (@p4, 1, 'Y', 'K021', '1', '상아질우식', '0001', '49', '16', '');" +
@@ -60,7 +60,9 @@ namespace iProCloud.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                     {
                         shown.Add(f.Text + ": " + string.Join(" ", Texts(f)));
-                        if (look == null || !look(f)) f.DialogResult = f.AcceptButton != null ? DialogResult.OK : DialogResult.Yes;
+                        if (look != null && look(f)) continue;
+                        var yes = Controls(f).OfType<IButtonControl>().Select(b => b.DialogResult).FirstOrDefault(r => r == DialogResult.Yes || r == DialogResult.OK);
+                        f.DialogResult = yes == DialogResult.None ? DialogResult.OK : yes;
                     }
                 };
                 timer.Start();
@@ -74,12 +76,20 @@ namespace iProCloud.Tests
             return shown;
         }
 
-        static IEnumerable<string> Texts(Control c) => new[] { c.Text }.Concat(c.Controls.Cast<Control>().SelectMany(Texts)).Where(t => !string.IsNullOrEmpty(t));
+        static IEnumerable<Control> Controls(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Controls));
+        static IEnumerable<string> Texts(Control c) => Controls(c).Select(x => x.Text).Where(t => !string.IsNullOrEmpty(t));
 
         internal static object Call(object o, string method, params object[] args) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
-        internal static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        internal static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var field = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (field != null) return (T)field.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
 
         // The claim screen over the test month, of kind 0 원청구 / 1 누락청구.
         static GALRERIA.CreateInsuranceCharge Charge(int chargeGubun)
@@ -180,6 +190,120 @@ namespace iProCloud.Tests
                 Assert.Equal("0", One("SELECT COUNT(*) FROM ChargePerson WHERE ID = @p0 AND ChargeGubun = '005'", id));
             }
             finally { Environment.CurrentDirectory = cwd; Directory.Delete(dir, true); Drop(id); }
+        }
+
+        // 재료대 신고: a purchase saved through the screen (unit price from total and amount, not yet reported), its re-report
+        // after two years as a new row, and its delete.
+        [Fact]
+        public void MaterialPurchaseSavedRemadeDeleted()
+        {
+            string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 7), company = null;
+            try
+            {
+                Run("INSERT INTO MTreatMaterial (Code, Valid, Name, Standard) VALUES (@p0, 'Y', '시험재료', '1EA');" +
+                    "INSERT INTO MaterialCompany (Name, BizNo, CompanyType, Valid, Note) VALUES ('재료상', '1234567890', '2', 'Y', @p0);", code);
+                company = One("SELECT CompanyCode FROM MaterialCompany WHERE Note = @p0", code);
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.CreateTreatMaterialNotify();
+                    Call(f, "CreateTreatMaterialNotify_Load", null, EventArgs.Empty);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtMCode").Text = code;
+                    Field<iProControl.ucCombo>(f, "cboCompany").DTSetComboCode(company);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtAmount").Text = "4";
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtBuyPrice").Text = "10000";
+                    Call(f, "txtBuyPrice_Leave", null, EventArgs.Empty);
+                    Call(f, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("2500/N/Y", One("SELECT CONCAT(Price, '/', Confirm, '/', SugaFlag) FROM TreatMaterialIO WHERE MaterialCode = @p0 AND Valid = 'Y'", code));
+
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdListView");
+                    view.FocusedRowHandle = view.LocateByValue("Mcode", code);
+                    Call(f, "btnReMake_Click", null, EventArgs.Empty);
+                    Assert.Equal("0,2", One("SELECT GROUP_CONCAT(PreGubun ORDER BY Seq) FROM TreatMaterialIO WHERE MaterialCode = @p0 AND Valid = 'Y'", code));
+                    view.FocusedRowHandle = view.LocateByValue("Mcode", code);
+                    Call(f, "btnDelete_Click", null, EventArgs.Empty);
+                    Assert.Equal("1", One("SELECT COUNT(*) FROM TreatMaterialIO WHERE MaterialCode = @p0 AND Valid = 'Y'", code));
+                });
+            }
+            finally
+            {
+                Run("DELETE FROM TreatMaterialIO WHERE MaterialCode = @p0; DELETE FROM MTreatMaterial WHERE Code = @p0; DELETE FROM MaterialCompany WHERE Note = @p0;", code);
+            }
+        }
+
+        // 마약류 보고: a purchase line saved through the screen, then deleted (kept, marked invalid).
+        [Fact]
+        public void DrugPurchaseSavedAndDeleted()
+        {
+            string code = "D" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            try
+            {
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.CreateDrugNotify();
+                    Call(f, "CreateDrugNotify_Load", null, EventArgs.Empty);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtCode").Text = code;
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtDrugName").Text = "시험마약";
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtUnitAmount").Text = "10";
+                    Call(f, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal(DateTime.Today.ToString("yyyyMMdd") + "/10/Y", One("SELECT CONCAT(BuyDate, '/', UnitAmount, '/', Valid) FROM DrugIO WHERE DrugCode = @p0", code));
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdListView");
+                    view.FocusedRowHandle = view.LocateByValue("DrugCode", code);
+                    Call(f, "btnDelete_Click", null, EventArgs.Empty);
+                    Assert.Equal("N", One("SELECT Valid FROM DrugIO WHERE DrugCode = @p0", code));
+                });
+            }
+            finally { Run("DELETE FROM DrugIO WHERE DrugCode = @p0;", code); }
+        }
+
+        // 수신내역확인: a receipt notice listed with its date as yyyy-MM-dd opens with its rows.
+        [Fact]
+        public void ReceiptNoticeOpensByItsDate()
+        {
+            string date = Month + "20";
+            try
+            {
+                Run("INSERT INTO F010_1 (ApplyCode, AcceptanceDate, Reference) VALUES ('00', @p0, '');" +
+                    "INSERT INTO F010_2 (RequestDiv, AcceptanceDate, `Div`, AcceptanceNum, InsuredClassDiv, DemandNum, AcceptanceDiv, DemandCount, DemandAmount, TreatYearMonth, DemandDiv)" +
+                    "  VALUES ('1', @p0, '7AT', 'A1', '4', CONCAT(LEFT(@p0, 6), '0001'), '2', 1, 14000, LEFT(@p0, 6), '0');", date);
+                var list = new DataTable();
+                list.Columns.Add("InformDate");
+                list.Rows.Add(date.Substring(0, 4) + "-" + date.Substring(4, 2) + "-" + date.Substring(6, 2));
+                int header = -1;
+                OnSta(() => Call(new GALRERIA.EDIResult.ReadResultTotal(), "ResultFormOpen", "F010", list.Rows[0]), f =>
+                {
+                    if (!(f is GALRERIA.EDIResult.CreateF010)) return false;
+                    if (Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource is DataTable t) { header = t.Rows.Count; f.Close(); }
+                    return true;
+                });
+                Assert.Equal(1, header);
+            }
+            finally { Run("DELETE FROM F010_1 WHERE AcceptanceDate = @p0; DELETE FROM F010_2 WHERE AcceptanceDate = @p0;", date); }
+        }
+
+        // 진료비실태조사: the survey year's June visits are listed, a visit's items below it.
+        [Fact]
+        public void TreatPriceSurveyLists()
+        {
+            string year = Month.Substring(0, 4), id = "c" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            try
+            {
+                Run("INSERT INTO Patient (ID, ChartID, Name, Valid) VALUES (@p0, @p1, '실태조사', 'Y'); INSERT INTO sdb_PatientSafe (ID, Data) VALUES (@p0, 'x');" +
+                    "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount) VALUES (@p0, CONCAT(@p2, '0615'), 'Y', @p3, '1', 20000, 6000, 14000, 0);" +
+                    "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind) VALUES (@p3, 1, 'Y', 'K021', '1');" +
+                    "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, Count, Days, Price, InsuranceDiv) VALUES (@p3, 1, 'Y', 'U0010', '충전', 1, 1, 4000, 1);",
+                    id, id.Substring(1), year, Day(90));
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.EDI.CreateTreatPriceReport();
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "cboYear").EditValue = year;
+                    Call(f, "btnOpen_Click", null, EventArgs.Empty);
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdListView");
+                    view.FocusedRowHandle = view.LocateByValue("ID", id);
+                    Assert.Equal("20000", view.GetFocusedRowCellValue("TotalPrice").ToString());
+                    Assert.Equal("U0010", Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdDetailView").GetRowCellValue(0, "ItemsCode").ToString());
+                });
+            }
+            finally { Drop(id); }
         }
     }
 }
