@@ -117,15 +117,18 @@ namespace iProCloud.Tests
         }
 
         // 보험청구: the month's day becomes a claim — its master, the person with its demand and serial numbers and the
-        // day's amounts, its diagnosis and lines (amounts from the day's items, counts kept) — and the claim file.
+        // day's amounts, its diagnosis and lines (amounts from the day's items, counts kept) — and the claim file; made
+        // again, it replaces itself.
         [Fact]
         public void ClaimBuiltFromTheMonth()
         {
             string id = Patient(10), cwd = Environment.CurrentDirectory, dir = ClaimFolder();
             try
             {
-                OnSta(() => Call(Charge(0), "btnMake_Click", null, EventArgs.Empty));
+                // made twice: the second replaces the first under the same demand number
+                OnSta(() => { var f = Charge(0); Call(f, "btnMake_Click", null, EventArgs.Empty); Call(f, "btnMake_Click", null, EventArgs.Empty); });
                 string demand = One("SELECT DemandNum FROM ChargeMaster WHERE CONCAT(Yyyy, Mm) = @p0", Month);
+                Assert.Equal("1", One("SELECT COUNT(*) FROM ChargePerson WHERE ID = @p0", id));
                 Assert.StartsWith(Month, demand);
                 Assert.Equal("1/20000/6000/" + demand, One("SELECT CONCAT(MgmtNo, '/', TotalPrice, '/', SelfPrice, '/', DemandNum) FROM ChargePerson WHERE ID = @p0 AND ChargeGubun = '001'", id));
                 Assert.Equal("K021/1", One("SELECT CONCAT(DCode, '/', DiseaseKind) FROM ChargeDisease WHERE GalreriaDayID = @p0", Day(10)));

@@ -8,6 +8,9 @@ bash tools/db.sh
 [ -f 001_iProCloud/bin/Release/iProCloud.exe ] || { echo "iProCloud.exe did not build."; exit 1; }
 # the DUR agent's stand-in where the prescription screen starts it: C:\HIRA\IHIRADUR\IHiraDur.exe is /HIRA/IHIRADUR/IHiraDur.exe under Mono
 install -D stubs/IHiraDur/bin/Release/IHiraDur.exe /HIRA/IHIRADUR/IHiraDur.exe
+# the HIRA claim program's settings where the claim screens read them: C:\HIRA\DDMD is C:/HIRA/DDMD below the program's folder under Mono
+install -D -m 644 stubs/HiraDdmd/conf/ddmd.properties "001_iProCloud/bin/Release/C:/HIRA/DDMD/conf/ddmd.properties"
+mkdir -p "001_iProCloud/bin/Release/C:/HIRA/DDMD/Gen_in" "001_iProCloud/bin/Release/C:/HIRA/DDMD/Intp_out"
 export MONO_IOMAP=all LANG=ko_KR.UTF-8
 cd 001_iProCloud/bin/Release
 if [ -n "$DISPLAY" ]; then exec mono iProCloud.exe "$@"; else exec xvfb-run -a -s "-screen 0 1920x1080x24" mono iProCloud.exe "$@"; fi

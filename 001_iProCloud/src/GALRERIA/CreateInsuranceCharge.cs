@@ -145,8 +145,10 @@ namespace iProCloud.GALRERIA
             if (path == "") return;
 
             string chargeDate = dteFrom.DateTime.ToString("yyyyMM");
-            string[] demandNum = mfnMakeCharge(targets, chargeDate);
-            mfnWriteFile(path, chargeDate, demandNum, targets);
+            // the loaded tables stay as they are shown; the claim is made from a copy
+            DataSet ds = mdsCharge.Copy();
+            string[] demandNum = mfnMakeCharge(ds, targets, chargeDate);
+            mfnWriteFile(ds, path, chargeDate, demandNum, targets);
 
             iProMessageBox.Show("청구서를 작성했습니다. (청구번호 " + string.Join(", ", demandNum.Where(n => n != "")) + ")", "보험청구");
         }
@@ -156,7 +158,7 @@ namespace iProCloud.GALRERIA
         /// 그 명세서의 청구번호를 적고, 횟수는 100배·1회투여량은 10000배(저장할 때 나눈다), 진료내역 금액은 진료내역의 금액 합으로 채운다.
         /// Returns the demand numbers of the 건강보험, 의료급여 and 보훈 claims ("" where there is none).
         /// </summary>
-        private string[] mfnMakeCharge(DataRow[] targets, string chargeDate)
+        private string[] mfnMakeCharge(DataSet ds, DataRow[] targets, string chargeDate)
         {
             var seqParam = new List<MySqlParameter> { new MySqlParameter("@iDate", chargeDate) };
             int chargeSeq = Convert.ToInt32(_dbGALRERIA.ExecuteData("CreateInsuranceCharge", "ChargeSeq", seqParam).Rows[0][0]);
@@ -166,10 +168,19 @@ namespace iProCloud.GALRERIA
             int next = Convert.ToInt32(_dbGALRERIA.ExecuteData("CreateInsuranceCharge", "ChargeSeq", seqParam).Rows[0][0]);
 
             string[] demandNum = { "", "", "" };
+            // 원청구를 다시 작성하면 그 달의 청구번호를 그대로 써서, 청구 자료가 그 번호로 지워지고 다시 쓰인다.
+            if (ChargeGubun == "001")
+                foreach (DataRow dr in Sql.ExecuteData("SELECT DemandNum, " + (IsCar ? "'건강보험'" : "UnionType") + " UnionType FROM " + (IsCar ? "CarChargeMaster" : "ChargeMaster") +
+                                                       " WHERE Yyyy = @iYyyy AND Mm = @iMm AND ChargeGubun = '001'",
+                                                       new List<MySqlParameter> { new MySqlParameter("@iYyyy", chargeDate.Substring(0, 4)), new MySqlParameter("@iMm", chargeDate.Substring(4, 2)) }).Rows)
+                {
+                    int group = Array.IndexOf(new[] { "건강보험", "의료급여", "보훈무자격" }, dr["UnionType"].ToString());
+                    if (group >= 0) demandNum[group] = dr["DemandNum"].ToString();
+                }
             foreach (int group in targets.Select(r => IsCar ? 1 : DemandGroup(r)).Distinct().OrderBy(g => g))
-                demandNum[group - 1] = chargeDate + (next++).ToString("0000");
+                if (demandNum[group - 1] == "") demandNum[group - 1] = chargeDate + (next++).ToString("0000");
 
-            DataTable dta = mdsCharge.Tables[TblA].Clone();
+            DataTable dta = ds.Tables[TblA].Clone();
             foreach (DataRow dr in targets)
             {
                 DataRow row = dta.Rows.Add(dr.ItemArray);
@@ -183,7 +194,7 @@ namespace iProCloud.GALRERIA
                                                    WHERE a.Valid = 'Y' AND a.TreatDate BETWEEN @iDateF AND @iDateT
                                                    GROUP BY b.GalreriaDayID, b.ItemsCode",
                 new List<MySqlParameter> { new MySqlParameter("@iDateF", DateF), new MySqlParameter("@iDateT", DateT) });
-            DataTable dtc = mdsCharge.Tables[TblC];
+            DataTable dtc = ds.Tables[TblC];
             foreach (DataRow dr in dtc.Rows)
             {
                 decimal count = Convert.ToDecimal(dr["Count"]), days = Math.Max(Convert.ToDecimal(dr["Days"]), 1);
@@ -200,17 +211,17 @@ namespace iProCloud.GALRERIA
             mfnAddColumn(dtc, "List", r => r["ListIndex"]);
 
             // 처방: 명세서와는 진료일과 명세서 일련번호로 맞춘다.
-            DataTable dtd = mdsCharge.Tables[TblD];
+            DataTable dtd = ds.Tables[TblD];
             mfnAddColumn(dtd, "Count", r => r["Cnt"]);
             mfnAddColumn(dtd, "RequestNo", r => dta.Select("GalreriaDayID = " + r["GalreriaDayID"] + " AND SepFlag = ''").Select(p => p["RequestNo"].ToString()).FirstOrDefault() ?? "");
 
             foreach (int t in new[] { TblB, TblC, TblD, TblE1, TblE2, TblE3, TblE4 })
             {
-                DataTable dt = mdsCharge.Tables[t];
+                DataTable dt = ds.Tables[t];
                 mfnAddColumn(dt, "DemandNum", r => dta.Select("GalreriaDayID = " + r["GalreriaDayID"]).Select(p => p["DemandNum"].ToString()).FirstOrDefault() ?? "");
             }
 
-            DataTable dtM = mdsCharge.Tables[TblSum];
+            DataTable dtM = ds.Tables[TblSum];
             var param = new List<MySqlParameter>
             {
                 new MySqlParameter("@iGubun", IsCar ? "C" : "1"),
@@ -225,14 +236,14 @@ namespace iProCloud.GALRERIA
             };
             foreach (string col in new[] { "ABTotalPrice", "ABSelfPrice", "ABUnionPrice", "VetUnionPrice", "VetSelfPrice", "VetNonInsPrice" })
                 param.Add(new MySqlParameter("@i" + col, dtM.Rows[dtM.Rows.Count - 1][col]));
-            _dbGALRERIA.ExecuteNonQuery("CreateInsuranceCharge", "", param, dtM, dta, mdsCharge.Tables[TblB], dtc, dtd,
-                                        mdsCharge.Tables[TblE1], mdsCharge.Tables[TblE2], mdsCharge.Tables[TblE3], mdsCharge.Tables[TblE4]);
+            _dbGALRERIA.ExecuteNonQuery("CreateInsuranceCharge", "", param, dtM, dta, ds.Tables[TblB], dtc, dtd,
+                                        ds.Tables[TblE1], ds.Tables[TblE2], ds.Tables[TblE3], ds.Tables[TblE4]);
 
             // 의사별 진료일수(차등지수), 건강보험·의료급여만
             if (!IsCar)
                 _dbGALRERIA.ExecuteNonQuery("CreateInsuranceCharge", "", new List<MySqlParameter> {
                     new MySqlParameter("@iChargeDate", chargeDate), new MySqlParameter("@iWeek", "1"), new MySqlParameter("@iChargeSeq", chargeSeq),
-                    new MySqlParameter("@iUserID", VariableMgr.UserLogin.gUserId) }, mdsCharge.Tables[TblF]);
+                    new MySqlParameter("@iUserID", VariableMgr.UserLogin.gUserId) }, ds.Tables[TblF]);
             return demandNum;
         }
 
@@ -246,7 +257,7 @@ namespace iProCloud.GALRERIA
         /// 청구 파일: 청구서마다 {요양기관기호}.B61(건강보험·보훈) · .C61(의료급여) · .CAR(자동차보험)에 청구서 한 줄(H),
         /// 명세서마다 한 줄(P)과 그 상병(S)·진료내역(D) 줄을 고정 길이로 쓰고, 같은 접수번호로 MEDLOG.ENC를 만든다.
         /// </summary>
-        private void mfnWriteFile(string path, string chargeDate, string[] demandNum, DataRow[] targets)
+        private void mfnWriteFile(DataSet ds, string path, string chargeDate, string[] demandNum, DataRow[] targets)
         {
             string certificationNo = "";
             DataTable dtCert = _dbGALRERIA.ExecuteData("CreateInsuranceCharge", "CertificationNo", new List<MySqlParameter> { new MySqlParameter("@iDateF", DateF) });
@@ -261,7 +272,7 @@ namespace iProCloud.GALRERIA
                 if (groups.Count == 0) continue;
                 using (StreamWriter sw = new StreamWriter(path + "\\" + clinicNo + "." + extension, false, Encoding.Default))
                     foreach (int g in groups)
-                        mfnWriteClaim(sw, demandNum[g], certificationNo, chargeDate, targets.Where(r => (IsCar ? 1 : DemandGroup(r)) == g + 1).ToList());
+                        mfnWriteClaim(ds, sw, demandNum[g], certificationNo, chargeDate, targets.Where(r => (IsCar ? 1 : DemandGroup(r)) == g + 1).ToList());
             }
 
             using (StreamWriter sw = new StreamWriter(path + "\\MEDLOG.ENC", false, Encoding.Default))
@@ -274,7 +285,7 @@ namespace iProCloud.GALRERIA
             }
         }
 
-        private void mfnWriteClaim(StreamWriter sw, string demandNum, string certificationNo, string chargeDate, List<DataRow> persons)
+        private void mfnWriteClaim(DataSet ds, StreamWriter sw, string demandNum, string certificationNo, string chargeDate, List<DataRow> persons)
         {
             sw.Write(TxtFileMgr.AlignedString("H", 1, "R"));
             sw.Write(TxtFileMgr.AlignedString(demandNum, 10, "R"));
@@ -298,7 +309,7 @@ namespace iProCloud.GALRERIA
                 sw.Write(TxtFileMgr.AlignedNumber2(Convert.ToInt64(p["TotalPrice"]).ToString(), 10));
                 sw.Write(TxtFileMgr.AlignedNumber2(Convert.ToInt64(p["SelfPrice"]).ToString(), 10));
                 sw.WriteLine(TxtFileMgr.AlignedNumber2(Convert.ToInt64(p["UnionPrice"]).ToString(), 10));
-                foreach (DataRow s in mdsCharge.Tables[TblB].Select(key, "Kind, Kind2, Kind3"))
+                foreach (DataRow s in ds.Tables[TblB].Select(key, "Kind, Kind2, Kind3"))
                 {
                     sw.Write(TxtFileMgr.AlignedString("S", 1, "R"));
                     sw.Write(TxtFileMgr.AlignedString(p["RequestNo"].ToString(), 5, "R"));
@@ -307,7 +318,7 @@ namespace iProCloud.GALRERIA
                     sw.Write(TxtFileMgr.AlignedString(s["TreatDept"].ToString(), 2, "R"));
                     sw.WriteLine(TxtFileMgr.AlignedString(s["ToothNumber"].ToString(), 30, "R"));
                 }
-                foreach (DataRow d in mdsCharge.Tables[TblC].Select(key, "Sort, ListIndex"))
+                foreach (DataRow d in ds.Tables[TblC].Select(key, "Sort, ListIndex"))
                 {
                     sw.Write(TxtFileMgr.AlignedString("D", 1, "R"));
                     sw.Write(TxtFileMgr.AlignedString(p["RequestNo"].ToString(), 5, "R"));
