@@ -210,6 +210,7 @@ namespace iProCloud.Tests
                 {
                     var f = new GALRERIA.CreateTreatMaterialNotify();
                     Call(f, "CreateTreatMaterialNotify_Load", null, EventArgs.Empty);
+                    Call(f, "btnNew_Click", null, EventArgs.Empty);
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txtMCode").Text = code;
                     Field<iProControl.ucCombo>(f, "cboCompany").DTSetComboCode(company);
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txtAmount").Text = "4";
@@ -244,6 +245,7 @@ namespace iProCloud.Tests
                 {
                     var f = new GALRERIA.CreateDrugNotify();
                     Call(f, "CreateDrugNotify_Load", null, EventArgs.Empty);
+                    Call(f, "btnNew_Click", null, EventArgs.Empty);
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txtCode").Text = code;
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txtDrugName").Text = "시험마약";
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txtUnitAmount").Text = "10";

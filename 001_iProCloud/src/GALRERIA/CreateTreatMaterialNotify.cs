@@ -266,8 +266,8 @@ namespace iProCloud.GALRERIA
             this.panelEdit.Height = 104;
             string[] names = { "txtSeq", "txtMCode", "txtMName", "txtStandard", "txtUnit", "txtMaxPrice", "txtBizNo", "txtAmount", "txtBuyPrice", "txtPrice", "txtNote", "txtRemark" };
             string[] labels = { "", "재료코드", "명칭", "규격", "단위", "상한가", "사업자번호", "구입량", "구입총액", "구입단가", "비고", "신고 비고" };
-            int[,] at = { { 0, 0, 0 }, { 70, 8, 90 }, { 250, 8, 220 }, { 540, 8, 120 }, { 720, 8, 70 }, { 850, 8, 80 },
-                          { 520, 38, 110 }, { 70, 68, 80 }, { 220, 68, 100 }, { 390, 68, 90 }, { 540, 68, 250 }, { 870, 68, 200 } };
+            int[,] at = { { 0, 0, 0 }, { 70, 8, 90 }, { 280, 8, 220 }, { 570, 8, 120 }, { 750, 8, 60 }, { 880, 8, 80 },
+                          { 520, 38, 110 }, { 70, 68, 80 }, { 220, 68, 100 }, { 390, 68, 90 }, { 560, 68, 250 }, { 880, 68, 200 } };
             for (int i = 0; i < edits.Length; i++)
             {
                 edits[i].Name = names[i];
