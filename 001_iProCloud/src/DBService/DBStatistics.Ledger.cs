@@ -105,7 +105,7 @@ SELECT IFNULL((SELECT CodeName FROM EtcCode WHERE SystemID = 'RX' AND CodeKind =
      , CONCAT(p.Name, '(', p.ChartID, ')') InCustNo, CASE WHEN r.Done = 'Y' THEN '현영' ELSE '' END InReceiptGubun
      , r.CashPrice InCashPrice, r.CardPrice InCardPrice, r.OnlinePrice InOnlinePrice, r.CashPrice + r.CardPrice + r.OnlinePrice InTOTReceiptPrice
      , IFNULL(r.HealthAppPrice, 0) HealthAppPrice, '' EtcSlip, 'Y' DeskCashFlag, REPLACE(IFNULL(r.Note, ''), CONCAT(CHAR(13), CHAR(10)), ' ') Memo
-     , IFNULL((SELECT Name FROM Doctor WHERE DoctorID = r.Receiptor), '') Receiptor, r.ID, r.ReceiptID, 'R' Gubun, r.AddDate InAddDate
+     , IFNULL((SELECT Name FROM Doctor WHERE DoctorID = r.Receiptor), '') Receiptor, r.ID, r.ReceiptID, '1' Gubun, r.AddDate InAddDate
   FROM Receipt r JOIN Patient p ON p.ID = r.ID
  WHERE r.Valid = 'Y' AND r.ReceiptDate BETWEEN @wDateF AND @wDateT
  UNION ALL
@@ -113,7 +113,7 @@ SELECT IFNULL((SELECT SubjectName FROM EtcSubjectCode WHERE SubjectCode = e.EtcS
      , CASE WHEN IFNULL(e.DonePrice, 0) <> 0 THEN '현영' ELSE '' END
      , e.CashPrice, e.CardPrice, e.OnlinePrice, e.CashPrice + e.CardPrice + e.OnlinePrice
      , 0, IFNULL(e.EtcSlip, ''), IFNULL(e.DeskCashFlag, ''), IFNULL(e.EtcMemo, '')
-     , IFNULL((SELECT Name FROM Doctor WHERE DoctorID = e.DoctorId), ''), '', e.EtcID, 'E', e.AddDate
+     , IFNULL((SELECT Name FROM Doctor WHERE DoctorID = e.DoctorId), ''), '', e.EtcID, '3', e.AddDate
   FROM EtcReceipt e
  WHERE e.Valid = 'Y' AND e.InOutGubun = 'I' AND e.EtcDate BETWEEN @wDateF AND @wDateT
  ORDER BY InAddDate;
@@ -139,7 +139,7 @@ SELECT s.*
   LEFT JOIN DeskCashClose d ON d.CloseDate = @wDateF;
 SELECT IFNULL((SELECT CodeName FROM EtcCode WHERE SystemID = 'RX' AND CodeKind = 'B01' AND Code = ReceiptCode), ReceiptCode) Sheet7ReceiptGubun
      , SUM(CashPrice + CardPrice + OnlinePrice) Sheet7RealPrice
-     , ROUND(IFNULL(SUM(CashPrice + CardPrice + OnlinePrice) / NULLIF(SUM(SUM(CashPrice + CardPrice + OnlinePrice)) OVER (), 0), 0) * 100, 1) Sheet7ReceiptGubunPer
+     , ROUND(IFNULL(SUM(CashPrice + CardPrice + OnlinePrice) / NULLIF(SUM(SUM(CashPrice + CardPrice + OnlinePrice)) OVER (), 0), 0), 3) Sheet7ReceiptGubunPer
   FROM Receipt WHERE Valid = 'Y' AND ReceiptDate BETWEEN @wDateF AND @wDateT
  GROUP BY ReceiptCode ORDER BY Sheet7RealPrice DESC;" + InDetailSql;
 

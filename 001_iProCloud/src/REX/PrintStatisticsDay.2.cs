@@ -131,7 +131,7 @@ namespace iProCloud.REX
             // 3 are renamed below before the data sources are set.
             Sheet7ReceiptGubun.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail1.Sheet7ReceiptGubun") });
             Sheet7RealPrice.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail1.Sheet7RealPrice", "{0:#,0}") });
-            Sheet7ReceiptGubunPer.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail1.Sheet7ReceiptGubunPer") });
+            Sheet7ReceiptGubunPer.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail1.Sheet7ReceiptGubunPer", "{0:P1}") });
 
             ReceiptInSubject.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail4.ReceiptInSubject") });
             InCustNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail4.InCustNo") });

@@ -792,7 +792,7 @@ namespace iProCloud.REX
             this.xrTable2.Name = "xrTable2";
             this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow9, this.xrTableRow10, this.xrTableRow11, this.xrTableRow12, this.xrTableRow13, this.xrTableRow14, this.xrTableRow15, this.xrTableRow16 });
             this.xrTable2.SizeF = new System.Drawing.SizeF(750F, 176F);
-            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell25, this.xrTableCell26, this.Sheet5ReceiptCashPrice, this.Sheet5ReceiptCashPricePer });
+            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell25, this.xrTableCell63, this.xrTableCell26, this.Sheet5ReceiptCashPrice, this.Sheet5ReceiptCashPricePer });
             this.xrTableRow9.Name = "xrTableRow9";
             this.xrTableRow9.Weight = 1D;
             this.xrTableCell25.Name = "xrTableCell25";
@@ -808,7 +808,7 @@ namespace iProCloud.REX
             this.Sheet5ReceiptCashPricePer.Name = "Sheet5ReceiptCashPricePer";
             this.Sheet5ReceiptCashPricePer.Weight = 1D;
             this.Sheet5ReceiptCashPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell29, this.xrTableCell30, this.Sheet5ReceiptCardPrice, this.Sheet5ReceiptCardPricePer });
+            this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell29, this.xrTableCell64, this.xrTableCell30, this.Sheet5ReceiptCardPrice, this.Sheet5ReceiptCardPricePer });
             this.xrTableRow10.Name = "xrTableRow10";
             this.xrTableRow10.Weight = 1D;
             this.xrTableCell29.Name = "xrTableCell29";
@@ -824,7 +824,7 @@ namespace iProCloud.REX
             this.Sheet5ReceiptCardPricePer.Name = "Sheet5ReceiptCardPricePer";
             this.Sheet5ReceiptCardPricePer.Weight = 1D;
             this.Sheet5ReceiptCardPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell33, this.xrTableCell34, this.Sheet5ReceiptOnlinePrice, this.Sheet5ReceiptOnlinePricePer });
+            this.xrTableRow11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell33, this.xrTableCell65, this.xrTableCell34, this.Sheet5ReceiptOnlinePrice, this.Sheet5ReceiptOnlinePricePer });
             this.xrTableRow11.Name = "xrTableRow11";
             this.xrTableRow11.Weight = 1D;
             this.xrTableCell33.Name = "xrTableCell33";
@@ -840,7 +840,7 @@ namespace iProCloud.REX
             this.Sheet5ReceiptOnlinePricePer.Name = "Sheet5ReceiptOnlinePricePer";
             this.Sheet5ReceiptOnlinePricePer.Weight = 1D;
             this.Sheet5ReceiptOnlinePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell37, this.xrTableCell38, this.Sheet5EtcCashPricePer });
+            this.xrTableRow12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell37, this.xrTableCell66, this.xrTableCell38, this.Sheet5EtcCashPrice, this.Sheet5EtcCashPricePer });
             this.xrTableRow12.Name = "xrTableRow12";
             this.xrTableRow12.Weight = 1D;
             this.xrTableCell37.Name = "xrTableCell37";
@@ -853,7 +853,7 @@ namespace iProCloud.REX
             this.Sheet5EtcCashPricePer.Name = "Sheet5EtcCashPricePer";
             this.Sheet5EtcCashPricePer.Weight = 1D;
             this.Sheet5EtcCashPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow13.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell40, this.xrTableCell41, this.Sheet5EtcCardPrice, this.Sheet5EtcCardPricePer });
+            this.xrTableRow13.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell40, this.xrTableCell67, this.xrTableCell41, this.Sheet5EtcCardPrice, this.Sheet5EtcCardPricePer });
             this.xrTableRow13.Name = "xrTableRow13";
             this.xrTableRow13.Weight = 1D;
             this.xrTableCell40.Name = "xrTableCell40";
@@ -869,7 +869,7 @@ namespace iProCloud.REX
             this.Sheet5EtcCardPricePer.Name = "Sheet5EtcCardPricePer";
             this.Sheet5EtcCardPricePer.Weight = 1D;
             this.Sheet5EtcCardPricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow14.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.xrTableCell45, this.Sheet5EtcOnlinePrice, this.Sheet5EtcOnlinePricePer });
+            this.xrTableRow14.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.xrTableCell68, this.xrTableCell45, this.Sheet5EtcOnlinePrice, this.Sheet5EtcOnlinePricePer });
             this.xrTableRow14.Name = "xrTableRow14";
             this.xrTableRow14.Weight = 1D;
             this.xrTableCell44.Name = "xrTableCell44";
@@ -885,7 +885,7 @@ namespace iProCloud.REX
             this.Sheet5EtcOnlinePricePer.Name = "Sheet5EtcOnlinePricePer";
             this.Sheet5EtcOnlinePricePer.Weight = 1D;
             this.Sheet5EtcOnlinePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow15.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell48, this.Sheet5DonePrice });
+            this.xrTableRow15.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell48, this.xrTableCell69, this.Sheet5DonePrice });
             this.xrTableRow15.Name = "xrTableRow15";
             this.xrTableRow15.Weight = 1D;
             this.xrTableCell48.Name = "xrTableCell48";
@@ -895,7 +895,7 @@ namespace iProCloud.REX
             this.Sheet5DonePrice.Name = "Sheet5DonePrice";
             this.Sheet5DonePrice.Weight = 1D;
             this.Sheet5DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell59, this.Sheet5TotPrice, this.xrTableCell63, this.xrTableCell64, this.xrTableCell65, this.xrTableCell66, this.xrTableCell67, this.xrTableCell68, this.xrTableCell69, this.xrTableCell70, this.Sheet5EtcCashPrice });
+            this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell59, this.xrTableCell70, this.Sheet5TotPrice });
             this.xrTableRow16.Name = "xrTableRow16";
             this.xrTableRow16.Weight = 1D;
             this.xrTableCell59.Name = "xrTableCell59";
@@ -1016,7 +1016,7 @@ namespace iProCloud.REX
             this.xrTable3.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrTable3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 22F);
             this.xrTable3.Name = "xrTable3";
-            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow17, this.xrTableRow18, this.xrTableRow19, this.xrTableRow20, this.xrTableRow21, this.xrTableRow22, this.xrTableRow23, this.xrTableRow24, this.xrTableRow25 });
+            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow17, this.xrTableRow18, this.xrTableRow19, this.xrTableRow25, this.xrTableRow20, this.xrTableRow21, this.xrTableRow22, this.xrTableRow23, this.xrTableRow24 });
             this.xrTable3.SizeF = new System.Drawing.SizeF(750F, 198F);
             this.xrTableRow17.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell58, this.xrTableCell61, this.Sheet2OutCashPrice, this.Sheet2OutCashPricePer });
             this.xrTableRow17.Name = "xrTableRow17";
@@ -1094,7 +1094,7 @@ namespace iProCloud.REX
             this.xrTableCell86.Name = "xrTableCell86";
             this.xrTableCell86.Weight = 1D;
             this.xrTableCell86.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow22.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell87, this.Sheet2ReceiptVatPrice });
+            this.xrTableRow22.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell87, this.xrTableCell88, this.Sheet2ReceiptVatPrice });
             this.xrTableRow22.Name = "xrTableRow22";
             this.xrTableRow22.Weight = 1D;
             this.xrTableCell87.Name = "xrTableCell87";
@@ -1104,7 +1104,7 @@ namespace iProCloud.REX
             this.Sheet2ReceiptVatPrice.Name = "Sheet2ReceiptVatPrice";
             this.Sheet2ReceiptVatPrice.Weight = 1D;
             this.Sheet2ReceiptVatPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow23.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell91 });
+            this.xrTableRow23.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell91, this.xrTableCell99 });
             this.xrTableRow23.Name = "xrTableRow23";
             this.xrTableRow23.Weight = 1D;
             this.xrTableCell91.Name = "xrTableCell91";
@@ -1119,7 +1119,7 @@ namespace iProCloud.REX
             this.Sheet2TodayInOutTot.Name = "Sheet2TodayInOutTot";
             this.Sheet2TodayInOutTot.Weight = 1D;
             this.Sheet2TodayInOutTot.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow25.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell100, this.xrTableCell101, this.Sheet2ReceiptCardFeePrice, this.Sheet2ReceiptCardFeePricePer, this.xrTableCell88, this.xrTableCell99 });
+            this.xrTableRow25.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell100, this.xrTableCell101, this.Sheet2ReceiptCardFeePrice, this.Sheet2ReceiptCardFeePricePer });
             this.xrTableRow25.Name = "xrTableRow25";
             this.xrTableRow25.Weight = 1D;
             this.xrTableCell100.Name = "xrTableCell100";
@@ -1156,7 +1156,7 @@ namespace iProCloud.REX
             this.xrTable1.Name = "xrTable1";
             this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow1, this.xrTableRow3, this.xrTableRow2, this.xrTableRow5, this.xrTableRow7, this.xrTableRow6, this.xrTableRow8, this.xrTableRow4 });
             this.xrTable1.SizeF = new System.Drawing.SizeF(750F, 176F);
-            this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell1, this.xrTableCell2, this.Sheet1CashPricePer, this.Sheet1CashPrice });
+            this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell1, this.xrTableCell2, this.Sheet1CashPrice, this.Sheet1CashPricePer });
             this.xrTableRow1.Name = "xrTableRow1";
             this.xrTableRow1.Weight = 1D;
             this.xrTableCell1.Name = "xrTableCell1";

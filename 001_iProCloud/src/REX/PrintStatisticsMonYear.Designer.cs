@@ -698,18 +698,20 @@ namespace iProCloud.REX
             // 
             this.xrTable4.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable4.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
-            this.xrTable4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrTable4.LocationFloat = new DevExpress.Utils.PointFloat(57.69F, 0F);
             this.xrTable4.Name = "xrTable4";
             this.xrTable4.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow27, this.xrTableRow26 });
-            this.xrTable4.SizeF = new System.Drawing.SizeF(750F, 44F);
+            this.xrTable4.SizeF = new System.Drawing.SizeF(692.31F, 44F);
             this.xrTableRow27.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell12, this.xrTableCell36, this.xrTableCell46, this.xrTableCell51, this.xrTableCell32, this.xrTableCell54 });
             this.xrTableRow27.Name = "xrTableRow27";
             this.xrTableRow27.Weight = 1D;
             this.xrTableCell12.Name = "xrTableCell12";
-            this.xrTableCell12.Weight = 1D;
+            this.xrTableCell12.Text = "수입";
+            this.xrTableCell12.Weight = 4D;
             this.xrTableCell12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell36.Name = "xrTableCell36";
-            this.xrTableCell36.Weight = 1D;
+            this.xrTableCell36.Text = "지출";
+            this.xrTableCell36.Weight = 4D;
             this.xrTableCell36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell46.Name = "xrTableCell46";
             this.xrTableCell46.Weight = 1D;
@@ -721,33 +723,42 @@ namespace iProCloud.REX
             this.xrTableCell32.Weight = 1D;
             this.xrTableCell32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell54.Name = "xrTableCell54";
+            this.xrTableCell54.Text = "건강보험";
             this.xrTableCell54.Weight = 1D;
             this.xrTableCell54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableRow26.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell3, this.xrTableCell39, this.xrTableCell27, this.xrTableCell43, this.xrTableCell6, this.xrTableCell47, this.xrTableCell31, this.xrTableCell50, this.xrTableCell9, this.xrTableCell52, this.xrTableCell35, this.xrTableCell55 });
             this.xrTableRow26.Name = "xrTableRow26";
             this.xrTableRow26.Weight = 1D;
             this.xrTableCell3.Name = "xrTableCell3";
+            this.xrTableCell3.Text = "현금";
             this.xrTableCell3.Weight = 1D;
             this.xrTableCell3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell39.Name = "xrTableCell39";
+            this.xrTableCell39.Text = "카드";
             this.xrTableCell39.Weight = 1D;
             this.xrTableCell39.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell27.Name = "xrTableCell27";
+            this.xrTableCell27.Text = "온라인";
             this.xrTableCell27.Weight = 1D;
             this.xrTableCell27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell43.Name = "xrTableCell43";
+            this.xrTableCell43.Text = "현금영수증";
             this.xrTableCell43.Weight = 1D;
             this.xrTableCell43.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell6.Name = "xrTableCell6";
+            this.xrTableCell6.Text = "현금";
             this.xrTableCell6.Weight = 1D;
             this.xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell47.Name = "xrTableCell47";
+            this.xrTableCell47.Text = "카드";
             this.xrTableCell47.Weight = 1D;
             this.xrTableCell47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell31.Name = "xrTableCell31";
+            this.xrTableCell31.Text = "온라인";
             this.xrTableCell31.Weight = 1D;
             this.xrTableCell31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell50.Name = "xrTableCell50";
+            this.xrTableCell50.Text = "카드수수료";
             this.xrTableCell50.Weight = 1D;
             this.xrTableCell50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell9.Name = "xrTableCell9";
@@ -760,37 +771,53 @@ namespace iProCloud.REX
             this.xrTableCell35.Weight = 1D;
             this.xrTableCell35.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell55.Name = "xrTableCell55";
+            this.xrTableCell55.Text = "현금";
             this.xrTableCell55.Weight = 1D;
             this.xrTableCell55.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // cellDate
             // 
-            this.cellDate.LocationFloat = new DevExpress.Utils.PointFloat(0F, 44F);
+            this.cellDate.LocationFloat = new DevExpress.Utils.PointFloat(0.00F, 0F);
             this.cellDate.Name = "cellDate";
-            this.cellDate.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.cellDate.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.cellDate.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.cellDate.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.cellDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel7
             // 
-            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 66F);
+            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(519.21F, 0F);
             this.xrLabel7.Name = "xrLabel7";
-            this.xrLabel7.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel7.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.xrLabel7.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel7.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrLabel7.Text = "수입합계";
             // 
             // xrLabel6
             // 
-            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 88F);
+            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(576.90F, 0F);
             this.xrLabel6.Name = "xrLabel6";
-            this.xrLabel6.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel6.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.xrLabel6.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel6.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrLabel6.Text = "지출합계";
             // 
             // xrLabel5
             // 
-            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 110F);
+            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(634.59F, 0F);
             this.xrLabel5.Name = "xrLabel5";
-            this.xrLabel5.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel5.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.xrLabel5.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel5.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrLabel5.Text = "결산액";
             // 
             // GroupHeader2
             // 
             this.GroupHeader2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable4, this.cellDate, this.xrLabel7, this.xrLabel6, this.xrLabel5 });
-            this.GroupHeader2.HeightF = 132F;
+            this.GroupHeader2.HeightF = 44F;
             this.GroupHeader2.Name = "GroupHeader2";
             // 
             // topMarginBand1
