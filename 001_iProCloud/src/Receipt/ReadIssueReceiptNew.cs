@@ -24,7 +24,8 @@ namespace iProCloud.Receipt
         private string _dateT;
         private int _seq = -1;
         private DataTable _dtItems;
-        private DataRow _drPay;
+        private DataRow _drPay, _drIssued;
+        private string _receiptNo = "";
         private string _cashApprove = "", _cashNo = "";
 
         // 영수증 양식의 28줄(FS00~FS27). 25~27은 기타 항목(Et01~Et03Title)이다.
@@ -118,8 +119,9 @@ namespace iProCloud.Receipt
         private void mfnOpenIssued()
         {
             DataTable dt = _db.ExecuteData(Name, "SelProc7", new List<MySqlParameter> { new MySqlParameter("@iID", _id) });
-            DataRow dr = dt.AsEnumerable().FirstOrDefault(r => Convert.ToInt32(r["Seq"]) == _seq);
+            DataRow dr = _drIssued = dt.AsEnumerable().FirstOrDefault(r => Convert.ToInt32(r["Seq"]) == _seq);
             if (dr == null) return;
+            _receiptNo = dr["ReceiptNo"].ToString();
             string[] pre = { "FS", "FU", "FT", "JS", "JO" };
             for (int i = 0; i < 28; i++)
                 for (int c = 0; c < 5; c++)
@@ -175,7 +177,8 @@ namespace iProCloud.Receipt
                 new MySqlParameter("@iDoctorID", ""),
             };
             DataTable dt = _db.ExecuteData(Name, "SaveProc", _dtItems, param);
-            lblDate.Text += "   영수증번호 " + DateTime.Today.ToString("yyyyMMdd") + "-" + dt.Rows[0]["ReceiptNo"];
+            _receiptNo = DateTime.Today.ToString("yyyyMMdd") + "-" + dt.Rows[0]["ReceiptNo"];
+            lblDate.Text += "   영수증번호 " + _receiptNo;
             btnSave.Enabled = false;
             mfnPrint();
         }
@@ -185,41 +188,48 @@ namespace iProCloud.Receipt
             mfnPrint();
         }
 
+        // The lines of the national receipt form in PrintTreatReceipt's order (27 합계, 28 상한액 초과금); 21/22 are the
+        // form's free lines (Et01/Et02), here 기타.
+        private static readonly string[] FormItems = { "진찰료", "입원료", "식대", "투약행위료", "투약약품비", "주사행위료", "주사약품비", "마취료",
+            "처치료", "검사료", "영상진단료", "방사선치료료", "치료재료대", "재활및물리치료료", "정신요법료", "전혈및혈액성분제제료", "CT진단료",
+            "보철료", "교정료", "임플란트", "제증명수수료", "기타", "", "선별급여", "65세 이상 등 정액", "정액수가(완화의료)", "질병군 포괄수가", "합계", "" };
+
+        /// <summary>Prints the receipt on the national form (Report.PrintTreatReceipt): the screen's lines by name, the payments and the clinic.</summary>
         private void mfnPrint()
         {
-            DataSet ds = _db.ExecuteDataSet("PrintReceiptDay", "PrintProc", new List<MySqlParameter> { new MySqlParameter("@iID", _id) });
-            var report = new XtraReport();
-            var header = new ReportHeaderBand { HeightF = 130F };
-            var detail = new DetailBand { HeightF = 22F };
-            var footer = new ReportFooterBand { HeightF = 90F };
-            report.Bands.AddRange(new Band[] { header, detail, footer });
-            var dtPrint = _dtItems.Clone();
-            foreach (DataRow r in _dtItems.Rows)
-                if (r["Gubun"].ToString() != "" && r != _dtItems.Rows[28]) dtPrint.ImportRow(r);
-            report.DataSource = dtPrint;
-
-            mfnLabel(header, "진료비 영수증", 0, 0, 700, 35, 16F, true);
-            if (ds.Tables[0].Rows.Count > 0)
-                mfnLabel(header, "성명: " + ds.Tables[0].Rows[0]["Name"] + "   환자구분: " + txtPatientGubun.Text, 0, 45, 700, 22, 10F, false);
-            mfnLabel(header, lblDate.Text, 0, 67, 700, 22, 10F, false);
-            string[] caps = { "항목", "본인부담금", "공단부담금", "전액본인부담", "선택진료료", "선택진료료 이외" };
-            string[] fields = { "Gubun", "Price", "UnionPrice", "TotSelf", "ChoiceFee", "NonPrice" };
-            for (int i = 0; i < 6; i++)
+            DataTable mdt = _dtItems.Clone();
+            foreach (string item in FormItems) mdt.Rows.Add(item, 0, 0, 0, 0, 0);
+            for (int i = 0; i < 29; i++)
             {
-                mfnLabel(header, caps[i], i * 115, 105, 115, 25, 9F, true).Borders = DevExpress.XtraPrinting.BorderSide.All;
-                var lbl = mfnLabel(detail, "", i * 115, 0, 115, 22, 9F, false);
-                lbl.Borders = DevExpress.XtraPrinting.BorderSide.All;
-                lbl.DataBindings.Add("Text", null, fields[i], i == 0 ? "" : "{0:n0}");
+                string name = _dtItems.Rows[i]["Gubun"].ToString();
+                int to = i == 28 ? 27 : Array.IndexOf(FormItems, name.StartsWith("입원료") ? "입원료" : name);
+                if (to < 0 || to >= 27) to = 21;
+                foreach (string c in Cols) mdt.Rows[to][c] = (decimal)mdt.Rows[to][c] + (decimal)_dtItems.Rows[i][c];
             }
+
             DataRow tot = _dtItems.Rows[28];
-            for (int i = 1; i < 6; i++)
-                mfnLabel(footer, string.Format("{0:n0}", tot[fields[i]]), i * 115, 0, 115, 22, 9F, true).Borders = DevExpress.XtraPrinting.BorderSide.All;
-            mfnLabel(footer, "합계", 0, 0, 115, 22, 9F, true).Borders = DevExpress.XtraPrinting.BorderSide.All;
-            if (_drPay != null)
-                mfnLabel(footer, string.Format("납부한 금액  카드 {0:n0}  현금영수증 {1:n0}  현금 {2:n0}  합계 {3:n0}", mfnDec(_drPay["CardPrice"]), mfnDec(_drPay["DCashPrice"]), mfnDec(_drPay["CashPrice"]), mfnDec(_drPay["TotalPrice"])), 0, 30, 700, 22, 9F, false);
-            if (ds.Tables[1].Rows.Count > 0)
-                mfnLabel(footer, string.Format("{0}  대표 {1}  사업자등록번호 {2}   {3:yyyy-MM-dd}", ds.Tables[1].Rows[0]["ClinicName"], ds.Tables[1].Rows[0]["Name"], ds.Tables[1].Rows[0]["BizNo"], DateTime.Today), 0, 60, 700, 22, 9F, false);
-            report.ShowPreviewDialog();
+            decimal self = (decimal)tot["Price"] + (decimal)tot["TotSelf"] + (decimal)tot["ChoiceFee"] + (decimal)tot["NonPrice"];
+            Func<string, string, decimal> pay = (issued, now) => _drIssued != null ? mfnDec(_drIssued[issued]) : _drPay == null ? 0 : mfnDec(_drPay[now]);
+            decimal card = pay("CardFee", "CardPrice"), cashReceipt = pay("CashReceiptFee", "DCashPrice"), cash = pay("CashFee", "CashPrice");
+            var patient = new PatientInfoMgr(_id);
+            var ds = new DataTable();
+            var header = new Dictionary<string, object>
+            {
+                { "ReceiptDate", DateTime.Now.ToString() }, { "TreatDate", lblDate.Text.Replace("진료기간 ", "").Split(new[] { "   " }, StringSplitOptions.None)[0] },
+                { "TotalFee", self + (decimal)tot["UnionPrice"] }, { "SelfFee", self }, { "AlreadyFee", 0 }, { "RealFee", card + cashReceipt + cash },
+                { "CardFee", card }, { "CashReceiptFee", cashReceipt }, { "CashFee", cash }, { "SumFee", card + cashReceipt + cash },
+                { "DefaultFee", self - card - cashReceipt - cash }, { "ChkCashReceipt", _cashApprove != "" ? "V" : "" }, { "CashReceiptNo", _cashNo },
+                { "CashReceiptApprove", _cashApprove }, { "ClinicMemo", txtMemo.Text }, { "Et01", "기타" }, { "Et02", "" },
+                { "ChkGongYa", chkTreatYa.Checked ? "V" : "" }, { "TreatDept", "치과" }, { "DrgNo", "" }, { "Room", "" },
+                { "PatientGubun", txtPatientGubun.Text }, { "ReceiptNo", _receiptNo }, { "Chkgo", "Y" }, { "ChkEnter", "" }, { "ChkLeave", "" },
+                { "ChkMiddle", "" }, { "ChartID", patient.ChartID }, { "PatientName", patient.Name }, { "ChkClinic", "" },
+                { "BizNo", welroRen.VariableMgr.ClinicInfo.gBizNo }, { "BizName", welroRen.VariableMgr.ClinicInfo.gClinicName },
+                { "TelNo", welroRen.VariableMgr.ClinicInfo.gTelNo }, { "Addr", welroRen.VariableMgr.ClinicInfo.gAddress },
+                { "Representative", welroRen.VariableMgr.ClinicInfo.gChiefName },
+            };
+            foreach (string c in header.Keys) ds.Columns.Add(c);
+            ds.Rows.Add(header.Values.ToArray());
+            new Report.PrintTreatReceipt(ds, mdt, "", "", "", "").ShowPreviewDialog();
         }
 
         internal static XRLabel mfnLabel(Band band, string text, float x, float y, float w, float h, float size, bool bold)
