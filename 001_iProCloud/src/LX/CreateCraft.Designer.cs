@@ -382,6 +382,7 @@ namespace iProCloud.LX
             // 
             this.cboCompany.Location = new System.Drawing.Point(284, 8);
             this.cboCompany.Name = "cboCompany";
+            this.cboCompany.ComboTextEdit = false;
             this.cboCompany.Size = new System.Drawing.Size(140, 24);
             // 
             // label8

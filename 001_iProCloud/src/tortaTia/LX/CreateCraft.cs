@@ -309,8 +309,8 @@ namespace iProCloud.LX
             savePrint.CraftDetailData = BtnDetailData;
             savePrint.CraftIssueDate = dteVisit.Text;
             savePrint.StartPrint();
-            // The due date text is read the same fixed way, and dteReqTime as "HH:mm", so other
-            // formats throw here.
+            // The due date text is read the same fixed way; the due time is read as the save reads it
+            // (no time set gives 00:00).
             DateTime timeTemp = new DateTime(int.Parse(dteAppoint.Text.Substring(0, 4)), int.Parse(dteAppoint.Text.Substring(5, 2)), int.Parse(dteAppoint.Text.Substring(8, 2)));
             string temp = "";
             // The English DayOfWeek name is mapped to Korean so the printout does not depend on
@@ -341,7 +341,7 @@ namespace iProCloud.LX
             }
 
             savePrint.CraftAppointDate = dteAppoint.Text.Substring(0, 4) + "년 " + dteAppoint.Text.Substring(5, 2) + "월 " + dteAppoint.Text.Substring(8, 2) + "일(" + temp + ") "
-                + dteReqTime.Text.Substring(0, 2) + "시 " + dteReqTime.Text.Substring(3, 2) + "분";
+                + Convert.ToDateTime(dteReqTime.EditValue).ToString("HH시 mm분");
             string fileName = iProCloud.Util.FTP.ReturnLocalTempPath(PatientInfo.Name + "(" + PatientInfo.ChartID + ").PDF");
             if (Type == "P")
             {
