@@ -170,3 +170,9 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, V
  ('RX', 'D03', '004', '오늘 날짜 선택시 현재 시간으로 스크롤 이동', 'N', 4, 'Y', 'N'),
  ('RX', 'D03', '007', '예약 변경 안내 팝업에 예약자 변경 여부 확인', 'N', 7, 'Y', 'N'),
  ('RX', 'D03', '008', '긴 예약 표시 - 주별보기', 'NN', 8, 'Y', 'N');
+
+-- Lab: the 기공 sub-menu's 금 입출고 item (Main's SelectSubMenu opens LX/CreateGoldIO for it).
+INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
+SELECT 'M1003', 'CreateGoldIO', '금 입출고', '10', 2 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM SubMenu WHERE CallFormID = 'CreateGoldIO');
+INSERT INTO MenuInfo (FormID, FormName)
+SELECT 'CreateGoldIO', '금 입출고' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM MenuInfo WHERE FormID = 'CreateGoldIO');

@@ -70,12 +70,10 @@ namespace iProCloud
 							{
 								try
 								{
-									// History records the popup's current selection, not
-									// patients[0]; the check is on patients[0].ID, so the two can
-									// differ when the popup has no selection. Any failure here is
+									// History records the patient that opens. Any failure here is
 									// swallowed so the patient still opens.
 									if (msearchPatientHistory.Where(p => p.ID == patients[0].ID).Count() == 0)
-										msearchPatientHistory.Add(mSearchPatient.SelectPatient);
+										msearchPatientHistory.Add(patients[0]);
 								}
 								catch { }
 							}
@@ -132,7 +130,7 @@ namespace iProCloud
 								try
 								{
 									if (msearchPatientHistory.Where(p => p.ID == patients[0].ID).Count() == 0)
-										msearchPatientHistory.Add(mSearchPatient.SelectPatient);
+										msearchPatientHistory.Add(patients[0]);
 								}
 								catch { }
 							}
@@ -574,6 +572,14 @@ namespace iProCloud
                 else if (menu == "CreateCraftMaterial")
                 {
                     CreateCraftMaterial frm = new CreateCraftMaterial();
+                    frm.StartPosition = FormStartPosition.CenterParent;
+
+                    frm.ShowDialog();
+                    frm.Dispose();
+                }
+                else if (menu == "CreateGoldIO")
+                {
+                    CreateGoldIO frm = new CreateGoldIO();
                     frm.StartPosition = FormStartPosition.CenterParent;
 
                     frm.ShowDialog();

@@ -107,6 +107,27 @@ namespace iProCloud
                     if (frmsarry.Tag != null) SelectTabMenu(MenuType.예약, frmsarry.Tag);
                 }
             }
+            else if (menu == "동의서작성")
+            {
+                // As the chart's 동의서 sub-menu: a new consent form (MasterKey -1) for the patient and the logged-in doctor.
+                using (var frmsarry = new iProCloud.TX.CreateConsentForm())
+                {
+                    frmsarry.PatientInfo = s_selectPatientInfo;
+                    frmsarry.TreatDoctor = LoginInfo.DefaultID;
+                    frmsarry.MasterKey = -1;
+                    frmsarry.StartPosition = FormStartPosition.CenterParent;
+                    frmsarry.ShowDialog(this);
+                }
+            }
+            else if (menu == "공단등록")
+            {
+                // The patient's NHIS record: eligibility and the implant/denture registrations (as 통계 › 보험 틀니/임플란트 › 자격조회).
+                using (var frmsarry = new iProCloud.RXPopUp.ReadInsInfo(s_selectPatientInfo.ID))
+                {
+                    frmsarry.StartPosition = FormStartPosition.CenterParent;
+                    frmsarry.ShowDialog(this);
+                }
+            }
         }
 
         public static MenuType mMmenuType;

@@ -503,12 +503,14 @@ namespace iProCloud
             this.동의서작성ToolStripMenuItem.Name = "동의서작성ToolStripMenuItem";
             this.동의서작성ToolStripMenuItem.Size = new System.Drawing.Size(138, 22);
             this.동의서작성ToolStripMenuItem.Text = "동의서작성";
+            this.동의서작성ToolStripMenuItem.Click += new System.EventHandler(this.SubEtcMenu_Click);
             // 
             // 공단등록ToolStripMenuItem
             // 
             this.공단등록ToolStripMenuItem.Name = "공단등록ToolStripMenuItem";
             this.공단등록ToolStripMenuItem.Size = new System.Drawing.Size(138, 22);
             this.공단등록ToolStripMenuItem.Text = "공단등록";
+            this.공단등록ToolStripMenuItem.Click += new System.EventHandler(this.SubEtcMenu_Click);
             // 
             // contXRay
             // 

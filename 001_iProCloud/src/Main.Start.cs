@@ -194,6 +194,16 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
                 CreditTimer.Start();
             }
 
+            // 예약 알람: this PC's appointment setting (예약 미이행시 N분 경과하면 알림), read once at the start.
+            AppPopUpSetting alarm = new AppPopUpSetting().Data.FirstOrDefault(r => r.PcName == Environment.MachineName);
+            if (alarm != null && alarm.UseFlag == "Y" && int.TryParse(alarm.ElapsedTime, out alertInterval))
+            {
+                mAppointmentAlarm = new SearchAppointmentAlarm();
+                alertTimer = new Timer { Interval = 60000 };
+                alertTimer.Tick += (s, ev) => mAppointmentAlarm.Check(alertInterval);
+                alertTimer.Start();
+            }
+
             LoginInfo.LoginIP = VariableMgr.UserLogin.gUserIP = ClientIP.ToString();
             mCreateApiAppCondition = new RX.RXApi.CreateApiAppCondition();
             mCreateApiAppCondition.ShowAlert += CreateApiAppCondition_ShowAlert;

@@ -351,6 +351,8 @@ SELECT CASE WHEN dif1 > dif2 THEN dif1 ELSE dif2 END as LastTime
             {
                 // cc records the last step reached; it is shown with the exception message.
                 cc = "e1";
+                // The added rows exist only once a sync has added one (ApiConnection.AddDataRow).
+                if (mApiConn?.mAddData != null)
                 foreach (DataRow dr in mApiConn.mAddData.Rows)
                 {
                     cc = "e1-1";
