@@ -102,8 +102,10 @@ namespace LinkerProject.Class
                     log("Image ID : " + imageID, astrSeq);
                     w.WriteLine("저장될 이미지명 = " + imageID);
 
-                    var tempPath = Application.StartupPath + "\\temp\\" + "HDXImage";
-                    var temp2HDX = tempPath + "\\" + imageID;
+                    // The image and its thumbnail are read and written by GDI+, which takes the path as
+                    // the system gives it (under Mono no backslash stands for a folder there).
+                    var tempPath = Path.Combine(Application.StartupPath, "temp", "HDXImage");
+                    var temp2HDX = Path.Combine(tempPath, imageID);
                     Directory.CreateDirectory(tempPath);
 
                     log("File.Copy >> " + astrImagePath + " >> " + temp2HDX, astrSeq);
@@ -565,7 +567,7 @@ VALUES(
         //로컬에 저장될 이미지경로 지정 및 폴더가 없을 시 생성
         private void MakeClientDir()
         {
-            savePath = Application.StartupPath + "\\Temp\\ray\\thum\\";
+            savePath = Path.Combine(Application.StartupPath, "Temp", "ray", "thum") + Path.DirectorySeparatorChar;
             if (!Directory.Exists(savePath))
             {
                 Directory.CreateDirectory(savePath);

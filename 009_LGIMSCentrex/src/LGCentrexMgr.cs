@@ -422,6 +422,11 @@ namespace LGIMSCentrex
 
 			// Success and any unrecognised or missing STATUS both hide the label, so both count as
 			// logged in here; only -1 and -2 count as failure.
+			mLogMgr.mfnWriteLog(lblErr.Visible ? "로그인 실패" : "로그인 완료");
+			if ( !lblErr.Visible )
+				CIDVariables.CIDState	=	CIDVariables.CID_State.로그인;
+			else if ( CIDVariables.CIDState != CIDVariables.CID_State.통신에러 )
+				CIDVariables.CIDState	=	CIDVariables.CID_State.로그아웃;
 			mfnSetLoginStateChange( !lblErr.Visible );
 		}
 		
@@ -679,10 +684,12 @@ namespace LGIMSCentrex
 							blResult	=	mfnLoginServer(this.txtID.Text, this.txtPW.Text, "");
 						}
 
+						// LoginServer only sends the request; SendLoginResultEvent tells whether the ID and
+						// password were taken and sets the state and the window.
 						if ( blResult )
 						{
-							mLogMgr.mfnWriteLog("로그인 완료");
-							CIDVariables.CIDState		=	CIDVariables.CID_State.로그인;
+							mLogMgr.mfnWriteLog("로그인 요청");
+							return;
 						}
 						else
 						{
