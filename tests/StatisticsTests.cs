@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using iProCloud.DBService;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -13,7 +14,8 @@ namespace iProCloud.Tests
         // a day of its own, far from real data
         static readonly string Day = "2" + new Random().Next(100, 999) + "0615";
 
-        static void Run(string sql) => DeskTests.Run(sql, Day);
+        static void Run(string sql, params object[] more) => DeskTests.Run(sql, new object[] { Day }.Concat(more).ToArray());
+        static string One(string sql) => DeskTests.One(sql, Day);
 
         static DataRow Ledger() =>
             new DBStatistics().ExecuteDataSet("ReadStatisticsDay", "QD", new List<MySqlParameter> { new MySqlParameter("@iDate", Day) }).Tables[0].Rows[0];
@@ -39,6 +41,45 @@ namespace iProCloud.Tests
                 Assert.Equal(3200.0, Convert.ToDouble(r["Sheet2TodayInOutTot"]));
                 // desk cash: receipts' cash plus desk income minus desk expense
                 Assert.Equal(1200.0, Convert.ToDouble(r["Sheet3IOPrice"]));
+            }
+            finally { Drop(); }
+        }
+
+        // The income rows say what a double-click opens (ReadStatisticsDay: Gubun 1 the patient's receipt by its ID, 3 the other
+        // income by its key in ReceiptID); the receipt kinds' shares are fractions (their column shows them with P1).
+        [Fact]
+        public void LedgerRowsOpenTheirEntries()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            try
+            {
+                Run("INSERT INTO Patient (ID, Name, ChartID, Valid) VALUES (@p1, @p1, @p1, 'Y');" +
+                    "INSERT INTO Receipt (ID, ReceiptDate, Valid, CashPrice, CardPrice, OnlinePrice, ReceiptCode, AddDate) VALUES (@p1, @p0, 'Y', 1000, 3000, 0, '001', NOW());" +
+                    "INSERT INTO EtcReceipt (EtcDate, Valid, InOutGubun, CashPrice, CardPrice, OnlinePrice, AddDate) VALUES (@p0, 'Y', 'I', 500, 0, 0, NOW());", id);
+                DataSet ds = new DBStatistics().ExecuteDataSet("ReadStatisticsDay", "QD", new List<MySqlParameter> { new MySqlParameter("@iDate", Day) });
+                var rows = ds.Tables[2].Rows.Cast<DataRow>().Select(r => r["Gubun"] + ":" + (r["Gubun"].ToString() == "1" ? r["ID"] : r["ReceiptID"]));
+                Assert.Equal(new[] { "1:" + id, "3:" + One("SELECT EtcID FROM EtcReceipt WHERE EtcDate = @p0") }, rows.OrderBy(x => x));
+                Assert.Equal(1.0, Convert.ToDouble(ds.Tables[1].Rows[0]["Sheet7ReceiptGubunPer"]));
+            }
+            finally { Drop(); Run("DELETE FROM Patient WHERE ID = @p1;", id); }
+        }
+
+        // 출력 (PrintStatisticsDay): the cash row reads label, amount, share; the other-income cash has its own row, not the total's.
+        [Fact]
+        public void DailyPrintRows()
+        {
+            try
+            {
+                Run("INSERT INTO Receipt (ReceiptDate, Valid, CashPrice, CardPrice, OnlinePrice) VALUES (@p0, 'Y', 1000, 2000, 0);");
+                Run("INSERT INTO EtcReceipt (EtcDate, Valid, InOutGubun, CashPrice, CardPrice, OnlinePrice) VALUES (@p0, 'Y', 'I', 500, 0, 0);");
+                LabTests.Sta(() =>
+                {
+                    var report = new REX.PrintStatisticsDay(Day, true, true, true, true, true, true, false, true, "");
+                    Func<string, string> row = name => string.Join("|", LabTests.Field<DevExpress.XtraReports.UI.XRTableRow>(report, name).Cells.Cast<DevExpress.XtraReports.UI.XRTableCell>().Select(c => c.Text));
+                    Assert.Equal("현금||1,500|43%", row("xrTableRow1"));
+                    Assert.Equal("현금|||500|14%", row("xrTableRow12"));
+                    Assert.Equal("합계||3,500", row("xrTableRow16"));
+                });
             }
             finally { Drop(); }
         }
