@@ -28,6 +28,7 @@ namespace iProCloud
             TopMost = true;
             ShowInTaskbar = false;
             Controls.Add(grid);
+            grid.DataBindingComplete += (s, e) => { foreach (string c in new[] { "Seq", "ID" }) if (grid.Columns.Contains(c)) grid.Columns[c].Visible = false; };
             grid.CellDoubleClick += (s, e) =>
             {
                 string id = e.RowIndex < 0 ? "" : grid.Rows[e.RowIndex].Cells["ID"].Value.ToString();
@@ -53,7 +54,6 @@ SELECT a.Seq, CONCAT(LEFT(a.AppTime, 2), ':', SUBSTRING(a.AppTime, 3, 2)) 예약
             bool fresh = false;
             foreach (DataRow r in dt.Rows) fresh |= alerted.Add(r["Seq"].ToString());
             grid.DataSource = dt;
-            foreach (string c in new[] { "Seq", "ID" }) grid.Columns[c].Visible = false;
             if (fresh && dt.Rows.Count > 0 && !Visible)
             {
                 Location = new System.Drawing.Point(5, Screen.PrimaryScreen.WorkingArea.Bottom - Height - 10);
