@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -1017,7 +1017,7 @@ namespace iProCloud.Util
         public bool RequestM1(string strDate)
         {
             // Two result sets are read: the patient's name, using InsName when set, and the
-            // encrypted resident number. Both need a row for this ID, or the indexing throws.
+            // encrypted resident number, empty when the patient has no sdb_PatientSafe row.
             string sql = " SELECT IFNULL(InsName, Name) AS Name FROM Patient WHERE ID = @iID; ";
             sql += " SELECT Data FROM sdb_PatientSafe WHERE ID = @iID ";
 
@@ -1030,7 +1030,7 @@ namespace iProCloud.Util
                 return false;
 
             string pName = ds.Tables[0].Rows[0]["Name"].ToString();
-            string pNumber = iProCloud.Util.CryptoHelper.Decrypt(ds.Tables[1].Rows[0]["Data"].ToString());
+            string pNumber = ds.Tables[1].Rows.Count > 0 ? iProCloud.Util.CryptoHelper.Decrypt(ds.Tables[1].Rows[0]["Data"].ToString()) : "";
 
             return this.mfnRequestM1(pName, pNumber, "", "", strDate);
         }
