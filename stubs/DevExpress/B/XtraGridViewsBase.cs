@@ -278,15 +278,20 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var list = List;
             int handle = GridControl.InvalidRowHandle;
-            if (list is DataView dv)
+            rebuilding = true;   // the grid follows the added row; it is focused below, once InitNewRow has filled it
+            try
             {
-                var r = dv.Table.NewRow();
-                dv.Table.Rows.Add(r);
-                for (int i = 0; i < dv.Count; i++) if (dv[i].Row == r) handle = i;
+                if (list is DataView dv)
+                {
+                    var r = dv.Table.NewRow();
+                    dv.Table.Rows.Add(r);
+                    for (int i = 0; i < dv.Count; i++) if (dv[i].Row == r) handle = i;
+                }
+                else if (list is IBindingList bl && bl.AllowNew) { bl.AddNew(); handle = bl.Count - 1; }
+                RefreshData();
             }
-            else if (list is IBindingList bl && bl.AllowNew) { bl.AddNew(); handle = bl.Count - 1; }
-            RefreshData();
-            if (handle != GridControl.InvalidRowHandle) { FocusedRowHandle = handle; OnInitNewRow(handle); }
+            finally { rebuilding = false; }
+            if (handle != GridControl.InvalidRowHandle) { OnInitNewRow(handle); FocusedRowHandle = handle; }
         }
 
         protected virtual void OnInitNewRow(int rowHandle) { }
