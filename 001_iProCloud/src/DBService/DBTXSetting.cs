@@ -315,9 +315,9 @@ namespace iProCloud.DBService
     INTO @wCode
 	FROM TxImage  WHERE TreatKind =  @iTreatKind;
     
-INSERT INTO TxImage (Code, ImageName, Image, ReceiptYN, Gubun, PreViewYN,  Valid
+INSERT INTO TxImage (Code, TreatKind, ImageName, Image, ReceiptYN, Gubun, PreViewYN,  Valid
                 , AddID, AddDate )
-                VALUES ( @wCode, @iImageName, @iImage, @iReceiptYN, @iGubun, @iPreViewYN, 'Y', @iUserID, Now() );
+                VALUES ( @wCode, @iTreatKind, @iImageName, @iImage, @iReceiptYN, @iGubun, @iPreViewYN, 'Y', @iUserID, Now() );
 select @wCode;";
 
             return iProCloud.Util.Sql.ExecuteData(sSql, param);
