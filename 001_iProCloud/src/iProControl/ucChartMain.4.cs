@@ -164,6 +164,7 @@ namespace iProCloud.iProControl
                         popup.TreatDoctor = chartInputMode == ChartInputMode.Galreria ? ucGalreriaGroup1.DoctorID 
                             : ucDoctorCombo1.SearchCode == "" ? LoginInfo.DefaultID : ucDoctorCombo1.SearchCode;
                         popup.TreatDate = DateTime.Now.ToShortDateString();
+                        popup.ToothNo = "";   // no tooth is chosen on this path
                         // The dialog is given -1 as TXKey; its meaning lies inside CreateISQ.
                         popup.TXKey = -1;
                         popup.ShowDialog();
