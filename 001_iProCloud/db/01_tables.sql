@@ -6030,7 +6030,7 @@ CREATE TABLE IF NOT EXISTS `TxSetting` (
 
 CREATE TABLE IF NOT EXISTS `txtree` (
   `GroupName` VARCHAR(100),
-  `groupid` INT,
+  `groupid` VARCHAR(50),
   `DoctorID` VARCHAR(50),
   `uppergroupid` VARCHAR(50),
   `Valid` VARCHAR(10),
@@ -6066,7 +6066,7 @@ CREATE TABLE IF NOT EXISTS `txtreecode` (
 CREATE TABLE IF NOT EXISTS `txtreetreat` (
   `doctorid` VARCHAR(50),
   `TXKey` VARCHAR(50),
-  `GROUPID` INT,
+  `GROUPID` VARCHAR(50),
   `TreatKind` VARCHAR(20),
   `TXName` VARCHAR(100),
   `Valid` VARCHAR(10),
@@ -6081,7 +6081,7 @@ CREATE TABLE IF NOT EXISTS `txtreetreatsub` (
   `DetailTXKey` VARCHAR(50),
   `TXName` VARCHAR(100),
   `Valid` VARCHAR(10),
-  `GroupId` INT,
+  `GroupId` VARCHAR(50),
   `DoctorID` VARCHAR(50),
   `TxKey` VARCHAR(50),
   `TreatKind` VARCHAR(20),

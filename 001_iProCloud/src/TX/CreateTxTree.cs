@@ -723,6 +723,7 @@ Select
         private void btnAddGroup_Click(object sender, EventArgs e)
         {
             lblGroupTitle.Text = "대분류";
+            groupAdd.Text = "대분류 추가";
             groupAdd.Visible = true;
             // The group editor is reused. Only the title changes for a major-category add.
             txtGroup.Focus();
