@@ -218,11 +218,11 @@ namespace iProCloud.OralExam.Report
                             xrlblITEM18.Text = strItems.ItemValue;
 
                         }
-                        else if(Convert.ToInt32(strItems.ItemKey.Replace("ITEM", "")) >=19 && Convert.ToInt32(strItems.ItemKey.Replace("ITEM", "")) < 25)
+                        else if(mbolG2 && Convert.ToInt32(strItems.ItemKey.Replace("ITEM", "")) >=19 && Convert.ToInt32(strItems.ItemKey.Replace("ITEM", "")) < 25)
                         {
-                            // Sums the scores of ITEM19 to ITEM24 for the plaque grade. ITEM25 is
-                            // caught by its own branch above, so it never adds to the sum. A
-                            // non-numeric value throws.
+                            // Sums the scores of ITEM19 to ITEM24 for the plaque grade, which only the
+                            // G2 exam has (the others save them empty). ITEM25 is caught by its own
+                            // branch above, so it never adds to the sum.
                             ldblG1Value = ldblG1Value + Convert.ToInt32(strItems.ItemValue); 
                         }
                         else if (strItems.ItemKey == "ITEM26")
