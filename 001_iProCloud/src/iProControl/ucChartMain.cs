@@ -263,6 +263,7 @@ namespace iProCloud.iProControl
 				ucChart1.Open();
 				// The plan tab is reloaded only when it is the selected tab.
 				if (((Control)tabGroup.SelectedTabPage).Name == "tabPagePlan") txPlanOpen();
+				ShowPostIt();
 
 				changePatient = false;
 
@@ -670,6 +671,19 @@ namespace iProCloud.iProControl
 				parameters.Add(new MySqlParameter("@ShowTreat", showTreat));
 			}
 			Sql.ExecuteNonQuery(sql, parameters);
+		}
+
+		/// <summary>
+		/// Today's post-its of the patient that are not hidden from the treatment room come up as alerts, each with its Seq in
+		/// the Tag, where 저장 and 삭제 (AlertControl1_ButtonClick) change them.
+		/// </summary>
+		private void ShowPostIt()
+		{
+			if (string.IsNullOrEmpty(_selectPatient.ID)) return;
+			DataTable dt = Sql.ExecuteData("SELECT Seq, PostIt FROM PostIt WHERE ID = @ID AND PostItDate = @PostItDate AND Valid = 'Y' AND IFNULL(ShowTreat, 'Y') <> 'N' ORDER BY Seq;",
+				new List<MySqlParameter> { new MySqlParameter("@ID", _selectPatient.ID), new MySqlParameter("@PostItDate", DateTime.Now.ToShortDateString().Replace("-", "")) });
+			foreach (DataRow dr in dt.Rows)
+				alertControl1.Show(FindForm(), new DevExpress.XtraBars.Alerter.AlertInfo("포스트잇", dr["PostIt"].ToString()) { Tag = Convert.ToInt32(dr["Seq"]) });
 		}
 
 		private void alertControl1_FormLoad(object sender, DevExpress.XtraBars.Alerter.AlertFormLoadEventArgs e)

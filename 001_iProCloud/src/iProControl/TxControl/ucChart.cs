@@ -82,6 +82,9 @@ namespace iProCloud.iProControl.TxControl
             menu.Items.Add("삭제", null, (s, e) => DeleteFocused());
             menu.Items.Add("중요 표시/해제", null, (s, e) => UpdateFlag("UI", "@iImportYN", r => r.ImportantYN = r.ImportantYN == "Y" ? "N" : "Y", r => r.ImportantYN));
             menu.Items.Add("마지막 표시/해제", null, (s, e) => UpdateFlag("UL", "@iLastYN", r => r.LastShow = r.LastShow == "Y" ? "N" : "Y", r => r.LastShow));
+            menu.Items.Add("다른 날짜로 복사", null, (s, e) => CopyFocused());
+            menu.Items.Add("다른 환자로 이동", null, (s, e) => MoveFocused());
+            menu.Items.Add("출력", null, (s, e) => Print());
             grdTreat.ContextMenuStrip = menu;
             btnFilter.Click += BtnFilter_Click;
             pnlTop.Controls.Add(btnFilter);
@@ -278,6 +281,41 @@ namespace iProCloud.iProControl.TxControl
             var param = new List<MySqlParameter> { new MySqlParameter("@iMasterKey", row.MasterKey), new MySqlParameter("@iUserID", LoginInfo.UserID) };
             if (_dbChart.ExecuteScalar("ucChart", "C", param) == 0) return;
             _dbChart.ExecuteNonQuery("ucChart", "D", param);
+            Open(_openDate);
+        }
+
+        // A chart record (not insurance) is copied to the date picked as the plan's date change picks it (TxChangeDoctor hands it
+        // back in Tag): ucChart:C copies the master, CD its details and images.
+        private void CopyFocused()
+        {
+            TXChart row = FocusedRow;
+            if (row == null || row.MasterKey <= 0 || row.MasterKey >= 140000000 || row.KindNo == "1000") return;
+            using (var frm = new TxChangeDoctor(row.MasterKey, row.MDate))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK) return;
+                int key = _dbChart.ExecuteInsertReturnID("ucChart", "C", new List<MySqlParameter> { new MySqlParameter("@iMasterKey", row.MasterKey), new MySqlParameter("@iTreatDate", frm.Tag.ToString()), new MySqlParameter("@iUserID", LoginInfo.UserID) });
+                _dbChart.ExecuteNonQuery("ucChart", "CD", new List<MySqlParameter> { new MySqlParameter("@iMasterKey", row.MasterKey), new MySqlParameter("@iNewMasterKey", key), new MySqlParameter("@iUser", LoginInfo.UserID) });
+            }
+            Open(_openDate);
+        }
+
+        // A chart record is moved to the patient picked in the patient search: ucChart:CP copies the master to that patient, CD2
+        // its details, CPD its images, and marks the record here deleted.
+        private void MoveFocused()
+        {
+            TXChart row = FocusedRow;
+            if (row == null || row.MasterKey <= 0 || row.MasterKey >= 140000000 || row.KindNo == "1000") return;
+            using (var dlg = new SearchDetailPatient())
+            {
+                dlg.StartPosition = FormStartPosition.CenterParent;
+                dlg.ShowDialog(this);
+                if (!(dlg.Tag is string[] id) || string.IsNullOrEmpty(id[0]) || id[0] == PatientInfo.ID) return;
+                if (iProMessageBox.Show(id[2] + " 환자에게 진료기록을 옮기시겠습니까?", "이동", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+                int key = _dbChart.ExecuteInsertReturnID("ucChart", "CP", new List<MySqlParameter> { new MySqlParameter("@iMasterKey", row.MasterKey),
+                    new MySqlParameter("@iPatientID", id[0]), new MySqlParameter("@iChartID", id[1]), new MySqlParameter("@iUserID", LoginInfo.UserID) });
+                _dbChart.ExecuteNonQuery("ucChart", "CD2", new List<MySqlParameter> { new MySqlParameter("@iMasterKey", row.MasterKey), new MySqlParameter("@iNewMasterKey", key), new MySqlParameter("@iUser", LoginInfo.UserID) });
+                _dbChart.ExecuteNonQuery("ucChart", "CPD", new List<MySqlParameter> { new MySqlParameter("@iMasterKey", row.MasterKey), new MySqlParameter("@iNewMasterKey", key), new MySqlParameter("@iUserID", LoginInfo.UserID) });
+            }
             Open(_openDate);
         }
 
