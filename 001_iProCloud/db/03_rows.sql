@@ -170,3 +170,21 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, V
  ('RX', 'D03', '004', '오늘 날짜 선택시 현재 시간으로 스크롤 이동', 'N', 4, 'Y', 'N'),
  ('RX', 'D03', '007', '예약 변경 안내 팝업에 예약자 변경 여부 확인', 'N', 7, 'Y', 'N'),
  ('RX', 'D03', '008', '긴 예약 표시 - 주별보기', 'NN', 8, 'Y', 'N');
+
+-- Chart: the kinds whose tabs the chart shows (진료노트 0010, PI 0032, 진료트리 2000 as a tree, 교정 3000, Next 0800, 서식 8000, Tablet 4000),
+-- the kinds that the chart's other forms write (Gubun 'C'), and the per-doctor chart options (Gubun 'E') that the chart
+-- settings screen (CreateTxSetting) only updates, for the 'Default' template and the seeded doctor; none is added by a screen.
+INSERT INTO TxSetting (DoctorID, Gubun, Code, CodeName, DefaultUse, InputType, ChartShowYn, UseYn, KindColor, ListColor, SetValue, DefaultSetUse, Sort, Valid, AddId, AddDate)
+SELECT d.DoctorID, k.g, k.c, k.n, 'N', k.t, 'Y', IF(k.g = 'E', 'N', 'Y'), -1, -1, k.v, IF(d.DoctorID = 'Default', '', 'Y'), k.o, 'Y', 'admin', NOW()
+  FROM (SELECT 'Default' AS DoctorID UNION ALL SELECT '0001') d,
+  (SELECT 'M' g, '0010' c, '진료노트' n, '0' t, '' v, 3 o UNION ALL SELECT 'M', '0032', 'PI', '0', '', 4 UNION ALL SELECT 'M', '2000', '진료트리', '1', '', 5
+   UNION ALL SELECT 'M', '3000', '교정', '2', '', 6 UNION ALL SELECT 'M', '0800', 'Next', '0', '', 7 UNION ALL SELECT 'M', '8000', '서식', '0', '', 8
+   UNION ALL SELECT 'M', '4000', 'Tablet', '0', '', 9 UNION ALL SELECT 'C', '0090', '근관치료', '', '', 10 UNION ALL SELECT 'C', '0091', '치주차트', '', '', 11
+   UNION ALL SELECT 'C', '0093', '구강건강교육', '', '', 12 UNION ALL SELECT 'C', '0094', '치수검사', '', '', 13 UNION ALL SELECT 'C', '0095', '의뢰서', '', '', 14
+   UNION ALL SELECT 'C', '0810', '치료계획', '', '', 15 UNION ALL SELECT 'C', '8700', '동의서', '', '', 16 UNION ALL SELECT 'C', '9030', '기공', '', '', 17
+   UNION ALL SELECT 'C', '9040', '서류발급', '', '', 18 UNION ALL SELECT 'C', '9060', 'ISQ', '', '', 19
+   UNION ALL SELECT 'E', '003', '중요 표시 색', '', '', 0 UNION ALL SELECT 'E', '005', '금액 열 보기', '', '', 0 UNION ALL SELECT 'E', '007', '진료구분 순서 사용', '', '', 0
+   UNION ALL SELECT 'E', '008', '저장 후 닫기', '', '', 0 UNION ALL SELECT 'E', '010', '진료메모 보기', '', '', 0 UNION ALL SELECT 'E', '011', '트리 펼치기', '', '', 0
+   UNION ALL SELECT 'E', '012', '치과위생사 사용', '', '', 0 UNION ALL SELECT 'E', '022', '의사 열 보기', '', '', 0 UNION ALL SELECT 'E', '030', '의사별 진료기록', '', '', 0
+   UNION ALL SELECT 'E', '031', '알림 펼치기', '', '', 0 UNION ALL SELECT 'E', '034', '기본 진료구분', '', '', 0 UNION ALL SELECT 'E', '036', '시작 탭', '', '0', 0) k
+ WHERE NOT EXISTS (SELECT 1 FROM TxSetting x WHERE x.DoctorID = d.DoctorID AND x.Code = k.c);
