@@ -337,8 +337,8 @@ namespace iProCloud.TX
                                           {
                                               var row = mdtGubun.NewRow();
                                               row["Chk"] = g.Max(x => x.Field<string>("Chk"));
-                                              row["TxCnt"] = g.Sum(x => x.Field<Int64>("Gubun") > 1 ? 1 : 0);
-                                              row["GalreriaCnt"] = g.Sum(x => x.Field<Int64>("Gubun") > 1 ? 0 : 1);
+                                              row["TxCnt"] = g.Sum(x => Convert.ToInt64(x["Gubun"]) > 1 ? 1 : 0);
+                                              row["GalreriaCnt"] = g.Sum(x => Convert.ToInt64(x["Gubun"]) > 1 ? 0 : 1);
                                               row["Date"] = g.Key.Date;
                                               return row;
                                           })
@@ -351,8 +351,8 @@ namespace iProCloud.TX
                                           {
                                               var row = mdtGubun.NewRow();
                                               row["Chk"] = g.Max(x => x.Field<string>("Chk"));
-                                              row["TxCnt"] = g.Sum(x => x.Field<Int64>("Gubun") > 1 ? 1 : 0);
-                                              row["GalreriaCnt"] = g.Sum(x => x.Field<Int64>("Gubun") > 1 ? 0 : 1);
+                                              row["TxCnt"] = g.Sum(x => Convert.ToInt64(x["Gubun"]) > 1 ? 1 : 0);
+                                              row["GalreriaCnt"] = g.Sum(x => Convert.ToInt64(x["Gubun"]) > 1 ? 0 : 1);
                                               row["Date"] = g.Key.TreatDate;
                                               return row;
                                           })
