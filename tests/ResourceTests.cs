@@ -35,5 +35,13 @@ namespace iProCloud.Tests
             using (var pad = new iProCloud.iProControl.InkTabletControl.InkPadControl())
                 Assert.NotNull(pad);
         }
+
+        [Fact]
+        public void PerioChartOpens()
+        {
+            // Its designer reads the two focus buttons' images from CreatePerioChart.resx.
+            using (var perio = new iProCloud.TX.CreatePerioChart())
+                Assert.NotNull(perio);
+        }
     }
 }

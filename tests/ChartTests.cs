@@ -1,0 +1,251 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using iProCloud.DBService;
+using iProCloud.iProControl.TxControl;
+using iProCloud.Model;
+using iProCloud.OralExam.Report;
+using iProCloud.TX;
+using iProCloud.TXPopUp;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace iProCloud.Tests
+{
+    /// <summary>The chart's settings, tree, form templates, ortho chart, plans, e-signing, record copy/move and the exam print,
+    /// driven through their screens (on an STA thread, dialogs answered as a user would) and their DB pages.</summary>
+    public class ChartTests
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
+        static string One(string sql, params object[] v) => DeskTests.One(sql, v);
+        static void Run(string sql, params object[] v) => DeskTests.Run(sql, v);
+
+        // What the login sets: this PC's address (the work log compares it) and the admin's right to write charts.
+        static ChartTests()
+        {
+            typeof(Main).GetField("MacNo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
+            welroRen.VariableMgr.TxAuthor.Insert = true;
+        }
+
+        static void Pump() { for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); } }
+
+        // Runs the screen on its own STA thread; message boxes are answered Yes/OK, other dialogs by the handler given.
+        static void OnSta(Action body, Action<Form> dialog = null)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                        if (f is XtraMessageBoxForm) f.DialogResult = DialogResult.Yes; else dialog?.Invoke(f);
+                };
+                answer.Start();
+                try { body(); } catch (Exception ex) { error = ex is TargetInvocationException ? ex.InnerException : ex; } finally { answer.Dispose(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.ToString());
+        }
+
+        static string NewPatient()
+        {
+            string id = "T" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Run("INSERT INTO Patient (ID, ChartID, Name, Valid, BirthDate) VALUES (@p0, @p0, @p0, 'Y', '19800101');", id);   // no sdb_PatientSafe row
+            return id;
+        }
+
+        static List<TxSettingItem> Items() => Util.Sql.ExecuteData("SELECT * FROM TxSetting;").Rows.Cast<DataRow>().Select(r => new TxSettingItem
+        {
+            DoctorID = r["DoctorID"].ToString(), Gubun = r["Gubun"].ToString(), Code = r["Code"].ToString(), CodeName = r["CodeName"].ToString(), InputType = r["InputType"].ToString(),
+            ChartShowYn = r["ChartShowYn"].ToString(), UseYn = r["UseYN"].ToString(), KindColor = r["KindColor"].ToString(), ListColor = r["ListColor"].ToString(),
+            SetValue = r["SetValue"].ToString(), Sort = Convert.ToInt32(r["Sort"]), DefaultSetUse = r["DefaultSetUse"].ToString(), FilterYn = r["FilterYn"].ToString(),
+        }).ToList();
+
+        static int NewRecord(string id, string kind)
+        {
+            Run("INSERT INTO Tx0124 (C21, C20, C23, C45, C79, C85, C66, C76, C96, C97) VALUES (@p0, @p0, '0001', DATE_FORMAT(NOW(), '%Y%m%d'), '120000', @p1, 'test', 'Y', 'tests', NOW());", id, kind);
+            return Convert.ToInt32(One("SELECT MAX(C34) FROM Tx0124 WHERE C21 = @p0;", id));
+        }
+
+        // 저장 on the chart settings page writes the doctor's options (here 008, 입력 후 창 닫기).
+        [Fact]
+        public void ChartSettingsSave()
+        {
+            Run("UPDATE TxSetting SET UseYN = 'Y' WHERE DoctorID = '0001' AND Code = '008';");
+            OnSta(() =>
+            {
+                using (var f = new CreateTxSetting { TreatDoctor = "0001" })
+                {
+                    f.Show(); Pump();
+                    F<RadioButton>(f, "rdoUseMessageNo").Checked = true;
+                    Button save = f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == "저장");
+                    try { save.PerformClick(); }
+                    catch (Exception ex) when (ex is NullReferenceException || ex is ObjectDisposedException) { }   // last, the main window (none open here) reloads its settings
+                }
+            });
+            Assert.Equal("N", One("SELECT UseYN FROM TxSetting WHERE DoctorID = '0001' AND Code = '008';"));
+        }
+
+        // 대분류 추가 on the treatment tree stores the group under its 24-digit key.
+        [Fact]
+        public void TreeGroupAdd()
+        {
+            string name = "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var f = new CreateTxTree { TreatDoctor = "0001" })
+                    {
+                        f.Show(); Pump();
+                        F<SimpleButton>(f, "btnAddGroup").PerformClick();
+                        F<TextEdit>(f, "txtGroup").Text = name;
+                        F<SimpleButton>(f, "btnConfirm").PerformClick();
+                    }
+                });
+                string key = One("SELECT GroupId FROM txtree WHERE GroupName = @p0;", name);
+                Assert.Equal(24, key.Length);
+                Assert.StartsWith("2000", key);
+            }
+            finally { Run("DELETE FROM txtree WHERE GroupName = @p0;", name); }
+        }
+
+        // A template saved on the 서식/동의서 settings page is listed under its kind.
+        [Fact]
+        public void TemplateListedUnderItsKind()
+        {
+            var db = new DBTXSetting();
+            Func<(string, object)[], List<MySqlParameter>> p = v => v.Select(x => new MySqlParameter(x.Item1, x.Item2)).ToList();
+            string code = db.ExecuteData("CreatePicUpload", "A", p(new (string, object)[] { ("@iTreatKind", "8700"), ("@iImageName", "동의서 T"), ("@iImage", new byte[] { 1 }),
+                ("@iReceiptYN", "N"), ("@iGubun", ""), ("@iPreViewYN", "Y"), ("@iUserID", "tests") })).Rows[0][0].ToString();
+            try
+            {
+                db.ExecuteNonQuery("CreatePicUpload", "AT", p(new (string, object)[] { ("@iDoctorID", "Default"), ("@iCode", code), ("@iTreatKind", "8700"), ("@iUserID", "tests") }));
+                DataTable list = db.ExecuteData("CreatePicUpload", "Q1", p(new (string, object)[] { ("@iDoctorID", "Default"), ("@iTreatKind", "8700"), ("@iUseYN", "N") }));
+                Assert.Contains(list.Rows.Cast<DataRow>(), r => r["KeyID"].ToString() == code);
+            }
+            finally { Run("DELETE FROM TxImage WHERE Code = @p0; DELETE FROM tximagetree WHERE Code = @p0;", code); }
+        }
+
+        // The ortho exam's 저장 keeps CC and the problem list as typed.
+        [Fact]
+        public void OrthoExamSave()
+        {
+            string id = NewPatient();
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var f = new CreateOrthoChart { PatientInfo = new PatientInfo(id), TreatDoctor = "0001", TxSettingItems = Items() })
+                    {
+                        f.Show(); Pump();
+                        F<DevExpress.XtraTab.XtraTabControl>(f, "tabGroup").SelectedTabPageIndex = 3; Pump();
+                        F<MemoEdit>(f, "txtEdit_CC").Text = "앞니 벌어짐";
+                        F<MemoEdit>(f, "txtEdit_Problem").Text = "총생";
+                        F<SimpleButton>(f, "btnSaveAT_Save").PerformClick();
+                    }
+                });
+                Assert.Equal("앞니 벌어짐/총생", One("SELECT CONCAT(CC, '/', Problem) FROM OrthoExamMaster WHERE ID = @p0;", id));
+            }
+            finally { Run("DELETE FROM OrthoExamMaster WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
+        // The plan screen opens on 새 계획 when the patient has none; 저장 there adds the unsaved plan date.
+        [Fact]
+        public void NewTreatmentPlan()
+        {
+            string id = NewPatient();
+            try
+            {
+                int rows = -1;
+                OnSta(() =>
+                {
+                    using (var f = new CreateTxPlan { PatientInfo = new PatientInfo(id), TreatDoctor = "0001", TxSettingItems = Items() })
+                    {
+                        f.Show(); Pump();
+                        var dates = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdDateView");
+                        rows = Enumerable.Range(0, dates.RowCount).Count(i => dates.GetRowCellValue(i, "C45").ToString() == "-1");
+                    }
+                }, d => { if (d.Name == "makeNewPlan") ((Button)d.Controls[1]).PerformClick(); });
+                Assert.Equal(1, rows);
+            }
+            finally { Run("DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
+        // 조회 on the e-signing screen lists today's unsigned chart records by date.
+        [Fact]
+        public void UnsignedRecordsListed()
+        {
+            string id = NewPatient();
+            NewRecord(id, "0010");
+            NewRecord(id, "0091");
+            try
+            {
+                DataTable shown = null;
+                OnSta(() =>
+                {
+                    using (var f = new CreateTxSign { TxSettingItems = Items() })
+                    {
+                        f.Show(); Pump();
+                        F<iProControl.ucDoctorCombo>(f, "cboDoctor").DTSetComboCode("0001");
+                        Call(f, "getSignList");
+                        Call(f, "makeBindData");
+                        shown = (DataTable)F<DevExpress.XtraGrid.GridControl>(f, "grdSign").DataSource;
+                    }
+                });
+                Assert.True(Convert.ToInt32(shown.Rows.Cast<DataRow>().Single(r => r["Date"].ToString() == DateTime.Today.ToString("yyyy-MM-dd"))["TxCnt"]) >= 2);
+            }
+            finally { Run("DELETE FROM Tx0124 WHERE C21 = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
+        // The chart history's menu copies a record to another date and moves one to another patient.
+        [Fact]
+        public void RecordCopyAndMove()
+        {
+            string id = NewPatient(), other = NewPatient();
+            int key = NewRecord(id, "0010");
+            Run("INSERT INTO TX1686 (C34, C11, C14) VALUES (@p0, 'detail', 'Y');", key);
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var chart = new ucChart { PatientInfo = new PatientInfo(id), DoctorID = "0001", Dock = DockStyle.Fill };
+                        host.Controls.Add(chart);
+                        host.Show(); chart.Open(); Pump();
+                        Call(chart, "CopyFocused");
+                        Call(chart, "MoveFocused");
+                    }
+                }, d =>
+                {
+                    if (d is TxChangeDoctor) { F<DateEdit>(d, "dteChangeDate").DateTime = new DateTime(2030, 1, 2); Call(d, "btnApply_Click", d, EventArgs.Empty); }
+                    else if (d is SearchDetailPatient) { d.Tag = new[] { other, other, other }; d.Close(); }
+                });
+                Assert.Equal("1", One("SELECT COUNT(*) FROM Tx0124 a JOIN TX1686 b ON b.C34 = a.C34 WHERE a.C21 = @p0 AND a.C45 = '20300102' AND b.C11 = 'detail';", id));
+                Assert.Equal("1", One("SELECT COUNT(*) FROM Tx0124 a JOIN TX1686 b ON b.C34 = a.C34 WHERE a.C21 = @p0 AND a.C76 = 'Y';", other));
+                Assert.Equal("1", One("SELECT COUNT(*) FROM Tx0124 WHERE C21 = @p0 AND C76 = 'N';", id));   // the moved record stays here deleted
+            }
+            finally { Run("DELETE b FROM TX1686 b JOIN Tx0124 a ON a.C34 = b.C34 WHERE a.C21 IN (@p0, @p1); DELETE FROM Tx0124 WHERE C21 IN (@p0, @p1); DELETE FROM Patient WHERE ID IN (@p0, @p1);", id, other); }
+        }
+
+        // A general (not G2) exam result, whose plaque items are saved empty, prints.
+        [Fact]
+        public void GeneralExamResultPrints()
+        {
+            var results = Enumerable.Range(17, 10).Select(i => new OralExamItem { ItemKey = "ITEM" + i, ItemValue = i >= 19 && i <= 24 ? "" : "1" }).ToList();
+            using (var report = new PrintDentalExamResult(DateTime.Today.ToString("yyyy-MM-dd"), false, false, "의사", "1", null, new List<OralExamItem>(), results))
+                Assert.NotNull(report);
+        }
+    }
+}
