@@ -114,6 +114,8 @@ namespace DevExpress.XtraBars.Alerter
         {
             var form = new AlertForm(this, info);
             BeforeFormShow?.Invoke(this, new AlertFormEventArgs(form));
+            var area = Screen.PrimaryScreen.WorkingArea;   // in the corner at the size BeforeFormShow gave it
+            form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
             FormLoad?.Invoke(this, new AlertFormLoadEventArgs(form));
             var timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             var reason = AlertFormCloseReason.UserClosing;
