@@ -103,11 +103,12 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, U
 ('JX', 'J13', '1', '기공소', 1, 'Y', 'Y', 'admin', NOW());
 
 -- The appointment book's one settings row (the settings screens only update it): 30-minute slots, 09:00 to 18:00 every day,
--- 30-minute treatment terms (the recall popup), white grid cells (the appointment settings dialog).
+-- 30-minute treatment terms (the recall popup); the basic settings dialog's own values: doctor view (DefaultFlag 1), white grid cells, options off.
 INSERT INTO AppointmentSetting (BaseAppTime, StartAppTime, EndAppTime, SameTimeAppCnt, DisplayDocCnt, AppType, DefaultFlag, WeekSundayFlag, TimeGubun, TreatTerm, ColorCell1, ColorCell2,
+  ShowRTime, AppPatientCount, DefaultReCall, ApplyEditTodo, AppDuplicateFlag, AlertAppPrint,
   MonStartAppTime, TueStartAppTime, WedStartAppTime, ThurStartAppTime, FriStartAppTime, SatStartAppTime, SunStartAppTime,
   MonEndAppTime, TueEndAppTime, WedEndAppTime, ThurEndAppTime, FriEndAppTime, SatEndAppTime, SunEndAppTime, AddId, AddDate)
-SELECT '30', '09:00', '18:00', 1, 5, 'G', 'D', 'N', '24', '30', '-1', '-1', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00',
+SELECT '30', '09:00', '18:00', 1, 5, 'G', '1', 'N', '24', '30', '-1', '-1', 'N', 'NN', 'N', 'N', 'N', 'N', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00', '09:00',
   '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', '18:00', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AppointmentSetting);
 
 -- The chart's treatment kinds (TxSetting, DoctorID 'Default' is the template that a new doctor copies): 1000 보험 and 1100 처방,
@@ -170,6 +171,23 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, DisSeq, V
  ('RX', 'D03', '004', '오늘 날짜 선택시 현재 시간으로 스크롤 이동', 'N', 4, 'Y', 'N'),
  ('RX', 'D03', '007', '예약 변경 안내 팝업에 예약자 변경 여부 확인', 'N', 7, 'Y', 'N'),
  ('RX', 'D03', '008', '긴 예약 표시 - 주별보기', 'NN', 8, 'Y', 'N');
+
+-- Desk, reception and appointments: the 예약 sub-menu's print and summary (ucSimpleAppointment.SelectSubMenu "Print", "ReadAppSum").
+INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
+SELECT m.f, m.c, m.n, '2', m.s FROM (SELECT 'M0202' f, 'Print' c, '출력' n, 1 s UNION ALL SELECT 'M0203', 'ReadAppSum', '진료종류 집계', 2) m
+ WHERE NOT EXISTS (SELECT 1 FROM SubMenu x WHERE x.MenuType = '2' AND x.CallFormID = m.c);
+
+-- SMS/CRM: the replaceable words of message texts and a sample value of each (SMSMSGWordReplace). The automatic
+-- message settings check a text's words against them and the phone preview shows the samples; nothing writes them.
+INSERT INTO SMSMSGWordReplace (Word, `Convert`)
+SELECT w.Word, w.Cv FROM (SELECT '<이름>' Word, '홍길동' Cv UNION ALL SELECT '<생일>', '20240315' UNION ALL SELECT '<요일>', '(월)'
+        UNION ALL SELECT '<치과명>', '치과' UNION ALL SELECT '<예약날짜>', '20240315' UNION ALL SELECT '<예약시간>', '1430'
+        UNION ALL SELECT '<리콜>', '20240315' UNION ALL SELECT '<리콜시간>', '1430' UNION ALL SELECT '<수납금>', '10,000원'
+        UNION ALL SELECT '<소개받은자>', '김철수' UNION ALL SELECT '<내원일>', '20240315' UNION ALL SELECT '<광고>', '(광고)'
+        UNION ALL SELECT '<080번호>', '(무료수신거부 080-000-0000)' UNION ALL SELECT '<상점코드>', '(상점코드:CODE)'
+        UNION ALL SELECT '<다음예약>', '20240315' UNION ALL SELECT '<다음시간>', '1430' UNION ALL SELECT '<최종내원일>', '20240315'
+        UNION ALL SELECT '<미수금>', '10,000원') w
+ WHERE NOT EXISTS (SELECT 1 FROM SMSMSGWordReplace r WHERE r.Word = w.Word);
 
 -- Chart: the kinds whose tabs the chart shows (진료노트 0010, PI 0032, 진료트리 2000 as a tree, 교정 3000, Next 0800, 서식 8000, Tablet 4000),
 -- the kinds that the chart's other forms write (Gubun 'C'), and the per-doctor chart options (Gubun 'E') that the chart
