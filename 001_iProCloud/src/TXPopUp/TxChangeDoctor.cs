@@ -202,7 +202,7 @@ namespace iProCloud.TXPopUp
                     // 보험시술 일자/진료의사만 바꿔주자..
                     if (dteChangeDate.Visible)
                     {
-                        string qry = "UPDATE GalreriaTreatNum SET AddDate = @addDate  , UpdID = @userId , UpdDate = Now() WHERE inxtreatid =  @detailKey;";
+                        string qry = "UPDATE GalreriaTreatNum SET AddDate = @addDate  , UpdID = @userId , UpdDate = Now() WHERE GalreriaTreatId =  @detailKey;";
                         var parameters = new List<MySqlParameter>
                         {
                             new MySqlParameter("@addDate", timeEdit_New.Time.ToString("yyyy-MM-dd HH:mm:ss")),
@@ -218,7 +218,7 @@ namespace iProCloud.TXPopUp
                     // and is hidden, so that mode never touches the insurance doctor.
                     if (!string.IsNullOrWhiteSpace(cboDoctor.SearchCode))
                     {
-                        string qry = "UPDATE GalreriaTreatNum SET DoctorID = @doctorId , NurseID = @nurseId , UpdID = @userId , UpdDate = Now() WHERE inxtreatid =  @detailKey;";
+                        string qry = "UPDATE GalreriaTreatNum SET DoctorID = @doctorId , NurseID = @nurseId , UpdID = @userId , UpdDate = Now() WHERE GalreriaTreatId =  @detailKey;";
                         var parameters = new List<MySqlParameter>
                         {
                             new MySqlParameter("@doctorId", cboDoctor.Visible ? cboDoctor.SearchCode : SelectRow.DoctorNo),
