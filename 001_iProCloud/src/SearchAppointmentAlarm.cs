@@ -57,7 +57,7 @@ SELECT a.Seq, CONCAT(LEFT(a.AppTime, 2), ':', SUBSTRING(a.AppTime, 3, 2)) 예약
             if (fresh && dt.Rows.Count > 0 && !Visible)
             {
                 Location = new System.Drawing.Point(5, Screen.PrimaryScreen.WorkingArea.Bottom - Height - 10);
-                Show(Program.MainForm);
+                Show();
             }
             return dt;
         }
