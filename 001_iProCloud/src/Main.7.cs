@@ -107,6 +107,27 @@ namespace iProCloud
                     if (frmsarry.Tag != null) SelectTabMenu(MenuType.예약, frmsarry.Tag);
                 }
             }
+            else if (menu == "동의서작성")
+            {
+                // As the chart's 동의서 sub-menu: a new consent form (MasterKey -1) for the patient and the logged-in doctor.
+                using (var frmsarry = new iProCloud.TX.CreateConsentForm())
+                {
+                    frmsarry.PatientInfo = s_selectPatientInfo;
+                    frmsarry.TreatDoctor = LoginInfo.DefaultID;
+                    frmsarry.MasterKey = -1;
+                    frmsarry.StartPosition = FormStartPosition.CenterParent;
+                    frmsarry.ShowDialog(this);
+                }
+            }
+            else if (menu == "공단등록")
+            {
+                // The patient's NHIS record: eligibility and the implant/denture registrations (as 통계 › 보험 틀니/임플란트 › 자격조회).
+                using (var frmsarry = new iProCloud.RXPopUp.ReadInsInfo(s_selectPatientInfo.ID))
+                {
+                    frmsarry.StartPosition = FormStartPosition.CenterParent;
+                    frmsarry.ShowDialog(this);
+                }
+            }
         }
 
         public static MenuType mMmenuType;
@@ -169,7 +190,7 @@ namespace iProCloud
         {
             // Every click reloads all valid patients and looks up the neighbour in memory, so
             // patients added or invalidated since the last click are taken into account.
-            var query = @"SELECT ChartID, Id, Name, ROW_NUMBER() OVER(ORDER BY length(ChartID), ChartID) Seq2
+            var query = @"SELECT ChartID, Id, Name, CAST(ROW_NUMBER() OVER(ORDER BY length(ChartID), ChartID) AS UNSIGNED) Seq2
                                FROM Patient WHERE Valid = 'Y' ORDER BY Seq2 ; ";
             var dt = Sql.ExecuteData(query, null);
             if (dt.Rows.Count > 0)
