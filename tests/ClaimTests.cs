@@ -30,9 +30,9 @@ namespace iProCloud.Tests
                 "INSERT INTO sdb_PatientSafe (ID, Data) VALUES (@p0, 'F0DKLHT4Ec1m1VIreM5vJQ==');" +
                 "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, Confirm, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount, TreatDiv, DutyInjuryDiv, ChargeGubun, NightTreatTime, TreatComplete)" +
                 "  VALUES (@p0, CONCAT(@p2, LPAD(@p3, 2, '0')), 'Y', @p4, '1', 'N', 20000, 6000, 14000, 0, '001', '0', '001', '', '1');" +
-                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatDept, ToothNumber, TreatNote) VALUES (@p4, 1, 'Y', 'K021', '1', '상아질우식', '0001', '49', '16', '');" +
-                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, GalreriaDetailID, Valid, ItemsCode, ItemsName, InsuranceDiv, MediPayDiv, Count, Days, OneTimeMediDose, Price, Clause, Item, ChargeGubun, ListIndex)" +
-                "  VALUES (@p4, 1, '1', 'Y', 'AA154', '초진진찰료', 7, 1, 1, 1, 1, 16000, '01', '01', '001', 1), (@p4, 1, '2', 'Y', 'U0010', '충전', 1, 1, 1, 1, 1, 4000, '09', '01', '001', 2);",
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatDept, ToothNumber, TreatNote) VALUES (@p4, @p4, 'Y', 'K021', '1', '상아질우식', '0001', '49', '16', '');" +
+                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, InsuranceDiv, MediPayDiv, Count, Days, OneTimeMediDose, Price, Clause, Item, ChargeGubun, ListIndex)" +
+                "  VALUES (@p4, @p4, 'Y', 'AA154', '초진진찰료', 7, 1, 1, 1, 1, 16000, '01', '01', '001', 1), (@p4, @p4, 'Y', 'U0010', '충전', 1, 1, 1, 1, 1, 4000, '09', '01', '001', 2);",
                 id, id.Substring(1), Month, n, Day(n));
             return id;
         }
@@ -294,8 +294,8 @@ namespace iProCloud.Tests
             {
                 Run("INSERT INTO Patient (ID, ChartID, Name, Valid) VALUES (@p0, @p1, '실태조사', 'Y'); INSERT INTO sdb_PatientSafe (ID, Data) VALUES (@p0, 'x');" +
                     "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount) VALUES (@p0, CONCAT(@p2, '0615'), 'Y', @p3, '1', 20000, 6000, 14000, 0);" +
-                    "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind) VALUES (@p3, 1, 'Y', 'K021', '1');" +
-                    "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, Count, Days, Price, InsuranceDiv) VALUES (@p3, 1, 'Y', 'U0010', '충전', 1, 1, 4000, 1);",
+                    "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind) VALUES (@p3, @p3, 'Y', 'K021', '1');" +
+                    "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, Count, Days, Price, InsuranceDiv) VALUES (@p3, @p3, 'Y', 'U0010', '충전', 1, 1, 4000, 1);",
                     id, id.Substring(1), year, Day(90));
                 OnSta(() =>
                 {

@@ -45,9 +45,9 @@ namespace iProCloud.Tests
             string id = "i" + Guid.NewGuid().ToString("N").Substring(0, 7);
             Run("INSERT INTO Patient (ID, ChartID, Name, BirthDate, Valid) VALUES (@p0, @p1, '보험기록', '19800101', 'Y');" +
                 "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, Confirm, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount, NightTreatTime) VALUES (@p0, @p2, 'Y', @p3, '1', 'N', 20000, 6000, 14000, 0, '');" +
-                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatNote) VALUES (@p3, 1, 'Y', 'K021', '1', '상아질우식', '0001', '');" +
-                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, GalreriaDetailID, Valid, ItemsCode, ItemsName, InsuranceDiv, MediPayDiv, Count, Days, OneTimeMediDose, Price)" +
-                "  VALUES (@p3, 1, '1', 'Y', 'AA154', '초진진찰료', 7, 1, 1, 1, 1, 16000), (@p3, 1, '2', 'Y', 'U0010', '충전', 1, 1, 1, 1, 1, 4000);", id, id.Substring(1), Day, dayId);
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatNote) VALUES (@p3, @p3, 'Y', 'K021', '1', '상아질우식', '0001', '');" +
+                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, InsuranceDiv, MediPayDiv, Count, Days, OneTimeMediDose, Price)" +
+                "  VALUES (@p3, @p3, 'Y', 'AA154', '초진진찰료', 7, 1, 1, 1, 1, 16000), (@p3, @p3, 'Y', 'U0010', '충전', 1, 1, 1, 1, 1, 4000);", id, id.Substring(1), Day, dayId);
             return id;
         }
 
