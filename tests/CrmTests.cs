@@ -181,6 +181,24 @@ namespace iProCloud.Tests
             finally { DeskTests.Run("DELETE FROM Patient WHERE ID = @p0;", id); }
         }
 
+        // 문자 전송: the message's length is counted in the Korean code page, 2 bytes a Hangul letter; past 88 bytes it goes as an LMS.
+        [Fact]
+        public void SmsLengthInKoreanBytes()
+        {
+            var counts = new List<string>();
+            OnSta(() =>
+            {
+                using (var sms = new SMS.CreateSendSMS(""))
+                    foreach (string text in new[] { "안녕하세요", new string('가', 45) })
+                    {
+                        F<DevExpress.XtraEditors.MemoEdit>(sms, "mmoComments").Text = text;
+                        Call(sms, "mmoComments_KeyUp", null, null);
+                        counts.Add(F<DevExpress.XtraEditors.TextEdit>(sms, "txtByte").Text);
+                    }
+            });
+            Assert.Equal(new[] { "10/88", "90/2000" }, counts);
+        }
+
         // 고객신문고: the handler (처리자) of a VOC is chosen among the CRM staff, as the VOC list filters its handlers.
         [Fact]
         public void VocHandlerIsCrmStaff()

@@ -7,6 +7,7 @@ need=""
 command -v mono >/dev/null || need="$need mono-devel"
 [ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/x86_64-linux-gnu/libgdiplus.so.0 ] || need="$need libgdiplus"
 command -v xvfb-run >/dev/null || need="$need xvfb xauth"
+[ -e /usr/share/i18n/locales/ko_KR ] || need="$need locales"
 command -v mariadbd >/dev/null || need="$need mariadb-server mariadb-client"
 if [ -n "$need" ]; then
   apt-get update -qq >/dev/null
@@ -16,7 +17,9 @@ dotnet build iProCloud.slnx -c Release -nologo -v q
 # the DUR agent's stand-in where the prescription screen starts it: C:\HIRA\IHIRADUR\IHiraDur.exe is /HIRA/IHIRADUR/IHiraDur.exe under Mono
 install -D stubs/IHiraDur/bin/Release/IHiraDur.exe /HIRA/IHIRADUR/IHiraDur.exe
 bash tools/db.sh
-export MONO_IOMAP=all LANG=ko_KR.UTF-8
+# the Korean locale in the Korean ANSI code page (EUC-KR), which Encoding.Default gives, as on a Korean Windows
+locale -a | grep -qi '^ko_KR.euckr$' || localedef -i ko_KR -f EUC-KR ko_KR.EUC-KR
+export MONO_IOMAP=all LANG=ko_KR.EUC-KR
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 xvfb-run -a mono "$runner" tests/bin/Release/iProCloud.Tests.dll -noappdomain -parallel none | tee /tmp/xunit.out
 line=$(grep -E '^=== TEST EXECUTION SUMMARY|Total: [0-9]+' /tmp/xunit.out | tail -1)

@@ -11,6 +11,8 @@ install -D stubs/IHiraDur/bin/Release/IHiraDur.exe /HIRA/IHIRADUR/IHiraDur.exe
 # the HIRA claim program's settings where the claim screens read them: C:\HIRA\DDMD is C:/HIRA/DDMD below the program's folder under Mono
 install -D -m 644 stubs/HiraDdmd/conf/ddmd.properties "001_iProCloud/bin/Release/C:/HIRA/DDMD/conf/ddmd.properties"
 mkdir -p "001_iProCloud/bin/Release/C:/HIRA/DDMD/Gen_in" "001_iProCloud/bin/Release/C:/HIRA/DDMD/Intp_out"
-export MONO_IOMAP=all LANG=ko_KR.UTF-8
+# the Korean locale in the Korean ANSI code page (EUC-KR), which Encoding.Default gives, as on a Korean Windows
+locale -a | grep -qi '^ko_KR.euckr$' || localedef -i ko_KR -f EUC-KR ko_KR.EUC-KR || true
+export MONO_IOMAP=all LANG=ko_KR.EUC-KR
 cd 001_iProCloud/bin/Release
 if [ -n "$DISPLAY" ]; then exec mono iProCloud.exe "$@"; else exec xvfb-run -a -s "-screen 0 1920x1080x24" mono iProCloud.exe "$@"; fi
