@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -53,11 +54,14 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>
         /// Mono's ShowDialog disables every open form, also the forms already placed inside the
-        /// dialog being shown (not yet visible); those stay enabled, as on Windows.
+        /// dialog being shown (not yet visible); those stay enabled, as on Windows. A window that a
+        /// dialog disables (or enables again) tells its controls nothing, as Windows' owner windows
+        /// (the perio chart's tooth buttons act on EnabledChanged).
         /// </summary>
         protected override void OnEnabledChanged(EventArgs e)
         {
             if (!Enabled && !TopLevel && TopLevelControl is Form host && !host.Visible) { Enabled = true; return; }
+            if (TopLevel && new System.Diagnostics.StackTrace().GetFrames().Any(f => f.GetMethod().Name == "ShowDialog" && f.GetMethod().DeclaringType == typeof(Form))) return;
             base.OnEnabledChanged(e);
         }
         Form activeChild;
