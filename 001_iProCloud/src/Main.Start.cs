@@ -117,12 +117,14 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
 
             // Work folders beside the program: the local copies of the image server's files, and the
             // caller-ID logs that LogMgr.WriteCIDLog writes under CID\<carrier> of the current folder.
-            string temp = Application.StartupPath + "\\Temp\\";
-            VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir\\";
-            VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir\\";
-            VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir\\";
-            VariableMgr.Ftp.localSaveTempDir = XRay.Common.XrayUtil.LocalSaveTempDir = temp + "LocalSaveTempDir\\";
-            VariableMgr.Ftp.localScanTempDir = temp + "LocalScanTempDir\\";
+            // Built with the system's separator: GDI+ (Image.Save) and the S3 client take the path as it is.
+            char sep = System.IO.Path.DirectorySeparatorChar;
+            string temp = System.IO.Path.Combine(Application.StartupPath, "Temp") + sep;
+            VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir" + sep;
+            VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir" + sep;
+            VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir" + sep;
+            VariableMgr.Ftp.localSaveTempDir = XRay.Common.XrayUtil.LocalSaveTempDir = temp + "LocalSaveTempDir" + sep;
+            VariableMgr.Ftp.localScanTempDir = temp + "LocalScanTempDir" + sep;
             foreach (string dir in new[] { VariableMgr.Ftp.localDicomTempDir, VariableMgr.Ftp.localMedicalTempDir, VariableMgr.Ftp.localThumbnailTempDir,
                                            VariableMgr.Ftp.localSaveTempDir, VariableMgr.Ftp.localScanTempDir, System.IO.Path.Combine("CID", "KT"), System.IO.Path.Combine("CID", "LG"), System.IO.Path.Combine("CID", "SK") })
                 System.IO.Directory.CreateDirectory(dir);
