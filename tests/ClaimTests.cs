@@ -234,7 +234,7 @@ namespace iProCloud.Tests
             }
         }
 
-        // 마약류 보고: a purchase line saved through the screen, then deleted (kept, marked invalid).
+        // 마약류 보고: a purchase line saved through the screen under its report number (text), then deleted (kept, marked invalid).
         [Fact]
         public void DrugPurchaseSavedAndDeleted()
         {
@@ -250,7 +250,7 @@ namespace iProCloud.Tests
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txtDrugName").Text = "시험마약";
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txtUnitAmount").Text = "10";
                     Call(f, "btnSave_Click", null, EventArgs.Empty);
-                    Assert.Equal(DateTime.Today.ToString("yyyyMMdd") + "/10/Y", One("SELECT CONCAT(BuyDate, '/', UnitAmount, '/', Valid) FROM DrugIO WHERE DrugCode = @p0", code));
+                    Assert.Equal(DateTime.Today.ToString("yyyyMMdd") + "/10/Y/PCM" + DateTime.Today.ToString("yyyyMMdd"), One("SELECT CONCAT(BuyDate, '/', UnitAmount, '/', Valid, '/', LEFT(ReportSeq, 11)) FROM DrugIO WHERE DrugCode = @p0", code));
                     var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdListView");
                     view.FocusedRowHandle = view.LocateByValue("DrugCode", code);
                     Call(f, "btnDelete_Click", null, EventArgs.Empty);

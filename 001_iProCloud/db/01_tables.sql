@@ -628,14 +628,14 @@ CREATE TABLE IF NOT EXISTS `CarChargeParticularDay` (
   `ListIndex` INT,
   `ID` VARCHAR(50),
   `PresId` INT,
-  `MS001` INT,
-  `MS002` INT,
-  `MT001` INT,
-  `MT015` INT,
-  `MT016` INT,
-  `MT024` INT,
+  `MS001` VARCHAR(100),
+  `MS002` VARCHAR(100),
+  `MT001` VARCHAR(100),
+  `MT015` VARCHAR(100),
+  `MT016` VARCHAR(100),
+  `MT024` VARCHAR(100),
   `MT066` VARCHAR(100),
-  `MX999` INT
+  `MX999` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `CarChargeParticularDetail` (
@@ -791,7 +791,7 @@ CREATE TABLE IF NOT EXISTS `ChargeDisease` (
   `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
   `Wk` VARCHAR(100),
@@ -802,8 +802,8 @@ CREATE TABLE IF NOT EXISTS `ChargeDisease` (
   `DiseaseKind2` VARCHAR(100),
   `DCode3` VARCHAR(100),
   `DiseaseKind3` VARCHAR(100),
-  `LicenseNo` INT,
-  `DoctorName` INT
+  `LicenseNo` VARCHAR(50),
+  `DoctorName` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeErrCode` (
@@ -836,28 +836,28 @@ CREATE TABLE IF NOT EXISTS `ChargeMaster` (
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeParticularDay` (
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `PresId` INT,
-  `MS001` INT,
-  `MS002` INT,
-  `MT001` INT,
-  `MT002` INT,
-  `MT014` INT,
+  `MS001` VARCHAR(100),
+  `MS002` VARCHAR(100),
+  `MT001` VARCHAR(100),
+  `MT002` VARCHAR(100),
+  `MT014` VARCHAR(100),
   `DentTop` VARCHAR(100),
   `DentBottom` VARCHAR(100),
   `DentImpl1` VARCHAR(100),
   `DentImpl2` VARCHAR(100),
-  `MT015` INT,
-  `MT016` INT,
-  `MT018` INT,
-  `MT019` INT,
-  `MT020` INT,
-  `MT024` INT,
-  `MT037` INT,
-  `MT038` INT,
-  `MT051` INT,
+  `MT015` VARCHAR(100),
+  `MT016` VARCHAR(100),
+  `MT018` VARCHAR(100),
+  `MT019` VARCHAR(100),
+  `MT020` VARCHAR(100),
+  `MT024` VARCHAR(100),
+  `MT037` VARCHAR(100),
+  `MT038` VARCHAR(100),
+  `MT051` VARCHAR(100),
   `MT066` VARCHAR(100),
-  `MX999` INT,
+  `MX999` VARCHAR(100),
   `MTEtc` INT,
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
@@ -880,7 +880,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularDetail` (
   `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
   `Wk` VARCHAR(100),
@@ -918,7 +918,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularPre` (
   `PresId` INT,
   `Seq` INT,
   `ItemsCode` VARCHAR(50),
-  `SepFlag` INT
+  `SepFlag` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeParticularPres` (
@@ -936,7 +936,7 @@ CREATE TABLE IF NOT EXISTS `ChargePerson` (
   `GalreriaDayId` INT,
   `TotalPrice` DOUBLE,
   `SelfPrice` DOUBLE,
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `AcceptanceNum` VARCHAR(50),
   `DetailSerialNum` VARCHAR(50),
   `AdjustReason` TEXT,
@@ -2001,9 +2001,9 @@ CREATE TABLE IF NOT EXISTS `DrugIO` (
   `TotalUnitAmount` DOUBLE,
   `ExpirationDate` VARCHAR(20),
   `Note` TEXT,
-  `ReportSeq` INT,
-  `RefReportSeq` INT,
-  `ReportLineSeq` INT,
+  `ReportSeq` VARCHAR(50),
+  `RefReportSeq` VARCHAR(50),
+  `ReportLineSeq` VARCHAR(50),
   `MakeFileDate` VARCHAR(20),
   `FilePath` TEXT,
   `Valid` VARCHAR(10),
@@ -2025,12 +2025,12 @@ CREATE TABLE IF NOT EXISTS `DrugNotifySeq` (
 CREATE TABLE IF NOT EXISTS `DrugPatient` (
   `DrugCode` VARCHAR(50),
   `PrescribeDate` VARCHAR(20),
-  `ReportSeq` INT,
-  `RefReportSeq` INT,
+  `ReportSeq` VARCHAR(50),
+  `RefReportSeq` VARCHAR(50),
   `ReportType` VARCHAR(20),
   `Valid` VARCHAR(10),
   `PatientID` VARCHAR(50),
-  `ReportLineSeq` INT,
+  `ReportLineSeq` VARCHAR(50),
   `MakeNum` VARCHAR(50),
   `DrugSerialNum` VARCHAR(50),
   `Note` TEXT,
