@@ -323,3 +323,9 @@ INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
 SELECT 'M1003', 'CreateGoldIO', '금 입출고', '10', 2 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM SubMenu WHERE CallFormID = 'CreateGoldIO');
 INSERT INTO MenuInfo (FormID, FormName)
 SELECT 'CreateGoldIO', '금 입출고' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM MenuInfo WHERE FormID = 'CreateGoldIO');
+
+-- Materials (재료관리): the material groups (RX/A15) and package units (RX/A16) that the material screen picks from; no screen edits them.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('RX', 'A15', '1', '일반재료', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '1', '개', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '2', '박스', 2, 'Y', 'N', 'admin', NOW());
