@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -13,13 +14,15 @@ using iProCloud.GALRERIA;
 using iProCloud.Model;
 using velbeVex;
 using Xunit;
+using static iProCloud.Tests.ClaimTests;
 using static iProCloud.Tests.DeskTests;
 
 namespace iProCloud.Tests
 {
     /// <summary>
-    /// 보험 (insurance entry) as a user reaches it: the program logged in as admin, a registered patient with today's visit selected,
-    /// the 보험 tile clicked. A day is entered with a bundle button (one 처치 item) and a 상병 chosen through 전체상병 › 상병 추가.
+    /// The self-pay share as the claim screen sets CalcSelfFee up and calls it; a day's record; and 보험 (insurance entry) as a user
+    /// reaches it: the program logged in as admin, a registered patient with today's visit selected, the 보험 tile clicked, a day
+    /// entered with a bundle button (one 처치 item) and a 상병 chosen through 전체상병 › 상병 추가.
     /// </summary>
     public class InsuranceTests
     {
@@ -48,6 +51,94 @@ namespace iProCloud.Tests
             Assert.Equal(fee, CalcSelfFee.mfnCalcSelfFee());
         }
 
+        static readonly string Day = "19" + new Random().Next(10, 99) + "0410";
+
+        // A patient with one insurance day: a first-visit fee under diagnosis K021 and a filling.
+        static string Treated(int dayId)
+        {
+            string id = "i" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            Run("INSERT INTO Patient (ID, ChartID, Name, BirthDate, Valid) VALUES (@p0, @p1, '보험기록', '19800101', 'Y');" +
+                "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, Confirm, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount, NightTreatTime) VALUES (@p0, @p2, 'Y', @p3, '1', 'N', 20000, 6000, 14000, 0, '');" +
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatNote) VALUES (@p3, @p3, 'Y', 'K021', '1', '상아질우식', '0001', '');" +
+                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, InsuranceDiv, MediPayDiv, Count, Days, OneTimeMediDose, Price)" +
+                "  VALUES (@p3, @p3, 'Y', 'AA154', '초진진찰료', 7, 1, 1, 1, 1, 16000), (@p3, @p3, 'Y', 'U0010', '충전', 1, 1, 1, 1, 1, 4000);", id, id.Substring(1), Day, dayId);
+            return id;
+        }
+
+        static void Drop(string id, int dayId) =>
+            Run("DELETE FROM GalreriaTreatDetail WHERE GalreriaDayID = @p1; DELETE FROM GalreriaTreatNum WHERE GalreriaDayID = @p1; DELETE FROM GalreriaTreatDay WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id, dayId);
+
+        // 보험 조회: a patient's day opens with its diagnosis row and its items, in their order.
+        [Fact]
+        public void RecordDetailOfADay()
+        {
+            int dayId = 870000 + new Random().Next(1, 9999);
+            string id = Treated(dayId);
+            try
+            {
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.ReadGalreriaTreatment();
+                    var dates = Field<iProControl.ComControl.ucSearchDate>(f, "ucSearchDate1");
+                    Field<DevExpress.XtraEditors.DateEdit>(dates, "DteStart").DateTime = Field<DevExpress.XtraEditors.DateEdit>(dates, "DteEnd").DateTime = DateTime.ParseExact(Day, "yyyyMMdd", null);
+                    var list = new DataTable();
+                    list.Columns.Add("ID");
+                    list.Rows.Add(id);
+                    // the list's focus would also tell the main window of the patient; there is none here
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdTreatListView");
+                    var handler = typeof(GALRERIA.ReadGalreriaTreatment).GetMethod("grdTreatListView_FocusedRowChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    view.FocusedRowChanged -= (DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler)Delegate.CreateDelegate(typeof(DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler), f, handler);
+                    Field<DevExpress.XtraGrid.GridControl>(f, "grdTreatList").DataSource = list;
+                    Call(f, "getDetail", false);
+                    var rows = (System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(f, "grdDetail").DataSource;
+                    Assert.Equal(new[] { "상병:[주] 상아질우식(K021)", "진료내역:초진진찰료", ":충전" },
+                        rows.Cast<GALRERIA.GalreriaDetailList>().Select(r => r.Gubun + ":" + r.ItemsName));
+                });
+            }
+            finally { Drop(id, dayId); }
+        }
+
+        // 청구자료점검 from the main menu: 재조회 checks the day in the date box.
+        [Fact]
+        public void ChargeCheckReloadsTheDay()
+        {
+            int dayId = 870000 + new Random().Next(1, 9999);
+            string id = Treated(dayId);
+            try
+            {
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.ReadGalreriaChargeCheck();
+                    f.Show();
+                    Field<System.Windows.Forms.DateTimePicker>(f, "dteVisit").Value = DateTime.ParseExact(Day, "yyyyMMdd", null);
+                    Call(f, "btnReLoad_Click", null, EventArgs.Empty);
+                    Assert.Contains(Field<DataSet>(f, "mdsAll").Tables[1].AsEnumerable(), r => r["GalreriaDayID"].ToString() == dayId.ToString());
+                    f.Close();
+                });
+            }
+            finally { Drop(id, dayId); }
+        }
+
+        // 처방전: opening it starts the DUR agent (the stand-in where the code starts it), which keeps its process number.
+        [Fact]
+        public void PrescriptionStartsTheDurAgent()
+        {
+            string pidFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "IHiraDur.pid");
+            Func<int> agent = () => System.IO.File.Exists(pidFile) && System.IO.File.Exists("/proc/" + System.IO.File.ReadAllText(pidFile).Trim() + "/cmdline")
+                ? int.Parse(System.IO.File.ReadAllText(pidFile).Trim()) : 0;
+            int before = agent();
+            try
+            {
+                OnSta(() => Call(new GALRERIAPopUp.CreatePrescription(DateTime.Today.ToString("yyyyMMdd"), "N", "0001"), "CreatePrescription_Load", null, EventArgs.Empty));
+                for (int i = 0; i < 50 && agent() == 0; i++) System.Threading.Thread.Sleep(100);
+                Assert.NotEqual(0, agent());
+            }
+            finally
+            {
+                if (before == 0 && agent() != 0) Process.GetProcessById(agent()).Kill();
+            }
+        }
+
         // Opening 보험 for a patient with a visit: no certificate prompt (none is set), the visit's 진찰료 and kind shown; a bundle
         // button asks for the 상병 and saves the day; the totals follow the 보험구분: 일반 pays all, 국민건강보험 30%.
         [Fact]
@@ -61,7 +152,7 @@ namespace iProCloud.Tests
                 Assert.Equal("22,000/0/22,000/0", Totals(f));
                 Combo(f, "CboUnionType").ItemIndex = 1;   // 국민건강보험
                 Assert.Equal("22,000/15,400/6,600/0", Totals(f));
-                Assert.Equal("3/22000/15400/6600", Day(p, "UnionType, TotalTreatFee, UnionFee, SelfFee"));
+                Assert.Equal("3/22000/15400/6600", DayOf(p, "UnionType, TotalTreatFee, UnionFee, SelfFee"));
             });
             Assert.DoesNotContain(messages, m => m.Contains("인증서") || m.Contains("웹서비스"));
         }
@@ -74,7 +165,7 @@ namespace iProCloud.Tests
             {
                 EnterDay(f);
                 ((CheckEdit)F(F(f, "TreatInfo"), "ChkDisabled")).Checked = true;
-                Assert.Equal("Y/22000", Day(p, "Disabled, TotalTreatFee"));
+                Assert.Equal("Y/22000", DayOf(p, "Disabled, TotalTreatFee"));
                 f.SelectPatient = new PatientInfo(p);
                 M(f, "mfnDataLoad", false);
                 Assert.True(((CheckEdit)F(F(f, "TreatInfo"), "ChkDisabled")).Checked);
@@ -95,7 +186,7 @@ namespace iProCloud.Tests
                     Click(d, "btnOK_Click");
                 });
                 Click(f, "toolStripMenuItem2_Click");
-                Assert.Equal(yesterday, Day(p, "TreatDate"));
+                Assert.Equal(yesterday, DayOf(p, "TreatDate"));
             });
         }
 
@@ -207,7 +298,7 @@ namespace iProCloud.Tests
         static string Totals(object f) => string.Join("/", new[] { "txtTotal", "txtUnion", "txtSelf", "txtNonTreat" }
             .Select(n => ((Control)F(F(f, "DisplaySumPrice"), n)).Text));
 
-        static string Day(string id, string columns) => One("SELECT CONCAT_WS('/', " + columns + ") FROM GalreriaTreatDay WHERE ID = @p0 AND Valid = 'Y'", id);
+        static string DayOf(string id, string columns) => One("SELECT CONCAT_WS('/', " + columns + ") FROM GalreriaTreatDay WHERE ID = @p0 AND Valid = 'Y'", id);
 
         static string Num(string id, string columns) =>
             One("SELECT CONCAT_WS('/', " + columns + ") FROM GalreriaTreatNum n JOIN GalreriaTreatDay y ON y.GalreriaDayId = n.GalreriaDayId WHERE y.ID = @p0", id);

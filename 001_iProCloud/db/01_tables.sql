@@ -628,14 +628,14 @@ CREATE TABLE IF NOT EXISTS `CarChargeParticularDay` (
   `ListIndex` INT,
   `ID` VARCHAR(50),
   `PresId` INT,
-  `MS001` INT,
-  `MS002` INT,
-  `MT001` INT,
-  `MT015` INT,
-  `MT016` INT,
-  `MT024` INT,
+  `MS001` VARCHAR(100),
+  `MS002` VARCHAR(100),
+  `MT001` VARCHAR(100),
+  `MT015` VARCHAR(100),
+  `MT016` VARCHAR(100),
+  `MT024` VARCHAR(100),
   `MT066` VARCHAR(100),
-  `MX999` INT
+  `MX999` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `CarChargeParticularDetail` (
@@ -791,7 +791,7 @@ CREATE TABLE IF NOT EXISTS `ChargeDisease` (
   `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
   `Wk` VARCHAR(100),
@@ -802,8 +802,8 @@ CREATE TABLE IF NOT EXISTS `ChargeDisease` (
   `DiseaseKind2` VARCHAR(100),
   `DCode3` VARCHAR(100),
   `DiseaseKind3` VARCHAR(100),
-  `LicenseNo` INT,
-  `DoctorName` INT
+  `LicenseNo` VARCHAR(50),
+  `DoctorName` VARCHAR(100)
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeErrCode` (
@@ -836,28 +836,28 @@ CREATE TABLE IF NOT EXISTS `ChargeMaster` (
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeParticularDay` (
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `PresId` INT,
-  `MS001` INT,
-  `MS002` INT,
-  `MT001` INT,
-  `MT002` INT,
-  `MT014` INT,
+  `MS001` VARCHAR(100),
+  `MS002` VARCHAR(100),
+  `MT001` VARCHAR(100),
+  `MT002` VARCHAR(100),
+  `MT014` VARCHAR(100),
   `DentTop` VARCHAR(100),
   `DentBottom` VARCHAR(100),
   `DentImpl1` VARCHAR(100),
   `DentImpl2` VARCHAR(100),
-  `MT015` INT,
-  `MT016` INT,
-  `MT018` INT,
-  `MT019` INT,
-  `MT020` INT,
-  `MT024` INT,
-  `MT037` INT,
-  `MT038` INT,
-  `MT051` INT,
+  `MT015` VARCHAR(100),
+  `MT016` VARCHAR(100),
+  `MT018` VARCHAR(100),
+  `MT019` VARCHAR(100),
+  `MT020` VARCHAR(100),
+  `MT024` VARCHAR(100),
+  `MT037` VARCHAR(100),
+  `MT038` VARCHAR(100),
+  `MT051` VARCHAR(100),
   `MT066` VARCHAR(100),
-  `MX999` INT,
+  `MX999` VARCHAR(100),
   `MTEtc` INT,
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
@@ -880,7 +880,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularDetail` (
   `DemandNum` VARCHAR(50),
   `MgmtNo` INT,
   `GalreriaDayID` INT,
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `Yyyy` VARCHAR(100),
   `Mm` VARCHAR(100),
   `Wk` VARCHAR(100),
@@ -918,7 +918,7 @@ CREATE TABLE IF NOT EXISTS `ChargeParticularPre` (
   `PresId` INT,
   `Seq` INT,
   `ItemsCode` VARCHAR(50),
-  `SepFlag` INT
+  `SepFlag` VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS `ChargeParticularPres` (
@@ -936,7 +936,7 @@ CREATE TABLE IF NOT EXISTS `ChargePerson` (
   `GalreriaDayId` INT,
   `TotalPrice` DOUBLE,
   `SelfPrice` DOUBLE,
-  `SepFlag` INT,
+  `SepFlag` VARCHAR(20),
   `AcceptanceNum` VARCHAR(50),
   `DetailSerialNum` VARCHAR(50),
   `AdjustReason` TEXT,
@@ -1210,7 +1210,7 @@ CREATE TABLE IF NOT EXISTS `Craft` (
   `IssueDate` VARCHAR(20),
   `UpdID` VARCHAR(50),
   `UpdDate` DATETIME,
-  `TXKey` VARCHAR(50),
+  `TXKey` INT,
   `ID` VARCHAR(50),
   `Valid` VARCHAR(10),
   `craftNo` VARCHAR(50),
@@ -1223,7 +1223,7 @@ CREATE TABLE IF NOT EXISTS `Craft` (
   `AppointmentDate` VARCHAR(20),
   `ReqTime` VARCHAR(20),
   `AddDate` DATETIME,
-  `AddImage` LONGBLOB,
+  `AddImage` LONGTEXT,
   `CreateID` VARCHAR(50),
   `IOFlag` VARCHAR(20),
   `AddID` VARCHAR(50),
@@ -1375,7 +1375,8 @@ CREATE TABLE IF NOT EXISTS `CreditDeviceSetting2` (
   `SerialNo` VARCHAR(50),
   `SignPadUseYN` VARCHAR(10),
   `OnlyCashYN` VARCHAR(10),
-  `DummyYN` VARCHAR(10)
+  `DummyYN` VARCHAR(10),
+  `Seq` INT NOT NULL DEFAULT 1 PRIMARY KEY
 );
 
 CREATE TABLE IF NOT EXISTS `CreditIcSetting` (
@@ -2000,9 +2001,9 @@ CREATE TABLE IF NOT EXISTS `DrugIO` (
   `TotalUnitAmount` DOUBLE,
   `ExpirationDate` VARCHAR(20),
   `Note` TEXT,
-  `ReportSeq` INT,
-  `RefReportSeq` INT,
-  `ReportLineSeq` INT,
+  `ReportSeq` VARCHAR(50),
+  `RefReportSeq` VARCHAR(50),
+  `ReportLineSeq` VARCHAR(50),
   `MakeFileDate` VARCHAR(20),
   `FilePath` TEXT,
   `Valid` VARCHAR(10),
@@ -2024,12 +2025,12 @@ CREATE TABLE IF NOT EXISTS `DrugNotifySeq` (
 CREATE TABLE IF NOT EXISTS `DrugPatient` (
   `DrugCode` VARCHAR(50),
   `PrescribeDate` VARCHAR(20),
-  `ReportSeq` INT,
-  `RefReportSeq` INT,
+  `ReportSeq` VARCHAR(50),
+  `RefReportSeq` VARCHAR(50),
   `ReportType` VARCHAR(20),
   `Valid` VARCHAR(10),
   `PatientID` VARCHAR(50),
-  `ReportLineSeq` INT,
+  `ReportLineSeq` VARCHAR(50),
   `MakeNum` VARCHAR(50),
   `DrugSerialNum` VARCHAR(50),
   `Note` TEXT,
@@ -6008,7 +6009,7 @@ CREATE TABLE IF NOT EXISTS `TxSetting` (
 
 CREATE TABLE IF NOT EXISTS `txtree` (
   `GroupName` VARCHAR(100),
-  `groupid` INT,
+  `groupid` VARCHAR(50),
   `DoctorID` VARCHAR(50),
   `uppergroupid` VARCHAR(50),
   `Valid` VARCHAR(10),
@@ -6044,7 +6045,7 @@ CREATE TABLE IF NOT EXISTS `txtreecode` (
 CREATE TABLE IF NOT EXISTS `txtreetreat` (
   `doctorid` VARCHAR(50),
   `TXKey` VARCHAR(50),
-  `GROUPID` INT,
+  `GROUPID` VARCHAR(50),
   `TreatKind` VARCHAR(20),
   `TXName` VARCHAR(100),
   `Valid` VARCHAR(10),
@@ -6059,7 +6060,7 @@ CREATE TABLE IF NOT EXISTS `txtreetreatsub` (
   `DetailTXKey` VARCHAR(50),
   `TXName` VARCHAR(100),
   `Valid` VARCHAR(10),
-  `GroupId` INT,
+  `GroupId` VARCHAR(50),
   `DoctorID` VARCHAR(50),
   `TxKey` VARCHAR(50),
   `TreatKind` VARCHAR(20),

@@ -117,12 +117,14 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
 
             // Work folders beside the program: the local copies of the image server's files, and the
             // caller-ID logs that LogMgr.WriteCIDLog writes under CID\<carrier> of the current folder.
-            string temp = Application.StartupPath + "\\Temp\\";
-            VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir\\";
-            VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir\\";
-            VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir\\";
-            VariableMgr.Ftp.localSaveTempDir = XRay.Common.XrayUtil.LocalSaveTempDir = temp + "LocalSaveTempDir\\";
-            VariableMgr.Ftp.localScanTempDir = temp + "LocalScanTempDir\\";
+            // Built with the system's separator: GDI+ (Image.Save) and the S3 client take the path as it is.
+            char sep = System.IO.Path.DirectorySeparatorChar;
+            string temp = System.IO.Path.Combine(Application.StartupPath, "Temp") + sep;
+            VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir" + sep;
+            VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir" + sep;
+            VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir" + sep;
+            VariableMgr.Ftp.localSaveTempDir = XRay.Common.XrayUtil.LocalSaveTempDir = temp + "LocalSaveTempDir" + sep;
+            VariableMgr.Ftp.localScanTempDir = temp + "LocalScanTempDir" + sep;
             foreach (string dir in new[] { VariableMgr.Ftp.localDicomTempDir, VariableMgr.Ftp.localMedicalTempDir, VariableMgr.Ftp.localThumbnailTempDir,
                                            VariableMgr.Ftp.localSaveTempDir, VariableMgr.Ftp.localScanTempDir, System.IO.Path.Combine("CID", "KT"), System.IO.Path.Combine("CID", "LG"), System.IO.Path.Combine("CID", "SK") })
                 System.IO.Directory.CreateDirectory(dir);
@@ -192,6 +194,16 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
                 CreditTimer.Interval = 3000;
                 CreditTimer.Tick += new EventHandler(CreditTimer_Tick);
                 CreditTimer.Start();
+            }
+
+            // 예약 알람: this PC's appointment setting (예약 미이행시 N분 경과하면 알림), read once at the start.
+            AppPopUpSetting alarm = new AppPopUpSetting().Data.FirstOrDefault(r => r.PcName == Environment.MachineName);
+            if (alarm != null && alarm.UseFlag == "Y" && int.TryParse(alarm.ElapsedTime, out alertInterval))
+            {
+                mAppointmentAlarm = new SearchAppointmentAlarm();
+                alertTimer = new Timer { Interval = 60000 };
+                alertTimer.Tick += (s, ev) => mAppointmentAlarm.Check(alertInterval);
+                alertTimer.Start();
             }
 
             LoginInfo.LoginIP = VariableMgr.UserLogin.gUserIP = ClientIP.ToString();

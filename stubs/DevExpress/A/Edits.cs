@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -50,6 +51,8 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties => properties;
 
         public object OldEditValue { get; private set; }
+        /// <summary>The value an in-place editor opens with (no events).</summary>
+        internal void InitEditValue(object value) { editValue = OldEditValue = value; UpdateInnerSafe(); }
         public bool IsModified { get; set; }
         public string ErrorText { get; set; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
@@ -430,14 +433,20 @@ namespace DevExpress.XtraEditors
         public DateTime DateTimeOffset => DateTime;
     }
 
+    /// <summary>A time picker; as the real one, it opens on today's 00:00 rather than empty.</summary>
     public class TimeEdit : DateEdit
     {
-        public TimeEdit() { }
-        public TimeEdit(RepositoryItemTimeEdit item) : base(null) { }
+        public TimeEdit() { InitEditValue(DateTime.Today); }
+        public TimeEdit(RepositoryItemTimeEdit item) : base(null) { InitEditValue(DateTime.Today); }
         protected override DateTime PickerValue(DateTime v) => v;
-        protected override string PickerFormat => string.IsNullOrEmpty(Properties.Mask.EditMask) ? "HH:mm" : Properties.Mask.EditMask;
+        protected override string PickerFormat
+        {
+            get { string m = Properties.MaskSettings.MaskExpression ?? Properties.Mask.EditMask; return string.IsNullOrEmpty(m) || m.Length == 1 ? "HH:mm" : m; }
+        }
         protected override Control CreateInner() { var p = (DateTimePicker)base.CreateInner(); p.ShowUpDown = true; return p; }
         public DateTime Time { get => DateTime; set => DateTime = value; }
+        /// <summary>The time as its mask shows it ("HH:mm" where none is set), unless a display format is given.</summary>
+        public override string DisplayText => EditValue is DateTime d && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? d.ToString(PickerFormat) : base.DisplayText;
     }
 
     /// <summary>NumericUpDown-based number editor; EditValue is a decimal.</summary>
@@ -517,7 +526,7 @@ namespace DevExpress.XtraEditors
             b.Click += (s, e) => { if (!Properties.ReadOnly) Toggle(); };
             return b;
         }
-        protected virtual void Toggle()
+        protected internal virtual void Toggle()
         {
             if (Properties.RadioGroupIndex >= 0) { if (!Checked) Checked = true; return; }
             CheckState = Properties.AllowGrayed ? (CheckState == CheckState.Unchecked ? CheckState.Checked : CheckState == CheckState.Checked ? CheckState.Indeterminate : CheckState.Unchecked)
@@ -659,12 +668,20 @@ namespace DevExpress.XtraEditors
             Syncing = true; try { SetEditValue(string.Join(Sep, vals)); } finally { Syncing = false; }
             UpdateInner();
         }
+        int itemCount;
         protected override void UpdateInner()
         {
             FillFromDataSource();
             var set = new System.Collections.Generic.HashSet<string>();
             if (EditValue != null) foreach (var v in EditValue.ToString().Split(Properties.SeparatorChar)) set.Add(v.Trim());
             bool old = Syncing; Syncing = true;
+            if (Properties.Items.Count != itemCount)
+            {   // items added checked (as a designer adds them) join the edit value
+                int before = set.Count;
+                foreach (var i in Properties.Items) if (i.CheckState == CheckState.Checked) set.Add(Convert.ToString(i.Value));
+                itemCount = Properties.Items.Count;
+                if (set.Count > before) SetEditValue(string.Join(Sep, Properties.Items.Select(i => Convert.ToString(i.Value)).Where(set.Contains)));
+            }
             foreach (var i in Properties.Items) i.CheckState = set.Contains(Convert.ToString(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
             if (MaskBox != null) MaskBox.Text = DisplayText;
             Syncing = old;

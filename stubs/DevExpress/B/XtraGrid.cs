@@ -32,11 +32,28 @@ namespace DevExpress.XtraGrid
         {
             Controls.Add(Grid);
             Grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= EditorKey; e.Control.KeyDown += EditorKey; };
+            // The grid control raises its own mouse and key events for what happens on its rows; a right click focuses
+            // the row under the mouse first, as a left click does.
+            Grid.MouseDown += (s, e) =>
+            {
+                int row = Grid.HitTest(e.X, e.Y).RowIndex;
+                if (e.Button == MouseButtons.Right && row >= 0 && mainView is ColumnView cv) cv.FocusedRowHandle = row;
+                OnMouseDown(e);
+            };
+            Grid.MouseUp += (s, e) => OnMouseUp(e);
+            Grid.MouseMove += (s, e) => OnMouseMove(e);
+            Grid.MouseClick += (s, e) => OnMouseClick(e);
+            Grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.KeyDown += (s, e) => OnKeyDown(e);
+            Grid.KeyUp += (s, e) => OnKeyUp(e);
+            Grid.KeyPress += (s, e) => OnKeyPress(e);
         }
 
         void EditorKey(object sender, KeyEventArgs e) => EditorKeyDown?.Invoke(this, e);
 
-        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
+        public object DataSource { get => dataSource; set { dataSource = value; enumerated = null; RefreshDataSource(); DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; RefreshDataSource(); } }
         public BaseView MainView
         {
@@ -69,7 +86,9 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() => EndInit();
         public void ForceInitialize() => RefreshDataSource();
 
-        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+        // a plain IEnumerable (a LINQ query) is shown read-only, as its rows when first read
+        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList ?? (enumerated ?? (enumerated = (dataSource as IEnumerable)?.Cast<object>().ToList()));
+        IList enumerated;
 
         public void RefreshDataSource()
         {
