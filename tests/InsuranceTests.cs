@@ -211,14 +211,16 @@ namespace iProCloud.Tests
             Assert.True(pages > 0, "no statement pages");
         }
 
-        // A 의료급여 day at a 의원 costs the patient the fixed self-pay, and 승인 opens 진료내역승인 for it.
+        // A 의료급여 day at a 의원 costs the patient the fixed self-pay; 승인 opens 진료내역승인, where an approval number given by
+        // phone (ARS) approves it once: the button turns to 취소, also when the day is reopened.
         [Fact]
-        public void MedicalAidDayOpensApproval()
+        public void MedicalAidDayIsApproved()
         {
-            bool approval = false;
-            var messages = OnInsurance((f, p) =>
+            string number = DateTime.Today.ToString("yyMMdd") + "0123456";
+            OnInsurance((f, p) =>
             {
                 EnterDay(f);
+                var info = F(f, "TreatInfo");
                 Combo(f, "CboUnionType").ItemIndex = 4;   // 의료급여
                 Assert.Equal("22,000/21,000/1,000/0", Totals(f));
                 // No insurance-network helper sits beside the test runner: with its channel down the eligibility request the
@@ -226,11 +228,19 @@ namespace iProCloud.Tests
                 var channels = (IDictionary)typeof(Main).Assembly.GetType("iProCloud.Util.IPC.IPCMgr").GetField("mIPCSvrChannels", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
                 object channel = channels["Insurance32bitWrapper"];
                 channels.Remove("Insurance32bitWrapper");
-                OnDialog = d => d is CreateGalreriaApproval && Act(d, () => { approval = true; d.Close(); });
-                try { Click(F(f, "TreatInfo"), "btnHealthApp_Click"); }
+                OnDialog = d => d is CreateGalreriaApproval && Act(d, () =>
+                {
+                    ((Control)F(d, "TxtCfrNo")).Text = number;
+                    Click(d, "BtnHealthApp_Click");
+                });
+                try { Click(info, "btnHealthApp_Click"); }
                 finally { channels["Insurance32bitWrapper"] = channel; }
+                Assert.Equal("취소", ((Control)F(info, "btnHealthApp")).Text);
+                Assert.Equal("20" + number + "/" + Today, One("SELECT GROUP_CONCAT(CONCAT(CfhcCfrNo, '/', TreatDate)) FROM HealthApp WHERE ID = @p0 AND CancelFlag = 'N'", p));
+                f.SelectPatient = new PatientInfo(p);
+                M(f, "mfnDataLoad", false);
+                Assert.Equal("취소", ((Control)F(info, "btnHealthApp")).Text);
             });
-            Assert.True(approval, string.Join(" | ", messages));
         }
 
         // 특정내역 › 저장 keeps the note, and a 부상병 added through 상병 stays beside the 주상병 when the day is reopened.
@@ -434,7 +444,7 @@ namespace iProCloud.Tests
                     "DELETE FROM FavoriteDisease WHERE DiseaseCode IN ('K0510', 'K021');" +
                     "DELETE n, d FROM GalreriaTreatDay y LEFT JOIN GalreriaTreatNum n ON n.GalreriaDayId = y.GalreriaDayId LEFT JOIN GalreriaTreatDetail d ON d.GalreriaDayId = y.GalreriaDayId WHERE y.ID = @p1;" +
                     "DELETE FROM GalreriaTreatDay WHERE ID = @p1; DELETE FROM TX8088 WHERE C21 = @p1;" +
-                    "DELETE FROM Visit WHERE ID = @p1; DELETE FROM sdb_PatientSafe WHERE ID = @p1; DELETE FROM Patient WHERE ID = @p1;", BundleId, p.ID);
+                    "DELETE FROM HealthApp WHERE ID = @p1; DELETE FROM Visit WHERE ID = @p1; DELETE FROM sdb_PatientSafe WHERE ID = @p1; DELETE FROM Patient WHERE ID = @p1;", BundleId, p.ID);
             }
             if (error != null) throw new Exception("on the screen: " + error + " / dialogs: " + string.Join(" | ", messages), error);
             return messages;

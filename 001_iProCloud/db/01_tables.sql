@@ -3491,7 +3491,7 @@ CREATE TABLE IF NOT EXISTS `HealthApp` (
   `CfhcCfrNo` VARCHAR(50),
   `ReceiptID` VARCHAR(50),
   `ID` VARCHAR(50),
-  `TreatDate` VARCHAR(20),
+  `TreatDate` VARCHAR(20) AS (`AppDate`) VIRTUAL,
   `CancelFlag` VARCHAR(10),
   `DentFlag` VARCHAR(20),
   `SelfPartMoney` DOUBLE,

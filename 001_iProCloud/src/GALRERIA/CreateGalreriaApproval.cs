@@ -417,7 +417,7 @@ namespace iProCloud.GALRERIA
                 // field with a valid length causes one save.
                 foreach (Control con in grpGeneral.Controls)
                 {
-                    if (con is TextEdit && con.Name.StartsWith("TxtCfrNo"))
+                    if (con is TextEdit && con.Name.StartsWith("TxtCfrNo") && con.Text != "")
                     {
                         TextEdit txtCfrNo = (TextEdit)con;
                         // 길이 체크 추가
