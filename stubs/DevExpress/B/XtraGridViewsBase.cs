@@ -491,13 +491,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.SortMode = c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                 if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString) && !c.DisplayFormat.FormatString.Contains("{0")) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
                 dc.DefaultCellStyle.Alignment = Align(c.AppearanceCell.TextOptions.HAlignment);
-                dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment);
+                dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment, c.AppearanceHeader.TextOptions.VAlignment);
                 g.Columns.Add(dc);
             }
+            // a taller column panel keeps its height (상세수납 puts its rate box and card/cash buttons in its lower half)
+            if (this is DevExpress.XtraGrid.Views.Grid.GridView gv && gv.ColumnPanelRowHeight > 0)
+            { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = gv.ColumnPanelRowHeight; }
         }
 
-        static DataGridViewContentAlignment Align(HorzAlignment h) =>
-            h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+        static DataGridViewContentAlignment Align(HorzAlignment h, VertAlignment v = VertAlignment.Default) =>
+            (DataGridViewContentAlignment)((int)(h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft)
+                >> (v == VertAlignment.Top ? 4 : 0));
 
         internal GridColumn ColumnAt(int dgvColumn)
         {
