@@ -64,6 +64,24 @@ namespace iProCloud.Tests
             finally { Drop(); Run("DELETE FROM Patient WHERE ID = @p1;", id); }
         }
 
+        // The other income and expense rows show what was entered under the names the screen's and the printout's columns read
+        // (항목, 거래처, 내용, 지출종류, 메모, 작성자).
+        [Fact]
+        public void LedgerRowsShowTheirEntries()
+        {
+            try
+            {
+                Run("INSERT INTO EtcReceipt (EtcDate, Valid, InOutGubun, EtcCust, EtcDesc, EtcMemo, CashPrice, CardPrice, OnlinePrice, DoctorId) VALUES " +
+                    "(@p0, 'Y', 'I', '약국', '임대료', '', 20000, 0, 0, '0001'), (@p0, 'Y', 'O', '기공소', '석고', '월말', 5000, 1000, 0, '0001');");
+                DataSet ds = new DBStatistics().ExecuteDataSet("ReadStatisticsDay", "QD", new List<MySqlParameter> { new MySqlParameter("@iDate", Day) });
+                Assert.Equal("약국 임대료", string.Join(" ", ds.Tables[2].Rows[0]["InCustNo"], ds.Tables[2].Rows[0]["InReceiptGubun"]));
+                DataRow o = ds.Tables[3].Rows[0];
+                Assert.Equal("기공소|석고|현금,카드|월말|관리자|6000", string.Join("|", new[] { "OutCustNo", "OutReceiptGubun", "PayKind", "EtcDesc", "OutUserID", "OutTOTReceiptPrice" }.Select(c => o[c])));
+                Assert.True(ds.Tables[3].Columns.Contains("ReceiptOutSubject"));
+            }
+            finally { Drop(); }
+        }
+
         // 출력 (PrintStatisticsDay): the cash row reads label, amount, share; the other-income cash has its own row, not the total's.
         [Fact]
         public void DailyPrintRows()

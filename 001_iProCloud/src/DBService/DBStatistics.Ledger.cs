@@ -109,18 +109,18 @@ SELECT IFNULL((SELECT CodeName FROM EtcCode WHERE SystemID = 'RX' AND CodeKind =
   FROM Receipt r JOIN Patient p ON p.ID = r.ID
  WHERE r.Valid = 'Y' AND r.ReceiptDate BETWEEN @wDateF AND @wDateT
  UNION ALL
-SELECT IFNULL((SELECT SubjectName FROM EtcSubjectCode WHERE SubjectCode = e.EtcSubject), ''), IFNULL(e.EtcCust, '')
-     , CASE WHEN IFNULL(e.DonePrice, 0) <> 0 THEN '현영' ELSE '' END
+SELECT IFNULL((SELECT SubjectName FROM EtcSubjectCode WHERE SubjectCode = e.EtcSubject), ''), IFNULL(e.EtcCust, ''), IFNULL(e.EtcDesc, '')
      , e.CashPrice, e.CardPrice, e.OnlinePrice, e.CashPrice + e.CardPrice + e.OnlinePrice
      , 0, IFNULL(e.EtcSlip, ''), IFNULL(e.DeskCashFlag, ''), IFNULL(e.EtcMemo, '')
      , IFNULL((SELECT Name FROM Doctor WHERE DoctorID = e.DoctorId), ''), '', e.EtcID, '3', e.AddDate
   FROM EtcReceipt e
  WHERE e.Valid = 'Y' AND e.InOutGubun = 'I' AND e.EtcDate BETWEEN @wDateF AND @wDateT
  ORDER BY InAddDate;
-SELECT e.EtcID, IFNULL((SELECT SubjectName FROM EtcSubjectCode WHERE SubjectCode = e.EtcSubject), '') OutSubject, IFNULL(e.EtcCust, '') OutCust
-     , IFNULL(e.EtcDesc, '') OutDesc, e.CashPrice OutCashPrice, e.CardPrice OutCardPrice, e.OnlinePrice OutOnlinePrice
+SELECT e.EtcID, IFNULL((SELECT SubjectName FROM EtcSubjectCode WHERE SubjectCode = e.EtcSubject), '') ReceiptOutSubject, IFNULL(e.EtcCust, '') OutCustNo
+     , IFNULL(e.EtcDesc, '') OutReceiptGubun, e.CashPrice OutCashPrice, e.CardPrice OutCardPrice, e.OnlinePrice OutOnlinePrice
+     , CONCAT_WS(',', IF(e.CashPrice <> 0, '현금', NULL), IF(e.CardPrice <> 0, '카드', NULL), IF(e.OnlinePrice <> 0, '온라인', NULL)) PayKind
      , e.CashPrice + e.CardPrice + e.OnlinePrice OutTOTReceiptPrice, IFNULL(e.EtcSlip, '') EtcSlip, IFNULL(e.DeskCashFlag, '') DeskCashFlag
-     , IFNULL(e.EtcMemo, '') Memo, IFNULL((SELECT Name FROM Doctor WHERE DoctorID = e.DoctorId), '') Receiptor
+     , IFNULL(e.EtcMemo, '') EtcDesc, IFNULL((SELECT Name FROM Doctor WHERE DoctorID = e.DoctorId), '') OutUserID
   FROM EtcReceipt e
  WHERE e.Valid = 'Y' AND e.InOutGubun = 'O' AND e.EtcDate BETWEEN @wDateF AND @wDateT
  ORDER BY e.AddDate;";

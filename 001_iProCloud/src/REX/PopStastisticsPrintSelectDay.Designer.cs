@@ -122,7 +122,7 @@ namespace iProCloud.REX
             // 
             // chkSummary
             // 
-            this.chkSummary.Location = new System.Drawing.Point(12, 250);
+            this.chkSummary.Location = new System.Drawing.Point(12, 264);
             this.chkSummary.Name = "chkSummary";
             this.chkSummary.Properties.Caption = "월/연 결산액";
             this.chkSummary.Size = new System.Drawing.Size(220, 20);
@@ -130,7 +130,7 @@ namespace iProCloud.REX
             // 
             // chkDetail
             // 
-            this.chkDetail.Location = new System.Drawing.Point(12, 274);
+            this.chkDetail.Location = new System.Drawing.Point(12, 288);
             this.chkDetail.Name = "chkDetail";
             this.chkDetail.Properties.Caption = "일/월별 내역";
             this.chkDetail.Size = new System.Drawing.Size(220, 20);
@@ -146,7 +146,7 @@ namespace iProCloud.REX
             // 
             // btnPrint
             // 
-            this.btnPrint.Location = new System.Drawing.Point(12, 306);
+            this.btnPrint.Location = new System.Drawing.Point(12, 320);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new System.Drawing.Size(120, 30);
             this.btnPrint.Text = "출력";
@@ -154,7 +154,7 @@ namespace iProCloud.REX
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(140, 306);
+            this.btnClose.Location = new System.Drawing.Point(140, 320);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(120, 30);
             this.btnClose.Text = "닫기";
@@ -164,7 +164,7 @@ namespace iProCloud.REX
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(274, 348);
+            this.ClientSize = new System.Drawing.Size(274, 362);
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.rdoDay, this.rdoMonth, this.rdoYear, this.grpDay, this.chkSummary, this.chkDetail, this.btnPrint, this.btnClose });
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "PopStastisticsPrintSelectDay";

@@ -197,15 +197,7 @@ namespace iProCloud.Receipt
         /// <summary>Prints the receipt on the national form (Report.PrintTreatReceipt): the screen's lines by name, the payments and the clinic.</summary>
         private void mfnPrint()
         {
-            DataTable mdt = _dtItems.Clone();
-            foreach (string item in FormItems) mdt.Rows.Add(item, 0, 0, 0, 0, 0);
-            for (int i = 0; i < 29; i++)
-            {
-                string name = _dtItems.Rows[i]["Gubun"].ToString();
-                int to = i == 28 ? 27 : Array.IndexOf(FormItems, name.StartsWith("입원료") ? "입원료" : name);
-                if (to < 0 || to >= 27) to = 21;
-                foreach (string c in Cols) mdt.Rows[to][c] = (decimal)mdt.Rows[to][c] + (decimal)_dtItems.Rows[i][c];
-            }
+            DataTable mdt = mfnFormRows();
 
             DataRow tot = _dtItems.Rows[28];
             decimal self = (decimal)tot["Price"] + (decimal)tot["TotSelf"] + (decimal)tot["ChoiceFee"] + (decimal)tot["NonPrice"];
@@ -230,6 +222,22 @@ namespace iProCloud.Receipt
             foreach (string c in header.Keys) ds.Columns.Add(c);
             ds.Rows.Add(header.Values.ToArray());
             new Report.PrintTreatReceipt(ds, mdt, "", "", "", "").ShowPreviewDialog();
+        }
+
+        /// <summary>The screen's lines summed into the lines of the national form (FormItems), the total on its own line.</summary>
+        private DataTable mfnFormRows()
+        {
+            DataTable mdt = _dtItems.Clone();
+            foreach (string item in FormItems) mdt.Rows.Add(item, 0, 0, 0, 0, 0);
+            for (int i = 0; i < 29; i++)
+            {
+                string name = _dtItems.Rows[i]["Gubun"].ToString();
+                int to = Array.IndexOf(FormItems, name.StartsWith("입원료") ? "입원료" : name);
+                if (to < 0 || to >= 27) to = 21;
+                if (i == 28) to = 27;
+                foreach (string c in Cols) mdt.Rows[to][c] = (decimal)mdt.Rows[to][c] + (decimal)_dtItems.Rows[i][c];
+            }
+            return mdt;
         }
 
         internal static XRLabel mfnLabel(Band band, string text, float x, float y, float w, float h, float size, bool bold)
