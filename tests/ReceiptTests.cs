@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -56,6 +57,50 @@ namespace iProCloud.Tests
             {
                 Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
                 Run("DELETE FROM Receipt WHERE ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
+        // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타).
+        [Fact]
+        public void PrintedReceiptLines()
+        {
+            string id = OwingPatient();
+            try
+            {
+                Screen.LoggedIn();
+                Screen.Run(() => new Receipt.ReadIssueReceiptNew(id, DateTime.Today.ToString("yyyy-MM-dd")), f =>
+                {
+                    var rows = (System.Data.DataTable)f.Call("mfnFormRows");
+                    Assert.Equal("기타 59000 / 합계 59000", string.Join(" / ", new[] { 21, 27 }.Select(i => rows.Rows[i]["Gubun"] + " " + Convert.ToInt32(rows.Rows[i]["NonPrice"]))));
+                });
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
+        // 전자차트 › 수납: a patient owing 59,000 (fn_PatientMisu positive) reads "총 미수금", not "총 선수금".
+        [Fact]
+        public void ChartShowsWhatIsOwed()
+        {
+            string id = OwingPatient();
+            try
+            {
+                Screen.LoggedIn();
+                var info = new iProControl.TxControl.ucTXEtcInfo();
+                Screen.Run(() => { var f = new Form(); f.Controls.Add(info); return f; }, f =>
+                {
+                    typeof(iProControl.TxControl.ucTXEtcInfo).GetField("patientInfo", Screen.All).SetValue(info, new PatientInfo(id));
+                    typeof(iProControl.TxControl.ucTXEtcInfo).GetMethod("receiptOpen", Screen.All).Invoke(info, null);
+                    Assert.Equal("총 미수금: 59,000", ((Label)typeof(iProControl.TxControl.ucTXEtcInfo).GetField("lblMisu", Screen.All).GetValue(info)).Text);
+                });
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
                 Run("DELETE FROM Patient WHERE ID = @p0;", id);
             }
         }

@@ -262,10 +262,10 @@ namespace iProCloud.iProControl.TxControl
                     // has no row.
                     double fBlance = Convert.ToDouble(ds.Tables[1].Rows[0][0]);
                     
-                    // A negative balance is money owed and is shown red. Zero or positive is
+                    // A positive balance is money owed (fn_PatientMisu counts what is unpaid) and is shown red. Zero or negative is
                     // prepayment and is shown blue.
-                    lblMisu.ForeColor = fBlance < 0 ? System.Drawing.Color.Red : System.Drawing.Color.Blue;
-                    lblMisu.Text = fBlance < 0 ? "총 미수금: " : "총 선수금: " ;
+                    lblMisu.ForeColor = fBlance > 0 ? System.Drawing.Color.Red : System.Drawing.Color.Blue;
+                    lblMisu.Text = fBlance > 0 ? "총 미수금: " : "총 선수금: " ;
                     // The sign is dropped so the label shows the amount only. For example,
                     // -12345.6 prints as "12,346".
                     if (fBlance < 0) fBlance = fBlance * (-1);
