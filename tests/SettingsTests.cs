@@ -202,6 +202,18 @@ namespace iProCloud.Tests
             }
         }
 
+        // 설정 › 예약 › 예약 출력: the frame shows the appointment print settings with the items the printout reads (not the recall settings).
+        [Fact]
+        public void AppointmentPrintSettings()
+        {
+            Screen.LoggedIn();
+            Screen.Run(() => new CRM.CRMSetting.CreateCrmSettingFrame("AppPrint"), f =>
+            {
+                var page = f.Controls.OfType<RXPopUp.CreateAppPrintSetting>().Single();
+                Assert.Equal(8, page.Get<System.Data.DataTable>("mItems").Rows.Count);
+            });
+        }
+
         // 설정 › 보험 › 묶음버튼: a 대분류 tab, a 중분류 in it and a button in that, each through its own menu, then the button's details saved.
         [Fact]
         public void BundleButtons()

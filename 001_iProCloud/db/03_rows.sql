@@ -323,3 +323,9 @@ INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
 SELECT 'M1003', 'CreateGoldIO', '금 입출고', '10', 2 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM SubMenu WHERE CallFormID = 'CreateGoldIO');
 INSERT INTO MenuInfo (FormID, FormName)
 SELECT 'CreateGoldIO', '금 입출고' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM MenuInfo WHERE FormID = 'CreateGoldIO');
+
+-- Appointments: the appointment printout's items (설정 › 예약 › 예약 출력 lists them and only updates them; DBAppnote getPrintSetting names them).
+INSERT INTO AppointmentPrintSetting (PrintItem, PrintYN, GapYN, WordWrapYN)
+SELECT i, 'Y', 'N', 'N' FROM (SELECT 'Summary' i UNION ALL SELECT 'AppType' UNION ALL SELECT 'Name' UNION ALL SELECT 'Phone'
+   UNION ALL SELECT 'ChartID' UNION ALL SELECT 'Duration' UNION ALL SELECT 'ToDo' UNION ALL SELECT 'AppNote') k
+ WHERE NOT EXISTS (SELECT 1 FROM AppointmentPrintSetting x WHERE x.PrintItem = k.i);

@@ -48,7 +48,7 @@ namespace iProCloud.JX
             pnl.Controls.Add(btnClose);
             Controls.Add(tbl);
             Controls.Add(pnl);
-            ClientSize = new Size(400, Math.Min(700, fields.Length * 28 + 50));
+            ClientSize = new Size(400, Math.Min(700, fields.Length * 32 + 56));
             Load += (s, e) => Fill(Read());
         }
 

@@ -5,7 +5,7 @@ namespace iProCloud.CRM.CRMSetting
 {
     /// <summary>
     /// CRM 설정 한 화면만 띄우는 틀: "CrmSetting" 은 자동조회 (저장 단추는 CRM 설정 창처럼 그 화면의 저장을 부른다),
-    /// 그 밖 ("Recall") 은 리콜 설정. 설정 화면이 닫히면 틀도 닫힌다.
+    /// "AppPrint" 는 예약 출력 설정 (설정 › 예약 › 예약 출력), 그 밖 ("Recall") 은 리콜 설정. 설정 화면이 닫히면 틀도 닫힌다.
     /// </summary>
     public class CreateCrmSettingFrame : iProSetting
     {
@@ -24,7 +24,7 @@ namespace iProCloud.CRM.CRMSetting
             }
             else
             {
-                page = new CreateRecallSetting();
+                page = pPage == "AppPrint" ? (Form)new RXPopUp.CreateAppPrintSetting() : new CreateRecallSetting();
                 ShowSave = ShowSaveClose = false;
             }
             page.TopLevel = false;
