@@ -329,3 +329,9 @@ INSERT INTO AppointmentPrintSetting (PrintItem, PrintYN, GapYN, WordWrapYN)
 SELECT i, 'Y', 'N', 'N' FROM (SELECT 'Summary' i UNION ALL SELECT 'AppType' UNION ALL SELECT 'Name' UNION ALL SELECT 'Phone'
    UNION ALL SELECT 'ChartID' UNION ALL SELECT 'Duration' UNION ALL SELECT 'ToDo' UNION ALL SELECT 'AppNote') k
  WHERE NOT EXISTS (SELECT 1 FROM AppointmentPrintSetting x WHERE x.PrintItem = k.i);
+
+-- Materials (재료관리): the material groups (RX/A15) and package units (RX/A16) that the material screen picks from; no screen edits them.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('RX', 'A15', '1', '일반재료', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '1', '개', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '2', '박스', 2, 'Y', 'N', 'admin', NOW());
