@@ -294,12 +294,12 @@ namespace iProCloud.Tests
         // ---- the way there ----
 
         static Func<Form, bool> OnDialog;
-        static readonly HashSet<string> acted = new HashSet<string>();
+        static readonly HashSet<Tuple<Form, string>> acted = new HashSet<Tuple<Form, string>>();
 
-        // Acts once per step on a dialog, posted so the timer's tick ends before any dialog the action opens.
+        // Acts once per step on a shown dialog, posted so the timer's tick ends before any dialog the action opens.
         static bool Act(Form d, Action a, string step = "")
         {
-            if (acted.Add(d.GetHashCode() + step)) d.BeginInvoke(a);
+            if (d.IsHandleCreated && acted.Add(Tuple.Create(d, step))) d.BeginInvoke(a);
             return true;
         }
 
@@ -376,7 +376,8 @@ namespace iProCloud.Tests
             var p = new PatientInfoMgr { Name = "T" + Guid.NewGuid().ToString("N").Substring(0, 10), Ssn = "800101-1234567", BirthDate = "19800101" };
             Assert.Equal("OK", p.PatientSave()[0]);
             Run("INSERT INTO Visit (ID, VisitDate, VisitTime, DoctorID, Valid) VALUES (@p0, @p1, '10:00', '0001', 'Y');", p.ID, Today);
-            Run("INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, UpperGroupID, DisSeqV, DisSeqH, GroupHeightCount, Valid) VALUES (@p0 - 1, '처치', 'Default', '2', '1', '1', '1', '1', 'Y'), (@p0, '처치', 'Default', '3', @p0 - 1, '1', '1', '1', 'Y');" +
+            Run("DELETE FROM BundleGroupCode WHERE GroupId IN (@p0, @p0 - 1); DELETE FROM BundleTreat WHERE GroupId = @p0; DELETE FROM BundleTreatItem WHERE GroupId = @p0;" +
+                "INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, UpperGroupID, DisSeqV, DisSeqH, GroupHeightCount, Valid) VALUES (@p0 - 1, '처치', 'Default', '2', '1', '1', '1', '1', 'Y'), (@p0, '처치', 'Default', '3', @p0 - 1, '1', '1', '1', 'Y');" +
                 "INSERT INTO BundleTreat (GroupId, TreatName, TreatDept, Valid, AddDate, UpdDate) VALUES (@p0, '처치', '01', 'Y', NOW(), NOW());" +
                 "INSERT INTO BundleTreatItem (GroupId, Seq, ItemsCode, ItemsName, Count, Days, InsuranceDiv, DisSeq, Valid) VALUES (@p0, 1, 'U0010', '처치', 1, 1, 1, 1, 'Y');", BundleId);
             var messages = new List<string>();
@@ -413,8 +414,14 @@ namespace iProCloud.Tests
                                 d.Close();
                             }
                         }
+                        if (++ticks > 300)   // a minute: a dialog left open ends the run
+                        {
+                            error = error ?? new TimeoutException("still open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Where(x => x.Visible).Select(x => x.Text)));
+                            foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x != main && x.Modal).ToList()) d.Close();
+                            return;
+                        }
                         var worker = (System.ComponentModel.BackgroundWorker)login.GetValue(main);
-                        if (started || ++ticks < 3 || worker == null || worker.IsBusy || Application.OpenForms.Cast<Form>().Any(x => x.Name == "LoginForm")) return;
+                        if (started || ticks < 3 || worker == null || worker.IsBusy || Application.OpenForms.Cast<Form>().Any(x => x.Name == "LoginForm")) return;
                         started = true;
                         main.BeginInvoke((MethodInvoker)(() =>
                         {
