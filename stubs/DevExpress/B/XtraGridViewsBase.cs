@@ -455,6 +455,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 g.DataSource = null;
                 var list = GridControl.List;
+                if (Columns.Count == 0 && list != null && this is DevExpress.XtraGrid.Views.Grid.GridView gv && !(this is DevExpress.XtraGrid.Views.BandedGrid.BandedGridView) && gv.OptionsBehavior.AutoPopulateColumns) PopulateColumns();   // as the real view: a view with no columns shows the data's
                 if (list is DataView dv && filter != "") dv.RowFilter = filter;
                 filtered = list != null && !(list is DataView) && filter != "" ? Filter(list, filter) : null;
                 BuildColumns();
@@ -477,6 +478,11 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ReadOnly = !Editable2;
             g.MultiSelect = MultiSelect2;
             if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, ReadOnly = true, Tag = Selector, SortMode = DataGridViewColumnSortMode.NotSortable });
+            if (this is DevExpress.XtraGrid.Views.Grid.GridView gv && gv.ColumnPanelRowHeight > 0)
+            {   // a header panel of the height given (상세수납 stands its row editors in the headers, under captions set to the top)
+                g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                g.ColumnHeadersHeight = gv.ColumnPanelRowHeight;
+            }
             foreach (var c in VisibleColumns)
             {
                 var type = c.ColumnType;
@@ -491,13 +497,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.SortMode = c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                 if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString) && !c.DisplayFormat.FormatString.Contains("{0")) dc.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
                 dc.DefaultCellStyle.Alignment = Align(c.AppearanceCell.TextOptions.HAlignment);
-                dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment);
+                dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment, c.AppearanceHeader.TextOptions.VAlignment);
                 g.Columns.Add(dc);
             }
         }
 
-        static DataGridViewContentAlignment Align(HorzAlignment h) =>
-            h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+        static DataGridViewContentAlignment Align(HorzAlignment h, VertAlignment v = VertAlignment.Default) =>   // TopLeft 1, TopCenter 2, TopRight 4, MiddleLeft 16 ...
+            (DataGridViewContentAlignment)(1 << ((v == VertAlignment.Top ? 0 : v == VertAlignment.Bottom ? 8 : 4) + (h == HorzAlignment.Center ? 1 : h == HorzAlignment.Far ? 2 : 0)));
 
         internal GridColumn ColumnAt(int dgvColumn)
         {
@@ -538,6 +544,15 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellPainting += (s, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && g.Columns[e.ColumnIndex].Tag == Selector) { PaintCheck(e, IsRowSelected(e.RowIndex)); return; }
+                if (e.RowIndex == -1 && e.ColumnIndex >= 0 && ColumnAt(e.ColumnIndex)?.AppearanceHeader.TextOptions.VAlignment == VertAlignment.Top)
+                {   // Mono centres a header's caption whatever its alignment: a caption set to the top is drawn there
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                    var a = e.CellStyle.Alignment;
+                    TextRenderer.DrawText(e.Graphics, e.FormattedValue?.ToString(), e.CellStyle.Font, Rectangle.Inflate(e.CellBounds, -2, -2), e.CellStyle.ForeColor, TextFormatFlags.Top | TextFormatFlags.EndEllipsis
+                        | (a == DataGridViewContentAlignment.TopCenter ? TextFormatFlags.HorizontalCenter : a == DataGridViewContentAlignment.TopRight ? TextFormatFlags.Right : TextFormatFlags.Left));
+                    e.Handled = true;
+                    return;
+                }
                 var col = e.RowIndex < 0 ? null : ColumnAt(e.ColumnIndex);
                 if (col == null) return;
                 if (CustomDrawCell != null)
