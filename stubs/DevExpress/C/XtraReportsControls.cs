@@ -345,7 +345,8 @@ namespace DevExpress.XtraReports.UI
 
         internal static RectangleF Place(Image img, RectangleF r, ImageSizeMode mode, ImageAlignment align)
         {
-            float w = img.Width * 100f / img.HorizontalResolution, h = img.Height * 100f / img.VerticalResolution;
+            // an image that tells no resolution (0, as Mono gives for some) is taken at 96 dpi: dividing by 0 put the page's drawing in error
+            float w = img.Width * 100f / (img.HorizontalResolution > 0 ? img.HorizontalResolution : 96), h = img.Height * 100f / (img.VerticalResolution > 0 ? img.VerticalResolution : 96);
             if (mode == ImageSizeMode.StretchImage) return r;
             if (mode == ImageSizeMode.ZoomImage || (mode == ImageSizeMode.Squeeze && (w > r.Width || h > r.Height)))
             {

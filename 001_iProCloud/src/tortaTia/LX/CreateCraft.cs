@@ -360,9 +360,8 @@ namespace iProCloud.LX
                     {
                         savePrint.SaveFile(sf.FileName);
                         iProMessageBox.Show("파일저장 완료하였습니다.", "파일저장");
-                        // Opens the folder holding the saved PDF by cutting the path at its last
-                        // backslash.
-                        System.Diagnostics.Process.Start(sf.FileName.Substring(0, sf.FileName.LastIndexOf('\\')));
+                        // Opens the folder holding the saved PDF.
+                        System.Diagnostics.Process.Start(System.IO.Path.GetDirectoryName(sf.FileName));
                     }
                 }
                 catch (Exception)
@@ -418,6 +417,7 @@ namespace iProCloud.LX
                     message.Attachments.Add(mailFileInfo);
                     message.BodyEncoding = System.Text.Encoding.UTF8;
                     message.SubjectEncoding = System.Text.Encoding.UTF8;
+                    message.Body = "";   // the framework reads an unset body as empty; Mono's client throws on it beside attachments
 
                     clnt.Send(message);
                     iProMessageBox.Show("기공 의뢰서 메일을 정상적으로 발송 하였습니다.", "기공 의뢰서 메일발송");
