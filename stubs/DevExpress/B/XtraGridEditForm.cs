@@ -44,6 +44,9 @@ namespace DevExpress.XtraGrid.EditForm.Helpers.Controls
                 table.Controls.Add(box);
                 BindableControls[c] = box;
             }
+            foreach (var c in cols) table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));   // the height left over stays below the editors (the last one took it all)
+            table.RowCount = cols.Count + 1;
             var panel = new PanelControl { Dock = DockStyle.Bottom, Height = 40 };
             var update = new EditFormUpdateButton { Text = "Update", Width = 80, Anchor = AnchorStyles.Top | AnchorStyles.Right };
             var cancel = new EditFormCancelButton { Text = "Cancel", Width = 80, Anchor = AnchorStyles.Top | AnchorStyles.Right };
