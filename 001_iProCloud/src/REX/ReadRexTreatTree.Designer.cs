@@ -356,6 +356,7 @@ namespace iProCloud.REX
             // 
             this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainerControl1.Name = "splitContainerControl1";
+            this.splitContainerControl1.Size = new System.Drawing.Size(1400, 740);
             // 
             // pivotGridControl1
             // 
@@ -433,6 +434,7 @@ namespace iProCloud.REX
             this.splitContainerControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainerControl2.Horizontal = false;
             this.splitContainerControl2.Name = "splitContainerControl2";
+            this.splitContainerControl2.Size = new System.Drawing.Size(905, 740);
             // 
             // panel3
             // 

@@ -822,7 +822,7 @@ public partial class CreateSetApp
             this.grpInfo.Name = "grpInfo";
             this.grpInfo.Dock = System.Windows.Forms.DockStyle.Left;
             this.grpInfo.Width = 560;
-            this.grpInfo.Controls.AddRange(new System.Windows.Forms.Control[] { this.pnlInfoTop, this.pnlAppTimeInfo });
+            this.grpInfo.Controls.AddRange(new System.Windows.Forms.Control[] { this.pnlAppTimeInfo, this.pnlInfoTop });
             // 
             // pnlAppTimeInfo
             // 

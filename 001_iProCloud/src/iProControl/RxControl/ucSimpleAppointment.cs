@@ -75,11 +75,10 @@ namespace iProCloud.iProControl.RxControl
             if (menu.Equals("Print")) mAppointment.FunctionPrint(true);
             else if (menu.Equals("ReadAppSum")) mAppointment.FunctionAppSum();
             if (!menu.Equals("Setting")) return;
-            using (RX.RXSetting.CreateRXSetting frm = new RX.RXSetting.CreateRXSetting())
+            using (RX.CreateAppointmentSetting frm = new RX.CreateAppointmentSetting())
             {
                 frm.StartPosition = FormStartPosition.CenterParent;
-                frm.ShowDialog();
-                if (frm.mAppRefresh)
+                if (frm.ShowDialog() == DialogResult.OK)
                 {
                     RefreshSetting();
                     FunctionOpen();
