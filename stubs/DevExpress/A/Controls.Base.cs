@@ -60,6 +60,23 @@ namespace DevExpress.XtraEditors
             if (!Enabled && !TopLevel && TopLevelControl is Form host && !host.Visible) { Enabled = true; return; }
             base.OnEnabledChanged(e);
         }
+        bool loaded, shownWaiting;
+        /// <summary>
+        /// On Windows a form's Shown comes after its Load (posted from it); Mono raises it when the form is made visible,
+        /// which for a form placed in a window not yet created (a settings page built in the window's constructor) is
+        /// before its Load: Shown waits for the Load there.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            loaded = true;
+            base.OnLoad(e);
+            if (shownWaiting) { shownWaiting = false; base.OnShown(EventArgs.Empty); }
+        }
+        protected override void OnShown(EventArgs e)
+        {
+            if (!loaded) { shownWaiting = true; return; }
+            base.OnShown(e);
+        }
         Form activeChild;
         /// <summary>
         /// On Windows the form given to ActivateMdiChild is the active child also of a form that is no
