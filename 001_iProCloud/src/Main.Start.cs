@@ -76,6 +76,10 @@ namespace iProCloud
             backgroundPostIt.DoWork += new DoWorkEventHandler(BackgroundPostIt_DoWork);
             backgroundPostIt.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundPostIt_RunWorkerCompleted);
 
+            // Mono makes a context menu's window as the menu is made, on that thread, and only that thread paints it: the
+            // desk and the appointment book (with their right-click menus) are made here rather than in the login worker.
+            deskMain = new ucDeskMain2 { Name = "DeskMain", Dock = DockStyle.Fill };
+            appTimeMain = new iProControl.RxControl.ucSimpleAppointment { Name = "AppTimeMain", Dock = DockStyle.Fill };
             loginBackgroundWorker = new BackgroundWorker();
             loginBackgroundWorker.DoWork += new DoWorkEventHandler(LoginBackgroundWorker_DoWork);
             loginBackgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LoginBackgroundWorker_RunWorkerCompleted);
