@@ -34,7 +34,10 @@ namespace iProCloud.JX
                 tbl.Controls.Add(new Label { Text = f, AutoSize = true, Anchor = AnchorStyles.Left });
                 tbl.Controls.Add(txt);
                 Fields[f] = txt;
+                tbl.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             }
+            tbl.RowStyles.Add(new RowStyle(SizeType.Percent, 100));   // the height left over stays below the fields (the last row took it and its caption fell below its box)
+            tbl.RowCount = fields.Length + 1;
             Panel pnl = new Panel { Dock = DockStyle.Bottom, Height = 40 };
             btnSave.Name = "btnSave";
             btnSave.Text = "저장";
