@@ -335,6 +335,26 @@ namespace DevExpress.XtraGrid.Views.Base
             try { checkEdit.Toggle(); } finally { PostCheck(); }
         }
 
+        /// <summary>A cell whose editor picks from a list (look-up, combo box) is edited in that editor placed over the cell, as
+        /// the real grid's in-place editor (상세수납's 의사, 수납구분, 카드사 could only be typed as codes): the value picked is posted.</summary>
+        bool EditInPlace(int row, int index)
+        {
+            var col = ColumnAt(index);
+            var item = col?.ColumnEdit;
+            if (!(item is DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase || item is DevExpress.XtraEditors.Repository.RepositoryItemComboBox)) return false;
+            if (item.ReadOnly) return true;
+            var g = Grid;
+            var ed = item.CreateEditor();
+            ed.InitEditValue(GetRowCellValue(row, col));
+            ed.Bounds = g.GetCellDisplayRectangle(index, row, false);
+            EventHandler changed = (s, e) => { if (s == ed) SetRowCellValue(row, col, ed.EditValue); };
+            item.EditValueChanged += changed;
+            ed.Leave += (s, e) => { item.EditValueChanged -= changed; g.BeginInvoke((MethodInvoker)(() => { g.Controls.Remove(ed); ed.Dispose(); })); };
+            g.Controls.Add(ed);
+            ed.Focus();
+            return true;
+        }
+
         void PostCheck()
         {
             var ed = checkEdit;
@@ -534,7 +554,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     CellValueChanging(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), g.CurrentCell.EditedFormattedValue));
                 if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            g.CellBeginEdit += (s, e) => { var ce = new CancelEventArgs(); ShowingEditor?.Invoke(this, ce); e.Cancel = ce.Cancel; };
+            g.CellBeginEdit += (s, e) => { var ce = new CancelEventArgs(); ShowingEditor?.Invoke(this, ce); e.Cancel = ce.Cancel || EditInPlace(e.RowIndex, e.ColumnIndex); };
             g.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             g.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             g.DataError += (s, e) => e.ThrowException = false;
