@@ -245,7 +245,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Grid != null && rowHandle < Grid.Rows.Count) Grid.InvalidateRow(rowHandle);
             }
             var col = Columns.ColumnByFieldName(fieldName);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col, value));
+            if (col != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col, value));   // a field with no column changes quietly, as in the real view
         }
 
         /// <summary>A value given for a field of another type is converted to the field's type (a decimal to an int field).</summary>
