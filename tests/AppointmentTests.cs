@@ -95,6 +95,7 @@ namespace iProCloud.Tests
                     using (var app = new RXPopUp.CreateSetApp("0", "", "0001", 30, Day, "10:00", chair, "", "", "", 0, 0, "", "", "", false, "0", "A", "1", "N", "", ""))
                     {
                         app.Show();
+                        Assert.True(((Control)F(app, "pnlInfoTop")).Bottom <= ((Control)F(app, "pnlAppTimeInfo")).Top, "the kind bar covers the name box");
                         ((DevExpress.XtraEditors.RadioGroup)F(app, "rdoAppKind")).SelectedIndex = 1;   // 미등록환자
                         ((Control)F(app, "txtPatientName")).Text = name;
                         ((Control)F(app, "txtPhone")).Text = "010-1234-5678";
@@ -177,6 +178,18 @@ namespace iProCloud.Tests
                 });
             }
             finally { Run("DELETE FROM Doctor WHERE DoctorId = @p0; DELETE FROM DoctorChoice WHERE DoctorID = @p0; DELETE FROM AppTime WHERE DoctorID = @p0;", doctor); }
+        }
+
+        // 예약 sub-menu 설정 opens the appointment settings (its staff pages are built with the window).
+        [Fact]
+        public void SubMenuSettingOpensAppointmentSettings()
+        {
+            var shown = OnScreen(() =>
+            {
+                using (var host = new Form { Size = new System.Drawing.Size(1200, 800) })
+                    M(OpenBook(host), "iProCloud.Interface.ISelectSubMenu.SelectSubMenu", "Setting");
+            });
+            Assert.Contains(shown, m => m.StartsWith("예약설정"));
         }
 
         // 설정 › 예약 › 기본설정 › 저장 with nothing changed leaves the settings row as it was.

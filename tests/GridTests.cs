@@ -235,6 +235,54 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
         }
+        // 상세수납: the row's editors stand in the header under their captions, clear of the receipt row (they covered its
+        // 할인율, 카드 and 현금 cells), and the row's doctor is picked from the 의사 cell's list (it could only be typed as a code).
+        [Fact]
+        public void DetailReceiptRowEditors()
+        {
+            string id = NewVisit();
+            var screen = new iProCloud.Receipt.CreateDetailReceipt(id, Today, "");
+            var grid = Field<DevExpress.XtraGrid.GridControl>(screen, "GrdReceipt");
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            try
+            {
+                OnScreen(() => screen,
+                    f => Answer(DialogResult.OK),
+                    f => view.RowCount > 0,
+                    f =>
+                    {
+                        var g = Rows(grid);
+                        Assert.True(g.GetCellDisplayRectangle(0, 0, false).Top >= Field<Control>(screen, "txtRate").Bottom - grid.Top, "the rate box covers the row");
+                        g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "Doctor").Index, 0];
+                        g.BeginEdit(true);
+                        g.Controls.OfType<DevExpress.XtraEditors.LookUpEdit>().Single().EditValue = "0001";
+                        Assert.Equal("0001", Convert.ToString(view.GetRowCellValue(0, "Doctor")));
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+        // 청구 › 수신내역확인: a result notice opens with its data's fields shown (its grids have no columns of their own).
+        [Fact]
+        public void ResultNoticeShowsItsFields()
+        {
+            string date = "1" + new Random().Next(100, 999) + "0320";
+            Run("INSERT INTO F010_1 (ApplyCode, AcceptanceDate, Reference) VALUES ('00', @p0, '');" +
+                "INSERT INTO F010_2 (RequestDiv, AcceptanceDate, `Div`, AcceptanceNum, InsuredClassDiv, DemandNum, AcceptanceDiv, DemandCount, DemandAmount, TreatYearMonth, DemandDiv)" +
+                "  VALUES ('1', @p0, '7AT', 'A1', '4', CONCAT(LEFT(@p0, 6), '0001'), '2', 1, 14000, LEFT(@p0, 6), '0');", date);
+            try
+            {
+                var notice = new iProCloud.GALRERIA.EDIResult.CreateF010 { AcceptanceDate = date };
+                OnScreen(() => notice, f =>
+                {
+                    var g = Rows((DevExpress.XtraGrid.GridControl)typeof(iProCloud.GALRERIA.EDIResult.CreateResultBase).GetField("gridControl1", Any).GetValue(notice));
+                    Assert.Equal(1, g.Rows.Count);
+                    Assert.Contains(g.Columns.Cast<DataGridViewColumn>(), c => c.DataPropertyName == "DemandNum" && c.Visible);
+                    return true;
+                });
+            }
+            finally { Run("DELETE FROM F010_1 WHERE AcceptanceDate = @p0; DELETE FROM F010_2 WHERE AcceptanceDate = @p0;", date); }
+        }
         // CRM › the auto-query list: ticking 미확인 (with 전체 off) keeps the unconfirmed targets, and a target is ticked
         // with the mouse in the list's check column ("True" in Chk, as the send and recall buttons read it).
         [Fact]
