@@ -323,3 +323,12 @@ INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
 SELECT 'M1003', 'CreateGoldIO', '금 입출고', '10', 2 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM SubMenu WHERE CallFormID = 'CreateGoldIO');
 INSERT INTO MenuInfo (FormID, FormName)
 SELECT 'CreateGoldIO', '금 입출고' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM MenuInfo WHERE FormID = 'CreateGoldIO');
+
+-- SMS/CRM: the automatic-message kinds (EtcCode RX/D06, SMSMSGNew.MsgGubun): the message lists show CodeName, the auto-send
+-- page's tabs take Code and ShortName in DisSeq order (tab tags 001-010 of its designer); no screen writes them.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, ShortName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('RX', 'D06', '001', '예약', '예약', 1, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '002', '리콜', '리콜', 2, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '003', '신환', '신환', 3, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '004', '미내원', '미내원', 4, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '005', '생일', '생일', 5, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '006', '소개자', '소개자', 6, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '007', '내원', '내원', 7, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '008', '진료 후', '진료 후', 8, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '009', '예약/접수/수납후', '예약/접수/수납후', 9, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '010', '키오스크', '키오스크', 10, 'Y', 'N', 'admin', NOW());

@@ -582,6 +582,8 @@ namespace iProCloud.SMS.Setting
                 }
             }
             mfnClear();
+            // mfnClear unfocuses the grid; the row just loaded stays focused, as 수정/삭제/순서 read it
+            grdSearchView.FocusedRowHandle = rowFocuedIndex;
             TabChanged(GetVal("MsgGubun"), "Click");
 
             if (rowFocuedIndex > -1)

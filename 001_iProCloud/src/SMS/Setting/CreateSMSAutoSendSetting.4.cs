@@ -180,7 +180,7 @@ namespace iProCloud.SMS.Setting
                     {
                         DataTable IOItemDt = (DataTable)grdSuga.DataSource;
                         DataRow[] foundRows;
-                        foundRows = IOItemDt.Select("Code = '" + value[0].ToString() + "'");
+                        foundRows = IOItemDt.Select("Code = '" + value[1].ToString() + "'");
                         if (foundRows.Length != 0)
                         {
                             iProMessageBox.Show("이미 설정한 수가 코드입니다.", "진료 후 수가추가", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button2);
