@@ -223,7 +223,7 @@ namespace DevExpress.XtraEditors
                 };
                 btn.FlatAppearance.BorderSize = 0;
                 eb.Changed = () => { btn.Enabled = eb.Enabled; btn.Visible = eb.Visible; };
-                btn.Click += (s, e) => { if (!Properties.ReadOnly || eb.Kind == ButtonPredefines.Glyph) OnButtonClick(eb); };
+                btn.Click += (s, e) => { if (!Properties.ReadOnly || eb.Kind == ButtonPredefines.Glyph || !(this is PopupBaseEdit)) OnButtonClick(eb); };   // read-only blocks the text and a drop-down, not a button edit's buttons
                 strip.Controls.Add(btn);
             }
         }

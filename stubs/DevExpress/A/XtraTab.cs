@@ -37,7 +37,12 @@ namespace DevExpress.XtraTab
         internal XtraTabControl OwnerTab;
         public PageAppearance Appearance { get; } = new PageAppearance();
         public bool PageVisible { get => pageVisible; set { pageVisible = value; OwnerTab?.SyncPages(); } }
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
+        /// <summary>A disabled page is not left selected: the first page shown and enabled takes its place.</summary>
+        public bool PageEnabled
+        {
+            get => Enabled;
+            set { Enabled = value; if (!value && OwnerTab?.SelectedTabPage == this) foreach (var p in OwnerTab.TabPages) if (p.PageVisible && p.PageEnabled) { OwnerTab.SelectedTabPage = p; break; } }
+        }
         public int TabPageWidth { get; set; }
         public Image Image { get; set; }
         public XtraEditors.ImageOptionsBase ImageOptions { get; } = new XtraEditors.ImageOptionsBase();
