@@ -174,7 +174,7 @@ namespace iProCloud.JX
             // 
             // panel right (request)
             // 
-            System.Windows.Forms.Panel pnlRight = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill, Name = "pnlRight" };
+            System.Windows.Forms.Panel pnlRight = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill, Name = "pnlRight", Size = new System.Drawing.Size(530, 640) };   // the size it fills, so the buttons anchored to its bottom keep their place
             lblCategory.Location = new System.Drawing.Point(10, 10);
             lblCategory.Size = new System.Drawing.Size(70, 20);
             lblCategory.Name = "lblCategory";
