@@ -2103,7 +2103,7 @@ ORDER BY Date, Time";
                SELECT A.DoctorID       as Code,   A.Name           as CodeName, IFNULL(b.DisSeq, 0)
 	                FROM Doctor a left join ManagerSort b on a.DoctorId = b.DoctorID AND b.Gubun = 'CID' 
                    WHERE a.Valid = 'Y'
-	                 AND a.CIDYN = (CASE WHEN (select INSTR(Doctors, 'CID') from CrmSetting WHERE Seq = 1) > 0 THEN 'Y' ELSE a.CrmYN END )
+	                 AND a.CIDYN = (CASE WHEN (select INSTR(Doctors, 'CID') from CrmSetting WHERE Seq = 1) > 0 THEN 'Y' ELSE a.CIDYN END )
                      AND a.Workflag = '1'
                 ORDER BY DisSeq, CodeName; ";
             return Sql.ExecuteDataSet(query, null);
