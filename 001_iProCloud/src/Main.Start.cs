@@ -116,19 +116,23 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
             DoctorRefreshTime = DateTime.Now;
 
             // Work folders beside the program: the local copies of the image server's files, and the
-            // caller-ID logs that LogMgr.WriteCIDLog writes under CID\<carrier> of the current folder.
-            string temp = Application.StartupPath + "\\Temp\\";
-            VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir\\";
-            VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir\\";
-            VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir\\";
-            VariableMgr.Ftp.localSaveTempDir = XRay.Common.XrayUtil.LocalSaveTempDir = temp + "LocalSaveTempDir\\";
-            VariableMgr.Ftp.localScanTempDir = temp + "LocalScanTempDir\\";
+            // caller-ID logs that LogMgr.WriteCIDLog writes under CID\<carrier> of the current folder. The work folders
+            // are built with the system's separator, since GDI+ opens and saves the images in them by the path as given.
+            string sep = System.IO.Path.DirectorySeparatorChar.ToString(), temp = System.IO.Path.Combine(Application.StartupPath, "Temp") + sep;
+            VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir" + sep;
+            VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir" + sep;
+            VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir" + sep;
+            VariableMgr.Ftp.localSaveTempDir = XRay.Common.XrayUtil.LocalSaveTempDir = temp + "LocalSaveTempDir" + sep;
+            VariableMgr.Ftp.localScanTempDir = temp + "LocalScanTempDir" + sep;
             foreach (string dir in new[] { VariableMgr.Ftp.localDicomTempDir, VariableMgr.Ftp.localMedicalTempDir, VariableMgr.Ftp.localThumbnailTempDir,
                                            VariableMgr.Ftp.localSaveTempDir, VariableMgr.Ftp.localScanTempDir, System.IO.Path.Combine("CID", "KT"), System.IO.Path.Combine("CID", "LG"), System.IO.Path.Combine("CID", "SK") })
                 System.IO.Directory.CreateDirectory(dir);
             LoadCIDSetting();
 
-            // Image (FTP) server and message server, as the server settings (F10) keep them.
+            // Image (FTP) server and message server, as the server settings (F10) keep them; the image server's
+            // folders (as the image linker, 003, and the downloads name them) and its account, kept with the
+            // image linker's settings under this key's Linker subkey.
+            VariableMgr.Ftp.ftpThumbnailDir = "/Thumbnail/"; VariableMgr.Ftp.ftpMedicalDir = "/Medical/"; VariableMgr.Ftp.ftpDicomDir = "/Dicom/"; VariableMgr.Ftp.ftpScanDir = "/Scan/";
             mServerIP = IPAddress.None;
             try
             {
@@ -138,6 +142,11 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
                     string[] ftp = dc.Decrypt($"{key.GetValue("FtpServerIP", "")}").Split(':');
                     if (ftp[0].Length > 0) VariableMgr.Ftp.ftpServer = ftp[0];
                     if (ftp.Length > 1 && int.TryParse(ftp[1], out int ftpPort)) VariableMgr.Ftp.ftpPort = ftpPort;
+                    using (RegistryKey linker = key.OpenSubKey("Linker"))
+                    {
+                        VariableMgr.Ftp.ftpID = $"{linker?.GetValue("FtpID", "")}";
+                        VariableMgr.Ftp.ftpPW = $"{linker?.GetValue("FtpPW", "")}";
+                    }
                     string[] msg = dc.Decrypt($"{key.GetValue("MobileServerIP", "")}").Split(':');
                     if (msg.Length > 1 && IPAddress.TryParse(msg[0], out IPAddress ip) && int.TryParse(msg[1], out int port))
                     {
