@@ -115,6 +115,76 @@ namespace iProCloud.Tests
             finally { DeskTests.Run("DELETE FROM SMSMsgNew WHERE MsgSubject = @p0;", subject); }
         }
 
+        // 자동전송 설정: a message picked in the list and changed is saved over itself by 수정 (the pick left no row focused,
+        // so it was added again or refused as a repeated subject), and the list names its kind (EtcCode RX/D06).
+        [Fact]
+        public void AutoSendMessageEdited()
+        {
+            string subject = "t" + Guid.NewGuid().ToString("N").Substring(0, 10), kind = null;
+            try
+            {
+                var shown = OnSta(() =>
+                {
+                    var page = new SMS.Setting.CreateSMSAutoSendSetting();
+                    page.Show();
+                    F<Control>(page, "txtMsgSubject").Text = subject;
+                    F<Control>(page, "mmoComments").Text = "<이름>님 내일 예약입니다";
+                    F<Control>(page, "cboSendTimeTOTHH").Text = "10";
+                    F<Control>(page, "cboSendTimeTOTMM").Text = "00";
+                    F<Control>(page, "txtSenderNo").Text = "0212345678";
+                    F<DevExpress.XtraEditors.SimpleButton>(page, "btnSave").PerformClick();
+                    var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(page, "grdSearchView");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => $"{view.GetRowCellValue(i, "MsgSubject")}" == subject);
+                    Call(page, "grdSearchView_Click", null, null);
+                    kind = $"{view.GetFocusedRowCellValue("MsgGubunNm")}";
+                    F<Control>(page, "mmoComments").Text = "<이름>님 모레 예약입니다";
+                    F<DevExpress.XtraEditors.SimpleButton>(page, "btnAlter").PerformClick();
+                    page.Dispose();
+                });
+                Assert.True(DeskTests.One("SELECT CONCAT(COUNT(*), '/', MAX(Comments)) FROM SMSMsgNew WHERE MsgSubject = @p0;", subject) == "1/<이름>님 모레 예약입니다", string.Join(" | ", shown));
+                Assert.Equal("예약", kind);
+            }
+            finally { DeskTests.Run("DELETE FROM SMSMsgNew WHERE MsgSubject = @p0;", subject); }
+        }
+
+        // 웹접수 › 접수 후 문자 자동전송 사용: the page opened for it saves the after-reception message (009, TermType V) from the
+        // clinic's number at once, on the 예약/접수/수납후 tab, the only one it leaves enabled.
+        [Fact]
+        public void AfterReceptionMessageSaved()
+        {
+            string tel = DeskTests.One("SELECT IFNULL(MAX(TelNo), '') FROM Clinic;");
+            DeskTests.Run("UPDATE Clinic SET TelNo = '02-1234-5678';");
+            try
+            {
+                var shown = OnSta(() => new SMS.Setting.CreateSMSAutoSendSetting(true, "").Dispose());
+                Assert.True(DeskTests.One("SELECT COUNT(*) FROM SMSMsgNew WHERE MsgGubun = '009' AND TermType = 'V' AND Valid = 'Y' AND SendTelNo = '0212345678';") == "1",
+                    string.Join(" | ", shown));
+            }
+            finally
+            {
+                DeskTests.Run("UPDATE Clinic SET TelNo = @p0;", tel);
+                DeskTests.Run("DELETE FROM SMSMsgNew WHERE MsgGubun = '009' AND TermType = 'V';");
+            }
+        }
+
+        // 설정 › 웹접수 › 알림톡 템플릿: its buttons (신규, 검수 요청, ...) lie inside the window, not pushed below it.
+        [Fact]
+        public void TemplateButtonsInsideWindow()
+        {
+            int bottom = 0, height = 0;
+            OnSta(() =>
+            {
+                using (var template = new JX.CreateKMsgTemplate(true))
+                {
+                    template.Show();
+                    var save = F<DevExpress.XtraEditors.SimpleButton>(template, "btnSave");
+                    bottom = save.Bottom;
+                    height = save.Parent.Height;
+                }
+            });
+            Assert.InRange(bottom, 1, height);
+        }
+
         // 자동전송 설정 ▲/▼: two automatic messages trade their places (tag C of the page's DB page).
         [Fact]
         public void AutoSendMessagesReordered()
@@ -199,14 +269,15 @@ namespace iProCloud.Tests
             Assert.Equal(new[] { "10/88", "90/2000" }, counts);
         }
 
-        // 고객신문고: the handler (처리자) of a VOC is chosen among the CRM staff, as the VOC list filters its handlers.
+        // 고객신문고: the handler (처리자) of a VOC is chosen among the CRM staff, as the VOC list filters its handlers; with no
+        // CRM 담당자 chosen in 설정, every working staff member is one.
         [Fact]
         public void VocHandlerIsCrmStaff()
         {
             string doctor = "T" + new Random().Next(100000, 999999);
             try
             {
-                DeskTests.Run("INSERT INTO Doctor (DoctorID, Name, Valid, WorkFlag, CrmYN) VALUES (@p0, @p0, 'Y', '1', 'Y');", doctor);
+                DeskTests.Run("INSERT INTO Doctor (DoctorID, Name, Valid, WorkFlag) VALUES (@p0, @p0, 'Y', '1');", doctor);   // as 사용자관리 adds one
                 string chosen = null;
                 OnSta(() =>
                 {
