@@ -332,3 +332,9 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, ShortName, DisSe
 ('RX', 'D06', '005', '생일', '생일', 5, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '006', '소개자', '소개자', 6, 'Y', 'N', 'admin', NOW()),
 ('RX', 'D06', '007', '내원', '내원', 7, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '008', '진료 후', '진료 후', 8, 'Y', 'N', 'admin', NOW()),
 ('RX', 'D06', '009', '예약/접수/수납후', '예약/접수/수납후', 9, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '010', '키오스크', '키오스크', 10, 'Y', 'N', 'admin', NOW());
+
+-- Materials (재료관리): the material groups (RX/A15) and package units (RX/A16) that the material screen picks from; no screen edits them.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('RX', 'A15', '1', '일반재료', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '1', '개', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '2', '박스', 2, 'Y', 'N', 'admin', NOW());

@@ -116,9 +116,10 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
             DoctorRefreshTime = DateTime.Now;
 
             // Work folders beside the program: the local copies of the image server's files, and the
-            // caller-ID logs that LogMgr.WriteCIDLog writes under CID\<carrier> of the current folder. The work folders
-            // are built with the system's separator, since GDI+ opens and saves the images in them by the path as given.
-            string sep = System.IO.Path.DirectorySeparatorChar.ToString(), temp = System.IO.Path.Combine(Application.StartupPath, "Temp") + sep;
+            // caller-ID logs that LogMgr.WriteCIDLog writes under CID\<carrier> of the current folder.
+            // Built with the system's separator: GDI+ (Image.Save) and the S3 client take the path as it is.
+            char sep = System.IO.Path.DirectorySeparatorChar;
+            string temp = System.IO.Path.Combine(Application.StartupPath, "Temp") + sep;
             VariableMgr.Ftp.localDicomTempDir = XRay.Common.XrayUtil.LocalDicomTempDir = temp + "LocalDicomTempDir" + sep;
             VariableMgr.Ftp.localMedicalTempDir = XRay.Common.XrayUtil.LocalMedicalTempDir = temp + "LocalMedicalTempDir" + sep;
             VariableMgr.Ftp.localThumbnailTempDir = XRay.Common.XrayUtil.LocalThumbnailTempDir = temp + "LocalThumbnailTempDir" + sep;
