@@ -39,7 +39,7 @@ namespace iProCloud.SMS
         }
 
         private DateTime _IndexTime = DateTime.Now;
-        string ftpFileDownPath = System.Windows.Forms.Application.StartupPath + "\\Temp\\LocalFileDocumentTempDir\\";
+        string ftpFileDownPath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Temp", "LocalFileDocumentTempDir") + System.IO.Path.DirectorySeparatorChar;   // as GDI+ saves the image to it
         private int mintStart = 0;
         private bool mbolPreView = false;
         public bool isNoDoubleClientEvent = false;

@@ -47,7 +47,7 @@ namespace iProCloud.SMS
 
         private int miStart = 0;
         private string mstrSendNumber = string.Empty;
-        private string ftpFileDownPath = Application.StartupPath + @"\Temp" + @"\LocalFileDocumentTempDir" + @"\";
+        private string ftpFileDownPath = System.IO.Path.Combine(Application.StartupPath, "Temp", "LocalFileDocumentTempDir") + System.IO.Path.DirectorySeparatorChar;   // as GDI+ saves the image to it
         private string _strFTPImg = string.Empty;
         private bool _alimtalk = false;
         private bool mblPopUp = true;

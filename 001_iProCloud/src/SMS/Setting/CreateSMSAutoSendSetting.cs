@@ -40,7 +40,7 @@ namespace iProCloud.SMS.Setting
         /// Lies under the application's startup folder and ends with a backslash so a file name can
         /// be appended directly.
         /// </summary>
-        private string ftpFileDownPath = Application.StartupPath + @"\Temp\LocalFileDocumentTempDir\";
+        private string ftpFileDownPath = System.IO.Path.Combine(Application.StartupPath, "Temp", "LocalFileDocumentTempDir") + System.IO.Path.DirectorySeparatorChar;   // as GDI+ saves the image to it
         /// <summary>
         /// -1 means no row is focused yet.
         /// </summary>

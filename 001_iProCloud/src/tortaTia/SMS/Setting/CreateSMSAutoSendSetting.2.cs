@@ -95,6 +95,7 @@ namespace iProCloud.SMS.Setting
             if (picImg.Visible)
             {
                 if (!mfnServerFTPImgSave()) _saveCheck = false;
+                else Savedata.FilePath = bxtFilePath.Text;   // the upload names the image by its place on the image server
             }
 
             if (!_saveCheck) return "";
