@@ -171,18 +171,20 @@ namespace iProCloud.Tests
         [Fact]
         public void TemplateButtonsInsideWindow()
         {
-            int bottom = 0, height = 0;
+            var outside = new List<string>();
             OnSta(() =>
             {
                 using (var template = new JX.CreateKMsgTemplate(true))
                 {
                     template.Show();
-                    var save = F<DevExpress.XtraEditors.SimpleButton>(template, "btnSave");
-                    bottom = save.Bottom;
-                    height = save.Parent.Height;
+                    foreach (string name in new[] { "btnNew", "btnSave", "btnModify", "btnDelete", "btnFavWord", "btnAutoSend", "btnAlimTalk" })
+                    {
+                        var button = F<DevExpress.XtraEditors.SimpleButton>(template, name);
+                        if (!button.Parent.ClientRectangle.Contains(button.Bounds)) outside.Add(name + " " + button.Bounds);
+                    }
                 }
             });
-            Assert.InRange(bottom, 1, height);
+            Assert.Empty(outside);
         }
 
         // 자동전송 설정 ▲/▼: two automatic messages trade their places (tag C of the page's DB page).

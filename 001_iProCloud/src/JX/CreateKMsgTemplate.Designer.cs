@@ -174,7 +174,7 @@ namespace iProCloud.JX
             // 
             // panel right (request)
             // 
-            System.Windows.Forms.Panel pnlRight = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill, Name = "pnlRight", Size = new System.Drawing.Size(530, 640) };   // the size it fills, so the buttons anchored to its bottom keep their place
+            System.Windows.Forms.Panel pnlRight = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill, Name = "pnlRight", Size = new System.Drawing.Size(630, 640) };   // the size it fills, so the buttons anchored to its bottom keep their place
             lblCategory.Location = new System.Drawing.Point(10, 10);
             lblCategory.Size = new System.Drawing.Size(70, 20);
             lblCategory.Name = "lblCategory";
@@ -380,6 +380,7 @@ namespace iProCloud.JX
             tableLayoutPanel4.Location = new System.Drawing.Point(10, 590);
             tableLayoutPanel4.Name = "tableLayoutPanel4";
             tableLayoutPanel4.AutoSize = true;
+            tableLayoutPanel4.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;   // no taller than its row: collapsed, it does not lie over the buttons
             tableLayoutPanel4.ColumnCount = 1;
             tableLayoutPanel4.RowCount = 1;
             tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 0F));
@@ -507,7 +508,7 @@ namespace iProCloud.JX
             // 
             pnlRight.Controls.Add(pnlCategoryAll);
             pnlCategoryAll.BringToFront();
-            ClientSize = new System.Drawing.Size(1000, 680);
+            ClientSize = new System.Drawing.Size(1100, 680);   // room for the seven buttons of the right panel
             Controls.Add(pnlRight);
             Controls.Add(pnlSelect);
             Controls.Add(panel2);
