@@ -333,6 +333,12 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, ShortName, DisSe
 ('RX', 'D06', '007', '내원', '내원', 7, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '008', '진료 후', '진료 후', 8, 'Y', 'N', 'admin', NOW()),
 ('RX', 'D06', '009', '예약/접수/수납후', '예약/접수/수납후', 9, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '010', '키오스크', '키오스크', 10, 'Y', 'N', 'admin', NOW());
 
+-- Appointments: the appointment printout's items (설정 › 예약 › 예약 출력 lists them and only updates them; DBAppnote getPrintSetting names them).
+INSERT INTO AppointmentPrintSetting (PrintItem, PrintYN, GapYN, WordWrapYN)
+SELECT i, 'Y', 'N', 'N' FROM (SELECT 'Summary' i UNION ALL SELECT 'AppType' UNION ALL SELECT 'Name' UNION ALL SELECT 'Phone'
+   UNION ALL SELECT 'ChartID' UNION ALL SELECT 'Duration' UNION ALL SELECT 'ToDo' UNION ALL SELECT 'AppNote') k
+ WHERE NOT EXISTS (SELECT 1 FROM AppointmentPrintSetting x WHERE x.PrintItem = k.i);
+
 -- Materials (재료관리): the material groups (RX/A15) and package units (RX/A16) that the material screen picks from; no screen edits them.
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
 ('RX', 'A15', '1', '일반재료', 1, 'Y', 'N', 'admin', NOW()),
