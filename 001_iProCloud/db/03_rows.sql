@@ -1,5 +1,5 @@
 INSERT INTO Clinic (ClinicName, ChiefName, ClinicKind, Address, TelNo, BizNo, ClinicNo, NetworkFlag, AutoLogoutYN, Version, OnlyTxYN, AddDate)
-SELECT '치과', '원장', '0', '', '', '', '', 'N', 'N', '', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
+SELECT '치과', '원장', '0', '', '', '', '', 'N', 'N', '6.0L', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
 
 INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, DefaultFlag, ManagerYN, EnterDate, WorkFlag, RetireDate, LicenseNo, AddId, AddDate)
 SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', '1', '', '', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
