@@ -1,5 +1,5 @@
 INSERT INTO Clinic (ClinicName, ChiefName, ClinicKind, Address, TelNo, BizNo, ClinicNo, NetworkFlag, AutoLogoutYN, Version, OnlyTxYN, AddDate)
-SELECT '치과', '원장', '0', '', '', '', '', 'N', 'N', '', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
+SELECT '치과', '원장', '0', '', '', '', '', 'N', 'N', '6.0L', 'N', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Clinic);
 
 INSERT INTO Doctor (DoctorId, Name, Gubun, Valid, DefaultFlag, ManagerYN, EnterDate, WorkFlag, RetireDate, LicenseNo, AddId, AddDate)
 SELECT '0001', '관리자', '0', 'Y', 'Y', 'Y', '20000101', '1', '', '', 'admin', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Doctor WHERE DoctorId = '0001');
@@ -323,3 +323,24 @@ INSERT INTO SubMenu (FormID, CallFormID, CallFormName, MenuType, Sort)
 SELECT 'M1003', 'CreateGoldIO', '금 입출고', '10', 2 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM SubMenu WHERE CallFormID = 'CreateGoldIO');
 INSERT INTO MenuInfo (FormID, FormName)
 SELECT 'CreateGoldIO', '금 입출고' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM MenuInfo WHERE FormID = 'CreateGoldIO');
+
+-- SMS/CRM: the automatic-message kinds (EtcCode RX/D06, SMSMSGNew.MsgGubun): the message lists show CodeName, the auto-send
+-- page's tabs take Code and ShortName in DisSeq order (tab tags 001-010 of its designer); no screen writes them.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, ShortName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('RX', 'D06', '001', '예약', '예약', 1, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '002', '리콜', '리콜', 2, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '003', '신환', '신환', 3, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '004', '미내원', '미내원', 4, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '005', '생일', '생일', 5, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '006', '소개자', '소개자', 6, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '007', '내원', '내원', 7, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '008', '진료 후', '진료 후', 8, 'Y', 'N', 'admin', NOW()),
+('RX', 'D06', '009', '예약/접수/수납후', '예약/접수/수납후', 9, 'Y', 'N', 'admin', NOW()), ('RX', 'D06', '010', '키오스크', '키오스크', 10, 'Y', 'N', 'admin', NOW());
+
+-- Appointments: the appointment printout's items (설정 › 예약 › 예약 출력 lists them and only updates them; DBAppnote getPrintSetting names them).
+INSERT INTO AppointmentPrintSetting (PrintItem, PrintYN, GapYN, WordWrapYN)
+SELECT i, 'Y', 'N', 'N' FROM (SELECT 'Summary' i UNION ALL SELECT 'AppType' UNION ALL SELECT 'Name' UNION ALL SELECT 'Phone'
+   UNION ALL SELECT 'ChartID' UNION ALL SELECT 'Duration' UNION ALL SELECT 'ToDo' UNION ALL SELECT 'AppNote') k
+ WHERE NOT EXISTS (SELECT 1 FROM AppointmentPrintSetting x WHERE x.PrintItem = k.i);
+
+-- Materials (재료관리): the material groups (RX/A15) and package units (RX/A16) that the material screen picks from; no screen edits them.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('RX', 'A15', '1', '일반재료', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '1', '개', 1, 'Y', 'N', 'admin', NOW()),
+('RX', 'A16', '2', '박스', 2, 'Y', 'N', 'admin', NOW());

@@ -498,11 +498,6 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ReadOnly = !Editable2;
             g.MultiSelect = MultiSelect2;
             if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, ReadOnly = true, Tag = Selector, SortMode = DataGridViewColumnSortMode.NotSortable });
-            if (this is DevExpress.XtraGrid.Views.Grid.GridView gv && gv.ColumnPanelRowHeight > 0)
-            {   // a header panel of the height given (상세수납 stands its row editors in the headers, under captions set to the top)
-                g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                g.ColumnHeadersHeight = gv.ColumnPanelRowHeight;
-            }
             foreach (var c in VisibleColumns)
             {
                 var type = c.ColumnType;
@@ -520,10 +515,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment, c.AppearanceHeader.TextOptions.VAlignment);
                 g.Columns.Add(dc);
             }
+            // a taller column panel keeps its height (상세수납 puts its rate box and card/cash buttons in its lower half)
+            if (this is DevExpress.XtraGrid.Views.Grid.GridView gv && gv.ColumnPanelRowHeight > 0)
+            { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = gv.ColumnPanelRowHeight; }
         }
 
-        static DataGridViewContentAlignment Align(HorzAlignment h, VertAlignment v = VertAlignment.Default) =>   // TopLeft 1, TopCenter 2, TopRight 4, MiddleLeft 16 ...
-            (DataGridViewContentAlignment)(1 << ((v == VertAlignment.Top ? 0 : v == VertAlignment.Bottom ? 8 : 4) + (h == HorzAlignment.Center ? 1 : h == HorzAlignment.Far ? 2 : 0)));
+        static DataGridViewContentAlignment Align(HorzAlignment h, VertAlignment v = VertAlignment.Default) =>
+            (DataGridViewContentAlignment)((int)(h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft)
+                >> (v == VertAlignment.Top ? 4 : 0));
 
         internal GridColumn ColumnAt(int dgvColumn)
         {
