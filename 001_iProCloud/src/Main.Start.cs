@@ -76,6 +76,10 @@ namespace iProCloud
             backgroundPostIt.DoWork += new DoWorkEventHandler(BackgroundPostIt_DoWork);
             backgroundPostIt.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundPostIt_RunWorkerCompleted);
 
+            // Mono makes a context menu's window as the menu is made, on that thread, and only that thread paints it: the
+            // desk and the appointment book (with their right-click menus) are made here rather than in the login worker.
+            deskMain = new ucDeskMain2 { Name = "DeskMain", Dock = DockStyle.Fill };
+            appTimeMain = new iProControl.RxControl.ucSimpleAppointment { Name = "AppTimeMain", Dock = DockStyle.Fill };
             loginBackgroundWorker = new BackgroundWorker();
             loginBackgroundWorker.DoWork += new DoWorkEventHandler(LoginBackgroundWorker_DoWork);
             loginBackgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LoginBackgroundWorker_RunWorkerCompleted);
@@ -130,7 +134,10 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
                 System.IO.Directory.CreateDirectory(dir);
             LoadCIDSetting();
 
-            // Image (FTP) server and message server, as the server settings (F10) keep them.
+            // Image (FTP) server and message server, as the server settings (F10) keep them; the image server's
+            // folders (as the image linker, 003, and the downloads name them) and its account, kept with the
+            // image linker's settings under this key's Linker subkey.
+            VariableMgr.Ftp.ftpThumbnailDir = "/Thumbnail/"; VariableMgr.Ftp.ftpMedicalDir = "/Medical/"; VariableMgr.Ftp.ftpDicomDir = "/Dicom/"; VariableMgr.Ftp.ftpScanDir = "/Scan/";
             mServerIP = IPAddress.None;
             try
             {
@@ -140,6 +147,11 @@ UNION SELECT Author FROM UserAuthor WHERE LoginID = @iLoginID AND Valid = 'Y'
                     string[] ftp = dc.Decrypt($"{key.GetValue("FtpServerIP", "")}").Split(':');
                     if (ftp[0].Length > 0) VariableMgr.Ftp.ftpServer = ftp[0];
                     if (ftp.Length > 1 && int.TryParse(ftp[1], out int ftpPort)) VariableMgr.Ftp.ftpPort = ftpPort;
+                    using (RegistryKey linker = key.OpenSubKey("Linker"))
+                    {
+                        VariableMgr.Ftp.ftpID = $"{linker?.GetValue("FtpID", "")}";
+                        VariableMgr.Ftp.ftpPW = $"{linker?.GetValue("FtpPW", "")}";
+                    }
                     string[] msg = dc.Decrypt($"{key.GetValue("MobileServerIP", "")}").Split(':');
                     if (msg.Length > 1 && IPAddress.TryParse(msg[0], out IPAddress ip) && int.TryParse(msg[1], out int port))
                     {

@@ -245,7 +245,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Grid != null && rowHandle < Grid.Rows.Count) Grid.InvalidateRow(rowHandle);
             }
             var col = Columns.ColumnByFieldName(fieldName);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col, value));
+            if (col != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col, value));   // a field with no column changes quietly, as in the real view
         }
 
         /// <summary>A value given for a field of another type is converted to the field's type (a decimal to an int field).</summary>
@@ -333,6 +333,26 @@ namespace DevExpress.XtraGrid.Views.Base
             checkRow = row;
             checkColumn = col;
             try { checkEdit.Toggle(); } finally { PostCheck(); }
+        }
+
+        /// <summary>A cell whose editor picks from a list (look-up, combo box) is edited in that editor placed over the cell, as
+        /// the real grid's in-place editor (상세수납's 의사, 수납구분, 카드사 could only be typed as codes): the value picked is posted.</summary>
+        bool EditInPlace(int row, int index)
+        {
+            var col = ColumnAt(index);
+            var item = col?.ColumnEdit;
+            if (!(item is DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase || item is DevExpress.XtraEditors.Repository.RepositoryItemComboBox)) return false;
+            if (item.ReadOnly) return true;
+            var g = Grid;
+            var ed = item.CreateEditor();
+            ed.InitEditValue(GetRowCellValue(row, col));
+            ed.Bounds = g.GetCellDisplayRectangle(index, row, false);
+            EventHandler changed = (s, e) => { if (s == ed) SetRowCellValue(row, col, ed.EditValue); };
+            item.EditValueChanged += changed;
+            ed.Leave += (s, e) => { item.EditValueChanged -= changed; g.BeginInvoke((MethodInvoker)(() => { g.Controls.Remove(ed); ed.Dispose(); })); };
+            g.Controls.Add(ed);
+            ed.Focus();
+            return true;
         }
 
         void PostCheck()
@@ -455,6 +475,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 g.DataSource = null;
                 var list = GridControl.List;
+                if (Columns.Count == 0 && list != null && this is DevExpress.XtraGrid.Views.Grid.GridView gv && !(this is DevExpress.XtraGrid.Views.BandedGrid.BandedGridView) && gv.OptionsBehavior.AutoPopulateColumns) PopulateColumns();   // as the real view: a view with no columns shows the data's
                 if (list is DataView dv && filter != "") dv.RowFilter = filter;
                 filtered = list != null && !(list is DataView) && filter != "" ? Filter(list, filter) : null;
                 BuildColumns();
@@ -532,7 +553,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     CellValueChanging(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), g.CurrentCell.EditedFormattedValue));
                 if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            g.CellBeginEdit += (s, e) => { var ce = new CancelEventArgs(); ShowingEditor?.Invoke(this, ce); e.Cancel = ce.Cancel; };
+            g.CellBeginEdit += (s, e) => { var ce = new CancelEventArgs(); ShowingEditor?.Invoke(this, ce); e.Cancel = ce.Cancel || EditInPlace(e.RowIndex, e.ColumnIndex); };
             g.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             g.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             g.DataError += (s, e) => e.ThrowException = false;
@@ -542,6 +563,15 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellPainting += (s, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && g.Columns[e.ColumnIndex].Tag == Selector) { PaintCheck(e, IsRowSelected(e.RowIndex)); return; }
+                if (e.RowIndex == -1 && e.ColumnIndex >= 0 && ColumnAt(e.ColumnIndex)?.AppearanceHeader.TextOptions.VAlignment == VertAlignment.Top)
+                {   // Mono centres a header's caption whatever its alignment: a caption set to the top is drawn there
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                    var a = e.CellStyle.Alignment;
+                    TextRenderer.DrawText(e.Graphics, e.FormattedValue?.ToString(), e.CellStyle.Font, Rectangle.Inflate(e.CellBounds, -2, -2), e.CellStyle.ForeColor, TextFormatFlags.Top | TextFormatFlags.EndEllipsis
+                        | (a == DataGridViewContentAlignment.TopCenter ? TextFormatFlags.HorizontalCenter : a == DataGridViewContentAlignment.TopRight ? TextFormatFlags.Right : TextFormatFlags.Left));
+                    e.Handled = true;
+                    return;
+                }
                 var col = e.RowIndex < 0 ? null : ColumnAt(e.ColumnIndex);
                 if (col == null) return;
                 if (CustomDrawCell != null)
