@@ -125,7 +125,8 @@ namespace iProCloud.Tests
             {
                 var shown = OnSta(() =>
                 {
-                    var page = new SMS.Setting.CreateSMSAutoSendSetting();
+                    // The list's click handler tests where the mouse pointer is (a column header loads no row), so the page opens clear of it.
+                    var page = new SMS.Setting.CreateSMSAutoSendSetting { StartPosition = FormStartPosition.Manual, Location = Cursor.Position + new System.Drawing.Size(10, 10) };
                     page.Show();
                     F<Control>(page, "txtMsgSubject").Text = subject;
                     F<Control>(page, "mmoComments").Text = "<이름>님 내일 예약입니다";
