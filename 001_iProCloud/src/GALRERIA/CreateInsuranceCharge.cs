@@ -417,7 +417,7 @@ namespace iProCloud.GALRERIA
             this.ResumeLayout(false);
         }
 
-        private static void AddColumns(DevExpress.XtraGrid.Views.Grid.GridView view, string[] fields, string[] captions)
+        internal static void AddColumns(DevExpress.XtraGrid.Views.Grid.GridView view, string[] fields, string[] captions)
         {
             for (int i = 0; i < fields.Length; i++)
             {

@@ -83,7 +83,7 @@ namespace iProCloud.GALRERIA.EDI
             this.grdListView.OptionsBehavior.Editable = false;
             this.grdListView.OptionsView.ShowGroupPanel = false;
             this.grdListView.FocusedRowChanged += (s, e) => grdListView_FocusedRowChanged(s, e);
-            AddColumns(this.grdListView, new[] { "TreatDate", "ChartID", "Name", "TotalPrice", "SelfPrice", "UnionPrice", "NonInsPrice" },
+            CreateInsuranceCharge.AddColumns(this.grdListView, new[] { "TreatDate", "ChartID", "Name", "TotalPrice", "SelfPrice", "UnionPrice", "NonInsPrice" },
                 new[] { "진료일", "차트번호", "이름", "총진료비", "본인부담", "공단부담", "비급여" });
             this.grdList.Dock = DockStyle.Fill;
             this.grdDetail.Name = "grdDetail";
@@ -91,7 +91,7 @@ namespace iProCloud.GALRERIA.EDI
             this.grdDetailView.GridControl = this.grdDetail;
             this.grdDetailView.OptionsBehavior.Editable = false;
             this.grdDetailView.OptionsView.ShowGroupPanel = false;
-            AddColumns(this.grdDetailView, new[] { "DCode1", "ItemsCode", "ItemsName", "Count", "Days", "OneTimeMediDose", "Price", "InsuranceDiv" },
+            CreateInsuranceCharge.AddColumns(this.grdDetailView, new[] { "DCode1", "ItemsCode", "ItemsName", "Count", "Days", "OneTimeMediDose", "Price", "InsuranceDiv" },
                 new[] { "상병", "코드", "명칭", "횟수", "일수", "1회투여량", "금액", "구분" });
             this.grdDetail.Dock = DockStyle.Bottom;
             this.grdDetail.Height = 260;
@@ -102,16 +102,6 @@ namespace iProCloud.GALRERIA.EDI
             this.Name = "CreateTreatPriceReport";
             this.Text = "진료비실태조사";
             this.ResumeLayout(false);
-        }
-
-        private static void AddColumns(DevExpress.XtraGrid.Views.Grid.GridView view, string[] fields, string[] captions)
-        {
-            for (int i = 0; i < fields.Length; i++)
-            {
-                var col = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = fields[i], Caption = captions[i], Visible = true, VisibleIndex = i };
-                if (fields[i].EndsWith("Price")) { col.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric; col.DisplayFormat.FormatString = "#,##0"; }
-                view.Columns.Add(col);
-            }
         }
     }
 }
