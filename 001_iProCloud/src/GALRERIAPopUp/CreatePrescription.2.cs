@@ -173,7 +173,7 @@ namespace iProCloud.GALRERIAPopUp
                 // The certificate-selection helper is launched without waiting for it to finish,
                 // and Check is called right away. Any exception from the launch or from the check
                 // leaves result at 0.
-                ProcessStartInfo startInfo = new ProcessStartInfo(Application.StartupPath + "\\iPro.x86INS.exe", "심평원*DUR*인증서*선택창");
+                ProcessStartInfo startInfo = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "iPro.x86INS.exe"), "심평원*DUR*인증서*선택창");
                 startInfo.WindowStyle = ProcessWindowStyle.Normal;
                 startInfo.CreateNoWindow = true;
                 startInfo.Verb = "Open";
@@ -399,7 +399,7 @@ namespace iProCloud.GALRERIAPopUp
                 try
                 {
                     Process certProcess = new Process();
-                    ProcessStartInfo startInfo = new ProcessStartInfo(Application.StartupPath + "\\iPro.x86INS.exe", "심평원*DUR*인증서*선택창");
+                    ProcessStartInfo startInfo = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "iPro.x86INS.exe"), "심평원*DUR*인증서*선택창");
                     startInfo.WindowStyle = ProcessWindowStyle.Normal;
                     startInfo.CreateNoWindow = true;
                     startInfo.Verb = "Open";

@@ -82,7 +82,7 @@ namespace iProCloud.Util
             try
             {
                 Process process = new Process();
-                ProcessStartInfo info = new ProcessStartInfo(Application.StartupPath + "\\iPro.x86INS.exe", "심평원*DUR*인증서*선택창");
+                ProcessStartInfo info = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "iPro.x86INS.exe"), "심평원*DUR*인증서*선택창");
                 info.WindowStyle = ProcessWindowStyle.Normal;
                 info.CreateNoWindow = true;
                 // 상대경로로인해 사양에 따른 SelfCheck프로세스를 실행하지못하는 버그 수정

@@ -176,7 +176,7 @@ namespace iProCloud.GALRERIA.EDI.Common
                 try
                 {
                     Process p = new Process();
-                    ProcessStartInfo process = new ProcessStartInfo(Application.StartupPath + "\\iPro.x86INS.exe", "심평원*DUR*인증서*선택창");
+                    ProcessStartInfo process = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "iPro.x86INS.exe"), "심평원*DUR*인증서*선택창");
                     process.WindowStyle = ProcessWindowStyle.Normal;
                     process.CreateNoWindow = true;
                     process.Verb = "Open";

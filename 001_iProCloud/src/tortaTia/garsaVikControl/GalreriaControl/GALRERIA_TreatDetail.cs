@@ -449,7 +449,7 @@ namespace iProCloud.iProControl.GalreriaControl {
 
             try {
                 Process process = new Process();
-                ProcessStartInfo procInfo = new ProcessStartInfo(Application.StartupPath + "\\garsaVik.x86INS.exe", "심평원*DUR*인증서*선택창");
+                ProcessStartInfo procInfo = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "iPro.x86INS.exe"), "심평원*DUR*인증서*선택창");
                 procInfo.WindowStyle = ProcessWindowStyle.Normal;
                 procInfo.CreateNoWindow = true;
                 procInfo.Verb = "Open";
@@ -651,7 +651,7 @@ namespace iProCloud.iProControl.GalreriaControl {
                 int vDurCheck = 0;
                 try {
                     Process process = new Process();
-                    ProcessStartInfo procInfo = new ProcessStartInfo(Application.StartupPath + "\\garsaVik.x86INS.exe", "심평원*DUR*인증서*선택창");
+                    ProcessStartInfo procInfo = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "iPro.x86INS.exe"), "심평원*DUR*인증서*선택창");
                     procInfo.WindowStyle = ProcessWindowStyle.Normal;
                     procInfo.CreateNoWindow = true;
                     procInfo.Verb = "Open";
