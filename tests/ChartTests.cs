@@ -27,11 +27,12 @@ namespace iProCloud.Tests
         static string One(string sql, params object[] v) => DeskTests.One(sql, v);
         static void Run(string sql, params object[] v) => DeskTests.Run(sql, v);
 
-        // What the login sets: this PC's address (the work log compares it) and the admin's right to write charts.
+        // What the login sets: this PC's address (the work log compares it) and the admin's rights to write and change charts.
         static ChartTests()
         {
             typeof(Main).GetField("MacNo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
             welroRen.VariableMgr.TxAuthor.Insert = true;
+            welroRen.VariableMgr.TxAuthor.Update = true;
         }
 
         static void Pump() { for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); } }
@@ -160,14 +161,19 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM OrthoExamMaster WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
         }
 
-        // The plan screen opens on 새 계획 when the patient has none; 저장 there adds the unsaved plan date.
+        // The plan screen opens on 새 계획 when the patient has none; a term double-clicked for the picked tooth adds a line,
+        // 저장 and 계획 확정 keep it and its total, and the plan opens again with them.
         [Fact]
         public void NewTreatmentPlan()
         {
             string id = NewPatient();
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind) VALUES ('크라운', '250000000000000000000901', 'Default', '250000000000000000000000', 'Y', 1, '2500');" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid) VALUES ('Default', '2500000901', '250000000000000000000901', '2500', '크라운', 'Y');" +
+                "INSERT INTO txtreecode (TreatKind, TXKey, TXName, Price, CalcFlag, Valid) VALUES ('2500', '2500000901', '크라운', 500000, '', 'Y');");
             try
             {
                 int rows = -1;
+                string shown = null;
                 OnSta(() =>
                 {
                     using (var f = new CreateTxPlan { PatientInfo = new PatientInfo(id), TreatDoctor = "0001", TxSettingItems = Items() })
@@ -175,11 +181,28 @@ namespace iProCloud.Tests
                         f.Show(); Pump();
                         var dates = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdDateView");
                         rows = Enumerable.Range(0, dates.RowCount).Count(i => dates.GetRowCellValue(i, "C45").ToString() == "-1");
+                        var tree = F<DevExpress.XtraTreeList.TreeList>(f, "treeList");
+                        tree.FocusedNode = tree.FindNodeByKeyID("250000000000000000000901");
+                        F<iProControl.ucMiniTeeth>(f, "ucMiniTeeth1").SetSelectedTeeth("16|");
+                        Call(f, "treeList_DoubleClick", tree, EventArgs.Empty);
+                        Call(f, "btnSave_Click", f, EventArgs.Empty);
+                        Call(f, "BtnTempPlanDecision_Click", f, EventArgs.Empty);
+                    }
+                    using (var f = new CreateTxPlan { PatientInfo = new PatientInfo(id), TreatDoctor = "0001", TxSettingItems = Items() })
+                    {
+                        f.Show(); Pump();
+                        var lines = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "GrdTreatView");
+                        shown = lines.RowCount + " " + lines.GetRowCellValue(0, "MedicalName").ToString().Trim() + " " + lines.GetRowCellValue(0, "Price") + " " + F<TextEdit>(f, "txtTotalSum").Text;
                     }
                 }, d => { if (d.Name == "makeNewPlan") ((Button)d.Controls[1]).PerformClick(); });
                 Assert.Equal(1, rows);
+                Assert.Equal("1 크라운 500000 500000", shown);
             }
-            finally { Run("DELETE FROM Patient WHERE ID = @p0;", id); }
+            finally
+            {
+                Run("DELETE FROM Tx1435 WHERE C45 IN (SELECT C45 FROM TX2223 WHERE C20 = @p0); DELETE FROM TX2223 WHERE C20 = @p0; DELETE FROM Patient WHERE ID = @p0;" +
+                    "DELETE FROM txtree WHERE groupid = '250000000000000000000901'; DELETE FROM txtreetreat WHERE TXKey = '2500000901'; DELETE FROM txtreecode WHERE TXKey = '2500000901';", id);
+            }
         }
 
         // 조회 on the e-signing screen lists today's unsigned chart records by date.

@@ -457,6 +457,7 @@ namespace DevExpress.XtraEditors
             public SpinEdit Owner;
             public override void UpButton() { var e = new SpinEventArgs(true); Owner.Properties.RaiseSpin(Owner, e); if (!e.Handled) base.UpButton(); }
             public override void DownButton() { var e = new SpinEventArgs(false); Owner.Properties.RaiseSpin(Owner, e); if (!e.Handled) base.DownButton(); }
+            public void Commit() => ValidateEditText();
         }
         public SpinEdit() { }
         public SpinEdit(RepositoryItemSpinEdit item) : base(item) { }
@@ -465,6 +466,8 @@ namespace DevExpress.XtraEditors
         public event SpinEventHandler Spin { add => Properties.Spin += value; remove => Properties.Spin -= value; }
         public event EventHandler ValueChanged { add => EditValueChanged += value; remove => EditValueChanged -= value; }
         protected override bool ShowsButton(EditorButton b) => false;
+        // the number typed is taken before Leave, as the real editor posts it (a grid cell's editor is closed on Leave)
+        protected override void OnLeave(EventArgs e) { (Inner as Spinner)?.Commit(); base.OnLeave(e); }
         protected override Control CreateInner()
         {
             var n = new Spinner { Owner = this, Maximum = decimal.MaxValue, Minimum = decimal.MinValue };

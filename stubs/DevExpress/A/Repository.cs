@@ -56,6 +56,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
         internal void RaiseEnter(object sender) => Enter?.Invoke(sender, EventArgs.Empty);
         internal void RaiseLeave(object sender) => Leave?.Invoke(sender, EventArgs.Empty);
+        internal bool HasEnterLeave => Enter != null || Leave != null;
         internal bool HasCustomDisplayText => CustomDisplayText != null;
         internal void RaiseCustomDisplayText(object sender, CustomDisplayTextEventArgs e) => CustomDisplayText?.Invoke(sender, e);
 

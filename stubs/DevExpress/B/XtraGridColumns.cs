@@ -91,7 +91,22 @@ namespace DevExpress.XtraGrid.Columns
         public int ColumnHandle => AbsoluteIndex;
         public string CustomizationCaption { get; set; }
         public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
-        public string SummaryText => SummaryItem?.SummaryValue?.ToString() ?? "";
+        /// <summary>The column's total over the view's rows (sum, count, least, greatest or average of the item's field), in the item's display format.</summary>
+        public string SummaryText
+        {
+            get
+            {
+                var item = SummaryItem;
+                if (item == null || View == null || item.SummaryType == SummaryItemType.None || item.SummaryType == SummaryItemType.Custom) return item?.SummaryValue?.ToString() ?? "";
+                string name = string.IsNullOrEmpty(item.FieldName) ? FieldName : item.FieldName;
+                var values = Enumerable.Range(0, View.RowCount).Select(i => View.GetRowCellValue(i, name)).Where(v => v != null && v != DBNull.Value).ToList();
+                var numbers = item.SummaryType == SummaryItemType.Count ? null : values.Select(v => Convert.ToDecimal(v)).ToList();
+                item.SummaryValue = item.SummaryType == SummaryItemType.Count ? values.Count : numbers.Count == 0 ? 0m
+                    : item.SummaryType == SummaryItemType.Sum ? numbers.Sum() : item.SummaryType == SummaryItemType.Min ? numbers.Min()
+                    : item.SummaryType == SummaryItemType.Max ? numbers.Max() : numbers.Average();
+                return string.Format(string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat, item.SummaryValue);
+            }
+        }
         public FixedStyle Fixed { get; set; }
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnSortMode SortMode { get; set; }

@@ -341,7 +341,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var col = ColumnAt(index);
             var item = col?.ColumnEdit;
-            if (!(item is DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase || item is DevExpress.XtraEditors.Repository.RepositoryItemComboBox)) return false;
+            // a list editor, or one whose Enter/Leave the form follows (the treatment plan marks an amount edited there), is edited in its own editor over the cell
+            if (!(item is DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase || item is DevExpress.XtraEditors.Repository.RepositoryItemComboBox || item != null && item.HasEnterLeave)) return false;
             if (item.ReadOnly) return true;
             var g = Grid;
             var ed = item.CreateEditor();
@@ -518,6 +519,8 @@ namespace DevExpress.XtraGrid.Views.Base
             // a taller column panel keeps its height (상세수납 puts its rate box and card/cash buttons in its lower half)
             if (this is DevExpress.XtraGrid.Views.Grid.GridView gv && gv.ColumnPanelRowHeight > 0)
             { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = gv.ColumnPanelRowHeight; }
+            // a taller row height is kept (the treatment plan's list draws a plan's status, date and name on two lines); a smaller one leaves the text's height, as the real grid does
+            if (this is DevExpress.XtraGrid.Views.Grid.GridView rv && rv.RowHeight > g.RowTemplate.Height) g.RowTemplate.Height = rv.RowHeight;
         }
 
         static DataGridViewContentAlignment Align(HorzAlignment h, VertAlignment v = VertAlignment.Default) =>
@@ -574,12 +577,24 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 var col = e.RowIndex < 0 ? null : ColumnAt(e.ColumnIndex);
                 if (col == null) return;
+                bool own = g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || col.ColumnEdit != null && col.ColumnEdit.HasOwnPainter;
                 if (CustomDrawCell != null)
-                {
-                    var a = new AppearanceObject { ForeColor = e.CellStyle.ForeColor, BackColor = e.CellStyle.BackColor, Font = e.CellStyle.Font };
+                {   // as the real grid: the handler draws over the cell's background, and unless it handles the cell its text is drawn over that, in the appearance it set
+                    bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+                    if (!own) e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | (selected ? DataGridViewPaintParts.SelectionBackground : 0));
+                    var a = new AppearanceObject { ForeColor = selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, BackColor = e.CellStyle.BackColor, Font = e.CellStyle.Font };
+                    var fore = a.ForeColor;
                     var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, col, e.Value, e.FormattedValue?.ToString());
                     CustomDrawCell(this, args);
                     if (args.Handled) { e.Handled = true; return; }
+                    if (!own)
+                    {
+                        if (a.ForeColor != fore) e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor = a.ForeColor;
+                        if (a.Font != null) e.CellStyle.Font = a.Font;
+                        e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
+                        e.Handled = true;
+                        return;
+                    }
                 }
                 if (g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                     PaintCheck(e, IsChecked(GetRowCellValue(e.RowIndex, col), (col.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)?.ValueChecked ?? true));
