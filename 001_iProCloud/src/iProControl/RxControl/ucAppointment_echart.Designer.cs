@@ -234,6 +234,7 @@ namespace iProCloud.iProControl.RxControl
             this.schedulerControl1.VisibleIntervalChanged += this.schedulerControl1_VisibleIntervalChanged;
             this.schedulerControl1.InitAppointmentDisplayText += this.schedulerControl1_InitAppointmentDisplayText;
             this.schedulerControl1.CustomDrawAppointment += this.schedulerControl1_CustomDrawAppointment;
+            this.schedulerControl1.AppointmentViewInfoCustomizing += this.schedulerControl1_AppointmentViewInfoCustomizing;
             this.schedulerControl1.CustomizeAppointmentFlyout += this.schedulerControl1_CustomizeAppointmentFlyout;
             this.schedulerControl1.CustomDrawAppointmentFlyoutSubject += this.schedulerControl1_CustomDrawAppointmentFlyoutSubject;
             this.schedulerControl1.Click += this.schedulerControl1_Click;
