@@ -18,13 +18,17 @@ namespace iProCloud.JX
         private readonly dbReceipt _db = new dbReceipt();
         private readonly string mac = Common.getMacAddress() ?? "";
 
-        public CreateCreditCardSetting() : base("카드 단말기", new[] { "MacAddress",
-            "UseYN", "Gubun", "COMPort", "SignCOMPort", "PrintNew", "PrintGubun", "PrintCnt", "AppPrintMsg",
-            "NICEUseYN", "NICECOMPort", "NICECATID", "NICEPGCATID", "NICEAppPrintMsg",
-            "CreditMacNo",
-            "DeviceUseYN", "ServerIP", "Port", "DeviceCOMPort", "DeviceSignCOMPort", "SignPad", "SignPadUseYN", "DeviceNo", "SerialNo", "OnlyCashYN" })
+        public CreateCreditCardSetting() : base("카드 단말기", new[] { "MacAddress|이 PC (MAC 주소)",
+            "UseYN|코세스 사용 (Y/N)", "Gubun|코세스 단말기 구분 (I / D)", "COMPort|코세스 COM 포트", "SignCOMPort|코세스 서명패드 COM 포트",
+            "PrintNew|새 출력 방식 (Y/N)", "PrintGubun|출력 구분 (P / D)", "PrintCnt|영수증 출력 매수", "AppPrintMsg|예약증 안내 문구",
+            "NICEUseYN|NICE 사용 (Y/N)", "NICECOMPort|NICE COM 포트", "NICECATID|NICE CAT ID", "NICEPGCATID|NICE PG CAT ID", "NICEAppPrintMsg|NICE 예약증 안내 문구",
+            "CreditMacNo|원격결제 메인 PC (MAC 주소)",
+            "DeviceUseYN|단말기 사용 (Y/N)", "ServerIP|단말기 서버 IP", "Port|단말기 서버 포트", "DeviceCOMPort|단말기 COM 포트",
+            "DeviceSignCOMPort|단말기 서명패드 COM 포트", "SignPad|서명패드 모델", "SignPadUseYN|서명패드 사용 (Y/N)", "DeviceNo|단말기 번호", "SerialNo|시리얼 번호",
+            "OnlyCashYN|현금 전용 (Y/N)" })
         {
             Fields["MacAddress"].Properties.ReadOnly = true;
+            Width += 150;   // room for the captions beside the boxes
         }
 
         protected override DataTable Read()

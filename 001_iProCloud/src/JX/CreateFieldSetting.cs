@@ -13,7 +13,7 @@ namespace iProCloud.JX
 {
     /// <summary>
     /// One-row settings screen of the settings menu (병원정보, SMTP, 키오스크, 카드 단말기, 실손보험청구간소화, 네이버/카카오예약, API사용 등록): a label and a
-    /// text box per column, filled from the row that Read returns; Save passes each box as @i&lt;column&gt;.
+    /// text box per column (captioned by the text after '|' where one is given), filled from the row that Read returns; Save passes each box as @i&lt;column&gt;.
     /// </summary>
     public class CreateFieldSetting : XtraForm
     {
@@ -28,10 +28,11 @@ namespace iProCloud.JX
             Name = GetType().Name;
             Text = title;
             TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
-            foreach (string f in fields)
+            foreach (string field in fields)
             {
+                string f = field.Split('|')[0];   // "Column|caption" shows the caption beside the column's box
                 TextEdit txt = new TextEdit { Name = "txt" + f, Width = 260 };
-                tbl.Controls.Add(new Label { Text = f, AutoSize = true, Anchor = AnchorStyles.Left });
+                tbl.Controls.Add(new Label { Text = field.Substring(field.IndexOf('|') + 1), AutoSize = true, Anchor = AnchorStyles.Left });
                 tbl.Controls.Add(txt);
                 Fields[f] = txt;
                 tbl.RowStyles.Add(new RowStyle(SizeType.AutoSize));
