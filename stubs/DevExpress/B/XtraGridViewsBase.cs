@@ -497,6 +497,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.Columns.Clear();
             g.ReadOnly = !Editable2;
             g.MultiSelect = MultiSelect2;
+            g.ColumnHeadersVisible = !(this is DevExpress.XtraGrid.Views.Tile.TileView);   // tiles show their values, no column headings
             if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, ReadOnly = true, Tag = Selector, SortMode = DataGridViewColumnSortMode.NotSortable });
             foreach (var c in VisibleColumns)
             {
