@@ -444,6 +444,8 @@ namespace DevExpress.XtraEditors
             get { string m = Properties.MaskSettings.MaskExpression ?? Properties.Mask.EditMask; return string.IsNullOrEmpty(m) || m.Length == 1 ? "HH:mm" : m; }
         }
         protected override Control CreateInner() { var p = (DateTimePicker)base.CreateInner(); p.ShowUpDown = true; return p; }
+        /// <summary>The picker's own arrows are the time's spin buttons: no button beside them narrows the box over its minutes.</summary>
+        protected override bool ShowsButton(EditorButton b) => false;
         public DateTime Time { get => DateTime; set => DateTime = value; }
         /// <summary>The time as its mask shows it ("HH:mm" where none is set), unless a display format is given.</summary>
         public override string DisplayText => EditValue is DateTime d && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? d.ToString(PickerFormat) : base.DisplayText;
