@@ -58,12 +58,19 @@ namespace DevExpress.XtraEditors.Controls
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int Index { get; internal set; }
+        internal bool IsDefault;
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
     {
         public event EventHandler Changed;
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        internal DevExpress.XtraEditors.Repository.RepositoryItem Owner;
+        /// <summary>A designer's list (added between its editor's BeginInit and EndInit) takes the place of the default button.</summary>
+        public void AddRange(EditorButton[] buttons)
+        {
+            if (Owner != null && Owner.Initializing) for (int i = Count - 1; i >= 0; i--) if (this[i].IsDefault) RemoveAt(i);
+            foreach (var b in buttons) Add(b);
+        }
         protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Renumber(); }
         protected override void ClearItems() { base.ClearItems(); Renumber(); }

@@ -47,8 +47,9 @@ namespace DevExpress.XtraEditors.Repository
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         public event CustomDisplayTextEventHandler CustomDisplayText;
 
-        public void BeginInit() { }
-        public void EndInit() => OnChanged();
+        internal bool Initializing;
+        public void BeginInit() => Initializing = true;
+        public void EndInit() { Initializing = false; OnChanged(); }
         protected void OnChanged() { OwnerEdit?.OnPropertiesChanged(); }
 
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
@@ -121,7 +122,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit()
         {
             Buttons.Changed += (s, e) => OnChanged();
-            if (DefaultButton) Buttons.Add(new EditorButton());
+            Buttons.Owner = this;
+            if (DefaultButton) Buttons.Add(new EditorButton { IsDefault = true });
         }
         protected virtual bool DefaultButton => true;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
@@ -136,7 +138,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
+        public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo) { IsDefault = true }); }
         protected override bool DefaultButton => false;
         public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
