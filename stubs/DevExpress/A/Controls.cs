@@ -45,9 +45,10 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut, AppearanceObject appearance)
             : this(kind, caption, width, enabled, visible, isLeft, null, shortcut, appearance, null, null, null, null, null, null, ToolTipAnchor.Default) { ImageOptions.Image = image; }
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
         bool enabled = true, visible = true;
+        string caption = "";
+        public string Caption { get => caption; set { caption = value; Changed?.Invoke(); } }
         internal Action Changed;
         public bool Enabled { get => enabled; set { enabled = value; Changed?.Invoke(); } }
         public bool Visible { get => visible; set { visible = value; Changed?.Invoke(); } }

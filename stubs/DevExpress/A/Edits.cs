@@ -222,7 +222,7 @@ namespace DevExpress.XtraEditors
                     Height = Math.Max(Height, 18)
                 };
                 btn.FlatAppearance.BorderSize = 0;
-                eb.Changed = () => { btn.Enabled = eb.Enabled; btn.Visible = eb.Visible; };
+                eb.Changed = () => { btn.Enabled = eb.Enabled; btn.Visible = eb.Visible; if (img == null && !string.IsNullOrEmpty(eb.Caption)) btn.Text = eb.Caption; };
                 btn.Click += (s, e) => { if (!Properties.ReadOnly || eb.Kind == ButtonPredefines.Glyph || !(this is PopupBaseEdit)) OnButtonClick(eb); };   // read-only blocks the text and a drop-down, not a button edit's buttons
                 strip.Controls.Add(btn);
             }
