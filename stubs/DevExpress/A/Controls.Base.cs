@@ -162,14 +162,17 @@ namespace DevExpress.XtraEditors
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
         public bool UseDefaultImage { get; set; }
         public int ImageToTextIndent { get; set; }
-        /// <summary>The image to draw: Image, else the one at ImageIndex of Images.</summary>
+        /// <summary>The image to draw: Image, else the one at ImageIndex of Images, else the SVG image where it has shapes to draw.</summary>
         public Image GetImage()
         {
             if (Image != null) return Image;
             if (ImageIndex >= 0 && Images is ImageList il && ImageIndex < il.Images.Count) return il.Images[ImageIndex];
             if (ImageIndex >= 0 && Images is ImageCollection ic && ImageIndex < ic.Images.Count) return ic.Images[ImageIndex];
-            return null;
+            if (SvgImage != svgDrawn) { svgDrawn = SvgImage; svgBitmap = SvgImage != null && SvgImage.HasShapes ? SvgImage.Render(null) : null; }
+            return svgBitmap;
         }
+        DevExpress.Utils.Svg.SvgImage svgDrawn;
+        Image svgBitmap;
     }
 
     /// <summary>A label that draws its text with its Appearance.</summary>
@@ -273,7 +276,8 @@ namespace DevExpress.XtraEditors
                 if (hasText) { r.X = x + img.Width + 2; r.Width = Width - r.X - 2; }
             }
             var fore = !Enabled ? SystemColors.GrayText : a.Options.UseForeColor && !a.ForeColor.IsEmpty ? a.ForeColor : PaintForeColor;
-            TextRenderer.DrawText(e.Graphics, Text, a.Options.UseFont ? a.Font : PaintFont, r, fore, Flags(Appearance.TextOptions, HorzAlignment.Center, VertAlignment.Center));
+            if (r.Width > 0)   // no room beside the image: no text (Mono draws it past a rectangle of negative width)
+                TextRenderer.DrawText(e.Graphics, Text, a.Options.UseFont ? a.Font : PaintFont, r, fore, Flags(Appearance.TextOptions, HorzAlignment.Center, VertAlignment.Center));
         }
     }
 
