@@ -45,9 +45,10 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut, AppearanceObject appearance)
             : this(kind, caption, width, enabled, visible, isLeft, null, shortcut, appearance, null, null, null, null, null, null, ToolTipAnchor.Default) { ImageOptions.Image = image; }
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
         bool enabled = true, visible = true;
+        string caption = "";
+        public string Caption { get => caption; set { caption = value; Changed?.Invoke(); } }
         internal Action Changed;
         public bool Enabled { get => enabled; set { enabled = value; Changed?.Invoke(); } }
         public bool Visible { get => visible; set { visible = value; Changed?.Invoke(); } }
@@ -58,12 +59,19 @@ namespace DevExpress.XtraEditors.Controls
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int Index { get; internal set; }
+        internal bool IsDefault;
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
     {
         public event EventHandler Changed;
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        internal DevExpress.XtraEditors.Repository.RepositoryItem Owner;
+        /// <summary>A designer's list (added between its editor's BeginInit and EndInit) takes the place of the default button.</summary>
+        public void AddRange(EditorButton[] buttons)
+        {
+            if (Owner != null && Owner.Initializing) for (int i = Count - 1; i >= 0; i--) if (this[i].IsDefault) RemoveAt(i);
+            foreach (var b in buttons) Add(b);
+        }
         protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Renumber(); }
         protected override void ClearItems() { base.ClearItems(); Renumber(); }
