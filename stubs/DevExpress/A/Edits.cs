@@ -214,15 +214,16 @@ namespace DevExpress.XtraEditors
                 if (!b.Visible || !ShowsButton(b)) continue;
                 var eb = b;
                 var img = b.ImageOptions.Image;
+                bool glyph = b.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(b.Caption);   // a caption shows only on a Glyph button; the others draw their kind's sign
                 var btn = new Label   // a label, not a button: Mono draws no text on a button lower than its text and margins (a 19 px calendar combo)
                 {
                     TextAlign = ContentAlignment.MiddleCenter,
-                    Text = img != null ? "" : !string.IsNullOrEmpty(b.Caption) ? b.Caption : b.Kind == ButtonPredefines.Ellipsis ? "…" : b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : b.Kind == ButtonPredefines.Plus ? "+" : b.Kind == ButtonPredefines.Delete || b.Kind == ButtonPredefines.Close ? "×" : b.Kind == ButtonPredefines.Up ? "▲" : b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinDown ? "▼" : b.Kind == ButtonPredefines.Left ? "◀" : b.Kind == ButtonPredefines.Right ? "▶" : "",
+                    Text = img != null ? "" : glyph ? b.Caption : b.Kind == ButtonPredefines.Ellipsis ? "…" : b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : b.Kind == ButtonPredefines.Plus ? "+" : b.Kind == ButtonPredefines.Delete || b.Kind == ButtonPredefines.Close ? "×" : b.Kind == ButtonPredefines.Up ? "▲" : b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinDown ? "▼" : b.Kind == ButtonPredefines.Left ? "◀" : b.Kind == ButtonPredefines.Right ? "▶" : "",
                     Image = img, Enabled = b.Enabled, Margin = Padding.Empty, TabStop = false,
-                    Width = b.Width > 0 ? b.Width : Math.Max(20, string.IsNullOrEmpty(b.Caption) ? 20 : TextRenderer.MeasureText(b.Caption, Font).Width + 8),
+                    Width = b.Width > 0 ? b.Width : Math.Max(20, !glyph ? 20 : TextRenderer.MeasureText(b.Caption, Font).Width + 8),
                     Height = Math.Max(Height, 18)
                 };
-                eb.Changed = () => { btn.Enabled = eb.Enabled; btn.Visible = eb.Visible; if (img == null && !string.IsNullOrEmpty(eb.Caption)) btn.Text = eb.Caption; };
+                eb.Changed = () => { btn.Enabled = eb.Enabled; btn.Visible = eb.Visible; if (img == null && eb.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(eb.Caption)) btn.Text = eb.Caption; };
                 btn.Click += (s, e) => { if (!Properties.ReadOnly || eb.Kind == ButtonPredefines.Glyph || !(this is PopupBaseEdit)) OnButtonClick(eb); };   // read-only blocks the text and a drop-down, not a button edit's buttons
                 strip.Controls.Add(btn);
             }
