@@ -403,11 +403,12 @@ namespace DevExpress.XtraEditors
         protected DateTimePicker Picker => Inner as DateTimePicker;
         protected override Control CreateInner()
         {
-            var p = new DateTimePicker { Format = DateTimePickerFormat.Custom };
+            var p = NewPicker(); p.Format = DateTimePickerFormat.Custom;
             p.ValueChanged += (s, e) => { if (!Syncing) { Syncing = true; try { SetEditValue(PickerValue(p.Value)); } finally { Syncing = false; } } };
             p.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !Properties.ReadOnly) EditValue = null; };
             return p;
         }
+        protected virtual DateTimePicker NewPicker() => new DateTimePicker();
         protected virtual DateTime PickerValue(DateTime v) => v.Date;
         protected virtual string PickerFormat
         {
@@ -445,6 +446,19 @@ namespace DevExpress.XtraEditors
             get { string m = Properties.MaskSettings.MaskExpression ?? Properties.Mask.EditMask; return string.IsNullOrEmpty(m) || m.Length == 1 ? "HH:mm" : m; }
         }
         protected override Control CreateInner() { var p = (DateTimePicker)base.CreateInner(); p.ShowUpDown = true; return p; }
+        protected override DateTimePicker NewPicker() => new TimePicker();
+        /// <summary>Typed as into the real editor's HH:mm mask: two digits, or one and a ':', move on to the next part ("0930" and "9:30" are 09:30; Mono's picker kept the hour).</summary>
+        class TimePicker : DateTimePicker
+        {
+            int digits;
+            protected override void OnMouseDown(MouseEventArgs e) { digits = 0; base.OnMouseDown(e); }
+            protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right) digits = 0; base.OnKeyDown(e); }
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                base.OnKeyPress(e);
+                if (char.IsDigit(e.KeyChar) ? ++digits == 2 : e.KeyChar == ':' && digits == 1) OnKeyDown(new KeyEventArgs(Keys.Right));
+            }
+        }
         /// <summary>The picker's own arrows are the time's spin buttons: no button beside them narrows the box over its minutes.</summary>
         protected override bool ShowsButton(EditorButton b) => false;
         public DateTime Time { get => DateTime; set => DateTime = value; }
