@@ -5,12 +5,13 @@ namespace iProCloud.Properties
 {
     /// <summary>
     /// The program's images. No image files ship with the source, so each one is a blank
-    /// placeholder of the size the screens draw it at.
+    /// placeholder of the size the screens draw it at; the date boxes' ◀/▶ are drawn arrows.
     /// </summary>
     internal class Resources
     {
         private static Bitmap Blank(int width, int height) { return new Bitmap(width, height); }
         private static SvgImage BlankSvg() { return new SvgImage(); }
+        private static SvgImage Arrow(string points) { return new SvgImage(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes("<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"16\" height=\"16\"><polygon points=\"" + points + "\" fill=\"#000000\"/></svg>"))); }
 
         internal static Bitmap Alert => Blank(16, 16);
         internal static Bitmap drug => Blank(16, 16);
@@ -41,8 +42,8 @@ namespace iProCloud.Properties
         internal static Bitmap backImage => Blank(800, 600);
         internal static Bitmap img_bg_scanvas_grayline_60 => Blank(800, 600);
 
-        internal static SvgImage prev => BlankSvg();
-        internal static SvgImage next => BlankSvg();
+        internal static SvgImage prev => Arrow("11,3 11,13 4,8");
+        internal static SvgImage next => Arrow("5,3 5,13 12,8");
         internal static SvgImage zoomin => BlankSvg();
         internal static SvgImage zoomout => BlankSvg();
         internal static SvgImage rotate => BlankSvg();
