@@ -584,14 +584,15 @@ namespace DevExpress.XtraGrid.Views.Base
                     bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
                     if (!own) e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | (selected ? DataGridViewPaintParts.SelectionBackground : 0));
                     var a = new AppearanceObject { ForeColor = selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, BackColor = e.CellStyle.BackColor, Font = e.CellStyle.Font };
-                    var fore = a.ForeColor;
+                    var fore = a.ForeColor; var back = a.BackColor;
                     var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, col, e.Value, e.FormattedValue?.ToString());
                     CustomDrawCell(this, args);
                     if (args.Handled) { e.Handled = true; return; }
                     if (!own)
                     {
+                        if (a.BackColor != back && !selected) { e.CellStyle.BackColor = a.BackColor; e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border); }   // a back colour the handler set
                         if (a.ForeColor != fore) e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor = a.ForeColor;
-                        if (a.Font != null) e.CellStyle.Font = a.Font;
+                        if (a.Font != null) e.CellStyle.Font = a.FontStyleDelta == FontStyle.Regular ? a.Font : new Font(a.Font, a.Font.Style | a.FontStyleDelta);
                         e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
                         e.Handled = true;
                         return;

@@ -350,7 +350,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || (RowStyle == null && RowCellStyle == null)) return;
             var a = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(e.RowIndex, a));
-            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), a));
+            if (col != null) RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), a));   // not for the check-box selector
             if (a.Options.UseBackColor || !a.BackColor.IsEmpty) { e.CellStyle.BackColor = a.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(a.BackColor, 0.1f); }
             if (!a.ForeColor.IsEmpty) { e.CellStyle.ForeColor = a.ForeColor; e.CellStyle.SelectionForeColor = a.ForeColor; }
             if (a.Options.UseFont) e.CellStyle.Font = a.Font;
