@@ -582,7 +582,7 @@ namespace iProCloud.JX
             panel1.Controls.Add(BtnDoctorChange);
             RdoGender.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem("M", "남"), new DevExpress.XtraEditors.Controls.RadioGroupItem("F", "여") });
             RdoWorkFlag.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "재직"), new DevExpress.XtraEditors.Controls.RadioGroupItem("0", "퇴직") });
-            txtName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "변경" } });
+            txtName.Properties.Buttons.Clear(); txtName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "변경" } });
             txtName.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(txtName_ButtonClick);
             TxtDoctorID.Properties.ReadOnly = true;
             TxtValid.Properties.ReadOnly = true;
