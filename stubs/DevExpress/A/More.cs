@@ -218,6 +218,7 @@ namespace DevExpress.XtraEditors
     public class PopupContainerControl : PanelControl
     {
         public PopupContainerEdit OwnerEdit { get; internal set; }
+        public PopupContainerControl() { Visible = false; }   // shown only in its editor's drop-down: the real control is hidden on the form at run time
     }
 
     /// <summary>A text box whose drop-down shows Properties.PopupControl.</summary>
