@@ -139,6 +139,38 @@ namespace iProCloud.Tests
             }
         }
 
+        // 처방전: a medicine taken from 약품검색 is saved with its usage text and the prescription kind of the patient's insurance (none on record: 005 일반).
+        [Fact]
+        public void PrescriptionIsWritten()
+        {
+            int dayId = new Random().Next(100000000, 999999999);
+            string id = Treated(dayId), code = "T" + dayId, license = One("SELECT IFNULL(LicenseNo, '') FROM Doctor WHERE DoctorId = '0001'");
+            Run("INSERT INTO MMedicine (Code, Valid, Name, Clause, Item, CodeDiv, MajorComponent, ProductCode) VALUES (@p0, 'Y', '시험약', '02', '01', '1', '', '');" +
+                "INSERT INTO MMedicinetime (ApplyDate, Code, Valid, MediPayDiv, Price, MaxPrice) VALUES ('19000101', @p0, 'Y', '1', 100, 0);" +
+                "UPDATE Doctor SET LicenseNo = '12345' WHERE DoctorId = '0001';", code);
+            try
+            {
+                Screen.LoggedIn();
+                Screen.Run(() => new GALRERIAPopUp.CreatePrescription(Day, "N", "0001") { SelectPatient = new PatientInfo(id) }, f =>
+                {
+                    M(f, "btnSearchMedi_Click", null, EventArgs.Empty);
+                    M(f, "BtnPresSave_Click", null, EventArgs.Empty);
+                }, d =>
+                {
+                    if (!(d is CreateSugaSetting)) return;
+                    var medicines = (GridView)F(d, "grdMedicineView");
+                    for (int i = 0; i < medicines.RowCount; i++) if ((string)medicines.GetRowCellValue(i, "Code") == code) medicines.FocusedRowHandle = i;
+                    M(d, "grid_DoubleClick", null, EventArgs.Empty);
+                });
+                Assert.Equal("시험약 매식후 30분후 복용 005", One("SELECT CONCAT(CodeName, ' ', `Usage`, ' ', TxDiv) FROM Prescription WHERE ID = @p0 AND Valid = 'Y'", id));
+            }
+            finally
+            {
+                Run("DELETE FROM Prescription WHERE ID = @p0; DELETE FROM MMedicinetime WHERE Code = @p1; DELETE FROM MMedicine WHERE Code = @p1; UPDATE Doctor SET LicenseNo = @p2 WHERE DoctorId = '0001';", id, code, license);
+                Drop(id, dayId);
+            }
+        }
+
         // Opening 보험 for a patient with a visit: no certificate prompt (none is set), the visit's 진찰료 and kind shown; a bundle
         // button asks for the 상병 and saves the day; the totals follow the 보험구분: 일반 pays all, 국민건강보험 30%.
         [Fact]

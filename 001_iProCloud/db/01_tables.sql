@@ -4981,7 +4981,7 @@ CREATE TABLE IF NOT EXISTS `Prescription` (
   `Count` DECIMAL(18,2),
   `HoardDiv` VARCHAR(20),
   `PresId` INT,
-  `Usage` INT,
+  `Usage` VARCHAR(100),
   `PRN` VARCHAR(100),
   `CodeDiv` VARCHAR(20),
   `DiseaseFlag` VARCHAR(20),

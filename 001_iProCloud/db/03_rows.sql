@@ -363,3 +363,9 @@ SELECT c, DATE_FORMAT(NOW(), '%Y0101'), p, 0, '1', d, 'N', 'Y', 'admin', NOW() F
 INSERT INTO MBasePointTime (ApplyDate, Code, Gubun, Point)
 SELECT DATE_FORMAT(NOW(), '%Y0101'), c, 'E', p FROM (SELECT 'IBP28' c, 0 p UNION ALL SELECT 'IBP30', 1000 UNION ALL SELECT 'IBP31', 1500) a
  WHERE NOT EXISTS (SELECT 1 FROM MBasePointTime m WHERE m.Code = a.c);
+-- Insurance entry (보험), 처방전: the prescription kinds (GALRERIA/A08) that the screen sets from the visit's insurance kind:
+-- 001 for 건강보험 (1-3), 002 for 의료급여 (4-7), 003 for 산재 (10), 004 for 자동차보험 (9), 005 for 일반 (0, 8) and non-covered drugs.
+INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
+('GALRERIA', 'A08', '001', '건강보험', 1, 'Y', 'N', 'admin', NOW()), ('GALRERIA', 'A08', '002', '의료급여', 2, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A08', '003', '산재보험', 3, 'Y', 'N', 'admin', NOW()), ('GALRERIA', 'A08', '004', '자동차보험', 4, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A08', '005', '일반', 5, 'Y', 'N', 'admin', NOW());
