@@ -88,6 +88,7 @@ namespace iProCloud.GALRERIAPopUp
             this.grdChargePerson.Dock = DockStyle.Fill;
             this.grdChargePerson.Click += new EventHandler(this.grdChargePerson_Click);
             this.splitContainerControl1.Dock = DockStyle.Fill;
+            this.splitContainerControl1.SplitterPosition = 560;
             this.splitContainerControl1.Panel1.Controls.Add(this.grdChargePerson);
             this.splitContainerControl1.Panel1.Controls.Add(this.grdChargeMaster);
             // 오른쪽: 진료일과 금액, 상세 내역
