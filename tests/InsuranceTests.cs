@@ -139,7 +139,8 @@ namespace iProCloud.Tests
             }
         }
 
-        // 처방전: a medicine taken from 약품검색 is saved with its usage text and the prescription kind of the patient's insurance (none on record: 005 일반).
+        // 처방전: a medicine taken from 약품검색 is saved with its usage text and the prescription kind of the patient's insurance (none on record: 005 일반);
+        // 미리보기 then shows it and ends the 2D-barcode engine (EDBmaker.dll).
         [Fact]
         public void PrescriptionIsWritten()
         {
@@ -155,6 +156,7 @@ namespace iProCloud.Tests
                 {
                     M(f, "btnSearchMedi_Click", null, EventArgs.Empty);
                     M(f, "BtnPresSave_Click", null, EventArgs.Empty);
+                    M(f, "BtnPreview_Click", null, EventArgs.Empty);
                 }, d =>
                 {
                     if (!(d is CreateSugaSetting)) return;

@@ -9,6 +9,7 @@ command -v mono >/dev/null || need="$need mono-devel"
 command -v xvfb-run >/dev/null || need="$need xvfb xauth"
 [ -e /usr/share/i18n/locales/ko_KR ] || need="$need locales"
 command -v mariadbd >/dev/null || need="$need mariadb-server mariadb-client"
+command -v gcc >/dev/null || need="$need gcc"
 if [ -n "$need" ]; then
   apt-get update -qq >/dev/null
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
@@ -16,6 +17,8 @@ fi
 dotnet build iProCloud.slnx -c Release -nologo -v q
 # the DUR agent's stand-in where the prescription screen starts it: C:\HIRA\IHIRADUR\IHiraDur.exe is /HIRA/IHIRADUR/IHiraDur.exe under Mono
 install -D stubs/IHiraDur/bin/Release/IHiraDur.exe /HIRA/IHIRADUR/IHiraDur.exe
+# the 2D-barcode engine's stand-in, a native library beside the program and beside the tests
+for d in 001_iProCloud/bin/Release tests/bin/Release; do gcc -shared -fPIC -o $d/libEDBmaker.so stubs/EDBmaker/EDBmaker.c; done
 bash tools/db.sh
 # the Korean locale in the Korean ANSI code page (EUC-KR), which Encoding.Default gives, as on a Korean Windows
 locale -a | grep -qi '^ko_KR.euckr$' || localedef -i ko_KR -f EUC-KR ko_KR.EUC-KR
