@@ -123,20 +123,30 @@ namespace iProCloud.Tests
         [Fact]
         public void PrescriptionStartsTheDurAgent()
         {
-            string pidFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "IHiraDur.pid");
-            Func<int> agent = () => System.IO.File.Exists(pidFile) && System.IO.File.Exists("/proc/" + System.IO.File.ReadAllText(pidFile).Trim() + "/cmdline")
-                ? int.Parse(System.IO.File.ReadAllText(pidFile).Trim()) : 0;
-            int before = agent();
+            int before = DurAgent();
             try
             {
                 OnSta(() => Call(new GALRERIAPopUp.CreatePrescription(DateTime.Today.ToString("yyyyMMdd"), "N", "0001"), "CreatePrescription_Load", null, EventArgs.Empty));
-                for (int i = 0; i < 50 && agent() == 0; i++) System.Threading.Thread.Sleep(100);
-                Assert.NotEqual(0, agent());
+                Assert.NotEqual(0, DurAgent(true));
             }
-            finally
-            {
-                if (before == 0 && agent() != 0) Process.GetProcessById(agent()).Kill();
-            }
+            finally { EndDurAgent(before); }
+        }
+
+        // The DUR agent's process number (its stand-in keeps it in IHiraDur.pid), 0 while none runs; with wait, up to 5 s for one that is starting.
+        static int DurAgent(bool wait = false)
+        {
+            string pidFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "IHiraDur.pid");
+            Func<int> agent = () => System.IO.File.Exists(pidFile) && System.IO.File.Exists("/proc/" + System.IO.File.ReadAllText(pidFile).Trim() + "/cmdline")
+                ? int.Parse(System.IO.File.ReadAllText(pidFile).Trim()) : 0;
+            for (int i = 0; wait && i < 50 && agent() == 0; i++) System.Threading.Thread.Sleep(100);
+            return agent();
+        }
+
+        // Ends the agent that a test's screen started (none ran before it), so that no process outlives the test run.
+        static void EndDurAgent(int before)
+        {
+            int pid = before == 0 ? DurAgent(true) : 0;
+            if (pid != 0) Process.GetProcessById(pid).Kill();
         }
 
         // 처방전: a medicine taken from 약품검색 is saved with its usage text and the prescription kind of the patient's insurance (none on record: 005 일반);
@@ -146,6 +156,7 @@ namespace iProCloud.Tests
         {
             int dayId = new Random().Next(100000000, 999999999);
             string id = Treated(dayId), code = "T" + dayId, license = One("SELECT IFNULL(LicenseNo, '') FROM Doctor WHERE DoctorId = '0001'");
+            int before = DurAgent();
             Run("INSERT INTO MMedicine (Code, Valid, Name, Clause, Item, CodeDiv, MajorComponent, ProductCode) VALUES (@p0, 'Y', '시험약', '02', '01', '1', '', '');" +
                 "INSERT INTO MMedicinetime (ApplyDate, Code, Valid, MediPayDiv, Price, MaxPrice) VALUES ('19000101', @p0, 'Y', '1', 100, 0);" +
                 "UPDATE Doctor SET LicenseNo = '12345' WHERE DoctorId = '0001';", code);
@@ -170,6 +181,7 @@ namespace iProCloud.Tests
             {
                 Run("DELETE FROM Prescription WHERE ID = @p0; DELETE FROM MMedicinetime WHERE Code = @p1; DELETE FROM MMedicine WHERE Code = @p1; UPDATE Doctor SET LicenseNo = @p2 WHERE DoctorId = '0001';", id, code, license);
                 Drop(id, dayId);
+                EndDurAgent(before);
             }
         }
 
