@@ -289,15 +289,7 @@ namespace iProCloud.GALRERIA
             this.grdListView.OptionsView.ShowGroupPanel = false;
             string[] fields = { "CK", "BuyDate", "PrescribeDate", "PatientName", "DrugCode", "DrugName", "ProductCode", "MakeNum", "DrugSerialNum", "UnitAmount", "TotalCount", "ReportTypeNm", "Confirm", "ReportSeq", "Note" };
             string[] captions = { "선택", "구입일", "처방일", "환자", "약품코드", "약품명", "제품코드", "제조번호", "일련번호", "수량", "총투약량", "보고구분", "보고", "보고번호", "비고" };
-            var chk = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit { ValueChecked = "1", ValueUnchecked = "0" };
-            this.grdList.RepositoryItems.Add(chk);
-            for (int i = 0; i < fields.Length; i++)
-            {
-                var col = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = fields[i], Caption = captions[i], Visible = true, VisibleIndex = i };
-                col.OptionsColumn.AllowEdit = i == 0;
-                if (i == 0) col.ColumnEdit = chk;
-                this.grdListView.Columns.Add(col);
-            }
+            AddSelectColumns(this.grdList, this.grdListView, fields, captions);
             this.grdListView.FocusedRowChanged += (s, e) => grdListView_FocusedRowChanged(s, e);
             this.grdList.Dock = DockStyle.Fill;
             // 입력: 보고구분 · 날짜 · 구입처/환자·의사 · 약품 · 제품·제조·일련번호 · 수량 · 상병·투약, 신규 · 저장 · 삭제 · 보고
@@ -354,6 +346,20 @@ namespace iProCloud.GALRERIA
             this.Text = "마약류";
             this.Load += new EventHandler(this.CreateDrugNotify_Load);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>The list's columns: the first ("CK", 선택) is ticked with a check box, the others are only shown (also 재료대 신고's list).</summary>
+        internal static void AddSelectColumns(DevExpress.XtraGrid.GridControl grid, DevExpress.XtraGrid.Views.Grid.GridView view, string[] fields, string[] captions)
+        {
+            var chk = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit { ValueChecked = "1", ValueUnchecked = "0" };
+            grid.RepositoryItems.Add(chk);
+            for (int i = 0; i < fields.Length; i++)
+            {
+                var col = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = fields[i], Caption = captions[i], Visible = true, VisibleIndex = i };
+                col.OptionsColumn.AllowEdit = i == 0;
+                if (i == 0) col.ColumnEdit = chk;
+                view.Columns.Add(col);
+            }
         }
     }
 }

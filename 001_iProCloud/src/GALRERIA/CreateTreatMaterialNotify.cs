@@ -250,15 +250,7 @@ namespace iProCloud.GALRERIA
             this.grdListView.OptionsView.ShowGroupPanel = false;
             string[] fields = { "CK", "BuyDate", "Mcode", "Mname", "Standard", "Unit", "Cname", "Amount", "BuyPrice", "Price", "MaxPrice", "Confirm", "PreGubun", "Note" };
             string[] captions = { "선택", "구입일", "코드", "명칭", "규격", "단위", "구입처", "구입량", "구입총액", "구입단가", "상한가", "신고", "재신고", "비고" };
-            var chk = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit { ValueChecked = "1", ValueUnchecked = "0" };
-            this.grdList.RepositoryItems.Add(chk);
-            for (int i = 0; i < fields.Length; i++)
-            {
-                var col = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = fields[i], Caption = captions[i], Visible = true, VisibleIndex = i };
-                col.OptionsColumn.AllowEdit = i == 0;
-                if (i == 0) col.ColumnEdit = chk;
-                this.grdListView.Columns.Add(col);
-            }
+            CreateDrugNotify.AddSelectColumns(this.grdList, this.grdListView, fields, captions);
             this.grdListView.FocusedRowChanged += (s, e) => grdListView_FocusedRowChanged(s, e);
             this.grdList.Dock = DockStyle.Fill;
             // 입력: 재료 · 구입처 · 구입 · 단가 · 수가 반영, 신규 · 저장 · 삭제 · 재신고 · 신고파일

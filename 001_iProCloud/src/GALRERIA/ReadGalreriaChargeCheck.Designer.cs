@@ -146,7 +146,7 @@ namespace iProCloud.GALRERIA
             this.gridView14.DoubleClick += new System.EventHandler(this.grdView_DoubleClick);
             this.gridView14.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridView_PopupMenuShowing);
             // 진료일 · 차트번호 · 이름 · 점검내용 · 공단(조회) · 항목 · 담당의, 그리고 보이지 않는 키
-            SetColumns(new[] { this.gridColumn188, this.gridColumn189, this.gridColumn190, this.colNote, this.colGongDan, this.gridColumn16, this.gridColumn17, this.gridColumn18, this.gridColumn19, this.gridColumn20, this.gridColumn21 },
+            EDI.CreateNonTreatReport.SetColumns(new[] { this.gridColumn188, this.gridColumn189, this.gridColumn190, this.colNote, this.colGongDan, this.gridColumn16, this.gridColumn17, this.gridColumn18, this.gridColumn19, this.gridColumn20, this.gridColumn21 },
                 new[] { "TreatDate", "ChartID", "Name", "Remark", "GongDan", "ItemsName", "DoctorId", "ID", "GalreriaDayID", "UnionType", "ItemsCode" },
                 new[] { "진료일", "차트번호", "이름", "점검내용", "공단", "항목", "담당의", "ID", "GalreriaDayID", "UnionType", "ItemsCode" },
                 new[] { 90, 80, 80, 520, 60, 220, 80, 0, 0, 0, 0 });
@@ -158,7 +158,7 @@ namespace iProCloud.GALRERIA
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.Click += new System.EventHandler(this.gridView1_Click);
-            SetColumns(new[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4 },
+            EDI.CreateNonTreatReport.SetColumns(new[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4 },
                 new[] { "ItemsCode", "ItemsName", "Cnt", "InsuranceDiv" }, new[] { "코드", "명칭", "건수", "구분" }, new[] { 90, 220, 60, 0 });
             this.gridControl2.MainView = this.gridView2;
             this.gridView2.GridControl = this.gridControl2;
@@ -167,7 +167,7 @@ namespace iProCloud.GALRERIA
             this.gridView2.OptionsView.ShowGroupPanel = false;
             this.gridView2.DoubleClick += new System.EventHandler(this.grdView_DoubleClick);
             this.gridView2.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridView_PopupMenuShowing);
-            SetColumns(new[] { this.gridColumn5, this.gridColumn6, this.gridColumn7, this.gridColumn8, this.gridColumn9, this.gridColumn10, this.gridColumn11, this.gridColumn12, this.gridColumn13, this.gridColumn14, this.gridColumn15 },
+            EDI.CreateNonTreatReport.SetColumns(new[] { this.gridColumn5, this.gridColumn6, this.gridColumn7, this.gridColumn8, this.gridColumn9, this.gridColumn10, this.gridColumn11, this.gridColumn12, this.gridColumn13, this.gridColumn14, this.gridColumn15 },
                 new[] { "TreatDate", "ChartID", "PatientName", "Doctor", "TreatDiv", "Tooth", "DCode", "DName", "Name", "Pres", "TreatNote" },
                 new[] { "진료일", "차트번호", "이름", "의사", "초/재진", "치아", "상병", "상병명", "항목", "처방", "내역설명" },
                 new[] { 90, 80, 80, 70, 60, 80, 90, 160, 200, 40, 200 });
@@ -258,18 +258,6 @@ namespace iProCloud.GALRERIA
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "ReadGalreriaChargeCheck";
             this.SizeChanged += new System.EventHandler(this.frmGalreriaCheck_SizeChanged);
-        }
-
-        private static void SetColumns(DevExpress.XtraGrid.Columns.GridColumn[] columns, string[] fields, string[] captions, int[] widths)
-        {
-            for (int i = 0; i < columns.Length; i++)
-            {
-                columns[i].FieldName = fields[i];
-                columns[i].Caption = captions[i];
-                columns[i].Width = widths[i];
-                columns[i].Visible = widths[i] > 0;
-                if (columns[i].Visible) columns[i].VisibleIndex = i;
-            }
         }
     }
 }

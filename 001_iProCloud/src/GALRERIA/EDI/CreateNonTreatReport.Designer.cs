@@ -204,7 +204,7 @@ namespace iProCloud.GALRERIA.EDI
             this.Text = "비급여보고";
         }
 
-        private static void SetColumns(DevExpress.XtraGrid.Columns.GridColumn[] columns, string[] fields, string[] captions, int[] widths)
+        internal static void SetColumns(DevExpress.XtraGrid.Columns.GridColumn[] columns, string[] fields, string[] captions, int[] widths)
         {
             for (int i = 0; i < columns.Length; i++)
             {
