@@ -214,16 +214,16 @@ namespace DevExpress.XtraEditors
                 if (!b.Visible || !ShowsButton(b)) continue;
                 var eb = b;
                 var img = b.ImageOptions.Image;
-                bool glyph = b.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(b.Caption);   // a caption shows only on a Glyph button; the others draw their kind's sign
+                Func<bool> glyph = () => eb.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(eb.Caption);   // a caption shows only on a Glyph button; the others draw their kind's sign
                 var btn = new Label   // a label, not a button: Mono draws no text on a button lower than its text and margins (a 19 px calendar combo)
                 {
                     TextAlign = ContentAlignment.MiddleCenter,
-                    Text = img != null ? "" : glyph ? b.Caption : b.Kind == ButtonPredefines.Ellipsis ? "…" : b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : b.Kind == ButtonPredefines.Plus ? "+" : b.Kind == ButtonPredefines.Delete || b.Kind == ButtonPredefines.Close ? "×" : b.Kind == ButtonPredefines.Up ? "▲" : b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinDown ? "▼" : b.Kind == ButtonPredefines.Left ? "◀" : b.Kind == ButtonPredefines.Right ? "▶" : "",
+                    Text = img != null ? "" : glyph() ? b.Caption : b.Kind == ButtonPredefines.Ellipsis ? "…" : b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : b.Kind == ButtonPredefines.Plus ? "+" : b.Kind == ButtonPredefines.Delete || b.Kind == ButtonPredefines.Close ? "×" : b.Kind == ButtonPredefines.Up ? "▲" : b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinDown ? "▼" : b.Kind == ButtonPredefines.Left ? "◀" : b.Kind == ButtonPredefines.Right ? "▶" : "",
                     Image = img, Enabled = b.Enabled, Margin = Padding.Empty, TabStop = false,
-                    Width = b.Width > 0 ? b.Width : Math.Max(20, !glyph ? 20 : TextRenderer.MeasureText(b.Caption, Font).Width + 8),
+                    Width = b.Width > 0 ? b.Width : Math.Max(20, !glyph() ? 20 : TextRenderer.MeasureText(b.Caption, Font).Width + 8),
                     Height = Math.Max(Height, 18)
                 };
-                eb.Changed = () => { btn.Enabled = eb.Enabled; btn.Visible = eb.Visible; if (img == null && eb.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(eb.Caption)) btn.Text = eb.Caption; };
+                eb.Changed = () => { btn.Enabled = eb.Enabled; btn.Visible = eb.Visible; if (img == null && glyph()) btn.Text = eb.Caption; };
                 btn.Click += (s, e) => { if (!Properties.ReadOnly || eb.Kind == ButtonPredefines.Glyph || !(this is PopupBaseEdit)) OnButtonClick(eb); };   // read-only blocks the text and a drop-down, not a button edit's buttons
                 strip.Controls.Add(btn);
             }
@@ -618,7 +618,7 @@ namespace DevExpress.XtraEditors
             int n = p.Controls.Count, rowH = Math.Max(Font.Height + 6, 20), widest = p.Controls.Cast<Control>().Max(c => c.PreferredSize.Width);
             int cols = Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : p.ClientSize.Height >= 2 * rowH ? Math.Max(1, Math.Min(n, p.ClientSize.Width / Math.Max(1, widest))) : n, rowsN = (n + cols - 1) / cols;
             int w = Math.Max(1, p.ClientSize.Width / cols), h = Math.Max(1, p.ClientSize.Height / rowsN);
-            for (int i = 0; i < n; i++) p.Controls[i].SetBounds(i % cols * w + 2, i / cols * h, w - 2, Math.Min(h, Math.Max(Font.Height + 6, 20)) + (h > 24 ? (h - 24) / 2 : 0) * 0);
+            for (int i = 0; i < n; i++) p.Controls[i].SetBounds(i % cols * w + 2, i / cols * h, w - 2, Math.Min(h, rowH));
         }
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutItems(); }
         protected override void UpdateInner() => UpdateRadios();

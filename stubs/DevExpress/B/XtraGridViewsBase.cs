@@ -517,11 +517,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment, c.AppearanceHeader.TextOptions.VAlignment);
                 g.Columns.Add(dc);
             }
-            // a taller column panel keeps its height (상세수납 puts its rate box and card/cash buttons in its lower half)
-            if (this is DevExpress.XtraGrid.Views.Grid.GridView gv && gv.ColumnPanelRowHeight > 0)
-            { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = gv.ColumnPanelRowHeight; }
-            // a taller row height is kept (the treatment plan's list draws a plan's status, date and name on two lines); a smaller one leaves the text's height, as the real grid does
-            if (this is DevExpress.XtraGrid.Views.Grid.GridView rv && rv.RowHeight > g.RowTemplate.Height) g.RowTemplate.Height = rv.RowHeight;
+            if (this is DevExpress.XtraGrid.Views.Grid.GridView gv)
+            {
+                // a taller column panel keeps its height (상세수납 puts its rate box and card/cash buttons in its lower half)
+                if (gv.ColumnPanelRowHeight > 0) { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = gv.ColumnPanelRowHeight; }
+                // a taller row height is kept (the treatment plan's list draws a plan's status, date and name on two lines); a smaller one leaves the text's height, as the real grid does
+                if (gv.RowHeight > g.RowTemplate.Height) g.RowTemplate.Height = gv.RowHeight;
+            }
         }
 
         static DataGridViewContentAlignment Align(HorzAlignment h, VertAlignment v = VertAlignment.Default) =>
