@@ -21,9 +21,8 @@ namespace iProCloud.Tests
     /// driven through their screens (on an STA thread, dialogs answered as a user would) and their DB pages.</summary>
     public class ChartTests
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-        static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
+        static T F<T>(object o, string name) => LabTests.Field<T>(o, name);
+        static void Call(object o, string name, params object[] args) => LabTests.Call(o, name, args);
         static string One(string sql, params object[] v) => DeskTests.One(sql, v);
         static void Run(string sql, params object[] v) => DeskTests.Run(sql, v);
 

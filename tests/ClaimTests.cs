@@ -79,8 +79,7 @@ namespace iProCloud.Tests
         static IEnumerable<Control> Controls(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Controls));
         static IEnumerable<string> Texts(Control c) => Controls(c).Select(x => x.Text).Where(t => !string.IsNullOrEmpty(t));
 
-        internal static object Call(object o, string method, params object[] args) =>
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        internal static object Call(object o, string method, params object[] args) => LabTests.Call(o, method, args);
         internal static T Field<T>(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)

@@ -370,7 +370,7 @@ namespace iProCloud.Tests
         static void EnterDay(object f)
         {
             SelectTooth(f);
-            var button = All((Control)F(f, "galreRia_Bundle1")).OfType<iProControl.GalreriaControl.GALRERIA_ButtonGroup>()
+            var button = GridTests.All((Control)F(f, "galreRia_Bundle1")).OfType<iProControl.GalreriaControl.GALRERIA_ButtonGroup>()
                 .SelectMany(g => g.GalreriaButtonList).Single(b => b.GroupID == BundleId);
             OnDialog = Diagnosis("K0510", 1);
             M(f, "GalreRia_Bundle1_GalreriaBundleClick_Event", button, false);
@@ -407,8 +407,7 @@ namespace iProCloud.Tests
             }, "pick");
         };
 
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        static IEnumerable<string> Texts(Control c) => All(c).Select(x => x.Text).Where(t => !string.IsNullOrEmpty(t));
+        static IEnumerable<string> Texts(Control c) => GridTests.All(c).Select(x => x.Text).Where(t => !string.IsNullOrEmpty(t));
 
         const int BundleId = 90002;
 
