@@ -269,5 +269,49 @@ namespace iProCloud.Tests
             using (var report = new PrintDentalExamResult(DateTime.Today.ToString("yyyy-MM-dd"), false, false, "의사", "1", null, new List<OralExamItem>(), results))
                 Assert.NotNull(report);
         }
+
+        // 구강검진 › 문진표: the answers saved (the questionnaire's items as JSON) come back whole when the subject is reopened.
+        [Fact]
+        public void ExamAnswersReopen()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10), day = DateTime.Today.ToString("yyyyMMdd");
+            string answers = Newtonsoft.Json.JsonConvert.SerializeObject(Enumerable.Range(12, 14).Select(i => new OralExamItem { OralSeq = i, ItemKey = "ITEM" + i, ItemValue = "1" }).ToList());
+            var db = new dbOralExam();
+            try
+            {
+                Run("INSERT INTO SEPatient (Id, Valid, Type, AddDate) VALUES (@p0, 'Y', 'G', NOW());", id);
+                db.ExecuteNonQuery("OralExam", "Save", new List<MySqlParameter> { new MySqlParameter("@iID", id), new MySqlParameter("@iExamDate", day), new MySqlParameter("@iDoctorID", "0001"),
+                    new MySqlParameter("@iUserID", "tests"), new MySqlParameter("@iOralExam", answers), new MySqlParameter("@iLocation", "1"), new MySqlParameter("@iType", "G") });
+                DataRow row = db.ExecuteData("OralExam", "Open", new List<MySqlParameter> { new MySqlParameter("@iID", id), new MySqlParameter("@iExamDate", day) }).Select("ID = '" + id + "'")[0];
+                Assert.Equal(14, Newtonsoft.Json.JsonConvert.DeserializeObject<List<OralExamItem>>(row["OralExam"].ToString()).Count);
+            }
+            finally { Run("DELETE FROM SExam WHERE ID = @p0; DELETE FROM SEPatient WHERE Id = @p0;", id); }
+        }
+
+        // 동의서: a signed consent, its image where the signing left it (the local copy of the image store), shows when clicked.
+        [Fact]
+        public void SignedConsentShows()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10), file = DateTime.Today.ToString("yyyyMMdd") + "_" + id + ".jpg";
+            string dir = welroRen.VariableMgr.Ftp.localScanTempDir ?? (welroRen.VariableMgr.Ftp.localScanTempDir = System.IO.Path.GetTempPath() + "scan/");
+            string path = System.IO.Path.Combine(dir, "SCAN", file.Substring(0, 4), file.Substring(4, 2), file.Substring(6, 2), file);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path));
+            using (var image = new System.Drawing.Bitmap(8, 8)) image.Save(path, System.Drawing.Imaging.ImageFormat.Jpeg);
+            try
+            {
+                Run("INSERT INTO Patient (ID, ChartID, Name, Valid) VALUES (@p0, @p0, '동의', 'Y'); INSERT INTO TX0124 (c21, c45, c76, c85, C23) VALUES (@p0, @p1, 'Y', '8700', '0001');", id, DateTime.Today.ToString("yyyyMMdd"));
+                Run("INSERT INTO TX0520 (C34, C70, C62, C74, C85, C86, C94) SELECT c34, 1, '', 'Y', '', @p1, 'C' FROM TX0124 WHERE c21 = @p0;", id, file);
+                Screen.Run(() => new CreateConsentForm { PatientInfo = new PatientInfo(id), TreatDoctor = "0001" }, f =>
+                {
+                    f.Call("grdSignedConsentList_Click", null, EventArgs.Empty);
+                    Assert.NotNull(f.Get<PictureEdit>("picImage").Image);
+                });
+            }
+            finally
+            {
+                Run("DELETE b FROM TX0520 b JOIN TX0124 a ON a.c34 = b.C34 WHERE a.c21 = @p0; DELETE FROM TX0124 WHERE c21 = @p0; DELETE FROM Patient WHERE ID = @p0;", id);
+                System.IO.File.Delete(path);
+            }
+        }
     }
 }

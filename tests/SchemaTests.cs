@@ -140,16 +140,17 @@ namespace iProCloud.Tests
             Assert.True(velbeVex.CalcTreatItem.mfnReturnAct() > 0);
         }
 
-        // MariaDB refuses a window that partitions by its own alias (ERROR 4016): the receipt book (수납대장) lists a patient's receipt.
+        // MariaDB refuses a window that partitions by its own alias (ERROR 4016): the receipt book (수납대장) lists a patient's receipt,
+        // paid in cash and not ahead (PrePrice 'N', as 상세수납 saves it).
         [Fact]
         public void ReceiptBookLists()
         {
             string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
             try
             {
-                Run("INSERT INTO Patient (ID, ChartID, Name, Valid) VALUES (@p0, @p0, 'T', 'Y'); INSERT INTO Receipt (ID, ReceiptDate, TreatDate, ReceiptCode, ReceiptPrice, CashPrice, NonEtcPrice, Valid, AddDate) VALUES (@p0, @p1, @p1, '001', 5000, 5000, 0, 'Y', NOW());", id, Today);
+                Run("INSERT INTO Patient (ID, ChartID, Name, Valid) VALUES (@p0, @p0, 'T', 'Y'); INSERT INTO Receipt (ID, ReceiptDate, TreatDate, ReceiptCode, ReceiptPrice, CashPrice, NonEtcPrice, PrePrice, Valid, AddDate) VALUES (@p0, @p1, @p1, '001', 5000, 5000, 0, 'N', 'Y', NOW());", id, Today);
                 DataTable dt = new dbReceipt().ExecuteData("ReadReceiptBook", "Q", Ps("@iID", id, "@iReceiptDateF", Today, "@iReceiptDateT", Today, "@iValidFlag", "Y"));
-                Assert.NotEmpty(dt.Select("ID = '" + id + "'"));
+                Assert.Contains(dt.Select("ID = '" + id + "'"), r => Convert.ToInt32(r["CashPrice"]) == 5000 && Convert.ToInt32(r["PrePrice"]) == 0);
             }
             finally { Run("DELETE FROM Receipt WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
         }
