@@ -203,6 +203,20 @@ namespace iProCloud.Tests
             Assert.DoesNotContain(messages, m => m.Contains("인증서") || m.Contains("웹서비스"));
         }
 
+        // 청구자료점검 over a day entered for a night visit (야간 초진): its 진찰료 code has the form the 진찰구분 check reads, which runs through.
+        [Fact]
+        public void NightDayPassesTheChargeCheck()
+        {
+            var messages = OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                Combo(f, "CboUnionType").ItemIndex = 1;   // 국민건강보험
+                using (var check = new GALRERIA.ReadGalreriaChargeCheck())
+                    M(check, "Loadworker_DoWork", null, null);
+            }, "20:00");
+            Assert.DoesNotContain(messages, m => m.Contains("조회 중 오류"));
+        }
+
         // 장애인 ticked on a saved day is kept and shown again when the day is reopened.
         [Fact]
         public void VisitBoxIsKept()
@@ -412,15 +426,15 @@ namespace iProCloud.Tests
         const int BundleId = 90002;
 
         /// <summary>
-        /// Runs the program's Main as Program does, logs in as admin, selects a new patient with a visit at 10:00 today and clicks the
+        /// Runs the program's Main as Program does, logs in as admin, selects a new patient with a visit today (at 10:00 unless told) and clicks the
         /// 보험 tile; then runs the body on the 보험 screen. Dialogs the body opens go to OnDialog, else are closed and their texts
         /// returned. The bundle button is the one a user makes in 설정 › 묶음버튼 (the 기본 tab, a 처치 group, a 처치 button of U0010).
         /// </summary>
-        static List<string> OnInsurance(Action<GALRERIA.CreateGalreriaTreatment, string> body)
+        static List<string> OnInsurance(Action<GALRERIA.CreateGalreriaTreatment, string> body, string time = "10:00")
         {
             var p = new PatientInfoMgr { Name = "T" + Guid.NewGuid().ToString("N").Substring(0, 10), Ssn = "800101-1234567", BirthDate = "19800101" };
             Assert.Equal("OK", p.PatientSave()[0]);
-            Run("INSERT INTO Visit (ID, VisitDate, VisitTime, DoctorID, Valid) VALUES (@p0, @p1, '10:00', '0001', 'Y');", p.ID, Today);
+            Run("INSERT INTO Visit (ID, VisitDate, VisitTime, DoctorID, Valid) VALUES (@p0, @p1, @p2, '0001', 'Y');", p.ID, Today, time);
             Run("DELETE FROM BundleGroupCode WHERE GroupId IN (@p0, @p0 - 1); DELETE FROM BundleTreat WHERE GroupId = @p0; DELETE FROM BundleTreatItem WHERE GroupId = @p0;" +
                 "INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, UpperGroupID, DisSeqV, DisSeqH, GroupHeightCount, Valid) VALUES (@p0 - 1, '처치', 'Default', '2', '1', '1', '1', '1', 'Y'), (@p0, '처치', 'Default', '3', @p0 - 1, '1', '1', '1', 'Y');" +
                 "INSERT INTO BundleTreat (GroupId, TreatName, TreatDept, Valid, AddDate, UpdDate) VALUES (@p0, '처치', '01', 'Y', NOW(), NOW());" +

@@ -82,6 +82,35 @@ namespace iProCloud.Tests
             }
         }
 
+        // 일반영수증: a day of a 진찰료 and a 처치, entered as the insurance screen enters them (the 진찰료's Clause and Item from the fee
+        // table), shows its insured amount on the 진찰료 line.
+        [Fact]
+        public void ConsultationOnItsLine()
+        {
+            var p = new PatientInfoMgr { Name = "T" + Guid.NewGuid().ToString("N").Substring(0, 10), Ssn = "800101-1234567", BirthDate = "19800101" };
+            Assert.Equal("OK", p.PatientSave()[0]);
+            int day = new Random().Next(100000000, 999999999);
+            try
+            {
+                Run("INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount) VALUES (@p0, @p1, 'Y', @p2, '1', 27000, 8100, 18900, 0);" +
+                    "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DoctorID, DiseaseKind) VALUES (@p2, @p2, 'Y', '0001', '1');" +
+                    "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, InsuranceDiv, Count, Price, Clause, Item, ListIndex)" +
+                    "  SELECT @p2, @p2, 'Y', Code, '초진', 7, 1, 17000, Clause, Item, 0 FROM MAct WHERE Code = 'AA100' UNION ALL SELECT @p2, @p2, 'Y', Code, Name, 1, 2, 10000, Clause, Item, 1 FROM MAct WHERE Code = 'U0010';", p.ID, Today, day);
+                Screen.LoggedIn();
+                Screen.Run(() => new Receipt.ReadIssueReceiptNew(p.ID, DateTime.Today.ToString("yyyy-MM-dd")), f =>
+                {
+                    System.Data.DataRow row = f.Get<System.Data.DataTable>("_dtItems").Rows[0];
+                    Assert.Equal("진찰료", row["Gubun"]);
+                    Assert.True((decimal)row["Price"] + (decimal)row["UnionPrice"] > 0);
+                });
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", p.ID);
+                Run("DELETE FROM Patient WHERE ID = @p0;", p.ID);
+            }
+        }
+
         // 전자차트 › 수납: a patient owing 59,000 (fn_PatientMisu positive) reads "총 미수금", not "총 선수금".
         [Fact]
         public void ChartShowsWhatIsOwed()

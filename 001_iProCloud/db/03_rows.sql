@@ -253,8 +253,10 @@ SELECT o, v, CONCAT('ITEM', o), v, a FROM (
 ) a WHERE NOT EXISTS (SELECT 1 FROM oralexamitem);
 
 -- Fee reference data. The national fee tables (HIRA's) are not shipped; these are the smallest sample rows the fee engine reads, valid
--- from 1 January of the year the schema is loaded: 진찰구분 (GALRERIA/A01: Desc4 초진 1/재진 2, Desc3 the kind, 000 = plain), which with
--- the clinic kind (Clinic.ClinicKind 0, a 의원) give the 진찰료 codes AA100/AA200 (MAct, MActTime, sample prices); 진료과 (A05, Desc1 the
+-- from 1 January of the year the schema is loaded: 진찰구분 (GALRERIA/A01: Desc4 초진 1/재진 2, Desc3 the kind, 000 = plain, 010 야간,
+-- 050 공휴), which with the clinic kind (Clinic.ClinicKind 0, a 의원) give the 진찰료 codes AA100/AA200 and AA100010/AA200010,
+-- AA100050/AA200050 (the 7th character the 야간/공휴 kind, as 청구자료점검 reads it; MAct under Clause/Item 01 진찰료, MActTime,
+-- sample prices); 진료과 (A05, Desc1 the
 -- HIRA department); and the rates of MBasePointTime (IBP00 unit value, IBP02 self-pay %, IBP06 surcharge %, IBP08 V193 %, IBP11 the
 -- elderly fixed-fee limit, IBP57/IBP58 the elderly %); and two disease codes (Mdiseasename, from which 자주쓰는상병 picks), as a day is
 -- saved only with a 상병.
@@ -262,14 +264,14 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, Desc1, Desc3, De
 ('GALRERIA', 'A01', '000', '진찰료 없음', NULL, NULL, NULL, 1, 'Y', 'N', 'admin', NOW()),
 ('GALRERIA', 'A01', '001', '초진', NULL, '000', '1', 2, 'Y', 'N', 'admin', NOW()),
 ('GALRERIA', 'A01', '002', '재진', NULL, '000', '2', 3, 'Y', 'N', 'admin', NOW()),
-('GALRERIA', 'A01', '003', '야간 초진', NULL, '000', '1', 4, 'Y', 'N', 'admin', NOW()),
-('GALRERIA', 'A01', '004', '야간 재진', NULL, '000', '2', 5, 'Y', 'N', 'admin', NOW()),
-('GALRERIA', 'A01', '005', '공휴 초진', NULL, '000', '1', 6, 'Y', 'N', 'admin', NOW()),
-('GALRERIA', 'A01', '006', '공휴 재진', NULL, '000', '2', 7, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '003', '야간 초진', NULL, '010', '1', 4, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '004', '야간 재진', NULL, '010', '2', 5, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '005', '공휴 초진', NULL, '050', '1', 6, 'Y', 'N', 'admin', NOW()),
+('GALRERIA', 'A01', '006', '공휴 재진', NULL, '050', '2', 7, 'Y', 'N', 'admin', NOW()),
 ('GALRERIA', 'A05', '01', '치과', '49', NULL, NULL, 1, 'Y', 'N', 'admin', NOW());
 
 INSERT INTO MAct (Code, Name, Clause, Item, Department, OperationDiv, CalcFlag, CalcCodeName, Frequency, Valid)
-SELECT c, n, '', '', '0', '0', '', '', '1', 'Y' FROM (SELECT 'AA100' c, '초진진찰료' n UNION ALL SELECT 'AA200', '재진진찰료') a
+SELECT c, n, '01', '01', '0', '0', '', '', '1', 'Y' FROM (SELECT 'AA100' c, '초진진찰료' n UNION ALL SELECT 'AA200', '재진진찰료') a
  WHERE NOT EXISTS (SELECT 1 FROM MAct);
 INSERT INTO MActTime (Code, ApplyDate, Price, Point, OneTwoDiv, MediPayDiv, DuplicationYN, Valid, AddId, AddDate)
 SELECT c, DATE_FORMAT(NOW(), '%Y0101'), p, 0, '1', 0, 'N', 'Y', 'admin', NOW() FROM (SELECT 'AA100' c, 17000 p UNION ALL SELECT 'AA200', 12000) a
@@ -346,19 +348,23 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, U
 ('RX', 'A16', '2', '박스', 2, 'Y', 'N', 'admin', NOW());
 
 -- Insurance entry (보험): the completion states of a day (GALRERIA/A03, which a save writes as 1 미수납, 2 수납완료); the 진찰료 codes
--- the engine builds when 장애인 (…900) or 검진당일 (…003) is ticked, priced as the plain ones; and one sample treatment act besides
+-- the engine builds when 장애인 (…900) or 검진당일 (…003) is ticked or the visit falls at night (…010) or on a holiday (…050),
+-- priced as the plain ones; and one sample treatment act besides
 -- the 진찰료 (U0010), so a bundle or 내역추가 has an item to enter; and the rates a 의료급여 day (보험구분 4-8) at a 의원 reads: the
 -- fixed self-pay IBP30 (no prescription) and IBP31 (dispensed here), less IBP28 for 의료급여 (7).
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
 ('GALRERIA', 'A03', '1', '미수납', 1, 'Y', 'N', 'admin', NOW()),
 ('GALRERIA', 'A03', '2', '수납완료', 2, 'Y', 'N', 'admin', NOW());
 INSERT INTO MAct (Code, Name, Clause, Item, Department, OperationDiv, CalcFlag, CalcCodeName, Frequency, Valid)
-SELECT c, n, '', '', '0', '0', '', '', '1', 'Y' FROM (SELECT 'AA100900' c, '초진진찰료(장애인)' n UNION ALL SELECT 'AA200900', '재진진찰료(장애인)'
-  UNION ALL SELECT 'AA100003', '초진진찰료(검진당일)' UNION ALL SELECT 'AA200003', '재진진찰료(검진당일)' UNION ALL SELECT 'U0010', '처치 (표본)') a
+SELECT c, n, l, l, '0', '0', '', '', '1', 'Y' FROM (SELECT 'AA100900' c, '초진진찰료(장애인)' n, '01' l UNION ALL SELECT 'AA200900', '재진진찰료(장애인)', '01'
+  UNION ALL SELECT 'AA100003', '초진진찰료(검진당일)', '01' UNION ALL SELECT 'AA200003', '재진진찰료(검진당일)', '01'
+  UNION ALL SELECT 'AA100010', '초진진찰료(야간)', '01' UNION ALL SELECT 'AA200010', '재진진찰료(야간)', '01'
+  UNION ALL SELECT 'AA100050', '초진진찰료(공휴)', '01' UNION ALL SELECT 'AA200050', '재진진찰료(공휴)', '01' UNION ALL SELECT 'U0010', '처치 (표본)', '') a
  WHERE NOT EXISTS (SELECT 1 FROM MAct m WHERE m.Code = a.c);
 INSERT INTO MActTime (Code, ApplyDate, Price, Point, OneTwoDiv, MediPayDiv, DuplicationYN, Valid, AddId, AddDate)
 SELECT c, DATE_FORMAT(NOW(), '%Y0101'), p, 0, '1', d, 'N', 'Y', 'admin', NOW() FROM (SELECT 'AA100900' c, 17000 p, 0 d UNION ALL SELECT 'AA200900', 12000, 0
-  UNION ALL SELECT 'AA100003', 17000, 0 UNION ALL SELECT 'AA200003', 12000, 0 UNION ALL SELECT 'U0010', 5000, 1) a
+  UNION ALL SELECT 'AA100003', 17000, 0 UNION ALL SELECT 'AA200003', 12000, 0 UNION ALL SELECT 'AA100010', 17000, 0
+  UNION ALL SELECT 'AA200010', 12000, 0 UNION ALL SELECT 'AA100050', 17000, 0 UNION ALL SELECT 'AA200050', 12000, 0 UNION ALL SELECT 'U0010', 5000, 1) a
  WHERE NOT EXISTS (SELECT 1 FROM MActTime m WHERE m.Code = a.c);
 INSERT INTO MBasePointTime (ApplyDate, Code, Gubun, Point)
 SELECT DATE_FORMAT(NOW(), '%Y0101'), c, 'E', p FROM (SELECT 'IBP28' c, 0 p UNION ALL SELECT 'IBP30', 1000 UNION ALL SELECT 'IBP31', 1500) a
