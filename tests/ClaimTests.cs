@@ -259,6 +259,31 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM DrugIO WHERE DrugCode = @p0;", code); }
         }
 
+        // 의약품 구입내역 통보, 재료대 신고 › 검색: a medicine or material priced from 1 January this year (ApplyDate yyyyMMdd, as 수가설정
+        // writes it) is found.
+        [Theory]
+        [InlineData("Medicine", "MMedicine")]
+        [InlineData("Material", "MTreatMaterial")]
+        public void PricedThisYearIsFound(string kind, string table)
+        {
+            string code = "S" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            try
+            {
+                Run("INSERT INTO " + table + " (Code, Name, Valid) VALUES (@p0, '검색시험', 'Y'); INSERT INTO " + table + "Time (Code, ApplyDate, Price, MaxPrice, Valid) VALUES (@p0, DATE_FORMAT(NOW(), '%Y0101'), 100, 100, 'Y');", code);
+                int rows = 0;
+                OnSta(() =>
+                {
+                    using (var f = new GALRERIAPopUp.SearchInsurance(kind, new DevExpress.XtraEditors.TextEdit { Text = code }))
+                    {
+                        Call(f, "btnSearch_Click", null, EventArgs.Empty);
+                        rows = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(f, "GrdList").DataSource).Rows.Count;
+                    }
+                });
+                Assert.Equal(1, rows);
+            }
+            finally { Run("DELETE FROM " + table + "Time WHERE Code = @p0; DELETE FROM " + table + " WHERE Code = @p0;", code); }
+        }
+
         // 수신내역확인: a receipt notice listed with its date as yyyy-MM-dd opens with its rows.
         [Fact]
         public void ReceiptNoticeOpensByItsDate()

@@ -296,6 +296,46 @@ namespace iProCloud.Tests
             }
             finally { DeskTests.Run("DELETE FROM Doctor WHERE DoctorID = @p0;", doctor); }
         }
+        // 해피콜 for a patient who already has a happy call: the window opens on that history, ready for a new one.
+        [Fact]
+        public void HappyCallOpensOnHistory()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                DeskTests.Run("INSERT INTO HappyCallGubun (GUBUNNAME, Valid) VALUES (@p0, 'Y');" +
+                    "INSERT INTO HappyCall (Valid, WriteDate, Gubun, ID, HappyCallGubun, Confirm) SELECT 'Y', '20240101', 'H', @p0, HappyCallGubun, 'N' FROM HappyCallGubun WHERE GUBUNNAME = @p0;", id);
+                int rows = -1;
+                OnSta(() =>
+                {
+                    using (var call = new CRM.CreateHappyCallPopUp(id))
+                    {
+                        call.CreateControl();
+                        Call(call, "CreateHappyCallPopUp_Load", call, EventArgs.Empty);
+                        rows = ((DataTable)F<DevExpress.XtraGrid.GridControl>(call, "grdHistory").DataSource).Rows.Count;
+                    }
+                });
+                Assert.Equal(1, rows);
+            }
+            finally { DeskTests.Run("DELETE FROM HappyCall WHERE ID = @p0; DELETE FROM HappyCallGubun WHERE GUBUNNAME = @p0;", id); }
+        }
+
+        // 상용구 구분: the first kind of an empty list comes after the lists' blank row (DisSeq 0), so 자주쓰는 문구 opens unfiltered.
+        [Fact]
+        public void FirstPhraseKindAfterBlank()
+        {
+            string kind = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Func<string, int> add = name => new DBService_SMS().ExecuteNonQuery("SMSGubunSave", "A", new List<MySqlParameter> { new MySqlParameter("@iUserID", "tests"),
+                new MySqlParameter("@iSystemID", "RX"), new MySqlParameter("@iCodeKind", kind), new MySqlParameter("@iCode", ""), new MySqlParameter("@iCodeName", name) });
+            try
+            {
+                add("예약");
+                add("수납");
+                Assert.Equal("1,2", DeskTests.One("SELECT GROUP_CONCAT(DisSeq ORDER BY Code) FROM EtcCode WHERE SystemID = 'RX' AND CodeKind = @p0", kind));
+            }
+            finally { DeskTests.Run("DELETE FROM EtcCode WHERE CodeKind = @p0;", kind); }
+        }
+
         [Fact]
         public void AppRuleRoundTrip()
         {

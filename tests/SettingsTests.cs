@@ -214,6 +214,44 @@ namespace iProCloud.Tests
             });
         }
 
+        // 데스크설정 › 차트출력설정: the tick 아래방향으로 출력 is kept by 저장, and 미리보기 builds the chart print.
+        [Fact]
+        public void ChartPrintKeepsItsDirection()
+        {
+            Screen.LoggedIn();
+            try
+            {
+                Screen.Run(() => new RX.RXSetting.CreateChartPrint(), f =>
+                {
+                    f.Get<DevExpress.XtraEditors.CheckEdit>("chkBottom").Checked = true;
+                    f.Call("btnExport_Click", null, EventArgs.Empty);
+                    f.Call("btnPreview_Click", null, EventArgs.Empty);
+                });
+                Screen.Run(() => new RX.RXSetting.CreateChartPrint(), f => Assert.True(f.Get<DevExpress.XtraEditors.CheckEdit>("chkBottom").Checked));
+            }
+            finally { Run("DELETE FROM PatientPrintSetting WHERE Label = 'Setting'; DELETE FROM PatientPrintSettingPreview;"); }
+        }
+
+        // 설정 › 연동 설정 › 웹접수: with no settings saved yet, a visit purpose added before the first 저장 is kept by it.
+        [Fact]
+        public void VisitPurposeBeforeFirstSave()
+        {
+            Screen.LoggedIn();
+            Run("DELETE FROM VisitAppSetting;");
+            try
+            {
+                Screen.Run(() => new JX.CreateVisitAppSetting(), f =>
+                {
+                    f.Get<RadioButton>("rdoUseY").Checked = true;
+                    f.Get<TextBox>("txtText").Text = "임플란트 상담";
+                    f.Get<Button>("btnAdd").PerformClick();
+                    f.Get<Button>("btnSave").PerformClick();
+                });
+                Assert.Equal("임플란트 상담", One("SELECT VisitPurpose FROM VisitAppSetting"));
+            }
+            finally { Run("DELETE FROM VisitAppSetting;"); }
+        }
+
         // 설정 › 보험 › 묶음버튼: a 대분류 tab, a 중분류 in it and a button in that, each through its own menu, then the button's details saved.
         [Fact]
         public void BundleButtons()

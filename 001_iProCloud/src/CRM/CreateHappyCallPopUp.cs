@@ -100,7 +100,7 @@ namespace iProCloud.CRM
             if (!single) return;
             DataTable dt = _CRM.ExecuteData(PageID, "Q", new List<MySqlParameter> { new MySqlParameter("@iID", mIDs[0]) });
             grdHistory.DataSource = dt;
-            DataRow row = dt.Select("Seq = '" + mSeq.Replace("'", "") + "'").FirstOrDefault();
+            DataRow row = dt.AsEnumerable().FirstOrDefault(r => r["Seq"].ToString() == mSeq);
             if (mSeq != "" && row != null) mfnRowLoad(row);
         }
 

@@ -838,9 +838,9 @@ UPDATE SMSMsgSuga a
         private int SMSEtcAddProc(List<MySqlParameter> param)
         {
             // The next code is the largest numeric Code plus 1, padded by fn_CharSeqMake to width
-            // 3. An aggregate always returns one row, so the else branch is never taken. For an
-            // empty kind, MAX(DisSeq)+1 is NULL and IsNull.ToStr converts it.
-            var dt = iProCloud.Util.Sql.ExecuteData("SELECT fn_CharSeqMake(IFNULL(MAX(CONVERT(CODE, unsigned)), 0) + 1, 3), MAX(DisSeq) + 1 FROM EtcCode WHERE SystemID = @iSystemID AND CodeKind = @iCodeKind", param);
+            // 3. An aggregate always returns one row, so the else branch is never taken. The first
+            // entry of an empty kind gets DisSeq 1, after the blank row (DisSeq 0) of the lists.
+            var dt = iProCloud.Util.Sql.ExecuteData("SELECT fn_CharSeqMake(IFNULL(MAX(CONVERT(CODE, unsigned)), 0) + 1, 3), IFNULL(MAX(DisSeq), 0) + 1 FROM EtcCode WHERE SystemID = @iSystemID AND CodeKind = @iCodeKind", param);
             if (dt.Rows.Count > 0)
             {
                 SetParamValue(param, "@wCode", IsNull.ToStr(dt.Rows[0][0]));

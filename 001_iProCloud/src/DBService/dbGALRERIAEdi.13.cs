@@ -291,7 +291,7 @@ namespace iProCloud.DBService
 													 FROM MMedicineTime X
 													WHERE X.Code = B.Code
 													  AND X.Valid = 'Y'
-													  AND X.ApplyDate <= date_format(NOW(), '%Y-%m-%d'))
+													  AND X.ApplyDate <= date_format(NOW(), '%Y%m%d'))
 						   ORDER BY a.Code; ";
                 return (DataTable)Sql.ExecuteData(query, param);
             }
@@ -306,7 +306,7 @@ namespace iProCloud.DBService
 												     FROM MTreatMaterialTime X
 												    WHERE X.Code = B.Code
 												      AND X.Valid = 'Y'
-												      AND X.ApplyDate <= date_format(NOW(), '%Y-%m-%d'))
+												      AND X.ApplyDate <= date_format(NOW(), '%Y%m%d'))
 						   ORDER BY a.Code; ";
                 return (DataTable)Sql.ExecuteData(query, param);
             }

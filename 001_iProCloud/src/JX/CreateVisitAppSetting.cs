@@ -302,6 +302,7 @@ namespace iProCloud.JX
 					};
 
                     dbProcessResult = _dbJX.ExecuteNonQuery(this.Name, "A", ps);
+                    saveVisitPurpose();
                 }
             }
             else

@@ -260,7 +260,7 @@ namespace iProCloud.RX.RXSetting
                 }
             }
 
-
+            aDt.Rows.Add("Setting", "0", "0", "", chkBottom.Checked ? "Y" : "N", "", "0", "0");
 
             // The layout is written with the "P" mode before the preview report is built, so the
             // preview shows the unsaved layout without the "C" save.
@@ -415,6 +415,7 @@ namespace iProCloud.RX.RXSetting
                 }
             }
 
+            aDt.Rows.Add("Setting", "0", "0", "", chkBottom.Checked ? "Y" : "N", "", "0", "0");
             mfnSave(aDt);
         }
 
