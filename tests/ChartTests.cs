@@ -269,5 +269,13 @@ namespace iProCloud.Tests
             using (var report = new PrintDentalExamResult(DateTime.Today.ToString("yyyy-MM-dd"), false, false, "의사", "1", null, new List<OralExamItem>(), results))
                 Assert.NotNull(report);
         }
+
+        // 빈 문진표 출력 (CreateEmptyPrint's 문진표): the questionnaire's questions, each with its answers, stand in the form's box.
+        [Fact]
+        public void BlankQuestionnaireListsQuestions()
+        {
+            using (var report = new PrintDentalExam(true, false, null))
+                Assert.Contains("1. 최근 1년 동안 치과 병(의)원에 간 적이 있습니까?" + Environment.NewLine + "      □ 예   □ 아니오", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblBox").Text);
+        }
     }
 }

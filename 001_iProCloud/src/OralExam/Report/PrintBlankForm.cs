@@ -21,7 +21,7 @@ namespace iProCloud.OralExam.Report
         private BottomMarginBand BottomMargin;
         private DetailBand Detail;
         private XRLabel lblTitle;
-        private XRLabel lblBox;
+        protected XRLabel lblBox;
         private XRLabel[] lblPatient;
         private float mfTop = 70F;
 
