@@ -97,6 +97,10 @@ namespace iProCloud.Tests
                     Assert.Equal("현금||1,500|43%", row("xrTableRow1"));
                     Assert.Equal("현금|||500|14%", row("xrTableRow12"));
                     Assert.Equal("합계||3,500", row("xrTableRow16"));
+                    // 수납내역상세: a row per kind, 보험 then 비보험; the totals stand over their rows beside their 계
+                    Assert.Equal("카드|보험|2,000|67%|비보험|0|0%", row("xrTableRow42"));
+                    Assert.Equal(new[] { "현영발행", "현영미발행" }, new[] { row("xrTableRow43"), row("xrTableRow46") }.Select(r => r.Split('|')[0]));
+                    Assert.All(new[] { "Sheet6TotPrice", "Sheet4TotPatient", "Sheet4TotVisit", "Sheet4TotApp" }, n => Assert.True(LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, n).LeftF > 100));
                 });
             }
             finally { Drop(); }

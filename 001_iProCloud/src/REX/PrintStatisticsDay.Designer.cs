@@ -397,17 +397,17 @@ namespace iProCloud.REX
             this.xrTable5.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrTable5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.xrTable5.Name = "xrTable5";
-            this.xrTable5.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow30, this.xrTableRow34, this.xrTableRow36, this.xrTableRow37, this.xrTableRow38 });
-            this.xrTable5.SizeF = new System.Drawing.SizeF(750F, 110F);
-            this.xrTableRow30.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell106, this.xrTableCell108, this.Sheet4NewPatient, this.Sheet4NewPatientPer, this.xrTableCell93 });
+            this.xrTable5.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow30, this.xrTableRow34, this.xrTableRow37, this.xrTableRow38 });
+            this.xrTable5.SizeF = new System.Drawing.SizeF(750F, 88F);
+            this.xrTableRow30.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell106, this.xrTableCell108, this.Sheet4NewPatient, this.Sheet4NewPatientPer, this.xrTableCell93, this.xrTableCell94 });
             this.xrTableRow30.Name = "xrTableRow30";
             this.xrTableRow30.Weight = 1D;
             this.xrTableCell106.Name = "xrTableCell106";
             this.xrTableCell106.Weight = 1D;
-            this.xrTableCell106.Text = "신환";
             this.xrTableCell106.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell108.Name = "xrTableCell108";
             this.xrTableCell108.Weight = 1D;
+            this.xrTableCell108.Text = "신환";
             this.xrTableCell108.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4NewPatient.Name = "Sheet4NewPatient";
             this.Sheet4NewPatient.Weight = 1D;
@@ -418,15 +418,15 @@ namespace iProCloud.REX
             this.xrTableCell93.Name = "xrTableCell93";
             this.xrTableCell93.Weight = 1D;
             this.xrTableCell93.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow34.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell112, this.xrTableCell113, this.Sheet4OldPatient, this.Sheet4OldPatientPer, this.xrTableCell94 });
+            this.xrTableRow34.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell112, this.xrTableCell113, this.Sheet4OldPatient, this.Sheet4OldPatientPer, this.xrTableCell121, this.xrTableCell123 });
             this.xrTableRow34.Name = "xrTableRow34";
             this.xrTableRow34.Weight = 1D;
             this.xrTableCell112.Name = "xrTableCell112";
             this.xrTableCell112.Weight = 1D;
-            this.xrTableCell112.Text = "구환";
             this.xrTableCell112.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell113.Name = "xrTableCell113";
             this.xrTableCell113.Weight = 1D;
+            this.xrTableCell113.Text = "구환";
             this.xrTableCell113.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4OldPatient.Name = "Sheet4OldPatient";
             this.Sheet4OldPatient.Weight = 1D;
@@ -437,7 +437,7 @@ namespace iProCloud.REX
             this.xrTableCell94.Name = "xrTableCell94";
             this.xrTableCell94.Weight = 1D;
             this.xrTableCell94.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow36.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell121, this.xrTableCell123 });
+            this.xrTableRow36.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell143, this.xrTableCell144 });
             this.xrTableRow36.Name = "xrTableRow36";
             this.xrTableRow36.Weight = 1D;
             this.xrTableCell121.Name = "xrTableCell121";
@@ -446,15 +446,15 @@ namespace iProCloud.REX
             this.xrTableCell123.Name = "xrTableCell123";
             this.xrTableCell123.Weight = 1D;
             this.xrTableCell123.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow37.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell129, this.xrTableCell130, this.Sheet4AppVisit, this.Sheet4AppVisitPer, this.xrTableCell104 });
+            this.xrTableRow37.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell129, this.xrTableCell130, this.Sheet4AppVisit, this.Sheet4AppVisitPer, this.xrTableCell104, this.xrTableCell116 });
             this.xrTableRow37.Name = "xrTableRow37";
             this.xrTableRow37.Weight = 1D;
             this.xrTableCell129.Name = "xrTableCell129";
             this.xrTableCell129.Weight = 1D;
-            this.xrTableCell129.Text = "예약접수";
             this.xrTableCell129.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell130.Name = "xrTableCell130";
             this.xrTableCell130.Weight = 1D;
+            this.xrTableCell130.Text = "예약";
             this.xrTableCell130.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4AppVisit.Name = "Sheet4AppVisit";
             this.Sheet4AppVisit.Weight = 1D;
@@ -465,15 +465,15 @@ namespace iProCloud.REX
             this.xrTableCell104.Name = "xrTableCell104";
             this.xrTableCell104.Weight = 1D;
             this.xrTableCell104.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow38.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell133, this.xrTableCell134, this.Sheet4NonAppVisit, this.Sheet4NonAppVisitPer, this.xrTableCell116, this.xrTableCell119, this.xrTableCell141, this.xrTableCell143, this.xrTableCell144 });
+            this.xrTableRow38.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell133, this.xrTableCell134, this.Sheet4NonAppVisit, this.Sheet4NonAppVisitPer, this.xrTableCell119, this.xrTableCell141 });
             this.xrTableRow38.Name = "xrTableRow38";
             this.xrTableRow38.Weight = 1D;
             this.xrTableCell133.Name = "xrTableCell133";
             this.xrTableCell133.Weight = 1D;
-            this.xrTableCell133.Text = "당일접수";
             this.xrTableCell133.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell134.Name = "xrTableCell134";
             this.xrTableCell134.Weight = 1D;
+            this.xrTableCell134.Text = "당일";
             this.xrTableCell134.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4NonAppVisit.Name = "Sheet4NonAppVisit";
             this.Sheet4NonAppVisit.Weight = 1D;
@@ -501,7 +501,7 @@ namespace iProCloud.REX
             // 
             this.xrTable6.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable6.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
-            this.xrTable6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 110F);
+            this.xrTable6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 88F);
             this.xrTable6.Name = "xrTable6";
             this.xrTable6.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow29, this.xrTableRow35, this.xrTableRow40, this.xrTableRow41 });
             this.xrTable6.SizeF = new System.Drawing.SizeF(750F, 88F);
@@ -510,10 +510,10 @@ namespace iProCloud.REX
             this.xrTableRow29.Weight = 1D;
             this.xrTableCell96.Name = "xrTableCell96";
             this.xrTableCell96.Weight = 1D;
-            this.xrTableCell96.Text = "예약내원";
             this.xrTableCell96.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell117.Name = "xrTableCell117";
             this.xrTableCell117.Weight = 1D;
+            this.xrTableCell117.Text = "접수";
             this.xrTableCell117.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4VisitApp.Name = "Sheet4VisitApp";
             this.Sheet4VisitApp.Weight = 1D;
@@ -532,10 +532,10 @@ namespace iProCloud.REX
             this.xrTableRow35.Weight = 1D;
             this.xrTableCell139.Name = "xrTableCell139";
             this.xrTableCell139.Weight = 1D;
-            this.xrTableCell139.Text = "C/A";
             this.xrTableCell139.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell140.Name = "xrTableCell140";
             this.xrTableCell140.Weight = 1D;
+            this.xrTableCell140.Text = "C/A";
             this.xrTableCell140.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4CAApp.Name = "Sheet4CAApp";
             this.Sheet4CAApp.Weight = 1D;
@@ -554,10 +554,10 @@ namespace iProCloud.REX
             this.xrTableRow40.Weight = 1D;
             this.xrTableCell150.Name = "xrTableCell150";
             this.xrTableCell150.Weight = 1D;
-            this.xrTableCell150.Text = "B/A";
             this.xrTableCell150.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell151.Name = "xrTableCell151";
             this.xrTableCell151.Weight = 1D;
+            this.xrTableCell151.Text = "B/A";
             this.xrTableCell151.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4BAApp.Name = "Sheet4BAApp";
             this.Sheet4BAApp.Weight = 1D;
@@ -576,10 +576,10 @@ namespace iProCloud.REX
             this.xrTableRow41.Weight = 1D;
             this.xrTableCell156.Name = "xrTableCell156";
             this.xrTableCell156.Weight = 1D;
-            this.xrTableCell156.Text = "예약내원";
             this.xrTableCell156.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell157.Name = "xrTableCell157";
             this.xrTableCell157.Weight = 1D;
+            this.xrTableCell157.Text = "미이행";
             this.xrTableCell157.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet4NonVisitApp.Name = "Sheet4NonVisitApp";
             this.Sheet4NonVisitApp.Weight = 1D;
@@ -596,7 +596,7 @@ namespace iProCloud.REX
             // 
             // xrLabel2
             // 
-            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 198F);
+            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 176F);
             this.xrLabel2.Name = "xrLabel2";
             this.xrLabel2.SizeF = new System.Drawing.SizeF(750F, 22F);
             // 
@@ -604,11 +604,11 @@ namespace iProCloud.REX
             // 
             this.xrTable7.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable7.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
-            this.xrTable7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 220F);
+            this.xrTable7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 198F);
             this.xrTable7.Name = "xrTable7";
-            this.xrTable7.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow42, this.xrTableRow43, this.xrTableRow46, this.xrTableRow39 });
-            this.xrTable7.SizeF = new System.Drawing.SizeF(750F, 88F);
-            this.xrTableRow42.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell165, this.xrTableCell166, this.xrTableCell167, this.Sheet6CardPriceN, this.Sheet6CardPriceNPer });
+            this.xrTable7.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow42, this.xrTableRow43, this.xrTableRow46 });
+            this.xrTable7.SizeF = new System.Drawing.SizeF(750F, 66F);
+            this.xrTableRow42.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell165, this.xrTableCell166, this.Sheet6CardPriceI, this.Sheet6CardPriceIPer, this.xrTableCell167, this.Sheet6CardPriceN, this.Sheet6CardPriceNPer });
             this.xrTableRow42.Name = "xrTableRow42";
             this.xrTableRow42.Weight = 1D;
             this.xrTableCell165.Name = "xrTableCell165";
@@ -617,9 +617,11 @@ namespace iProCloud.REX
             this.xrTableCell165.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell166.Name = "xrTableCell166";
             this.xrTableCell166.Weight = 1D;
+            this.xrTableCell166.Text = "보험";
             this.xrTableCell166.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell167.Name = "xrTableCell167";
             this.xrTableCell167.Weight = 1D;
+            this.xrTableCell167.Text = "비보험";
             this.xrTableCell167.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet6CardPriceN.Name = "Sheet6CardPriceN";
             this.Sheet6CardPriceN.Weight = 1D;
@@ -627,18 +629,20 @@ namespace iProCloud.REX
             this.Sheet6CardPriceNPer.Name = "Sheet6CardPriceNPer";
             this.Sheet6CardPriceNPer.Weight = 1D;
             this.Sheet6CardPriceNPer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow43.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell170, this.xrTableCell171, this.xrTableCell172, this.Sheet6DoneCashPriceI, this.Sheet6DoneCashPriceIPer, this.xrTableCell176, this.xrTableCell180, this.Sheet6NotDoneCashPriceN, this.xrTableCell177 });
+            this.xrTableRow43.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell170, this.xrTableCell171, this.Sheet6DoneCashPriceI, this.Sheet6DoneCashPriceIPer, this.xrTableCell172, this.Sheet6DoneCashPriceN, this.Sheet6DoneCashPriceNPer });
             this.xrTableRow43.Name = "xrTableRow43";
             this.xrTableRow43.Weight = 1D;
             this.xrTableCell170.Name = "xrTableCell170";
             this.xrTableCell170.Weight = 1D;
-            this.xrTableCell170.Text = "현금영수증";
+            this.xrTableCell170.Text = "현영발행";
             this.xrTableCell170.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell171.Name = "xrTableCell171";
             this.xrTableCell171.Weight = 1D;
+            this.xrTableCell171.Text = "보험";
             this.xrTableCell171.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell172.Name = "xrTableCell172";
             this.xrTableCell172.Weight = 1D;
+            this.xrTableCell172.Text = "비보험";
             this.xrTableCell172.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet6DoneCashPriceI.Name = "Sheet6DoneCashPriceI";
             this.Sheet6DoneCashPriceI.Weight = 1D;
@@ -658,18 +662,20 @@ namespace iProCloud.REX
             this.xrTableCell177.Name = "xrTableCell177";
             this.xrTableCell177.Weight = 1D;
             this.xrTableCell177.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow46.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell185, this.xrTableCell186, this.xrTableCell187, this.Sheet6DoneCashPriceN, this.Sheet6DoneCashPriceNPer, this.xrTableCell178, this.Sheet6NotDoneCashPriceNPer });
+            this.xrTableRow46.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell185, this.xrTableCell186, this.Sheet6NotDoneCashPriceI, this.Sheet6NotDoneCashPriceIPer, this.xrTableCell187, this.Sheet6NotDoneCashPriceN, this.Sheet6NotDoneCashPriceNPer });
             this.xrTableRow46.Name = "xrTableRow46";
             this.xrTableRow46.Weight = 1D;
             this.xrTableCell185.Name = "xrTableCell185";
             this.xrTableCell185.Weight = 1D;
-            this.xrTableCell185.Text = "현금영수증";
+            this.xrTableCell185.Text = "현영미발행";
             this.xrTableCell185.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell186.Name = "xrTableCell186";
             this.xrTableCell186.Weight = 1D;
+            this.xrTableCell186.Text = "보험";
             this.xrTableCell186.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell187.Name = "xrTableCell187";
             this.xrTableCell187.Weight = 1D;
+            this.xrTableCell187.Text = "비보험";
             this.xrTableCell187.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet6DoneCashPriceN.Name = "Sheet6DoneCashPriceN";
             this.Sheet6DoneCashPriceN.Weight = 1D;
@@ -683,12 +689,11 @@ namespace iProCloud.REX
             this.Sheet6NotDoneCashPriceNPer.Name = "Sheet6NotDoneCashPriceNPer";
             this.Sheet6NotDoneCashPriceNPer.Weight = 1D;
             this.Sheet6NotDoneCashPriceNPer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow39.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell148, this.xrTableCell149, this.xrTableCell162, this.Sheet6CardPriceI, this.xrTableCell164, this.xrTableCell179, this.Sheet6NotDoneCashPriceI, this.Sheet6NotDoneCashPriceIPer });
+            this.xrTableRow39.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell148, this.xrTableCell149, this.xrTableCell162, this.xrTableCell164, this.xrTableCell179, this.xrTableCell176, this.xrTableCell180, this.xrTableCell177, this.xrTableCell178 });
             this.xrTableRow39.Name = "xrTableRow39";
             this.xrTableRow39.Weight = 1D;
             this.xrTableCell148.Name = "xrTableCell148";
             this.xrTableCell148.Weight = 1D;
-            this.xrTableCell148.Text = "카드";
             this.xrTableCell148.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell149.Name = "xrTableCell149";
             this.xrTableCell149.Weight = 1D;
@@ -714,74 +719,125 @@ namespace iProCloud.REX
             // 
             // xrLabel5
             // 
-            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 308F);
+            this.xrLabel5.BackColor = System.Drawing.Color.White;
+            this.xrLabel5.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel5.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(500F, 0F);
             this.xrLabel5.Name = "xrLabel5";
-            this.xrLabel5.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel5.SizeF = new System.Drawing.SizeF(125F, 44F);
+            this.xrLabel5.Text = "계";
+            this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel4
             // 
-            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 330F);
+            this.xrLabel4.BackColor = System.Drawing.Color.White;
+            this.xrLabel4.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel4.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(500F, 44F);
             this.xrLabel4.Name = "xrLabel4";
-            this.xrLabel4.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel4.SizeF = new System.Drawing.SizeF(125F, 44F);
+            this.xrLabel4.Text = "계";
+            this.xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel6
             // 
-            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 352F);
+            this.xrLabel6.BackColor = System.Drawing.Color.White;
+            this.xrLabel6.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel6.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(500F, 88F);
             this.xrLabel6.Name = "xrLabel6";
-            this.xrLabel6.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel6.SizeF = new System.Drawing.SizeF(125F, 88F);
+            this.xrLabel6.Text = "계";
+            this.xrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel7
             // 
-            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 374F);
+            this.xrLabel7.BackColor = System.Drawing.Color.White;
+            this.xrLabel7.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel7.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 264F);
             this.xrLabel7.Name = "xrLabel7";
-            this.xrLabel7.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel7.SizeF = new System.Drawing.SizeF(107.14F, 22F);
+            this.xrLabel7.Text = "합 계";
+            this.xrLabel7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel10
             // 
-            this.xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(0F, 396F);
+            this.xrLabel10.BackColor = System.Drawing.Color.White;
+            this.xrLabel10.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel10.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.xrLabel10.Name = "xrLabel10";
-            this.xrLabel10.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel10.SizeF = new System.Drawing.SizeF(125F, 44F);
+            this.xrLabel10.Text = "진료내원";
+            this.xrLabel10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel9
             // 
-            this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(0F, 418F);
+            this.xrLabel9.BackColor = System.Drawing.Color.White;
+            this.xrLabel9.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel9.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(0F, 44F);
             this.xrLabel9.Name = "xrLabel9";
-            this.xrLabel9.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel9.SizeF = new System.Drawing.SizeF(125F, 44F);
+            this.xrLabel9.Text = "접수";
+            this.xrLabel9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel8
             // 
-            this.xrLabel8.LocationFloat = new DevExpress.Utils.PointFloat(0F, 440F);
+            this.xrLabel8.BackColor = System.Drawing.Color.White;
+            this.xrLabel8.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrLabel8.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.xrLabel8.LocationFloat = new DevExpress.Utils.PointFloat(0F, 88F);
             this.xrLabel8.Name = "xrLabel8";
-            this.xrLabel8.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.xrLabel8.SizeF = new System.Drawing.SizeF(125F, 88F);
+            this.xrLabel8.Text = "예약";
+            this.xrLabel8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // Sheet6TotPrice
             // 
-            this.Sheet6TotPrice.LocationFloat = new DevExpress.Utils.PointFloat(0F, 462F);
+            this.Sheet6TotPrice.BackColor = System.Drawing.Color.White;
+            this.Sheet6TotPrice.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.Sheet6TotPrice.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.Sheet6TotPrice.LocationFloat = new DevExpress.Utils.PointFloat(107.14F, 264F);
             this.Sheet6TotPrice.Name = "Sheet6TotPrice";
-            this.Sheet6TotPrice.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.Sheet6TotPrice.SizeF = new System.Drawing.SizeF(642.86F, 22F);
+            this.Sheet6TotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // Sheet4TotPatient
             // 
-            this.Sheet4TotPatient.LocationFloat = new DevExpress.Utils.PointFloat(0F, 484F);
+            this.Sheet4TotPatient.BackColor = System.Drawing.Color.White;
+            this.Sheet4TotPatient.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.Sheet4TotPatient.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.Sheet4TotPatient.LocationFloat = new DevExpress.Utils.PointFloat(625F, 0F);
             this.Sheet4TotPatient.Name = "Sheet4TotPatient";
-            this.Sheet4TotPatient.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.Sheet4TotPatient.SizeF = new System.Drawing.SizeF(125F, 44F);
+            this.Sheet4TotPatient.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // Sheet4TotVisit
             // 
-            this.Sheet4TotVisit.LocationFloat = new DevExpress.Utils.PointFloat(0F, 506F);
+            this.Sheet4TotVisit.BackColor = System.Drawing.Color.White;
+            this.Sheet4TotVisit.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.Sheet4TotVisit.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.Sheet4TotVisit.LocationFloat = new DevExpress.Utils.PointFloat(625F, 44F);
             this.Sheet4TotVisit.Name = "Sheet4TotVisit";
-            this.Sheet4TotVisit.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.Sheet4TotVisit.SizeF = new System.Drawing.SizeF(125F, 44F);
+            this.Sheet4TotVisit.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // Sheet4TotApp
             // 
-            this.Sheet4TotApp.LocationFloat = new DevExpress.Utils.PointFloat(0F, 528F);
+            this.Sheet4TotApp.BackColor = System.Drawing.Color.White;
+            this.Sheet4TotApp.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.Sheet4TotApp.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.Sheet4TotApp.LocationFloat = new DevExpress.Utils.PointFloat(625F, 88F);
             this.Sheet4TotApp.Name = "Sheet4TotApp";
-            this.Sheet4TotApp.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.Sheet4TotApp.SizeF = new System.Drawing.SizeF(125F, 88F);
+            this.Sheet4TotApp.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // grphAvenue
             // 
             this.grphAvenue.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable5, this.xrTable6, this.xrLabel2, this.xrTable7, this.xrLabel5, this.xrLabel4, this.xrLabel6, this.xrLabel7, this.xrLabel10, this.xrLabel9, this.xrLabel8, this.Sheet6TotPrice, this.Sheet4TotPatient, this.Sheet4TotVisit, this.Sheet4TotApp });
-            this.grphAvenue.HeightF = 550F;
+            this.grphAvenue.HeightF = 286F;
             this.grphAvenue.Name = "grphAvenue";
             // 
             // xrTable2
@@ -1293,12 +1349,12 @@ namespace iProCloud.REX
             this.xrTable9.Name = "xrTable9";
             this.xrTable9.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow47 });
             this.xrTable9.SizeF = new System.Drawing.SizeF(750F, 22F);
-            this.xrTableRow47.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.Sheet7ReceiptGubun, this.Sheet7RealPriceCell, this.Sheet7ReceiptGubunPer, this.Sheet6CardPriceIPer, this.xrTableCell206, this.xrTableCell207 });
+            this.xrTableRow47.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.Sheet7ReceiptGubun, this.Sheet7RealPriceCell, this.Sheet7ReceiptGubunPer });
             this.xrTableRow47.Name = "xrTableRow47";
             this.xrTableRow47.Weight = 1D;
             this.Sheet7ReceiptGubun.Name = "Sheet7ReceiptGubun";
             this.Sheet7ReceiptGubun.Weight = 1D;
-            this.Sheet7ReceiptGubun.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Sheet7ReceiptGubun.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet7RealPriceCell.Name = "Sheet7RealPriceCell";
             this.Sheet7RealPriceCell.Weight = 1D;
             this.Sheet7RealPriceCell.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1317,14 +1373,16 @@ namespace iProCloud.REX
             // 
             // Sheet7RealPrice
             // 
-            this.Sheet7RealPrice.LocationFloat = new DevExpress.Utils.PointFloat(0F, 22F);
+            this.Sheet7RealPrice.LocationFloat = new DevExpress.Utils.PointFloat(250F, 0F);
             this.Sheet7RealPrice.Name = "Sheet7RealPrice";
-            this.Sheet7RealPrice.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.Sheet7RealPrice.SizeF = new System.Drawing.SizeF(250F, 22F);
+            this.Sheet7RealPrice.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.Sheet7RealPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // Detail1
             // 
             this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable9, this.Sheet7RealPrice });
-            this.Detail1.HeightF = 44F;
+            this.Detail1.HeightF = 22F;
             this.Detail1.Name = "Detail1";
             // 
             // xrTable8
@@ -1340,18 +1398,22 @@ namespace iProCloud.REX
             this.xrTableRow44.Weight = 1D;
             this.xrTableCell181.Name = "xrTableCell181";
             this.xrTableCell181.Weight = 1D;
+            this.xrTableCell181.Text = "◈ 수납구분별 수납액";
             this.xrTableCell181.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableRow45.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell191, this.xrTableCell192, this.xrTableCell194 });
             this.xrTableRow45.Name = "xrTableRow45";
             this.xrTableRow45.Weight = 1D;
             this.xrTableCell191.Name = "xrTableCell191";
             this.xrTableCell191.Weight = 1D;
+            this.xrTableCell191.Text = "구분명";
             this.xrTableCell191.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell192.Name = "xrTableCell192";
             this.xrTableCell192.Weight = 1D;
+            this.xrTableCell192.Text = "실수납금";
             this.xrTableCell192.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell194.Name = "xrTableCell194";
             this.xrTableCell194.Weight = 1D;
+            this.xrTableCell194.Text = "비율(%)";
             this.xrTableCell194.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // GroupHeader1
@@ -1423,24 +1485,31 @@ namespace iProCloud.REX
             this.xrTableRow52.Weight = 1D;
             this.xrTableCell217.Name = "xrTableCell217";
             this.xrTableCell217.Weight = 1D;
+            this.xrTableCell217.Text = "항목";
             this.xrTableCell217.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell218.Name = "xrTableCell218";
             this.xrTableCell218.Weight = 1D;
+            this.xrTableCell218.Text = "거래처";
             this.xrTableCell218.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell219.Name = "xrTableCell219";
             this.xrTableCell219.Weight = 1D;
+            this.xrTableCell219.Text = "지출내용";
             this.xrTableCell219.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell220.Name = "xrTableCell220";
             this.xrTableCell220.Weight = 1D;
+            this.xrTableCell220.Text = "지출종류";
             this.xrTableCell220.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell221.Name = "xrTableCell221";
             this.xrTableCell221.Weight = 1D;
+            this.xrTableCell221.Text = "메모";
             this.xrTableCell221.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell222.Name = "xrTableCell222";
             this.xrTableCell222.Weight = 1D;
+            this.xrTableCell222.Text = "금액";
             this.xrTableCell222.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell223.Name = "xrTableCell223";
             this.xrTableCell223.Weight = 1D;
+            this.xrTableCell223.Text = "작성자";
             this.xrTableCell223.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // GroupHeader7
@@ -1501,39 +1570,46 @@ namespace iProCloud.REX
             this.xrTable14.Name = "xrTable14";
             this.xrTable14.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow54, this.xrTableRow55 });
             this.xrTable14.SizeF = new System.Drawing.SizeF(750F, 44F);
-            this.xrTableRow54.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.cellIncomeDate, this.xrTableCell231 });
+            this.xrTableRow54.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.cellIncomeDate, this.xrTableCell232, this.Sheet1ReceiptHealthCashPrice });
             this.xrTableRow54.Name = "xrTableRow54";
             this.xrTableRow54.Weight = 1D;
             this.cellIncomeDate.Name = "cellIncomeDate";
-            this.cellIncomeDate.Weight = 1D;
+            this.cellIncomeDate.Weight = 4D;
             this.cellIncomeDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableCell231.Name = "xrTableCell231";
             this.xrTableCell231.Weight = 1D;
+            this.xrTableCell231.Text = "항목";
             this.xrTableCell231.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow55.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell232, this.xrTableCell233, this.xrTableCell234, this.xrTableCell235, this.xrTableCell236, this.xrTableCell237, this.xrTableCell238, this.Sheet1ReceiptHealthCashPrice });
+            this.xrTableRow55.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell231, this.xrTableCell233, this.xrTableCell234, this.xrTableCell235, this.xrTableCell236, this.xrTableCell237, this.xrTableCell238 });
             this.xrTableRow55.Name = "xrTableRow55";
             this.xrTableRow55.Weight = 1D;
             this.xrTableCell232.Name = "xrTableCell232";
-            this.xrTableCell232.Weight = 1D;
+            this.xrTableCell232.Weight = 2D;
             this.xrTableCell232.Text = "건강보험 현금";
             this.xrTableCell232.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell233.Name = "xrTableCell233";
             this.xrTableCell233.Weight = 1D;
+            this.xrTableCell233.Text = "환자/거래처";
             this.xrTableCell233.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell234.Name = "xrTableCell234";
             this.xrTableCell234.Weight = 1D;
+            this.xrTableCell234.Text = "수납구분/수입내용";
             this.xrTableCell234.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell235.Name = "xrTableCell235";
             this.xrTableCell235.Weight = 1D;
+            this.xrTableCell235.Text = "현금";
             this.xrTableCell235.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell236.Name = "xrTableCell236";
             this.xrTableCell236.Weight = 1D;
+            this.xrTableCell236.Text = "카드";
             this.xrTableCell236.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell237.Name = "xrTableCell237";
             this.xrTableCell237.Weight = 1D;
+            this.xrTableCell237.Text = "온라인";
             this.xrTableCell237.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell238.Name = "xrTableCell238";
             this.xrTableCell238.Weight = 1D;
+            this.xrTableCell238.Text = "총금액";
             this.xrTableCell238.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1ReceiptHealthCashPrice.Name = "Sheet1ReceiptHealthCashPrice";
             this.Sheet1ReceiptHealthCashPrice.Weight = 1D;
