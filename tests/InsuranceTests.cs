@@ -236,23 +236,36 @@ namespace iProCloud.Tests
             });
         }
 
-        // 명세서 › 미리보기 builds the statement of the day.
+        // 명세서 › 미리보기 builds the statement of the day: the patient's name and the day's 상병 in their cells, the item lines
+        // above the clause tables, not over them.
         [Fact]
         public void StatementPreviews()
         {
             int pages = -1;
+            string shown = null;
             OnInsurance((f, p) =>
             {
                 EnterDay(f);
                 OnDialog = d =>
                 {
-                    if (d is PrintDetailBill) return Act(d, () => { Click(d, "btnPreview_Click"); d.Close(); });
+                    if (d is PrintDetailBill) return Act(d, () =>
+                    {
+                        var bill = new GALRERIA.Report.PrintDetailBill(p, ((GridView)F(d, "GrdDayView")).GetFocusedRowCellValue("GalreriaDayId").ToString(), "");
+                        bill.CreateDocument();
+                        var lines = LabTests.Field<DevExpress.XtraReports.UI.XRSubreport>(bill, "xrSubreport1");
+                        Func<string, DevExpress.XtraReports.UI.XRTable> table = n => LabTests.Field<DevExpress.XtraReports.UI.XRTable>(bill, n);
+                        shown = string.Join("/", new[] { "celName2", "celDCode" }.Select(n => LabTests.Field<DevExpress.XtraReports.UI.XRTableCell>(bill, n).Text))
+                            + "/" + (lines.TopF >= table("xrTable8").TopF + table("xrTable8").HeightF && lines.TopF + lines.HeightF <= table("xrTable6").TopF);
+                        Click(d, "btnPreview_Click");
+                        d.Close();
+                    });
                     if (d.Text != "Preview") return false;
                     pages = d.Controls.OfType<FlowLayoutPanel>().Single().Controls.Count;
                     d.Close();
                     return true;
                 };
                 Click(f, "btnBill_Click");
+                Assert.Equal(One("SELECT Name FROM Patient WHERE ID = @p0", p) + "/K0510/True", shown);
             });
             Assert.True(pages > 0, "no statement pages");
         }

@@ -12,6 +12,8 @@ namespace iProCloud.GALRERIA.Report
     /// </summary>
     public class PrintDetailBillSubRpt : XtraReport
     {
+        private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader;
+        private DevExpress.XtraReports.UI.XRTable xrTable2;
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.XRTable xrTable1;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow1;
@@ -41,6 +43,8 @@ namespace iProCloud.GALRERIA.Report
 
         private void InitializeComponent()
         {
+            this.ReportHeader = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            this.xrTable2 = new DevExpress.XtraReports.UI.XRTable();
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
             this.xrTable1 = new DevExpress.XtraReports.UI.XRTable();
             this.xrTableRow1 = new DevExpress.XtraReports.UI.XRTableRow();
@@ -93,9 +97,23 @@ namespace iProCloud.GALRERIA.Report
             this.celPrice.Name = "celPrice";
             this.celPrice.Weight = 40D;
             // 
+            // ReportHeader: the columns' captions, a cell as wide as the cell under it
+            // 
+            var header = new DevExpress.XtraReports.UI.XRTableRow();
+            foreach (var c in new[] { new { t = "코드", w = 70D }, new { t = "명칭", w = 170D }, new { t = "단가", w = 50D }, new { t = "1회량", w = 35D }, new { t = "횟수", w = 35D }, new { t = "일수", w = 30D }, new { t = "금액", w = 40D } })
+                header.Cells.Add(new DevExpress.XtraReports.UI.XRTableCell { Text = c.t, Weight = c.w, TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter });
+            this.xrTable2.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable2.Font = new System.Drawing.Font("맑은 고딕", 7F);
+            this.xrTable2.Name = "xrTable2";
+            this.xrTable2.Rows.Add(header);
+            this.xrTable2.SizeF = new System.Drawing.SizeF(430F, 16F);
+            this.ReportHeader.Controls.Add(this.xrTable2);
+            this.ReportHeader.HeightF = 16F;
+            this.ReportHeader.Name = "ReportHeader";
+            // 
             // PrintDetailBillSubRpt
             // 
-            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.Detail });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.ReportHeader, this.Detail });
             this.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
             this.PageWidth = 430;
         }
