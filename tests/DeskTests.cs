@@ -185,6 +185,35 @@ namespace iProCloud.Tests
             Assert.Equal(2, flags[0]);
         }
 
+        // 접수 › 보내기: a waiting patient sent to 진료 leaves the 대기 board, which the move disables until its reload ends.
+        [Fact]
+        public void VisitMovedBoardEnabledAgain()
+        {
+            var p = NewPatient("800101-1234567", "19800101");
+            bool enabled = false;
+            try
+            {
+                Assert.Equal("OK", Visit(p.ID, "0001").Rows[0][0].ToString());
+                OnScreen(() =>
+                {
+                    int loads = 0;
+                    var visit = new iProControl.RxControl.ucVisit();
+                    visit.SendFlag += g => loads++;
+                    visit.SetInit(1, Today);
+                    Assert.True(Pump(() => loads == 1), "no load");
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)F(visit, "grdVisitView");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => $"{view.GetRowCellValue(i, "ID")}" == p.ID);
+                    Set(visit, "mMovePatientFlag", true);   // as a click on the row sets it
+                    Click(visit, "btnNext_Click");
+                    Assert.True(Pump(() => loads == 2), "no reload");
+                    enabled = visit.Enabled;
+                });
+                Assert.Equal("Y", One("SELECT TreatFlag FROM Visit WHERE ID = @p0", p.ID));
+                Assert.True(enabled, "the 대기 board stays disabled");
+            }
+            finally { Drop(p.ID); }
+        }
+
         // 데스크 › 설정 opens on its first page, 차트번호, which LoadMenu would report before the page was made.
         [Fact]
         public void DeskSettingsOpenOnChartNumber()

@@ -447,8 +447,8 @@ namespace iProCloud.iProControl.RxControl
             // after every attempt, so each move needs a fresh request.
             if (!mMovePatientFlag) return false;
 
-            // The control stays disabled after a successful move. It is re-enabled here only when
-            // the move fails.
+            // The control stays disabled after a successful move until its reload ends. It is
+            // re-enabled here only when the move fails.
             this.Enabled = false;
 
             if (p_Action == BtnAction.Next)

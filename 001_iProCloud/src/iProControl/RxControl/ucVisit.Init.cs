@@ -99,6 +99,7 @@ namespace iProCloud.iProControl.RxControl
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             pgr1.Visible = false;
+            this.Enabled = true;   // a move disables the board until this reload ends
             grdVisit.DataSource = e.Error == null ? e.Result as DataTable : null;
             if (mFocusedRowHandle > 0 && mFocusedRowHandle < grdVisitView.RowCount) grdVisitView.FocusedRowHandle = mFocusedRowHandle;
             IdentificationText();
