@@ -321,6 +321,13 @@ namespace iProCloud.Tests
 
                 save("D", new List<MySqlParameter> { new MySqlParameter("@iSeq", r["Seq"].ToString()), new MySqlParameter("@iUserID", "tests") });
                 Assert.Empty(load().Select("Title = '" + title + "'"));
+                // 설정 › CRM › 자동조회 as it opens lists every kind of rule, the deleted one no more
+                OnSta(() =>
+                {
+                    using (var frame = new CRM.CRMSetting.CreateCrmSettingFrame("CrmSetting"))
+                        Assert.Empty(((DataTable)F<DevExpress.XtraGrid.GridControl>(frame.Controls.OfType<CRM.CRMSetting.CreateCrmSetting>().Single(), "grdCrmSetting").DataSource)
+                            .Select("Title = '" + title + "'"));
+                });
             }
             finally { DeskTests.Run("DELETE FROM CrmSetting WHERE Title = @p0;", title); }
         }

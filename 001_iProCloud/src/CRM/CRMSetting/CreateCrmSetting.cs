@@ -43,7 +43,7 @@ namespace iProCloud.CRM.CRMSetting
         {
             // Type "U" asks for the user-defined follow-up rules; mfnCrmOpen uses type "A" for the
             // fixed contact tasks. An empty Gubun is passed in both cases, so it applies no kind
-            // filter of its own.
+            // filter of its own, nor the Valid filter: deleted rules are left out below.
             var parameter = new List<MySqlParameter>()
             {
                 new MySqlParameter("@iGubun", ""),
@@ -68,7 +68,7 @@ namespace iProCloud.CRM.CRMSetting
             resTable.Columns.Add("Detail");
             resTable.Columns.Add("Filter");
 
-            foreach (DataRow dr in dt.Rows)
+            foreach (DataRow dr in dt.Select("Valid = 'Y'"))
             {
                 string datacode = "";
                 string detail = "";
