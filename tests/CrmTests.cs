@@ -296,6 +296,41 @@ namespace iProCloud.Tests
             }
             finally { DeskTests.Run("DELETE FROM Doctor WHERE DoctorID = @p0;", doctor); }
         }
+        // 설정 › CRM › 고객신문고 대상: the staff ticked there are the only ones the VOC popup offers as 대상 (the popup's list
+        // reads the choice from the first rule's row, Seq 1 신환, while that rule is in use).
+        [Fact]
+        public void VocTargetIsChosenStaff()
+        {
+            string doctor = "T" + new Random().Next(100000, 999999);
+            string[] seq1 = DeskTests.One("SELECT CONCAT(IFNULL(Doctors, ''), '|', Valid) FROM CrmSetting WHERE Seq = 1;").Split('|');
+            var offered = new List<string>();
+            try
+            {
+                DeskTests.Run("INSERT INTO Doctor (DoctorID, Name, Valid, WorkFlag, Gubun) VALUES (@p0, @p0, 'Y', '1', '3'); UPDATE CrmSetting SET Doctors = '', Valid = 'Y' WHERE Seq = 1;", doctor);
+                OnSta(() =>
+                {
+                    using (var choice = new CRM.CRMSetting.CreateCrmManagerChoice { ManagerType = CRM.CRMSetting.ManagerType.DocTarget })
+                    {
+                        choice.Show();
+                        foreach (DataRow row in ((DataTable)F<DevExpress.XtraGrid.GridControl>(choice, "grdManager").DataSource).Rows)
+                            row["UseYN"] = row["DoctorID"].ToString() == doctor;
+                        choice.Save();
+                    }
+                    using (var voc = new CRM.CreateCustomerOpinionPopUp())
+                    {
+                        voc.Show();
+                        offered.AddRange(F<iProControl.ucCombo>(voc, "cboDoctor").mFillData.Rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
+                    }
+                });
+                Assert.Equal(new[] { doctor }, offered);
+            }
+            finally
+            {
+                DeskTests.Run("DELETE FROM Doctor WHERE DoctorID = @p0; UPDATE Doctor SET DocTargetYN = NULL; DELETE FROM ManagerSort WHERE Gubun = 'DocTarget';", doctor);
+                DeskTests.Run("UPDATE CrmSetting SET Doctors = @p0, Valid = @p1 WHERE Seq = 1;", seq1[0], seq1[1]);
+            }
+        }
+
         [Fact]
         public void AppRuleRoundTrip()
         {

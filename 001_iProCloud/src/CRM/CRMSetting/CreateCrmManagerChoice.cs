@@ -113,9 +113,11 @@ namespace iProCloud.CRM.CRMSetting
             if (dt == null) return;
             ArrayList flags = new ArrayList();
             ArrayList sorts = new ArrayList();
+            string use = "N";
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string yn = dt.Rows[i]["UseYN"] is bool b && b ? "Y" : "N";
+                if (yn == "Y") use = "Y";
                 flags.Add(new MySqlParameter[] {
                     new MySqlParameter("@iDoctorID", dt.Rows[i]["DoctorID"].ToString()),
                     new MySqlParameter("@iUserID", LoginInfo.UserID),
@@ -128,7 +130,11 @@ namespace iProCloud.CRM.CRMSetting
                     new MySqlParameter("@iGubun", SortGubun),
                     new MySqlParameter("@iDisSeq", i + 1) });
             }
-            if (_dbCRMSetting.ExecuteNonQuery(this.Name, "U", flags) >= 0 && _dbJX.ExecuteNonQuery(this.Name, "CS", sorts) >= 0)
+            // 누군가 체크되어 있으면 CrmSetting Seq 1 의 Doctors 에 업무(SortGubun)를 적는다: 담당자/작성자/대상 콤보는 그때만
+            // 체크한 직원으로 좁혀진다 (DBCRMSetting getCrmUser, 고객신문고 대상 등).
+            if (_dbCRMSetting.ExecuteNonQuery(this.Name, "U", flags) >= 0 && _dbJX.ExecuteNonQuery(this.Name, "CS", sorts) >= 0
+                && Sql.ExecuteNonQuery("UPDATE CrmSetting SET Doctors = CONCAT(REPLACE(IFNULL(Doctors, ''), @iGubun, ''), IF(@iUse = 'Y', @iGubun, '')) WHERE Seq = 1;",
+                    new List<MySqlParameter> { new MySqlParameter("@iGubun", SortGubun), new MySqlParameter("@iUse", use) }) >= 0)
                 iProMessageBox.Show(VariableMgr.Message.MESSAGE_SAVE);
             else
                 iProMessageBox.Show(VariableMgr.Message.MESSAGE_ERRSVAE);
