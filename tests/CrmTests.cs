@@ -331,6 +331,33 @@ namespace iProCloud.Tests
             }
         }
 
+        // CRM 대상 자동조회 › 미확인 lists the targets not yet confirmed (ConfirmYN ""), and 미확인 on a recall takes its contact back.
+        [Fact]
+        public void UnconfirmedTargets()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            int listed = -1;
+            try
+            {
+                DeskTests.Run("INSERT INTO Recall (ID, RecallDate, Valid, Contact) VALUES (@p0, '20991231', 'Y', 'Y');", id);
+                string recall = DeskTests.One("SELECT RecallID FROM Recall WHERE ID = @p0;", id);
+                OnSta(() =>
+                {
+                    var crm = new CRM.CreateCRMMain { Size = new System.Drawing.Size(1240, 760) };
+                    crm.CreateControl();
+                    Main.SelectPatientInfo = new Model.PatientInfo { ID = id };   // the rows' patient is the one selected
+                    var rows = new List<CRM.CrmAutoQuery> { new CRM.CrmAutoQuery { Gubun = "리콜", ID = id, ConfirmYN = "", Chk = "True", DataKey = recall } };
+                    F<DevExpress.XtraGrid.GridControl>(crm, "grdAutoSearch").DataSource = rows;
+                    F<RadioButton>(crm, "rdoConfirmN").Checked = true;
+                    listed = F<DevExpress.XtraGrid.Views.Grid.GridView>(crm, "grdAutoSearchView").RowCount;
+                    Call(crm, "ConfirmResult", "미확인", DeskTests.Today, "0001", rows);
+                });
+                Assert.Equal(1, listed);
+                Assert.Equal("N", DeskTests.One("SELECT Contact FROM Recall WHERE ID = @p0;", id));
+            }
+            finally { DeskTests.Run("DELETE FROM Recall WHERE ID = @p0;", id); }
+        }
+
         [Fact]
         public void AppRuleRoundTrip()
         {

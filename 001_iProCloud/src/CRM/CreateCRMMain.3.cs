@@ -98,9 +98,9 @@ namespace iProCloud.CRM
             }).ToList();
 
             // Only entries still without a confirmation type are looked up, matched on CrmKey, ID
-            // and ApplyDate. A code outside S, H, V, C, U and R sets ConfirmYN to Y but leaves
-            // ConfirmType empty. Such an entry is then checked again against the message log
-            // below.
+            // and ApplyDate. U (미확인) sets ConfirmYN to N, any other code to Y. A code outside S,
+            // H, V, C, U and R leaves ConfirmType empty. Such an entry is then checked again
+            // against the message log below.
             foreach (var crm in crmAutoQueries.Where(c => c.ConfirmType == "").ToList())
             {
                 var result = crmQueries.Where(c => c.CrmKey == crm.CrmKey && c.ID == crm.ID && c.ApplyDate == crm.ApplyDate).FirstOrDefault();
@@ -111,7 +111,7 @@ namespace iProCloud.CRM
                     crm.ConfirmDate = Util.Common.getDateFormat(result.ConfirmDate, true);
                     crm.ConfirmType = result.ConfirmType == "S" ? "문자" : result.ConfirmType == "H" ? "해피콜"
                         : result.ConfirmType == "V" ? "고객신문고" : result.ConfirmType == "C" ? "확인" : result.ConfirmType == "U" ? "미확인" : result.ConfirmType == "R" ? "리콜" : "";
-                    crm.ConfirmYN = "Y";
+                    crm.ConfirmYN = result.ConfirmType == "U" ? "N" : "Y";
                 }
             }
 

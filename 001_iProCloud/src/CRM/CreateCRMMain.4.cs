@@ -66,13 +66,14 @@ namespace iProCloud.CRM
                     // Earlier text is kept, and the new entry is appended with no separator of its
                     // own.
                     sql = $@"	UPDATE Recall
-		                       SET Contact		= 'Y' , ContactDate = @iConfirmDate, ConfirmID = @iConfirmID, CrmResult = @iCrmKey
+		                       SET Contact		= @iContact , ContactDate = @iConfirmDate, ConfirmID = @iConfirmID, CrmResult = @iCrmKey
 			                     , Result		    = CONCAT(IFNULL(Result,''),  @iResult)
 			                     , UpdId		    = @iLoginID
 			                     , UpdDate		= Now()
 		                     WHERE RecallID	 = @iKey; ";
                     // Each row runs as its own statement with no transaction in this method, so a
-                    // failure partway leaves the earlier rows already written.
+                    // failure partway leaves the earlier rows already written. 미확인 clears the contact.
+                    parameter.Add(new MySql.Data.MySqlClient.MySqlParameter("@iContact", msg == "미확인" ? "N" : "Y"));
                     iProCloud.Util.Sql.ExecuteNonQuery(sql, parameter);
                 }
                 else

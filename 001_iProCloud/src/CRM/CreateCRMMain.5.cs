@@ -291,8 +291,8 @@ namespace iProCloud.CRM
         }
         /// <summary>
         /// Builds a DevExpress filter string from the radios, the two combos and the tile category.
-        /// For example, unconfirmed plus doctor code D1 gives "ConfirmYN = 'N'  AND DoctorID = 'D1'
-        /// ".
+        /// For example, unconfirmed plus doctor code D1 gives "ConfirmYN <> 'Y'  AND DoctorID = 'D1'
+        /// " (a row not yet confirmed has ConfirmYN "", one marked 미확인 "N").
         /// </summary>
         private void ApplyFilter(string gubun = "")
         {
@@ -310,7 +310,7 @@ namespace iProCloud.CRM
             if (rdoConfirmN.Checked)
             {
                 if (filter.Length > 0) filter += " AND ";
-                filter += "ConfirmYN = 'N' ";
+                filter += "ConfirmYN <> 'Y' ";
             }
             if (!string.IsNullOrWhiteSpace(ucDoctorCombo1.SearchCode))
             {
