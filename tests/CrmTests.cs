@@ -358,6 +358,30 @@ namespace iProCloud.Tests
             finally { DeskTests.Run("DELETE FROM Recall WHERE ID = @p0;", id); }
         }
 
+        // 해피콜 등록: the 시행예정일 (WriteDate) follows the category picked, by its period (here 1개월 후).
+        [Fact]
+        public void HappyCallDateFollowsCategory()
+        {
+            string name = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            DateTime date = DateTime.MinValue;
+            try
+            {
+                DeskTests.Run("INSERT INTO HappyCallGubun (GubunName, Dw, Term, DisSeq, Valid) VALUES (@p0, 'M', 1, 999, 'Y');", name);
+                string code = DeskTests.One("SELECT HappyCallGubun FROM HappyCallGubun WHERE GubunName = @p0;", name);
+                OnSta(() =>
+                {
+                    using (var call = new CRM.CreateHappyCallPopUp(name))
+                    {
+                        call.Show();
+                        F<iProControl.ucCombo>(call, "cboGubun").DTSetComboCode(code);
+                        date = F<DevExpress.XtraEditors.DateEdit>(call, "dteWriteDate").DateTime;
+                    }
+                });
+                Assert.Equal(DateTime.Today.AddMonths(1), date);
+            }
+            finally { DeskTests.Run("DELETE FROM HappyCallGubun WHERE GubunName = @p0;", name); }
+        }
+
         [Fact]
         public void AppRuleRoundTrip()
         {

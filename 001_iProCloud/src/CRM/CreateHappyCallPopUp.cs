@@ -77,11 +77,12 @@ namespace iProCloud.CRM
             else
             {
                 GridObjectMgr.SetucComboBind(cboGubun, _CRM.ExecuteData("CreateHappyCallSetting", "Q"), "Code", "CodeName", false, false);
+                cboGubun.DTComboSelectedValue += (s, ev) => { if (mSeq == "") mfnPlanDate(); };
             }
             // 처리자는 해피콜과 고객신문고 모두 CRM 담당자 (고객신문고 목록의 처리자 조회와 같은 목록).
             GridObjectMgr.SetucComboBind(cboConfirmID, users, "Code", "CodeName", false, false);
             grdNote.DataSource = _CRM.ExecuteData("CreateHappyCallSetting", "NQ", new List<MySqlParameter> { new MySqlParameter("@iGubun", Gubun) });
-            dteWriteDate.DateTime = DateTime.Today;
+            mfnPlanDate();
             dteConfirmDate.DateTime = DateTime.Today;
             cboConfirm.SelectedIndex = 0;
             cboInputID.DTSetComboCode(LoginInfo.UserID);
@@ -148,12 +149,21 @@ namespace iProCloud.CRM
             this.Shown += (s, e) => { if (mVoc) memVocDesc.Focus(); else txtName.Focus(); };
         }
 
+        /// <summary>시행예정일(작성일): 오늘에서 고른 해피콜 구분의 기간(Term, Dw 년/개월/주/일) 뒤. 고객신문고는 오늘.</summary>
+        void mfnPlanDate()
+        {
+            DataRow row = mVoc ? null : cboGubun.mFillData?.Rows.Cast<DataRow>().ElementAtOrDefault(cboGubun.SearchIndex);
+            int term = row == null ? 0 : Convert.ToInt32(row["Term"]);
+            string dw = row == null ? "" : row["Dw"].ToString();
+            dteWriteDate.DateTime = dw == "Y" ? DateTime.Today.AddYears(term) : dw == "M" ? DateTime.Today.AddMonths(term) : DateTime.Today.AddDays(dw == "W" ? term * 7 : term);
+        }
+
         /// <summary>새로 쓰기: 입력칸을 비운다.</summary>
         private void btnNew_Click(object sender, EventArgs e)
         {
             mSeq = "";
             txtName.Text = memVocDesc.Text = memIndication.Text = memResult.Text = "";
-            dteWriteDate.DateTime = DateTime.Today;
+            mfnPlanDate();
             cboConfirm.SelectedIndex = 0;
         }
 
