@@ -382,6 +382,29 @@ namespace iProCloud.Tests
             finally { DeskTests.Run("DELETE FROM HappyCallGubun WHERE GubunName = @p0;", name); }
         }
 
+        // 고객신문고 › 처리 of checked entries: each keeps its own 지시 (the popup's 지시 box is locked and empty there).
+        [Fact]
+        public void VocResultKeepsIndication()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                DeskTests.Run("INSERT INTO HappyCall (ID, WriteDate, Gubun, VocDesc, Indication, Confirm, Valid) VALUES (@p0, '20991231', 'V', '대기', '안내 강화', 'N', 'Y');", id);
+                string seq = DeskTests.One("SELECT Seq FROM HappyCall WHERE ID = @p0;", id);
+                OnSta(() =>
+                {
+                    using (var voc = new CRM.CreateCustomerOpinionPopUp(new[] { seq }, true))
+                    {
+                        voc.Show();
+                        F<Control>(voc, "memResult").Text = "안내함";
+                        F<DevExpress.XtraEditors.SimpleButton>(voc, "btnSave").PerformClick();
+                    }
+                });
+                Assert.Equal("안내함/안내 강화", DeskTests.One("SELECT CONCAT(Result, '/', Indication) FROM HappyCall WHERE ID = @p0;", id));
+            }
+            finally { DeskTests.Run("DELETE FROM HappyCall WHERE ID = @p0;", id); }
+        }
+
         [Fact]
         public void AppRuleRoundTrip()
         {

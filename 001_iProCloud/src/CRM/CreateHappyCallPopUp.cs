@@ -189,7 +189,9 @@ namespace iProCloud.CRM
                 p.Add(new MySqlParameter("@iContact", cboContact.SearchCode ?? ""));
                 p.Add(new MySqlParameter("@iKind", cboKind.SearchCode ?? ""));
                 p.Add(new MySqlParameter("@iVocDesc", memVocDesc.Text));
-                p.Add(new MySqlParameter("@iIndication", memIndication.Text));
+                // 결과만 적을 때는 입력칸이 잠겨 있으니 내역마다 제 지시를 그대로 둔다.
+                p.Add(new MySqlParameter("@iIndication", IsResultOnly ? Sql.ExecuteData("SELECT Indication FROM HappyCall WHERE Seq = @iSeq;",
+                    new List<MySqlParameter> { new MySqlParameter("@iSeq", mSeq) }).Rows[0][0] : memIndication.Text));
             }
             else
             {
