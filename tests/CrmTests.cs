@@ -405,6 +405,26 @@ namespace iProCloud.Tests
             finally { DeskTests.Run("DELETE FROM HappyCall WHERE ID = @p0;", id); }
         }
 
+        // CRM patient history › 전체: of a patient's HappyCall rows, the VOC one is 신문고 and the CRM 확인 record (Gubun A) is left out.
+        [Fact]
+        public void HistoryLeavesOutCrmChecks()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            DataTable all = null;
+            try
+            {
+                DeskTests.Run("INSERT INTO HappyCall (ID, WriteDate, Gubun, Confirm, Valid) VALUES (@p0, @p1, 'V', 'N', 'Y'), (@p0, @p1, 'A', 'Y', 'Y');", id, DeskTests.Today);
+                OnSta(() =>
+                {
+                    var strip = new iProControl.CrmControl.ucCrmPatientInfo { PatientID = id };
+                    Call(strip, "getAll");
+                    all = (DataTable)F<DevExpress.XtraGrid.GridControl>(strip, "grdAll").DataSource;
+                });
+                Assert.Equal("신문고", string.Join(",", all.Rows.Cast<DataRow>().Select(r => r["Gubun"])));
+            }
+            finally { DeskTests.Run("DELETE FROM HappyCall WHERE ID = @p0;", id); }
+        }
+
         [Fact]
         public void AppRuleRoundTrip()
         {

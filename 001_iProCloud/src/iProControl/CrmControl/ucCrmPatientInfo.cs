@@ -290,7 +290,7 @@ SELECT  date_format(a.Date,  '%Y-%m-%d') as Date
     , CASE WHEN Gubun = 'H' THEN '해피콜' ELSE '신문고' END  Gubun
     , HappycallName Note
     FROM happycall a 
-WHERE a.ID= @iID AND a.WriteDate >= @iDate AND a.Valid = 'Y'   
+WHERE a.ID= @iID AND a.WriteDate >= @iDate AND a.Valid = 'Y' AND a.Gubun IN ('H', 'V')
     UNION ALL
     SELECT  Date_Format(RecallDate, '%Y-%m-%d') WriteDate
     , '리콜'  Gubun
