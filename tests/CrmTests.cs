@@ -425,6 +425,29 @@ namespace iProCloud.Tests
             finally { DeskTests.Run("DELETE FROM HappyCall WHERE ID = @p0;", id); }
         }
 
+        // 문자 전송 목록 › 삭제: a message still waiting in the queue is taken out of it, not only off the list.
+        [Fact]
+        public void QueuedSmsDeleted()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                DeskTests.Run("INSERT INTO Msg_Queue (Msg_Type, DstAddr, CallBack, Text, Request_Time, Opt_ID, Stat, FileCnt) VALUES ('1', '01012345678', '0212345678', 'x', NOW(), @p0, '0', 0);", id);
+                string key = DeskTests.One("SELECT MSeq FROM Msg_Queue WHERE Opt_ID = @p0;", id);
+                OnSta(() =>
+                {
+                    using (var list = new SMS.CreateSMSSendList())
+                    {
+                        list.Show();
+                        ((DataTable)F<DevExpress.XtraGrid.GridControl>(list, "grdSMS").DataSource).Select("TranKey = " + key).Single()["Chk"] = "True";
+                        list.ListRemove();
+                    }
+                });
+                Assert.Equal("0", DeskTests.One("SELECT COUNT(*) FROM Msg_Queue WHERE Opt_ID = @p0;", id));
+            }
+            finally { DeskTests.Run("DELETE FROM Msg_Queue WHERE Opt_ID = @p0; DELETE FROM Msg_Result WHERE Opt_ID = @p0;", id); }
+        }
+
         [Fact]
         public void AppRuleRoundTrip()
         {

@@ -101,12 +101,15 @@ namespace iProCloud.SMS
             return ids.Length == 0 ? null : ids;
         }
 
-        /// <summary>고른 줄을 목록에서 뺀다(보낸 문자 기록은 그대로 남는다).</summary>
+        /// <summary>고른 문자를 지운다(DBCRMSetting deleteSMSSendList: 보내기 전이면 대기열에서 빼고, 보낸 기록은 삭제로 남긴다).</summary>
         public void ListRemove()
         {
             DataRow[] rows = Checked();
             if (rows.Length == 0) return;
-            foreach (DataRow row in rows) row.Table.Rows.Remove(row);
+            System.Collections.ArrayList keys = new System.Collections.ArrayList();
+            foreach (DataRow row in rows) keys.Add(new MySqlParameter[] { new MySqlParameter("@iTranKey", row["TranKey"].ToString()) });
+            _CRM.ExecuteNonQuery(this.Name, "D", keys);
+            UpdateTable();
         }
 
         public void FunctionExcel()
