@@ -214,6 +214,32 @@ namespace iProCloud.Tests
             });
         }
 
+        // 설정 › 휴일등록: a public holiday (SundayYn 'Y', kept as yyyyMMdd) deleted stays listed as deleted, and 복구 takes it back.
+        [Fact]
+        public void HolidayDeletedAndRestored()
+        {
+            Screen.LoggedIn();
+            var states = new List<string>();
+            try
+            {
+                Run("INSERT INTO Holiday (HolDate, HolName, SundayYN, Valid, HolTemp) VALUES ('20991225', 'T', 'Y', 'Y', 'N');");
+                Screen.Run(() => new JX.CreateHoliday(), f =>
+                {
+                    f.Get<DevExpress.XtraEditors.SpinEdit>("spnYear").Value = 2099;
+                    var grid = f.Get<DataGridView>("grdHoliday");
+                    Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().Single(r => $"{r.Cells["HolDate"].Value}" == "2099-12-25");
+                    foreach (string button in new[] { "btnDelete", "btnRecovery" })
+                    {
+                        grid.CurrentCell = row().Cells[0];
+                        f.Press(button);
+                        states.Add(row().Cells["Valid"].Value + "/" + One("SELECT Valid FROM Holiday WHERE HolDate = '20991225'"));
+                    }
+                });
+                Assert.Equal(new[] { "N/N", "Y/Y" }, states);
+            }
+            finally { Run("DELETE FROM Holiday WHERE HolDate = '20991225';"); }
+        }
+
         // 설정 › 보험 › 묶음버튼: a 대분류 tab, a 중분류 in it and a button in that, each through its own menu, then the button's details saved.
         [Fact]
         public void BundleButtons()

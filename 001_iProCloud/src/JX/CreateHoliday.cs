@@ -12,6 +12,8 @@ namespace iProCloud.JX
 {
     /// <summary>
     /// 휴일등록: the Holiday rows of one year (DBJX page CreateHoliday: Q lists, A adds, D sets Valid 'N', R sets it back).
+    /// HolDate is yyyyMMdd, as the appointment book and the other readers of Holiday take it; the list shows it with dashes.
+    /// Q lists a deleted row only when SundayYn is 'Y'; an own holiday deleted here comes back through 추가.
     /// </summary>
     public class CreateHoliday : XtraForm
     {
@@ -41,7 +43,7 @@ namespace iProCloud.JX
             txtRemarks.Location = new Point(230, 38);
             btnAdd.Text = "추가";
             btnAdd.Location = new Point(336, 38);
-            btnAdd.Click += (s, e) => Execute("A", dtpHolDate.Value.ToString("yyyy-MM-dd"));
+            btnAdd.Click += (s, e) => Execute("A", dtpHolDate.Value.ToString("yyyyMMdd"));
             btnDelete.Text = "삭제";
             btnDelete.Location = new Point(416, 8);
             btnDelete.Click += (s, e) => ExecuteSelected("D");
@@ -63,8 +65,8 @@ namespace iProCloud.JX
             int year = Convert.ToInt32(spnYear.Value);
             List<MySqlParameter> param = new List<MySqlParameter>
             {
-                new MySqlParameter("@iYyyyF", year + "-01-01"),
-                new MySqlParameter("@iYyyyT", year + "-12-31"),
+                new MySqlParameter("@iYyyyF", year + "0101"),
+                new MySqlParameter("@iYyyyT", year + "1231"),
             };
             grdHoliday.DataSource = _dbJX.ExecuteData(Name, "Q", param);
         }
@@ -72,7 +74,7 @@ namespace iProCloud.JX
         private void ExecuteSelected(string tag)
         {
             if (grdHoliday.CurrentRow == null) return;
-            Execute(tag, grdHoliday.CurrentRow.Cells["HolDate"].Value.ToString());
+            Execute(tag, grdHoliday.CurrentRow.Cells["HolDate"].Value.ToString().Replace("-", ""));
         }
 
         private void Execute(string tag, string holDate)
