@@ -296,6 +296,158 @@ namespace iProCloud.Tests
             }
             finally { DeskTests.Run("DELETE FROM Doctor WHERE DoctorID = @p0;", doctor); }
         }
+        // 설정 › CRM › 고객신문고 대상: the staff ticked there are the only ones the VOC popup offers as 대상 (the popup's list
+        // reads the choice from the first rule's row, Seq 1 신환, while that rule is in use).
+        [Fact]
+        public void VocTargetIsChosenStaff()
+        {
+            string doctor = "T" + new Random().Next(100000, 999999);
+            string[] seq1 = DeskTests.One("SELECT CONCAT(IFNULL(Doctors, ''), '|', Valid) FROM CrmSetting WHERE Seq = 1;").Split('|');
+            var offered = new List<string>();
+            try
+            {
+                DeskTests.Run("INSERT INTO Doctor (DoctorID, Name, Valid, WorkFlag, Gubun) VALUES (@p0, @p0, 'Y', '1', '3'); UPDATE CrmSetting SET Doctors = '', Valid = 'Y' WHERE Seq = 1;", doctor);
+                OnSta(() =>
+                {
+                    using (var choice = new CRM.CRMSetting.CreateCrmManagerChoice { ManagerType = CRM.CRMSetting.ManagerType.DocTarget })
+                    {
+                        choice.Show();
+                        foreach (DataRow row in ((DataTable)F<DevExpress.XtraGrid.GridControl>(choice, "grdManager").DataSource).Rows)
+                            row["UseYN"] = row["DoctorID"].ToString() == doctor;
+                        choice.Save();
+                    }
+                    using (var voc = new CRM.CreateCustomerOpinionPopUp())
+                    {
+                        voc.Show();
+                        offered.AddRange(F<iProControl.ucCombo>(voc, "cboDoctor").mFillData.Rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
+                    }
+                });
+                Assert.Equal(new[] { doctor }, offered);
+            }
+            finally
+            {
+                DeskTests.Run("DELETE FROM Doctor WHERE DoctorID = @p0; UPDATE Doctor SET DocTargetYN = NULL; DELETE FROM ManagerSort WHERE Gubun = 'DocTarget';", doctor);
+                DeskTests.Run("UPDATE CrmSetting SET Doctors = @p0, Valid = @p1 WHERE Seq = 1;", seq1[0], seq1[1]);
+            }
+        }
+
+        // CRM 대상 자동조회 › 미확인 lists the targets not yet confirmed (ConfirmYN ""), and 미확인 on a recall takes its contact back.
+        [Fact]
+        public void UnconfirmedTargets()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            int listed = -1;
+            try
+            {
+                DeskTests.Run("INSERT INTO Recall (ID, RecallDate, Valid, Contact) VALUES (@p0, '20991231', 'Y', 'Y');", id);
+                string recall = DeskTests.One("SELECT RecallID FROM Recall WHERE ID = @p0;", id);
+                OnSta(() =>
+                {
+                    var crm = new CRM.CreateCRMMain { Size = new System.Drawing.Size(1240, 760) };
+                    crm.CreateControl();
+                    Main.SelectPatientInfo = new Model.PatientInfo { ID = id };   // the rows' patient is the one selected
+                    var rows = new List<CRM.CrmAutoQuery> { new CRM.CrmAutoQuery { Gubun = "리콜", ID = id, ConfirmYN = "", Chk = "True", DataKey = recall } };
+                    F<DevExpress.XtraGrid.GridControl>(crm, "grdAutoSearch").DataSource = rows;
+                    F<RadioButton>(crm, "rdoConfirmN").Checked = true;
+                    listed = F<DevExpress.XtraGrid.Views.Grid.GridView>(crm, "grdAutoSearchView").RowCount;
+                    Call(crm, "ConfirmResult", "미확인", DeskTests.Today, "0001", rows);
+                });
+                Assert.Equal(1, listed);
+                Assert.Equal("N", DeskTests.One("SELECT Contact FROM Recall WHERE ID = @p0;", id));
+            }
+            finally { DeskTests.Run("DELETE FROM Recall WHERE ID = @p0;", id); }
+        }
+
+        // 해피콜 등록: the 시행예정일 (WriteDate) follows the category picked, by its period (here 1개월 후).
+        [Fact]
+        public void HappyCallDateFollowsCategory()
+        {
+            string name = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            DateTime date = DateTime.MinValue;
+            try
+            {
+                DeskTests.Run("INSERT INTO HappyCallGubun (GubunName, Dw, Term, DisSeq, Valid) VALUES (@p0, 'M', 1, 999, 'Y');", name);
+                string code = DeskTests.One("SELECT HappyCallGubun FROM HappyCallGubun WHERE GubunName = @p0;", name);
+                OnSta(() =>
+                {
+                    using (var call = new CRM.CreateHappyCallPopUp(name))
+                    {
+                        call.Show();
+                        F<iProControl.ucCombo>(call, "cboGubun").DTSetComboCode(code);
+                        date = F<DevExpress.XtraEditors.DateEdit>(call, "dteWriteDate").DateTime;
+                    }
+                });
+                Assert.Equal(DateTime.Today.AddMonths(1), date);
+            }
+            finally { DeskTests.Run("DELETE FROM HappyCallGubun WHERE GubunName = @p0;", name); }
+        }
+
+        // 고객신문고 › 처리 of checked entries: each keeps its own 지시 (the popup's 지시 box is locked and empty there).
+        [Fact]
+        public void VocResultKeepsIndication()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                DeskTests.Run("INSERT INTO HappyCall (ID, WriteDate, Gubun, VocDesc, Indication, Confirm, Valid) VALUES (@p0, '20991231', 'V', '대기', '안내 강화', 'N', 'Y');", id);
+                string seq = DeskTests.One("SELECT Seq FROM HappyCall WHERE ID = @p0;", id);
+                OnSta(() =>
+                {
+                    using (var voc = new CRM.CreateCustomerOpinionPopUp(new[] { seq }, true))
+                    {
+                        voc.Show();
+                        F<Control>(voc, "memResult").Text = "안내함";
+                        F<DevExpress.XtraEditors.SimpleButton>(voc, "btnSave").PerformClick();
+                    }
+                });
+                Assert.Equal("안내함/안내 강화", DeskTests.One("SELECT CONCAT(Result, '/', Indication) FROM HappyCall WHERE ID = @p0;", id));
+            }
+            finally { DeskTests.Run("DELETE FROM HappyCall WHERE ID = @p0;", id); }
+        }
+
+        // CRM patient history › 전체: of a patient's HappyCall rows, the VOC one is 신문고 and the CRM 확인 record (Gubun A) is left out.
+        [Fact]
+        public void HistoryLeavesOutCrmChecks()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            DataTable all = null;
+            try
+            {
+                DeskTests.Run("INSERT INTO HappyCall (ID, WriteDate, Gubun, Confirm, Valid) VALUES (@p0, @p1, 'V', 'N', 'Y'), (@p0, @p1, 'A', 'Y', 'Y');", id, DeskTests.Today);
+                OnSta(() =>
+                {
+                    var strip = new iProControl.CrmControl.ucCrmPatientInfo { PatientID = id };
+                    Call(strip, "getAll");
+                    all = (DataTable)F<DevExpress.XtraGrid.GridControl>(strip, "grdAll").DataSource;
+                });
+                Assert.Equal("신문고", string.Join(",", all.Rows.Cast<DataRow>().Select(r => r["Gubun"])));
+            }
+            finally { DeskTests.Run("DELETE FROM HappyCall WHERE ID = @p0;", id); }
+        }
+
+        // 문자 전송 목록 › 삭제: a message still waiting in the queue is taken out of it, not only off the list.
+        [Fact]
+        public void QueuedSmsDeleted()
+        {
+            string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                DeskTests.Run("INSERT INTO Msg_Queue (Msg_Type, DstAddr, CallBack, Text, Request_Time, Opt_ID, Stat, FileCnt) VALUES ('1', '01012345678', '0212345678', 'x', NOW(), @p0, '0', 0);", id);
+                string key = DeskTests.One("SELECT MSeq FROM Msg_Queue WHERE Opt_ID = @p0;", id);
+                OnSta(() =>
+                {
+                    using (var list = new SMS.CreateSMSSendList())
+                    {
+                        list.Show();
+                        ((DataTable)F<DevExpress.XtraGrid.GridControl>(list, "grdSMS").DataSource).Select("TranKey = " + key).Single()["Chk"] = "True";
+                        list.ListRemove();
+                    }
+                });
+                Assert.Equal("0", DeskTests.One("SELECT COUNT(*) FROM Msg_Queue WHERE Opt_ID = @p0;", id));
+            }
+            finally { DeskTests.Run("DELETE FROM Msg_Queue WHERE Opt_ID = @p0; DELETE FROM Msg_Result WHERE Opt_ID = @p0;", id); }
+        }
+
         // 해피콜 for a patient who already has a happy call: the window opens on that history, ready for a new one.
         [Fact]
         public void HappyCallOpensOnHistory()
@@ -361,6 +513,13 @@ namespace iProCloud.Tests
 
                 save("D", new List<MySqlParameter> { new MySqlParameter("@iSeq", r["Seq"].ToString()), new MySqlParameter("@iUserID", "tests") });
                 Assert.Empty(load().Select("Title = '" + title + "'"));
+                // 설정 › CRM › 자동조회 as it opens lists every kind of rule, the deleted one no more
+                OnSta(() =>
+                {
+                    using (var frame = new CRM.CRMSetting.CreateCrmSettingFrame("CrmSetting"))
+                        Assert.Empty(((DataTable)F<DevExpress.XtraGrid.GridControl>(frame.Controls.OfType<CRM.CRMSetting.CreateCrmSetting>().Single(), "grdCrmSetting").DataSource)
+                            .Select("Title = '" + title + "'"));
+                });
             }
             finally { DeskTests.Run("DELETE FROM CrmSetting WHERE Title = @p0;", title); }
         }
