@@ -261,6 +261,28 @@ namespace iProCloud.Tests
             finally { Run("DELETE b FROM TX1686 b JOIN Tx0124 a ON a.C34 = b.C34 WHERE a.C21 IN (@p0, @p1); DELETE FROM Tx0124 WHERE C21 IN (@p0, @p1); DELETE FROM Patient WHERE ID IN (@p0, @p1);", id, other); }
         }
 
+        // ISQ측정: a session saved once is listed by its date, and a value corrected there is saved on the same row
+        // (the second 저장 read the date of a list not reloaded, and failed).
+        [Fact]
+        public void IsqCorrectedAndSavedAgain()
+        {
+            string id = NewPatient();
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var f = new CreateISQ { PatientInfo = new PatientInfo(id), TreatDoctor = "0001", TreatDate = DateTime.Now.ToShortDateString(), ToothNo = "36N|", TXKey = -1 })
+                    {
+                        f.Show(); Pump();
+                        foreach (string button in new[] { "BtnNum7", "BtnNum0", "btnOk", "BtnNumC", "BtnNum5", "btnOk" })
+                            F<SimpleButton>(f, button).PerformClick();
+                    }
+                });
+                Assert.Equal("75|", One("SELECT GROUP_CONCAT(Data) FROM TxExam WHERE TxKey IN (SELECT C34 FROM Tx0124 WHERE C21 = @p0);", id));
+            }
+            finally { Run("DELETE FROM TxExam WHERE TxKey IN (SELECT C34 FROM Tx0124 WHERE C21 = @p0); DELETE FROM Tx0124 WHERE C21 = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
         // A general (not G2) exam result, whose plaque items are saved empty, prints.
         [Fact]
         public void GeneralExamResultPrints()

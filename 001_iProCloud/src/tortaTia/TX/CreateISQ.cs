@@ -342,8 +342,10 @@ namespace iProCloud.TX
                     grdDateView.SetFocusedRowCellValue(grdDateView.Columns["MasterKey"], MasterKey);
 
                     // Reloading fills keyValues with the new Seq values, so the next save updates
-                    // these rows instead of inserting them again.
+                    // these rows instead of inserting them again; reloading the date list lists a
+                    // new session and focuses it, so the next save reads its date.
                     LoadDetailLoad();
+                    LoadMasterData();
                 }
             }
         }
