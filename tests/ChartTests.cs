@@ -283,6 +283,36 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM TxExam WHERE TxKey IN (SELECT C34 FROM Tx0124 WHERE C21 = @p0); DELETE FROM Tx0124 WHERE C21 = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
         }
 
+        // 구강검진: a subject registered with a resident number (kept encrypted) is chosen with that number, which
+        // 검진포털 자격확인 sends to the portal (it came back empty, so the portal was never asked).
+        [Fact]
+        public void OralExamSubjectChosenWithResidentNumber()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 9), ssn = null;
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var exam = new iProControl.ucOralExam { Dock = DockStyle.Fill };
+                        host.Controls.Add(exam);
+                        host.Show(); Pump();
+                        Call(exam, "btnNew_Click", null, EventArgs.Empty);
+                        ssn = F<Control>(exam, "lblSsn").Text;
+                    }
+                }, d =>
+                {
+                    if (!(d is OralExam.CreateExamPatient)) return;
+                    F<TextEdit>(d, "txtSearch").Text = name;
+                    F<iProControl.ComControl.ucRRN>(d, "ucRRN1").RRN = "800101-1234567";
+                    F<SimpleButton>(d, "btnSave").PerformClick();
+                });
+                Assert.Equal("8001011234567", ssn);
+            }
+            finally { Run("DELETE FROM SEPatient WHERE Name = @p0;", name); }
+        }
+
         // A general (not G2) exam result, whose plaque items are saved empty, prints.
         [Fact]
         public void GeneralExamResultPrints()

@@ -100,7 +100,7 @@ namespace iProCloud.iProControl
             {
                 //객체 암호화인경우 복호화 하여 할당
                 if (!string.IsNullOrEmpty(row.Field<string>("Ssn")) && row.Field<string>("Ssn").Contains("="))
-                    row.SetField<string>("Ssn", CryptoHelper.GetDecryptSSN(row.Field<string>("Ssn")));
+                    row.SetField<string>("Ssn", row.Field<string>("Ssn").GetDecryptSSN());
 
                 string nm = ""; int ty = 0;
                 // A TypeNm supplied by the procedure is kept. Only a blank one is filled in from
