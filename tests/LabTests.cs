@@ -84,21 +84,26 @@ namespace iProCloud.Tests
             finally { Drop(id); }
         }
 
-        // 기공 › an order of the list opens by its treatment key, with its number and lab.
+        // 기공 › an order of the list opens by its treatment key, with its number and lab, and the picture of a file added
+        // to it (from the local copy of the image server's file; its path had backslashes, which GDI+ does not read).
         [Fact]
         public void OrderOpensByItsTreatmentKey()
         {
-            string day = "2" + new Random().Next(100, 999) + "0615", id = NewId();
+            string day = "2" + new Random().Next(100, 999) + "0615", id = NewId(), image = day + "120000000_" + id + ".jpg";
+            string year = System.IO.Path.Combine(welroRen.VariableMgr.Ftp.localScanTempDir ?? "", "SCAN", day.Substring(0, 4)), copy = System.IO.Path.Combine(year, day.Substring(4, 2), day.Substring(6, 2));
+            System.IO.Directory.CreateDirectory(copy);
+            using (var picture = new System.Drawing.Bitmap(8, 8)) picture.Save(System.IO.Path.Combine(copy, image), System.Drawing.Imaging.ImageFormat.Jpeg);
             try
             {
-                string lab = Setup(id)[1], no = Save(id, day, lab, 424242, "");
+                string lab = Setup(id)[1], no = Save(id, day, lab, 424242, image);
                 Screen(() => { var patient = new PatientInfo(); patient.SearchPatient(id); return new CreateCraft { PatientInfo = patient, TXKey = 424242 }; }, f =>
                 {
                     Pump(() => Field<Control>(f, "txtChartId").Text != "");
                     Assert.Equal(no + "/" + lab, Field<Control>(f, "txtChartId").Text + "/" + Field<iProControl.ucCombo>(f, "cboCompany").SearchCode);
+                    Assert.IsAssignableFrom<System.Drawing.Image>(Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdXrayListView").GetRowCellValue(0, "Thumb"));
                 });
             }
-            finally { Drop(id); }
+            finally { Drop(id); System.IO.Directory.Delete(year, true); }
         }
 
         internal static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);

@@ -566,16 +566,17 @@ namespace iProCloud.LX
             if (addXrayList == null) addXrayList = new List<AddXray>();
             foreach (string img in imgs) {
 
-                Image xray      =  CloudMgr.DownloadFile(img, "SCAN/", "C");
+                // The download keeps its local copy at the path below, which the list's pictures are read from.
+                CloudMgr.DownloadFilePath(img, VariableMgr.ClinicInfo.gLocalVersion ? "L" : "C");
                 string relpath  =  CloudMgr.ReturnDirName(img);
                 StringBuilder path = new StringBuilder();
                 path.Append(VariableMgr.Ftp.localScanTempDir);
-                path.Append("SCAN\\");
-                path.Append(relpath.Replace("/", "\\" ));
-                path.Append("\\");
+                path.Append("SCAN/");
+                path.Append(relpath);
+                path.Append("/");
                 path.Append(img);
 
-                addXrayList.Add( new AddXray { Path = path.ToString(), Xray = CloudMgr.DownloadFile(img, "SCAN/", "C") } );
+                addXrayList.Add( new AddXray { Path = path.ToString(), Xray = CloudMgr.DownloadFile(img, "SCAN/", VariableMgr.ClinicInfo.gLocalVersion ? "L" : "C") } );
             }
             grdXrayList.DataSource = addXrayList;
         }
