@@ -37,7 +37,7 @@ namespace iProCloud.Tests
         static void Pump() { for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); } }
 
         // Runs the screen on its own STA thread; message boxes are answered Yes/OK, other dialogs by the handler given.
-        static void OnSta(Action body, Action<Form> dialog = null)
+        internal static void OnSta(Action body, Action<Form> dialog = null)
         {
             Exception error = null;
             var thread = new Thread(() =>

@@ -239,9 +239,11 @@ namespace DevExpress.XtraEditors
         protected override Size DefaultSize => new Size(75, 23);
         protected override void OnClick(EventArgs e)
         {
-            var form = FindForm();
-            if (form != null && DialogResult != DialogResult.None) form.DialogResult = DialogResult;
+            // the click's handlers run before the form takes the button's result, as with the framework, which closes a dialog
+            // only after the click; Mono closes it (FormClosing) as soon as its DialogResult is set
             base.OnClick(e);
+            var form = FindForm();
+            if (form != null && DialogResult != DialogResult.None && form.DialogResult == DialogResult.None) form.DialogResult = DialogResult;
         }
         protected override void OnMouseEnter(EventArgs e) { hot = true; Invalidate(); base.OnMouseEnter(e); }
         protected override void OnMouseLeave(EventArgs e) { hot = false; Invalidate(); base.OnMouseLeave(e); }

@@ -323,7 +323,7 @@ namespace iProCloud.XRay
 
                 StringBuilder strFileName = new StringBuilder();
                 strFileName.Append(Application.StartupPath);
-                strFileName.Append("\\Temp\\VICap\\");
+                strFileName.Append(Path.DirectorySeparatorChar + Path.Combine("Temp", "VICap") + Path.DirectorySeparatorChar);   // as GDI+ saves the capture to it
                 strFileName.Append(fileName);
                 mstrFileName = strFileName.ToString();
 
