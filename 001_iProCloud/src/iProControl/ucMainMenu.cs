@@ -465,7 +465,7 @@ namespace iProCloud.iProControl
             {
                 if (File.Exists(Application.StartupPath + @"\DownList.xml"))
                     File.Delete(Application.StartupPath + @"\DownList.xml");
-                ProcessStartInfo info = new ProcessStartInfo(Application.StartupPath + @"\iProCloud.exe");
+                ProcessStartInfo info = new ProcessStartInfo(Path.Combine(Application.StartupPath, "iProCloud.exe"));
                 Program.MainForm.Close();
                 Process exeProcess = Process.Start(info);
             }
