@@ -37,7 +37,7 @@ namespace iProCloud.Tests
         static void Pump() { for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); } }
 
         // Runs the screen on its own STA thread; message boxes are answered Yes/OK, other dialogs by the handler given.
-        static void OnSta(Action body, Action<Form> dialog = null)
+        internal static void OnSta(Action body, Action<Form> dialog = null)
         {
             Exception error = null;
             var thread = new Thread(() =>
@@ -259,6 +259,58 @@ namespace iProCloud.Tests
                 Assert.Equal("1", One("SELECT COUNT(*) FROM Tx0124 WHERE C21 = @p0 AND C76 = 'N';", id));   // the moved record stays here deleted
             }
             finally { Run("DELETE b FROM TX1686 b JOIN Tx0124 a ON a.C34 = b.C34 WHERE a.C21 IN (@p0, @p1); DELETE FROM Tx0124 WHERE C21 IN (@p0, @p1); DELETE FROM Patient WHERE ID IN (@p0, @p1);", id, other); }
+        }
+
+        // ISQ측정: a session saved once is listed by its date, and a value corrected there is saved on the same row
+        // (the second 저장 read the date of a list not reloaded, and failed).
+        [Fact]
+        public void IsqCorrectedAndSavedAgain()
+        {
+            string id = NewPatient();
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var f = new CreateISQ { PatientInfo = new PatientInfo(id), TreatDoctor = "0001", TreatDate = DateTime.Now.ToShortDateString(), ToothNo = "36N|", TXKey = -1 })
+                    {
+                        f.Show(); Pump();
+                        foreach (string button in new[] { "BtnNum7", "BtnNum0", "btnOk", "BtnNumC", "BtnNum5", "btnOk" })
+                            F<SimpleButton>(f, button).PerformClick();
+                    }
+                });
+                Assert.Equal("75|", One("SELECT GROUP_CONCAT(Data) FROM TxExam WHERE TxKey IN (SELECT C34 FROM Tx0124 WHERE C21 = @p0);", id));
+            }
+            finally { Run("DELETE FROM TxExam WHERE TxKey IN (SELECT C34 FROM Tx0124 WHERE C21 = @p0); DELETE FROM Tx0124 WHERE C21 = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
+        // 구강검진: a subject registered with a resident number (kept encrypted) is chosen with that number, which
+        // 검진포털 자격확인 sends to the portal (it came back empty, so the portal was never asked).
+        [Fact]
+        public void OralExamSubjectChosenWithResidentNumber()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 9), ssn = null;
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var exam = new iProControl.ucOralExam { Dock = DockStyle.Fill };
+                        host.Controls.Add(exam);
+                        host.Show(); Pump();
+                        Call(exam, "btnNew_Click", null, EventArgs.Empty);
+                        ssn = F<Control>(exam, "lblSsn").Text;
+                    }
+                }, d =>
+                {
+                    if (!(d is OralExam.CreateExamPatient)) return;
+                    F<TextEdit>(d, "txtSearch").Text = name;
+                    F<iProControl.ComControl.ucRRN>(d, "ucRRN1").RRN = "800101-1234567";
+                    F<SimpleButton>(d, "btnSave").PerformClick();
+                });
+                Assert.Equal("8001011234567", ssn);
+            }
+            finally { Run("DELETE FROM SEPatient WHERE Name = @p0;", name); }
         }
 
         // A general (not G2) exam result, whose plaque items are saved empty, prints.
