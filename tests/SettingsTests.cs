@@ -101,7 +101,8 @@ namespace iProCloud.Tests
     /// <summary>The settings windows of the 설정 menu: each saves what the code that runs on it reads.</summary>
     public class SettingsTests
     {
-        // 설정 › 사용자관리: 신규 and a save with the licence number filled in ask for nothing; the staff member is kept with it.
+        // 설정 › 사용자관리: 신규 and a save with the licence number filled in ask for nothing; the staff member is kept with it and
+        // with the 구분 picked from its list (a pick list keeps its code when the user moves on).
         [Fact]
         public void UserNewAndSave()
         {
@@ -113,13 +114,16 @@ namespace iProCloud.Tests
                 {
                     f.Press("btnNew");
                     f.Get<DevExpress.XtraEditors.TextEdit>("txtName").Text = name;
-                    f.Get<iProControl.ucCombo>("cboGubun").DTSetComboCode("3");
+                    var gubun = f.Get<iProControl.ucCombo>("cboGubun");
+                    gubun.Controls[0].Controls[0].Focus();   // 구분: 치과위생사 picked from its list, then on to 면허번호
+                    gubun.DTSetComboCode("3");
+                    f.Get<DevExpress.XtraEditors.TextEdit>("TxtLicenseNo").Controls[0].Focus();
                     f.Get<DevExpress.XtraEditors.TextEdit>("TxtLicenseNo").Text = "12345";
                     f.Press("btnAdd");
                     f.Press("btnNew");
                 });
                 Assert.DoesNotContain(seen, m => m.Contains("면허번호"));
-                Assert.Equal("12345", One("SELECT LicenseNo FROM Doctor WHERE Name = @p0", name));
+                Assert.Equal("12345 3", One("SELECT CONCAT(LicenseNo, ' ', Gubun) FROM Doctor WHERE Name = @p0", name));
             }
             finally { Run("DELETE FROM Doctor WHERE Name = @p0;", name); }
         }

@@ -234,6 +234,7 @@ namespace iProCloud.CRM
             cboConfirm.Location = new System.Drawing.Point(386, 6);
             cboConfirm.Size = new System.Drawing.Size(110, 24);
             cboConfirm.Name = "cboConfirm";
+            cboConfirm.ComboTextEdit = false;
             pnlAutoSearchTopTopLeft2.Controls.Add(cboConfirm);
             rdoAll.Text = "전체";
             rdoAll.Checked = true;
@@ -535,6 +536,7 @@ namespace iProCloud.CRM
             cboConfirm2.Location = new System.Drawing.Point(594, 6);
             cboConfirm2.Size = new System.Drawing.Size(90, 24);
             cboConfirm2.Name = "cboConfirm2";
+            cboConfirm2.ComboTextEdit = false;
             pnlCRMSaveTop.Controls.Add(cboConfirm2);
             labelControl31.Location = new System.Drawing.Point(688, 6);
             labelControl31.Size = new System.Drawing.Size(40, 24);

@@ -191,6 +191,7 @@ namespace iProCloud.CRM
             this.cboInputID.Location = new System.Drawing.Point(270, 8);
             this.cboInputID.Size = new System.Drawing.Size(120, 26);
             this.cboInputID.Name = "cboInputID";
+            this.cboInputID.ComboTextEdit = false;
             // 
             // lblGubun
             // 
@@ -203,6 +204,7 @@ namespace iProCloud.CRM
             this.cboGubun.Location = new System.Drawing.Point(70, 44);
             this.cboGubun.Size = new System.Drawing.Size(120, 26);
             this.cboGubun.Name = "cboGubun";
+            this.cboGubun.ComboTextEdit = false;
             // 
             // lblName
             // 
@@ -227,6 +229,7 @@ namespace iProCloud.CRM
             this.cboDoctor.Location = new System.Drawing.Point(70, 44);
             this.cboDoctor.Size = new System.Drawing.Size(120, 26);
             this.cboDoctor.Name = "cboDoctor";
+            this.cboDoctor.ComboTextEdit = false;
             // 
             // lblDept
             // 
@@ -239,6 +242,7 @@ namespace iProCloud.CRM
             this.cboDept.Location = new System.Drawing.Point(270, 44);
             this.cboDept.Size = new System.Drawing.Size(100, 26);
             this.cboDept.Name = "cboDept";
+            this.cboDept.ComboTextEdit = false;
             // 
             // lblContact
             // 
@@ -251,6 +255,7 @@ namespace iProCloud.CRM
             this.cboContact.Location = new System.Drawing.Point(70, 80);
             this.cboContact.Size = new System.Drawing.Size(120, 26);
             this.cboContact.Name = "cboContact";
+            this.cboContact.ComboTextEdit = false;
             // 
             // lblKind
             // 
@@ -263,6 +268,7 @@ namespace iProCloud.CRM
             this.cboKind.Location = new System.Drawing.Point(270, 80);
             this.cboKind.Size = new System.Drawing.Size(100, 26);
             this.cboKind.Name = "cboKind";
+            this.cboKind.ComboTextEdit = false;
             // 
             // lblVocDesc
             // 
@@ -332,6 +338,7 @@ namespace iProCloud.CRM
             this.cboConfirmID.Location = new System.Drawing.Point(360, 8);
             this.cboConfirmID.Size = new System.Drawing.Size(150, 26);
             this.cboConfirmID.Name = "cboConfirmID";
+            this.cboConfirmID.ComboTextEdit = false;
             // 
             // lblResult
             // 

@@ -289,6 +289,7 @@ namespace iProCloud.CRM
             this.cboNurse.Location = new System.Drawing.Point(630, 8);
             this.cboNurse.Size = new System.Drawing.Size(120, 26);
             this.cboNurse.Name = "cboNurse";
+            this.cboNurse.ComboTextEdit = false;
             // 
             // lblContactID
             // 
@@ -301,6 +302,7 @@ namespace iProCloud.CRM
             this.cboContactID.Location = new System.Drawing.Point(815, 8);
             this.cboContactID.Size = new System.Drawing.Size(120, 26);
             this.cboContactID.Name = "cboContactID";
+            this.cboContactID.ComboTextEdit = false;
             // 
             // lblGubun
             // 
@@ -313,6 +315,7 @@ namespace iProCloud.CRM
             this.cboGubun.Location = new System.Drawing.Point(80, 46);
             this.cboGubun.Size = new System.Drawing.Size(120, 26);
             this.cboGubun.Name = "cboGubun";
+            this.cboGubun.ComboTextEdit = false;
             // 
             // lblContact
             // 
@@ -325,6 +328,7 @@ namespace iProCloud.CRM
             this.cboContact.Location = new System.Drawing.Point(250, 46);
             this.cboContact.Size = new System.Drawing.Size(100, 26);
             this.cboContact.Name = "cboContact";
+            this.cboContact.ComboTextEdit = false;
             // 
             // lblNameChart
             // 

@@ -78,6 +78,7 @@ namespace iProCloud.CRM
             this.cboContactID.Location = new System.Drawing.Point(370, 66);
             this.cboContactID.Size = new System.Drawing.Size(130, 26);
             this.cboContactID.Name = "cboContactID";
+            this.cboContactID.ComboTextEdit = false;
             // 
             // lblResult
             // 

@@ -224,6 +224,7 @@ namespace iProCloud.GALRERIA
             this.txtTxName.Name = "txtTxName";
             this.FontColor.Name = "FontColor";
             this.cboDept.Name = "cboDept";
+            this.cboDept.ComboTextEdit = false;
             this.labelControl4.Name = "labelControl4";
             this.CancelMenu.Name = "CancelMenu";
             this.CancelItem_Cancel.Name = "CancelItem_Cancel";

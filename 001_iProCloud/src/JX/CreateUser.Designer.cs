@@ -172,6 +172,7 @@ namespace iProCloud.JX
             cboGubunSelect.Location = new System.Drawing.Point(230, 5);
             cboGubunSelect.Size = new System.Drawing.Size(120, 24);
             cboGubunSelect.Name = "cboGubunSelect";
+            cboGubunSelect.ComboTextEdit = false;
             pnlSelect.Controls.Add(cboGubunSelect);
             cboGubunSelect.DTComboSelectedValue += new iProCloud.iProControl.ucCombo.ComboBoxEventHandler(cboGubunSelect_DTComboSelectedValue);
             BtnRestore.Location = new System.Drawing.Point(356, 5);
@@ -391,6 +392,7 @@ namespace iProCloud.JX
             cboGubun.Location = new System.Drawing.Point(357, 100);
             cboGubun.Size = new System.Drawing.Size(120, 24);
             cboGubun.Name = "cboGubun";
+            cboGubun.ComboTextEdit = false;
             panel1.Controls.Add(cboGubun);
             labelControl9.Location = new System.Drawing.Point(10, 134);
             labelControl9.Size = new System.Drawing.Size(70, 18);
@@ -400,6 +402,7 @@ namespace iProCloud.JX
             cboPart.Location = new System.Drawing.Point(82, 130);
             cboPart.Size = new System.Drawing.Size(120, 24);
             cboPart.Name = "cboPart";
+            cboPart.ComboTextEdit = false;
             panel1.Controls.Add(cboPart);
             labelControl3.Location = new System.Drawing.Point(285, 134);
             labelControl3.Size = new System.Drawing.Size(70, 18);
@@ -418,6 +421,7 @@ namespace iProCloud.JX
             CboFullTimeFlag.Location = new System.Drawing.Point(82, 160);
             CboFullTimeFlag.Size = new System.Drawing.Size(120, 24);
             CboFullTimeFlag.Name = "CboFullTimeFlag";
+            CboFullTimeFlag.ComboTextEdit = false;
             panel1.Controls.Add(CboFullTimeFlag);
             labelControl7.Location = new System.Drawing.Point(285, 164);
             labelControl7.Size = new System.Drawing.Size(70, 18);
@@ -517,6 +521,7 @@ namespace iProCloud.JX
             cboReceiptGroup.Location = new System.Drawing.Point(357, 310);
             cboReceiptGroup.Size = new System.Drawing.Size(120, 24);
             cboReceiptGroup.Name = "cboReceiptGroup";
+            cboReceiptGroup.ComboTextEdit = false;
             panel1.Controls.Add(cboReceiptGroup);
             labelControl19.Location = new System.Drawing.Point(10, 344);
             labelControl19.Size = new System.Drawing.Size(70, 18);
@@ -630,6 +635,7 @@ namespace iProCloud.JX
             cboGroupSet.Location = new System.Drawing.Point(102, 100);
             cboGroupSet.Size = new System.Drawing.Size(120, 24);
             cboGroupSet.Name = "cboGroupSet";
+            cboGroupSet.ComboTextEdit = false;
             pnlAccount.Controls.Add(cboGroupSet);
             labelControl14.Location = new System.Drawing.Point(10, 134);
             labelControl14.Size = new System.Drawing.Size(90, 18);

@@ -152,6 +152,7 @@ namespace iProCloud.JX
             cboGubun.Location = new System.Drawing.Point(82, 10);
             cboGubun.Size = new System.Drawing.Size(120, 24);
             cboGubun.Name = "cboGubun";
+            cboGubun.ComboTextEdit = false;
             sidePanel1.Controls.Add(cboGubun);
             cboDoc.Location = new System.Drawing.Point(206, 10);
             cboDoc.Size = new System.Drawing.Size(170, 24);
@@ -457,6 +458,7 @@ namespace iProCloud.JX
             cboSGubun.Location = new System.Drawing.Point(6, 6);
             cboSGubun.Size = new System.Drawing.Size(90, 24);
             cboSGubun.Name = "cboSGubun";
+            cboSGubun.ComboTextEdit = false;
             spnlBottom.Controls.Add(cboSGubun);
             cboSName.Location = new System.Drawing.Point(100, 6);
             cboSName.Size = new System.Drawing.Size(120, 24);
@@ -465,6 +467,7 @@ namespace iProCloud.JX
             cboSType.Location = new System.Drawing.Point(224, 6);
             cboSType.Size = new System.Drawing.Size(80, 24);
             cboSType.Name = "cboSType";
+            cboSType.ComboTextEdit = false;
             spnlBottom.Controls.Add(cboSType);
             rdoAfter.Location = new System.Drawing.Point(308, 6);
             rdoAfter.Size = new System.Drawing.Size(60, 24);
@@ -573,6 +576,7 @@ namespace iProCloud.JX
             cboDGubun.Location = new System.Drawing.Point(6, 6);
             cboDGubun.Size = new System.Drawing.Size(90, 24);
             cboDGubun.Name = "cboDGubun";
+            cboDGubun.ComboTextEdit = false;
             sidePanel7.Controls.Add(cboDGubun);
             cboDName.Location = new System.Drawing.Point(100, 6);
             cboDName.Size = new System.Drawing.Size(120, 24);

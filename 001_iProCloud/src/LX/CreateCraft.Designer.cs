@@ -422,6 +422,7 @@ namespace iProCloud.LX
             // 
             this.cboGubun.Location = new System.Drawing.Point(768, 8);
             this.cboGubun.Name = "cboGubun";
+            this.cboGubun.ComboTextEdit = false;
             this.cboGubun.Size = new System.Drawing.Size(100, 24);
             // 
             // label10
@@ -932,6 +933,7 @@ namespace iProCloud.LX
             // 
             this.cboPontic.Location = new System.Drawing.Point(60, 226);
             this.cboPontic.Name = "cboPontic";
+            this.cboPontic.ComboTextEdit = false;
             this.cboPontic.Size = new System.Drawing.Size(150, 24);
             // 
             // tablet1

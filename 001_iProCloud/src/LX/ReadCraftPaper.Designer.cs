@@ -215,6 +215,7 @@ namespace iProCloud.LX
             // 
             this.cboCompany.Location = new System.Drawing.Point(50, 46);
             this.cboCompany.Name = "cboCompany";
+            this.cboCompany.ComboTextEdit = false;
             this.cboCompany.Size = new System.Drawing.Size(120, 24);
             this.cboCompany.DTComboSelectedValue += new iProCloud.iProControl.ucCombo.ComboBoxEventHandler(this.cboCompany_DTComboSelectedValue);
             // 
@@ -281,6 +282,7 @@ namespace iProCloud.LX
             // 
             this.cboGubun.Location = new System.Drawing.Point(864, 46);
             this.cboGubun.Name = "cboGubun";
+            this.cboGubun.ComboTextEdit = false;
             this.cboGubun.Size = new System.Drawing.Size(100, 24);
             this.cboGubun.DTComboSelectedValue += new iProCloud.iProControl.ucCombo.ComboBoxEventHandler(this.cboGubun_DTComboSelectedValue);
             // 

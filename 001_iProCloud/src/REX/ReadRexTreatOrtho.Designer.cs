@@ -190,6 +190,7 @@ namespace iProCloud.REX
             this.cboType.Location = new System.Drawing.Point(550, 9);
             this.cboType.Size = new System.Drawing.Size(90, 24);
             this.cboType.Name = "cboType";
+            this.cboType.ComboTextEdit = false;
             // 
             // txtTitle
             // 

@@ -191,12 +191,14 @@ namespace iProCloud.REX
             this.cboType.Location = new System.Drawing.Point(550, 9);
             this.cboType.Size = new System.Drawing.Size(90, 24);
             this.cboType.Name = "cboType";
+            this.cboType.ComboTextEdit = false;
             // 
             // cboList
             // 
             this.cboList.Location = new System.Drawing.Point(646, 9);
             this.cboList.Size = new System.Drawing.Size(90, 24);
             this.cboList.Name = "cboList";
+            this.cboList.ComboTextEdit = false;
             // 
             // txtTitle
             // 

@@ -285,6 +285,7 @@ namespace iProCloud.TX
             this.cboSelectTab.Location = new System.Drawing.Point(440, 5);
             this.cboSelectTab.Size = new System.Drawing.Size(160, 26);
             this.cboSelectTab.Name = "cboSelectTab";
+            this.cboSelectTab.ComboTextEdit = false;
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl2.Height = 36;
             this.panelControl2.Name = "panelControl2";
@@ -398,10 +399,12 @@ namespace iProCloud.TX
             this.cboTreatKind.Location = new System.Drawing.Point(216, 5);
             this.cboTreatKind.Size = new System.Drawing.Size(160, 26);
             this.cboTreatKind.Name = "cboTreatKind";
+            this.cboTreatKind.ComboTextEdit = false;
             this.panel4.Controls.Add(this.cboTreatKind2);
             this.cboTreatKind2.Location = new System.Drawing.Point(386, 5);
             this.cboTreatKind2.Size = new System.Drawing.Size(160, 26);
             this.cboTreatKind2.Name = "cboTreatKind2";
+            this.cboTreatKind2.ComboTextEdit = false;
             this.panel4.Controls.Add(this.ColorImportant);
             this.ColorImportant.Location = new System.Drawing.Point(556, 5);
             this.ColorImportant.Size = new System.Drawing.Size(120, 26);

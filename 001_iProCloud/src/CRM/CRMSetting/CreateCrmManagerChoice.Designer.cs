@@ -63,6 +63,7 @@ namespace iProCloud.CRM.CRMSetting
             // 
             this.cboGubun.Location = new System.Drawing.Point(60, 40);
             this.cboGubun.Name = "cboGubun";
+            this.cboGubun.ComboTextEdit = false;
             this.cboGubun.Size = new System.Drawing.Size(160, 26);
             // 
             // btnUp

@@ -171,6 +171,7 @@ namespace iProCloud.GALRERIA.EDI
             this.btnLeft.Text = "◀";
             this.btnLeft.SetBounds(74, 9, 28, 26);
             this.cboDate.SetBounds(106, 11, 120, 22);
+            this.cboDate.ComboTextEdit = false;
             this.btnRight.Text = "▶";
             this.btnRight.SetBounds(230, 9, 28, 26);
             this.btnOpen.Text = "조회";
