@@ -224,6 +224,7 @@ namespace iProCloud.GALRERIA
             this.pnlLeft.Size = new System.Drawing.Size(260, 560);
             this.cboDoctor.Location = new System.Drawing.Point(6, 6);
             this.cboDoctor.Size = new System.Drawing.Size(248, 24);
+            this.cboDoctor.ComboTextEdit = false;
             this.cboDoctor.DTComboSelectedValue += new ucCombo.ComboBoxEventHandler(this.cboDoctor_DTComboSelectedValue);
             SimpleButton[] left = { btnAdd, btnRename, btnDelete, btnUp, btnDown };
             string[] leftText = { "추가", "이름", "삭제", "▲", "▼" };

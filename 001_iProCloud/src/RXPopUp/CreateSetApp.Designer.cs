@@ -772,6 +772,7 @@ public partial class CreateSetApp
             // cboChair
             // 
             this.cboChair.Name = "cboChair";
+            this.cboChair.ComboTextEdit = false;
             this.cboChair.Location = new System.Drawing.Point(454, 4);
             this.cboChair.Size = new System.Drawing.Size(90, 26);
             // 
@@ -792,6 +793,7 @@ public partial class CreateSetApp
             // cboTreatmentKind
             // 
             this.cboTreatmentKind.Name = "cboTreatmentKind";
+            this.cboTreatmentKind.ComboTextEdit = false;
             this.cboTreatmentKind.Location = new System.Drawing.Point(70, 4);
             this.cboTreatmentKind.Size = new System.Drawing.Size(110, 26);
             this.cboTreatmentKind.DTComboSelectedValue += this.cboTreatmentKind_DTComboSelectedValue;
@@ -799,12 +801,14 @@ public partial class CreateSetApp
             // cboTodoList
             // 
             this.cboTodoList.Name = "cboTodoList";
+            this.cboTodoList.ComboTextEdit = false;
             this.cboTodoList.Location = new System.Drawing.Point(70, 4);
             this.cboTodoList.Size = new System.Drawing.Size(200, 26);
             // 
             // cboFulfillment
             // 
             this.cboFulfillment.Name = "cboFulfillment";
+            this.cboFulfillment.ComboTextEdit = false;
             this.cboFulfillment.Location = new System.Drawing.Point(70, 4);
             this.cboFulfillment.Size = new System.Drawing.Size(140, 26);
             // 
@@ -842,12 +846,14 @@ public partial class CreateSetApp
             // cboDuration
             // 
             this.cboDuration.Name = "cboDuration";
+            this.cboDuration.ComboTextEdit = false;
             this.cboDuration.Location = new System.Drawing.Point(350, 4);
             this.cboDuration.Size = new System.Drawing.Size(80, 26);
             // 
             // cboAppEtcType
             // 
             this.cboAppEtcType.Name = "cboAppEtcType";
+            this.cboAppEtcType.ComboTextEdit = false;
             this.cboAppEtcType.Location = new System.Drawing.Point(436, 4);
             this.cboAppEtcType.Size = new System.Drawing.Size(110, 26);
             // 
@@ -870,6 +876,7 @@ public partial class CreateSetApp
             // cboAppTime
             // 
             this.cboAppTime.Name = "cboAppTime";
+            this.cboAppTime.ComboTextEdit = false;
             this.cboAppTime.Location = new System.Drawing.Point(196, 4);
             this.cboAppTime.Size = new System.Drawing.Size(90, 26);
             // 
@@ -1108,12 +1115,14 @@ public partial class CreateSetApp
             // cboNurse
             // 
             this.cboNurse.Name = "cboNurse";
+            this.cboNurse.ComboTextEdit = false;
             this.cboNurse.Location = new System.Drawing.Point(182, 4);
             this.cboNurse.Size = new System.Drawing.Size(90, 26);
             // 
             // cboInput
             // 
             this.cboInput.Name = "cboInput";
+            this.cboInput.ComboTextEdit = false;
             this.cboInput.Location = new System.Drawing.Point(318, 4);
             this.cboInput.Size = new System.Drawing.Size(90, 26);
             // 

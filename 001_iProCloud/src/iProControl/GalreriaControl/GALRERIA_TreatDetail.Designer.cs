@@ -159,6 +159,7 @@ namespace iProCloud.iProControl.GalreriaControl
             mfnCaption(this.textEdit6, "진료과", 188, 2);
             this.CboTreatDept.Location = new Point(248, 2);
             this.CboTreatDept.Size = new Size(120, 22);
+            this.CboTreatDept.ComboTextEdit = false;
             this.CboTreatDept.DTComboSelectedValue += new ucCombo.ComboBoxEventHandler(this.CboTreatDept_DTComboSelectedValue);
             this.pnlTop2.Controls.AddRange(new Control[] { this.textEdit1, this.CboTreatDoctor, this.textEdit6, this.CboTreatDept });
             // 상병
