@@ -168,20 +168,21 @@ namespace iProCloud.Tests
             }
         }
 
-        // 설정 › 웹접수 › 알림톡 템플릿: its buttons (신규, 검수 요청, ...) lie inside the window, not pushed below it.
+        // 설정 › 웹접수 › 알림톡 템플릿 and SMS › 알림톡 템플릿: its buttons (신규, 검수 요청, ...) lie inside the window, not pushed below it.
         [Fact]
         public void TemplateButtonsInsideWindow()
         {
             var outside = new List<string>();
             OnSta(() =>
             {
-                using (var template = new JX.CreateKMsgTemplate(true))
+                foreach (Form template in new Form[] { new JX.CreateKMsgTemplate(true), new SMS.CreateKMsgTemplate() })
+                using (template)
                 {
                     template.Show();
                     foreach (string name in new[] { "btnNew", "btnSave", "btnModify", "btnDelete", "btnFavWord", "btnAutoSend", "btnAlimTalk" })
                     {
                         var button = F<DevExpress.XtraEditors.SimpleButton>(template, name);
-                        if (!button.Parent.ClientRectangle.Contains(button.Bounds)) outside.Add(name + " " + button.Bounds);
+                        if (!button.Parent.ClientRectangle.Contains(button.Bounds)) outside.Add(template.GetType().Namespace + " " + name + " " + button.Bounds);
                     }
                 }
             });

@@ -171,7 +171,7 @@ namespace iProCloud.SMS
             // 
             // panel right (request)
             // 
-            System.Windows.Forms.Panel pnlRight = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill, Name = "pnlRight" };
+            System.Windows.Forms.Panel pnlRight = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill, Size = new System.Drawing.Size(630, 640), Name = "pnlRight" };   // the size it fills, so the buttons anchored to its bottom keep their place
             lblCategory.Location = new System.Drawing.Point(10, 10);
             lblCategory.Size = new System.Drawing.Size(70, 20);
             lblCategory.Name = "lblCategory";
@@ -486,7 +486,8 @@ namespace iProCloud.SMS
             // 
             pnlRight.Controls.Add(pnlCategoryAll);
             pnlCategoryAll.BringToFront();
-            ClientSize = new System.Drawing.Size(1000, 680);
+            tableLayoutPanel4.SendToBack();   // the review row (160 high when shown) lies behind the bottom buttons
+            ClientSize = new System.Drawing.Size(1100, 680);   // room for the seven buttons of the right panel
             Controls.Add(pnlRight);
             Controls.Add(pnlSelect);
             Controls.Add(panel2);
