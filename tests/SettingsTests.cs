@@ -128,6 +128,27 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM Doctor WHERE Name = @p0;", name); }
         }
 
+        // 설정 › 데스크 › CRM등급, opened alone as the menu opens it: its 저장 keeps the point rules and 닫기 closes it.
+        [Fact]
+        public void CrmPointSavedAndClosed()
+        {
+            Screen.LoggedIn();
+            bool closed = false;
+            try
+            {
+                Screen.Run(() => new CRM.CRMSetting.CreateCrmPoint(), f =>
+                {
+                    f.Get<DevExpress.XtraEditors.SpinEdit>("spnPerPoint").Value = 7;
+                    f.Controls.OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "저장").PerformClick();
+                    f.Controls.OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "닫기").PerformClick();
+                    closed = !f.Visible;
+                });
+                Assert.True(closed);
+                Assert.Equal("7", One("SELECT PerPoint FROM crmpoint"));
+            }
+            finally { Run("DELETE FROM crmpoint;"); }
+        }
+
         // 설정 › 수납자 (and the other staff lists): the ticked staff are kept after 저장 and shown ticked again.
         [Fact]
         public void StaffListKeepsTicks()

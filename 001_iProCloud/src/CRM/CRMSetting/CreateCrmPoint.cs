@@ -57,11 +57,18 @@ namespace iProCloud.CRM.CRMSetting
             y += 60;
             foreach (var item in new (string, Control)[] { ("내원 1회 포인트", spnPerPoint), ("금액 기준(원)", spnMoneyPoint), ("금액 기준당 포인트", spnPerMoneyPoint) })
                 mfnAddRow(item.Item1, item.Item2, 360, ref y);
+            DevExpress.XtraEditors.SimpleButton btnSave = new DevExpress.XtraEditors.SimpleButton { Text = "저장" }, btnClose = new DevExpress.XtraEditors.SimpleButton { Text = "닫기" };
+            btnSave.SetBounds(436, 382, 70, 28);
+            btnClose.SetBounds(512, 382, 70, 28);
+            btnSave.Click += (s, e) => Save();
+            btnClose.Click += (s, e) => this.Close();
+            this.Controls.Add(btnSave);
+            this.Controls.Add(btnClose);
             this.ClientSize = new System.Drawing.Size(600, 420);
             this.Font = new System.Drawing.Font("맑은 고딕", 9.75F);
             this.Text = "CRM 등급";
             this.Name = "CreateCrmPoint";
-            this.Load += (s, e) => mfnOpen();
+            this.Load += (s, e) => { btnClose.Visible = this.TopLevel; mfnOpen(); };   // 닫기 only when it opens as a dialog
         }
 
         void mfnAddRow(string pText, Control pEdit, int x, ref int y)
