@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using Xunit;
@@ -20,7 +21,7 @@ namespace iProCloud.Tests
             string file = Path.Combine(dir, assemblyName + ".exe");
             var asm = Assembly.LoadFrom(File.Exists(file) ? file : Path.Combine(dir, assemblyName + ".dll"));
             int entries = 0;
-            foreach (var name in asm.GetManifestResourceNames())
+            foreach (var name in asm.GetManifestResourceNames().Where(n => n.EndsWith(".resources")))   // not the files shipped as they are (the checklist PDF)
             {
                 var rm = new ResourceManager(name.Substring(0, name.Length - ".resources".Length), asm);
                 foreach (DictionaryEntry e in rm.GetResourceSet(CultureInfo.InvariantCulture, true, true)) { rm.GetObject((string)e.Key); entries++; }

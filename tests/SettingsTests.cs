@@ -149,6 +149,24 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM crmpoint;"); }
         }
 
+        // 설정 › 개인정보 보호 › 실태점검표: the checklist form the program ships is saved where the user names.
+        [Fact]
+        public void PrivacyChecklistSaved()
+        {
+            Screen.LoggedIn();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            try
+            {
+                Screen.Run(() => GridTests.Host(new JX.JXMenu()), f => LabTests.Field<ToolStripMenuItem>(f.Controls[0], "개인정보보호실태점검표ToolStripMenuItem").PerformClick(), save =>
+                {
+                    GridTests.All(save).OfType<ComboBox>().First(c => c.Text.StartsWith("수탁업체")).Text = file;
+                    GridTests.All(save).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                });
+                Assert.StartsWith("%PDF", System.IO.File.ReadAllText(file));
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
         // 설정 › 수납자 (and the other staff lists): the ticked staff are kept after 저장 and shown ticked again.
         [Fact]
         public void StaffListKeepsTicks()
