@@ -101,7 +101,8 @@ namespace iProCloud.Tests
     /// <summary>The settings windows of the 설정 menu: each saves what the code that runs on it reads.</summary>
     public class SettingsTests
     {
-        // 설정 › 사용자관리: 신규 and a save with the licence number filled in ask for nothing; the staff member is kept with it.
+        // 설정 › 사용자관리: 신규 and a save with the licence number filled in ask for nothing; the staff member is kept with it and
+        // with the 구분 picked from its list (a pick list keeps its code when the user moves on).
         [Fact]
         public void UserNewAndSave()
         {
@@ -113,15 +114,57 @@ namespace iProCloud.Tests
                 {
                     f.Press("btnNew");
                     f.Get<DevExpress.XtraEditors.TextEdit>("txtName").Text = name;
-                    f.Get<iProControl.ucCombo>("cboGubun").DTSetComboCode("3");
+                    var gubun = f.Get<iProControl.ucCombo>("cboGubun");
+                    gubun.Controls[0].Controls[0].Focus();   // 구분: 치과위생사 picked from its list, then on to 면허번호
+                    gubun.DTSetComboCode("3");
+                    f.Get<DevExpress.XtraEditors.TextEdit>("TxtLicenseNo").Controls[0].Focus();
                     f.Get<DevExpress.XtraEditors.TextEdit>("TxtLicenseNo").Text = "12345";
                     f.Press("btnAdd");
                     f.Press("btnNew");
                 });
                 Assert.DoesNotContain(seen, m => m.Contains("면허번호"));
-                Assert.Equal("12345", One("SELECT LicenseNo FROM Doctor WHERE Name = @p0", name));
+                Assert.Equal("12345 3", One("SELECT CONCAT(LicenseNo, ' ', Gubun) FROM Doctor WHERE Name = @p0", name));
             }
             finally { Run("DELETE FROM Doctor WHERE Name = @p0;", name); }
+        }
+
+        // 설정 › 데스크 › CRM등급, opened alone as the menu opens it: its 저장 keeps the point rules and 닫기 closes it.
+        [Fact]
+        public void CrmPointSavedAndClosed()
+        {
+            Screen.LoggedIn();
+            bool closed = false;
+            try
+            {
+                Screen.Run(() => new CRM.CRMSetting.CreateCrmPoint(), f =>
+                {
+                    f.Get<DevExpress.XtraEditors.SpinEdit>("spnPerPoint").Value = 7;
+                    f.Controls.OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "저장").PerformClick();
+                    f.Controls.OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "닫기").PerformClick();
+                    closed = !f.Visible;
+                });
+                Assert.True(closed);
+                Assert.Equal("7", One("SELECT PerPoint FROM crmpoint"));
+            }
+            finally { Run("DELETE FROM crmpoint;"); }
+        }
+
+        // 설정 › 개인정보 보호 › 실태점검표: the checklist form the program ships is saved where the user names.
+        [Fact]
+        public void PrivacyChecklistSaved()
+        {
+            Screen.LoggedIn();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            try
+            {
+                Screen.Run(() => GridTests.Host(new JX.JXMenu()), f => LabTests.Field<ToolStripMenuItem>(f.Controls[0], "개인정보보호실태점검표ToolStripMenuItem").PerformClick(), save =>
+                {
+                    GridTests.All(save).OfType<ComboBox>().First(c => c.Text.StartsWith("수탁업체")).Text = file;
+                    GridTests.All(save).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                });
+                Assert.StartsWith("%PDF", System.IO.File.ReadAllText(file));
+            }
+            finally { System.IO.File.Delete(file); }
         }
 
         // 설정 › 수납자 (and the other staff lists): the ticked staff are kept after 저장 and shown ticked again.
