@@ -456,7 +456,7 @@ namespace iProCloud.Tests
             string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
             try
             {
-                DeskTests.Run("INSERT INTO HappyCallGubun (GUBUNNAME, Valid) VALUES (@p0, 'Y');" +
+                DeskTests.Run("INSERT INTO HappyCallGubun (GUBUNNAME, Valid, Dw, Term) VALUES (@p0, 'Y', 'D', 7);" +
                     "INSERT INTO HappyCall (Valid, WriteDate, Gubun, ID, HappyCallGubun, Confirm) SELECT 'Y', '20240101', 'H', @p0, HappyCallGubun, 'N' FROM HappyCallGubun WHERE GUBUNNAME = @p0;", id);
                 int rows = -1;
                 OnSta(() =>

@@ -269,6 +269,7 @@ namespace iProCloud.Tests
                     f.Get<DevExpress.XtraEditors.CheckEdit>("chkBottom").Checked = true;
                     f.Call("btnExport_Click", null, EventArgs.Empty);
                     f.Call("btnPreview_Click", null, EventArgs.Empty);
+                    Application.OpenForms.Cast<Form>().Single(x => x.Text == "Preview").Close();
                 });
                 Screen.Run(() => new RX.RXSetting.CreateChartPrint(), f => Assert.True(f.Get<DevExpress.XtraEditors.CheckEdit>("chkBottom").Checked));
             }
