@@ -199,6 +199,45 @@ namespace iProCloud.Tests
             });
         }
 
+        // 데스크 화면 설정: each widget gets its caption bar, 수납 dropped on 접수's right edge docks there, CC is closed by its
+        // button, and 저장 keeps that for the next desk; 데스크 화면 초기화 brings the seven widgets back, each drawn once.
+        [Fact]
+        public void DeskLayoutEditSaveAndReset()
+        {
+            Screen.LoggedIn();
+            welroRen.VariableMgr.Ftp.localSaveTempDir = System.IO.Path.GetTempPath();   // where the layout goes through a file, as the login sets it
+            Func<Form> open = () => { var f = new Form { Width = 1600, Height = 900 }; f.Controls.Add(new iProControl.ucDeskMain2 { Name = "DeskMain", Dock = DockStyle.Fill }); return f; };
+            Func<Form, string, DevExpress.XtraBars.Docking2010.Views.Widget.Document> doc = (f, name) => (DevExpress.XtraBars.Docking2010.Views.Widget.Document)F(f.Controls[0], name);
+            Func<Control, int> cells = null;
+            cells = c => c.Controls.Cast<Control>().Sum(k => (k.Tag as DevExpress.XtraBars.Docking2010.Views.Widget.WidgetDockingContainer)?.Element != null ? 1 : cells(k));
+            try
+            {
+                Screen.Run(open, f =>
+                {
+                    var desk = f.Controls[0];
+                    M(desk, "btnLayoutChange_Click", null, EventArgs.Empty);
+                    Control visit = doc(f, "docVisit").Control.Parent, receipt = doc(f, "docReceipt").Control.Parent;
+                    Assert.Equal("접수", visit.Controls.OfType<Label>().Single().Text);
+                    var r = visit.RectangleToScreen(visit.ClientRectangle);
+                    M(F(desk, "widgetView1"), "Drop", receipt.Tag, new System.Drawing.Point(r.Right - 5, r.Top + r.Height / 2));
+                    doc(f, "docPatientCC").Control.Parent.Controls.OfType<Label>().Single().Controls.OfType<Button>().Single().PerformClick();
+                    Assert.True(Pump(() => doc(f, "docPatientCC").Control == null), "CC not closed");
+                    M(desk, "btnLayoutChange_Click", null, EventArgs.Empty);
+                });
+                Screen.Run(open, f =>
+                {
+                    var desk = f.Controls[0];
+                    Control visit = doc(f, "docVisit").Control.Parent, receipt = doc(f, "docReceipt").Control.Parent;
+                    Assert.True(receipt.Parent == visit.Parent && receipt.Left > visit.Left, "수납 not beside 접수");
+                    Assert.Equal(6, cells(desk));
+                    M(desk, "btnLayoutChange_Click", null, EventArgs.Empty);
+                    M(desk, "btnLayoutinit_Click", null, EventArgs.Empty);
+                    Assert.Equal(7, cells(desk));
+                });
+            }
+            finally { Run("DELETE FROM columnchoice WHERE PcName = @p0 AND PageId = 'DeskMain';", Util.Common.getMacAddress()); }
+        }
+
         // 데스크 › 재료관리: a material saved, 30 in, then a count of 25: the stock follows and the ledger holds the adjustment.
         [Fact]
         public void MaterialStockFollowsMovements()

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraBars.Docking, .Docking2010): dock panels as docked Panels; the widget view lays its
-// documents out in nested panels following its container tree, creating each document's control through QueryControl.
+// documents out in nested panels following its container tree, creating each document's control through QueryControl; with
+// borders shown each gets a caption bar (close button, drag to dock beside another), and the tree is saved with the layout.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -151,6 +152,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
 {
     public class BaseDocumentProperties
     {
+        bool showBorders = true;
+        internal Action Changed;
         public bool AllowClose { get; set; } = true;
         public bool ShowCloseButton { get; set; } = true;
         public bool AllowDragging { get; set; } = true;
@@ -159,7 +162,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public bool AllowResize { get; set; } = true;
         public bool AllowDock { get; set; } = true;
         public bool AllowActivate { get; set; } = true;
-        public bool ShowBorders { get; set; } = true;
+        public bool ShowBorders { get => showBorders; set { showBorders = value; Changed?.Invoke(); } }
         public bool ShowMaximizeButton { get; set; } = true;
         public bool ShowMinimizeButton { get; set; } = true;
     }
@@ -167,9 +170,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
     /// <summary>A document's own settings; Default takes the view's DocumentProperties.</summary>
     public class DocumentProperties
     {
-        public DefaultBoolean AllowClose { get; set; }
-        public DefaultBoolean ShowCloseButton { get; set; }
-        public DefaultBoolean AllowDragging { get; set; }
+        public DefaultBoolean AllowClose { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean ShowCloseButton { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowDragging { get; set; } = DefaultBoolean.Default;
     }
 
     public class BaseDocument : Component, ISupportInitialize
@@ -185,13 +188,21 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public Point FloatLocation { get; set; }
         public DocumentProperties Properties { get; } = new DocumentProperties();
         public bool IsVisible => Control != null && Control.Visible;
+        internal BaseView View;
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>A disposed document leaves its view (as a closed one does).</summary>
+        protected override void Dispose(bool disposing) { if (disposing) View?.Documents.Remove(this); base.Dispose(disposing); }
     }
 
+    /// <summary>A document taken out of the collection leaves the view's layout too.</summary>
     public class DocumentCollection : List<BaseDocument>
     {
-        public void AddRange(BaseDocument[] documents) => base.AddRange(documents);
+        readonly BaseView view;
+        internal DocumentCollection(BaseView view) { this.view = view; }
+        public void AddRange(BaseDocument[] documents) { foreach (var d in documents) d.View = view; base.AddRange(documents); }
+        public new bool Remove(BaseDocument d) { if (!base.Remove(d)) return false; view.Removed(d); return true; }
+        public new void Clear() { foreach (var d in ToArray()) Remove(d); }
     }
 
     public class QueryControlEventArgs : EventArgs
@@ -211,10 +222,10 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
     public class BaseView : Component, ISupportInitialize
     {
-        public BaseView() { }
-        public BaseView(IContainer container) { container?.Add(this); }
+        public BaseView() { Documents = new DocumentCollection(this); DocumentProperties.Changed = Relayout; }
+        public BaseView(IContainer container) : this() { container?.Add(this); }
         public DocumentManager Manager { get; internal set; }
-        public DocumentCollection Documents { get; } = new DocumentCollection();
+        public DocumentCollection Documents { get; }
         public BaseDocumentProperties DocumentProperties { get; } = new BaseDocumentProperties();
         public event QueryControlEventHandler QueryControl;
         public event DocumentEventHandler EndDocking, DocumentClosed, DocumentAdded;
@@ -238,12 +249,17 @@ namespace DevExpress.XtraBars.Docking2010.Views
         }
 
         internal virtual void Attach() { }
+        internal virtual void Relayout() { }
+        internal virtual void Removed(BaseDocument d) { }
+        internal virtual XElement SaveTree() => null;
+        internal virtual void RestoreTree(XElement node) { }
+        internal void RaiseEndDocking(BaseDocument d) => EndDocking?.Invoke(this, new DocumentEventArgs(d));
 
         public void SaveLayoutToXml(string path) => SaveLayoutToStream(path);
-        public void RestoreLayoutFromXml(string path) { }
+        public void RestoreLayoutFromXml(string path) => RestoreTree(XDocument.Load(path).Root?.Element("Node"));
         public void SaveLayoutToRegistry(string path) { }
         public void RestoreLayoutFromRegistry(string path) { }
-        void SaveLayoutToStream(string path) => new XDocument(new XElement("Layout", Documents.Select(d => new XElement("Document", new XAttribute("ControlName", d.ControlName ?? ""))))).Save(path);
+        void SaveLayoutToStream(string path) => new XDocument(new XElement("Layout", Documents.Select(d => new XElement("Document", new XAttribute("ControlName", d.ControlName ?? ""))), SaveTree())).Save(path);
     }
 }
 
@@ -346,6 +362,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
     public class WidgetView : BaseView
     {
         Panel host;
+        readonly List<Panel> cells = new List<Panel>();
 
         public WidgetView() { }
         public WidgetView(IContainer container) : base(container) { }
@@ -368,10 +385,84 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             else { EventHandler h = null; h = (s, e) => { c.HandleCreated -= h; Build(c); }; c.HandleCreated += h; }
         }
 
+        /// <summary>Lays the documents out again once the layout is built (borders shown or hidden, a document closed, moved or restored).</summary>
+        internal override void Relayout() { if (host != null && initCount == 0) Build(Manager.ContainerControl); }
+
+        protected override void Dispose(bool disposing) { host = null; base.Dispose(disposing); }
+
+        internal override void Removed(BaseDocument d) { Prune(RootContainer, d); FreeLayoutProperties.FreeLayoutItems.Remove(d as Document); Relayout(); }
+
+        /// <summary>Takes the document's node out of the tree, and the containers that it leaves empty.</summary>
+        static void Prune(DockingContainer node, BaseDocument d)
+        {
+            node.Nodes.RemoveAll(n => (n as WidgetDockingContainer)?.Element == d);
+            foreach (var n in node.Nodes) Prune(n, d);
+            node.Nodes.RemoveAll(n => n.Nodes.Count == 0 && (n as WidgetDockingContainer)?.Element == null);
+        }
+
+        static void Replace(DockingContainer node, DockingContainer old, DockingContainer by)
+        {
+            int i = node.Nodes.IndexOf(old);
+            if (i >= 0) node.Nodes[i] = by; else foreach (var n in node.Nodes) Replace(n, old, by);
+        }
+
+        static void Copy(ContainerLength to, ContainerLength from)
+        {
+            to.Width.UnitType = from.Width.UnitType; to.Width.UnitValue = from.Width.UnitValue;
+            to.Height.UnitType = from.Height.UnitType; to.Height.UnitValue = from.Height.UnitValue;
+        }
+
+        /// <summary>A widget dragged by its caption and dropped on another docks beside it, on the side of the other nearest the drop.</summary>
+        internal void Drop(WidgetDockingContainer source, Point screen)
+        {
+            var hit = cells.FirstOrDefault(c => c.RectangleToScreen(c.ClientRectangle).Contains(screen));
+            if (hit == null || hit.Tag == source) return;
+            var target = (WidgetDockingContainer)hit.Tag;
+            var r = hit.RectangleToScreen(hit.ClientRectangle);
+            double x = (screen.X - r.Left) / (double)r.Width, y = (screen.Y - r.Top) / (double)r.Height;
+            bool horz = Math.Min(x, 1 - x) < Math.Min(y, 1 - y), first = horz ? x < 0.5 : y < 0.5;
+            Prune(RootContainer, source.Element);
+            var pair = new WidgetDockingContainer { Orientation = horz ? Orientation.Horizontal : Orientation.Vertical };
+            Copy(pair.Size, target.Size); Copy(target.Size, new ContainerLength()); Copy(source.Size, new ContainerLength());
+            Replace(RootContainer, target, pair);
+            pair.Nodes.AddRange(first ? new DockingContainer[] { source, target } : new DockingContainer[] { target, source });
+            Relayout();
+            RaiseEndDocking(source.Element);
+        }
+
+        internal override XElement SaveTree() => Save(RootContainer);
+        static XElement Save(DockingContainer n) => new XElement("Node", new XAttribute("Orientation", n.Orientation),
+            new XAttribute("WidthType", n.Size.Width.UnitType), new XAttribute("Width", n.Size.Width.UnitValue),
+            new XAttribute("HeightType", n.Size.Height.UnitType), new XAttribute("Height", n.Size.Height.UnitValue),
+            (n as WidgetDockingContainer)?.Element == null ? null : new XAttribute("ControlName", ((WidgetDockingContainer)n).Element.ControlName ?? ""),
+            n.Nodes.Select(Save));
+
+        /// <summary>The saved tree takes the place of the view's, its widgets found by ControlName among the documents.</summary>
+        internal override void RestoreTree(XElement node)
+        {
+            if (node == null) return;
+            var root = Load(node);
+            RootContainer.Orientation = root.Orientation;
+            RootContainer.Nodes.Clear();
+            RootContainer.Nodes.AddRange(root.Nodes.ToArray());
+            Relayout();
+        }
+
+        WidgetDockingContainer Load(XElement e)
+        {
+            var n = new WidgetDockingContainer { Orientation = (Orientation)Enum.Parse(typeof(Orientation), (string)e.Attribute("Orientation")) };
+            n.Size.Width.UnitType = (LengthUnitType)Enum.Parse(typeof(LengthUnitType), (string)e.Attribute("WidthType")); n.Size.Width.UnitValue = (double)e.Attribute("Width");
+            n.Size.Height.UnitType = (LengthUnitType)Enum.Parse(typeof(LengthUnitType), (string)e.Attribute("HeightType")); n.Size.Height.UnitValue = (double)e.Attribute("Height");
+            if (e.Attribute("ControlName") != null) n.Element = Documents.OfType<Document>().FirstOrDefault(d => d.ControlName == (string)e.Attribute("ControlName"));
+            n.Nodes.AddRange(e.Elements("Node").Select(Load).Where(c => c.Nodes.Count > 0 || c.Element != null).ToArray());
+            return n;
+        }
+
         void Build(Control c)
         {
             c.SuspendLayout();
             if (host != null) { foreach (var d in Documents) d.Control?.Parent?.Controls.Remove(d.Control); host.Dispose(); }
+            cells.Clear();
             host = new Panel { Dock = DockStyle.Fill };
             var used = new HashSet<Document>();
             if (RootContainer.Nodes.Count > 0) host.Controls.Add(BuildNode(RootContainer, used));
@@ -393,16 +484,33 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             {
                 used.Add(w.Element);
                 var cell = new Panel { Dock = DockStyle.Fill, Tag = node };
+                cells.Add(cell);
                 var ctl = Query(w.Element);
                 if (ctl != null) { ctl.Dock = DockStyle.Fill; cell.Controls.Add(ctl); }
-                if (DocumentProperties.ShowBorders && !string.IsNullOrEmpty(w.Element.Caption))
-                    cell.Controls.Add(new Label { Text = w.Element.Caption, Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft });
+                if (DocumentProperties.ShowBorders) cell.Controls.Add(Caption(w));
                 return cell;
             }
             var panel = new WidgetLayoutPanel(node) { Dock = DockStyle.Fill, Tag = node };
             foreach (var child in node.Nodes) { var cc = BuildNode(child, used); cc.Dock = DockStyle.None; cc.Tag = child; panel.Controls.Add(cc); }
             return panel;
         }
+
+        /// <summary>A widget's caption bar while borders are shown: its close button, and dragging by it where the document may be dragged.</summary>
+        Control Caption(WidgetDockingContainer w)
+        {
+            var d = w.Element;
+            var bar = new Label { Text = d.Caption, Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.ControlDark, ForeColor = Color.White };
+            if (Allowed(d.Properties.ShowCloseButton, DocumentProperties.ShowCloseButton))
+            {
+                var close = new Button { Text = "×", Dock = DockStyle.Right, Width = 22, FlatStyle = FlatStyle.Flat };
+                close.Click += (s, e) => { if (Allowed(d.Properties.AllowClose, DocumentProperties.AllowClose)) bar.BeginInvoke((Action)(() => { d.Control?.Dispose(); d.Control = null; d.Dispose(); })); };
+                bar.Controls.Add(close);
+            }
+            if (Allowed(d.Properties.AllowDragging, DocumentProperties.AllowDragging)) bar.MouseUp += (s, e) => { var p = bar.PointToScreen(e.Location); bar.BeginInvoke((Action)(() => Drop(w, p))); };
+            return bar;
+        }
+
+        static bool Allowed(DefaultBoolean own, bool view) => own == DefaultBoolean.True || own == DefaultBoolean.Default && view;
     }
 
     /// <summary>Places its children side by side (Horizontal) or stacked (Vertical): pixel lengths as given, star lengths share the rest.</summary>
