@@ -261,6 +261,42 @@ namespace iProCloud.Tests
             finally { Run("DELETE b FROM TX1686 b JOIN Tx0124 a ON a.C34 = b.C34 WHERE a.C21 IN (@p0, @p1); DELETE FROM Tx0124 WHERE C21 IN (@p0, @p1); DELETE FROM Patient WHERE ID IN (@p0, @p1);", id, other); }
         }
 
+        // A patient picked in the chart brings up today's post-it alert: nothing lies over its memo box and 진료실 숨기기 box, its buttons
+        // show their images, and 저장 keeps the edited text and the check.
+        [Fact]
+        public void PostItAlertEditAndSave()
+        {
+            string id = NewPatient();
+            Run("INSERT INTO PostIt (ID, Seq, PostItDate, PostIt, Valid) VALUES (@p0, 1, DATE_FORMAT(NOW(), '%Y%m%d'), 'before', 'Y');", id);
+            try
+            {
+                OnSta(() =>
+                {
+                    var form = new Form { Width = 1200, Height = 800 };
+                    var chart = new iProControl.ucChartMain { Dock = DockStyle.Fill };
+                    form.Controls.Add(chart);
+                    form.Show();
+                    DeskTests.Set(chart, "_selectPatient", new PatientInfo(id));   // what picking the patient sets before it shows the post-its
+                    DeskTests.Set(chart, "_patientID", id);
+                    Call(chart, "ShowPostIt");
+                    var alert = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Single();
+                    var memo = alert.Controls.OfType<MemoEdit>().Single();
+                    var hide = alert.Controls.OfType<CheckEdit>().Single();
+                    Func<Control, Control> top = c => alert.GetChildAtPoint(new System.Drawing.Point(c.Left + 5, c.Top + 5));
+                    Assert.Same(memo, top(memo));
+                    Assert.Same(hide, top(hide));
+                    var save = alert.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => ((DevExpress.XtraBars.Alerter.AlertButton)b.Tag).Name == "저장");
+                    Assert.Contains(Enumerable.Range(0, 256), i => ((System.Drawing.Bitmap)save.Image).GetPixel(i % 16, i / 16).A > 0);
+                    memo.Text = "after";
+                    hide.Checked = true;
+                    save.PerformClick();
+                    form.Close();
+                });
+                Assert.Equal("after/N", One("SELECT CONCAT(PostIt, '/', ShowTreat) FROM PostIt WHERE ID = @p0;", id));
+            }
+            finally { Run("DELETE FROM PostIt WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+
         // A general (not G2) exam result, whose plaque items are saved empty, prints.
         [Fact]
         public void GeneralExamResultPrints()

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraBars.Alerter): alert windows as a small plain form with its buttons.
+// Stand-in for DevExpress (DevExpress.XtraBars.Alerter): alert windows as a small plain form with its buttons, its text painted on it.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -31,6 +31,8 @@ namespace DevExpress.XtraBars.Alerter
 
     public class AlertForm : Form
     {
+        readonly Font textFont;
+        readonly FlowLayoutPanel strip = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 28, FlowDirection = FlowDirection.RightToLeft };
         internal AlertForm(AlertControl owner, AlertInfo info)
         {
             AlertInfo = info;
@@ -42,7 +44,6 @@ namespace DevExpress.XtraBars.Alerter
             Size = new Size(300, 120);
             var area = Screen.PrimaryScreen.WorkingArea;
             Location = new Point(area.Right - Width, area.Bottom - Height);
-            var strip = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 28, FlowDirection = FlowDirection.RightToLeft };
             foreach (var b in owner.Buttons)
             {
                 var btn = new Button { Image = b.Image, Text = b.Image == null ? b.Hint ?? b.Name : "", Width = 28, Height = 24, Tag = b };
@@ -50,10 +51,14 @@ namespace DevExpress.XtraBars.Alerter
                 btn.Click += (s, e) => owner.RaiseButtonClick(new AlertButtonClickEventArgs(ab, this));
                 strip.Controls.Add(btn);
             }
-            Controls.Add(new Label { Text = info.Text, Dock = DockStyle.Fill, Font = owner.AppearanceText.Options.UseFont ? owner.AppearanceText.Font : Font });
+            textFont = owner.AppearanceText.Options.UseFont ? owner.AppearanceText.Font : Font;
             Controls.Add(strip);
         }
         public AlertInfo AlertInfo { get; }
+        /// <summary>The buttons stay beneath the controls that BeforeFormShow puts on the form (as the real form paints them), so a control at the bottom left shows.</summary>
+        protected override void OnLoad(EventArgs e) { strip.SendToBack(); base.OnLoad(e); }
+        /// <summary>The text is drawn from AlertInfo as the form paints, beneath any control put on the form (empty once BeforeFormShow clears it).</summary>
+        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); TextRenderer.DrawText(e.Graphics, AlertInfo.Text, textFont, DisplayRectangle, ForeColor, TextFormatFlags.WordBreak); }
         public double OpacityLevel { get => Opacity; set => Opacity = value; }
     }
 
@@ -119,7 +124,8 @@ namespace DevExpress.XtraBars.Alerter
             FormLoad?.Invoke(this, new AlertFormLoadEventArgs(form));
             var timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             var reason = AlertFormCloseReason.UserClosing;
-            timer.Tick += (s, e) => { timer.Stop(); reason = AlertFormCloseReason.TimeUp; form.Close(); };
+            // it stays while the mouse is over it
+            timer.Tick += (s, e) => { if (form.Bounds.Contains(Control.MousePosition)) return; timer.Stop(); reason = AlertFormCloseReason.TimeUp; form.Close(); };
             form.FormClosing += (s, e) => { var a = new AlertFormClosingEventArgs(form, reason); FormClosing?.Invoke(this, a); e.Cancel = a.Cancel; };
             form.FormClosed += (s, e) => timer.Dispose();
             form.Show(owner);
