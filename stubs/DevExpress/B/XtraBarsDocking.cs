@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraBars.Docking, .Docking2010): dock panels as docked Panels; the widget view lays its
+// Stand-in for DevExpress (DevExpress.XtraBars.Docking, .Docking2010): dock panels as docked Panels (one hidden by Hide auto-hidden at its edge); the widget view lays its
 // documents out in nested panels following its container tree, creating each document's control through QueryControl; with
 // borders shown each gets a caption bar (close button, drag to dock beside another), and the tree is saved with the layout.
 using System;
@@ -40,7 +40,12 @@ namespace DevExpress.XtraBars.Docking
     {
         DockingStyle dock;
         DockVisibility visibility;
-        public DockPanel() { }
+        Size docked;
+        bool slid;
+        int z = -1;
+        readonly Timer hover = new Timer { Interval = 200 };
+        // an auto-hidden panel slides out under the mouse and back when the mouse has left it (not while a button is held: a drag from it)
+        public DockPanel() { hover.Tick += (s, e) => { bool over = RectangleToScreen(ClientRectangle).Contains(MousePosition); if (over != slid && (over || MouseButtons == MouseButtons.None)) Slide(over); }; }
         public new DockingStyle Dock
         {
             get => dock;
@@ -52,7 +57,46 @@ namespace DevExpress.XtraBars.Docking
                     : value == DockingStyle.Fill ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.None;
             }
         }
-        public DockVisibility Visibility { get => visibility; set { visibility = value; Visible = value != DockVisibility.Hidden; } }
+        public DockVisibility Visibility
+        {
+            get => visibility;
+            set
+            {
+                if (value == DockVisibility.AutoHide && visibility != DockVisibility.AutoHide) { docked = Size; hover.Start(); }
+                if (value != DockVisibility.AutoHide && visibility == DockVisibility.AutoHide) { hover.Stop(); Slide(false); ControlContainer.Visible = true; Size = docked; }
+                visibility = value;
+                Visible = value != DockVisibility.Hidden;
+                if (value == DockVisibility.AutoHide) Slide(false);
+            }
+        }
+        /// <summary>An auto-hidden panel stays at its edge as a strip with its caption, and slides out over the form's other
+        /// controls while the mouse is over it.</summary>
+        void Slide(bool open)
+        {
+            slid = open;
+            if (ControlContainer != null) ControlContainer.Visible = open;
+            if (!open)
+            {
+                if (z >= 0) Parent?.Controls.SetChildIndex(this, z);
+                Dock = dock;
+                if (dock == DockingStyle.Left || dock == DockingStyle.Right) Width = 24; else Height = 24;
+                return;
+            }
+            var r = Bounds;
+            z = Parent?.Controls.GetChildIndex(this) ?? -1;
+            base.Dock = System.Windows.Forms.DockStyle.None;
+            Bounds = dock == DockingStyle.Left ? new Rectangle(r.X, r.Y, docked.Width, r.Height) : dock == DockingStyle.Right ? new Rectangle(r.Right - docked.Width, r.Y, docked.Width, r.Height)
+                : dock == DockingStyle.Bottom ? new Rectangle(r.X, r.Bottom - docked.Height, r.Width, docked.Height) : new Rectangle(r.X, r.Y, r.Width, docked.Height);
+            BringToFront();
+        }
+        protected override void Dispose(bool disposing) { hover.Dispose(); base.Dispose(disposing); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (visibility != DockVisibility.AutoHide || slid) return;
+            if (Width < Height) { e.Graphics.TranslateTransform(Width, 0); e.Graphics.RotateTransform(90); }
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Point(4, 4), ForeColor);
+        }
         public Guid ID { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public Size OriginalSize { get => Size; set => Size = value; }
@@ -72,8 +116,9 @@ namespace DevExpress.XtraBars.Docking
             }
         }
         public new void Show() => Visibility = DockVisibility.Visible;
-        public new void Hide() => Visibility = DockVisibility.Hidden;
-        public void Close() => Hide();
+        /// <summary>A docked panel hidden this way is auto-hidden: it stays reachable at its edge.</summary>
+        public new void Hide() => Visibility = DockVisibility.AutoHide;
+        public void Close() => Visibility = DockVisibility.Hidden;
         public event EventHandler<DevExpress.XtraBars.Docking2010.ButtonEventArgs> CustomButtonClick;
     }
 

@@ -500,11 +500,13 @@ namespace DevExpress.XtraGrid.Views.Base
             g.MultiSelect = MultiSelect2;
             g.ColumnHeadersVisible = !(this is DevExpress.XtraGrid.Views.Tile.TileView);   // tiles show their values, no column headings
             if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, ReadOnly = true, Tag = Selector, SortMode = DataGridViewColumnSortMode.NotSortable });
-            foreach (var c in VisibleColumns)
+            var tile = this as DevExpress.XtraGrid.Views.Tile.TileView;   // a tile shows the columns of its template's elements
+            foreach (var c in tile != null ? tile.TileTemplate.Select(t => t.Column).Where(c => c != null).ToList() : VisibleColumns)
             {
                 var type = c.ColumnType;
                 bool check = type == typeof(bool) || c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit;
-                DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn() : c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit
+                    ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.DataPropertyName = c.FieldName;
                 dc.HeaderText = c.Caption;
                 dc.Width = Math.Max(c.Width, 5);
@@ -517,6 +519,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment, c.AppearanceHeader.TextOptions.VAlignment);
                 g.Columns.Add(dc);
             }
+            if (tile != null) g.RowTemplate.Height = tile.OptionsTiles.ItemSize.Height;
             if (this is DevExpress.XtraGrid.Views.Grid.GridView gv)
             {
                 // a taller column panel keeps its height (상세수납 puts its rate box and card/cash buttons in its lower half)
@@ -708,6 +711,12 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnAt(e.ColumnIndex);
             if (col == null || e.RowIndex < 0) return;
             if (GetProperty(col.FieldName) == null) e.Value = GetRowCellValue(e.RowIndex, col);
+            if (col.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit)
+            {   // a picture kept as bytes shows as the image
+                e.Value = e.Value is byte[] b && b.Length > 0 ? Image.FromStream(new System.IO.MemoryStream(b)) : e.Value as Image;
+                e.FormattingApplied = true;
+                return;
+            }
             if (col.ColumnEdit != null && string.IsNullOrEmpty(col.DisplayFormat.FormatString) && !(col.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit) && !(e.Value is bool))
             {
                 e.Value = col.ColumnEdit.GetDisplayText(e.Value);
