@@ -140,7 +140,8 @@ namespace iProCloud.Tests
             finally { Environment.CurrentDirectory = cwd; Directory.Delete(dir, true); Drop(id); }
         }
 
-        // 누락청구 lists only the days the month's claim left out, and claims them as 003.
+        // 누락청구 lists only the days the month's claim left out, and claims them as 003 under a demand number of its own,
+        // asking first to delete the month's claim file that was not sent.
         [Fact]
         public void MissedClaimTakesOnlyUnclaimedDays()
         {
@@ -150,14 +151,16 @@ namespace iProCloud.Tests
             {
                 OnSta(() => Call(Charge(0), "btnMake_Click", null, EventArgs.Empty));
                 b = Patient(12);
-                OnSta(() =>
+                var shown = OnSta(() =>
                 {
                     var f = Charge(1);
                     var rows = Field<DevExpress.XtraGrid.GridControl>(f, "grdPerson").DataSource as DataTable;
                     Assert.Equal(new[] { b }, rows.AsEnumerable().Select(r => r["ID"].ToString()));
                     Call(f, "btnMake_Click", null, EventArgs.Empty);
                 });
+                Assert.Contains(shown, m => m.Contains("송신되지 않은 보험 청구 문서"));
                 Assert.Equal("003", One("SELECT ChargeGubun FROM ChargePerson WHERE ID = @p0", b));
+                Assert.NotEqual(One("SELECT DemandNum FROM ChargePerson WHERE ID = @p0", a), One("SELECT DemandNum FROM ChargePerson WHERE ID = @p0", b));
                 Assert.Equal("001", One("SELECT GROUP_CONCAT(ChargeGubun) FROM ChargePerson WHERE ID = @p0", a));
             }
             finally { Environment.CurrentDirectory = cwd; Directory.Delete(dir, true); Drop(a); if (b != null) Drop(b); }

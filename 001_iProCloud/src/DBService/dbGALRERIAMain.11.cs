@@ -30,9 +30,9 @@ namespace iProCloud.DBService
             // 1.
             if (param.Any(p => p.ParameterName.Equals("@iChargeGubun")))
             {
-                // The value "C" selects CarChargeMaster and ignores the claim type; any other
-                // value reads ChargeMaster filtered by that type. Only the first parameter with
-                // this name counts.
+                // The value "C" selects CarChargeMaster, any other value ChargeMaster; either way
+                // the month's claims of every type share one series (a missed claim must not take
+                // its original's number). Only the first parameter with this name counts.
                 if (param.Where(p => p.ParameterName.Equals("@iChargeGubun")).First().Value.ToString() == "C")
                 {
                     // 자동차청구
@@ -46,8 +46,7 @@ namespace iProCloud.DBService
                     iQuery = @"SELECT IFNULL(MAX(CAST(SUBSTRING(DemandNum,7) AS UnSigned)), 0) + 1
                                   FROM ChargeMaster
                                  WHERE Yyyy = LEFT(@iDate, 4)
-                                   AND Mm   = SUBSTRING(@iDate, 5, 2)
-                                   AND ChargeGubun = @iChargeGubun; ";
+                                   AND Mm   = SUBSTRING(@iDate, 5, 2); ";
             }
             else
             {

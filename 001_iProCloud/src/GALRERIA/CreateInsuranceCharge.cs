@@ -143,6 +143,13 @@ namespace iProCloud.GALRERIA
 
             string path = EdiComm.GetChargeEDIPath(EdiComm.GetEDIProGubun());
             if (path == "") return;
+            // 송신되지 않은 청구 파일은 새 청구서가 덮어쓰므로, 재료대신고(MakeFileReport)처럼 지울지 묻는다.
+            string[] files = { "MEDLOG.ENC", "BCG.enc", VariableMgr.ClinicInfo.gClinicNo + ".B61", VariableMgr.ClinicInfo.gClinicNo + ".C61", VariableMgr.ClinicInfo.gClinicNo + ".CAR" };
+            if (files.Skip(1).Any(f => File.Exists(path + "\\" + f)))
+            {
+                if (iProMessageBox.Show("송신되지 않은 보험 청구 문서가 남아있습니다." + Environment.NewLine + "삭제 후 송신하시겠습니까?", "보험청구", MessageBoxButtons.YesNo) == DialogResult.No) return;
+                foreach (string f in files) File.Delete(path + "\\" + f);
+            }
 
             string chargeDate = dteFrom.DateTime.ToString("yyyyMM");
             // the loaded tables stay as they are shown; the claim is made from a copy
