@@ -30,7 +30,7 @@ namespace iProCloud.Tests
                 "INSERT INTO sdb_PatientSafe (ID, Data) VALUES (@p0, 'F0DKLHT4Ec1m1VIreM5vJQ==');" +
                 "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionType, Confirm, TotalTreatFee, SelfFee, UnionFee, NonInsuranceAmount, TreatDiv, DutyInjuryDiv, ChargeGubun, NightTreatTime, TreatComplete)" +
                 "  VALUES (@p0, CONCAT(@p2, LPAD(@p3, 2, '0')), 'Y', @p4, '1', 'N', 20000, 6000, 14000, 0, '001', '0', '001', '', '1');" +
-                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatDept, ToothNumber, TreatNote) VALUES (@p4, @p4, 'Y', 'K021', '1', '상아질우식', '0001', '49', '16', '');" +
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DCode, DiseaseKind, DName, DoctorID, TreatDept, ToothNumber, TreatNote) VALUES (@p4, @p4, 'Y', 'K021', '1', '상아질우식', '0001', '01', '16', '');" +
                 "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, ItemsName, InsuranceDiv, MediPayDiv, Count, Days, OneTimeMediDose, Price, Clause, Item, ChargeGubun, ListIndex)" +
                 "  VALUES (@p4, @p4, 'Y', 'AA154', '초진진찰료', 7, 1, 1, 1, 1, 16000, '01', '01', '001', 1), (@p4, @p4, 'Y', 'U0010', '충전', 1, 1, 1, 1, 1, 4000, '09', '01', '001', 2);",
                 id, id.Substring(1), Month, n, Day(n));
@@ -117,7 +117,7 @@ namespace iProCloud.Tests
 
         // 보험청구: the month's day becomes a claim — its master, the person with its demand and serial numbers and the
         // day's amounts, its diagnosis and lines (amounts from the day's items, counts kept) — and the claim file; made
-        // again, it replaces itself.
+        // again, it replaces itself. 청구내역확인 shows its 상병 with the department and its lines at their unit price.
         [Fact]
         public void ClaimBuiltFromTheMonth()
         {
@@ -136,6 +136,12 @@ namespace iProCloud.Tests
                 string file = File.ReadAllText(@"C:\HIRA\DDMD\Gen_in\" + "\\12345678.B61");
                 Assert.Contains(demand, file);
                 Assert.Contains("U0010", file);
+                // the person's detail as 청구내역확인 reads it (grdChargePerson_Click)
+                var db = Activator.CreateInstance(typeof(Main).Assembly.GetType("iProCloud.DBService.dbGALRERIAMain"), true);
+                var ds = (DataSet)db.GetType().GetMethod("ExecuteDataSet", new[] { typeof(string), typeof(string), typeof(List<MySqlParameter>) }).Invoke(db, new object[] { "ReadChargeReport", "ChargeDetail",
+                    new List<MySqlParameter> { new MySqlParameter("@iDate", Month + "10"), new MySqlParameter("@iDemandNum", demand), new MySqlParameter("@iChargeGubun", "001"), new MySqlParameter("@iMgmtNo", "1"), new MySqlParameter("@iGalreriaDayID", Day(10)) } });
+                Assert.Equal("치과 상아질의 우식(K021)", string.Join(",", ds.Tables[0].AsEnumerable().Select(d => d["TreatDept"] + " " + d["Disease"])));
+                Assert.Equal("AA154:16000,U0010:4000", string.Join(",", ds.Tables[1].AsEnumerable().Select(d => d["ItemsCode"] + ":" + Convert.ToInt32(d["Suga"]))));
             }
             finally { Environment.CurrentDirectory = cwd; Directory.Delete(dir, true); Drop(id); }
         }

@@ -162,7 +162,7 @@ namespace iProCloud.GALRERIA
 
         /// <summary>
         /// 청구번호를 따고 청구 자료를 쓴다. 명세서마다 그 청구서 구분의 청구번호를, 딸린 상병·진료내역·처방·특정내역마다
-        /// 그 명세서의 청구번호를 적고, 횟수는 100배·1회투여량은 10000배(저장할 때 나눈다), 진료내역 금액은 진료내역의 금액 합으로 채운다.
+        /// 그 명세서의 청구번호를 적고, 단가·횟수는 100배·1회투여량은 10000배(횟수·투여량은 저장할 때, 단가는 청구내역확인이 읽을 때 나눈다), 진료내역 금액은 진료내역의 금액 합으로 채운다.
         /// Returns the demand numbers of the 건강보험, 의료급여 and 보훈 claims ("" where there is none).
         /// </summary>
         private string[] mfnMakeCharge(DataSet ds, DataRow[] targets, string chargeDate)
@@ -212,6 +212,7 @@ namespace iProCloud.GALRERIA
                     dr["Price"] = Convert.ToInt64(sum);
                     dr["Suga"] = count == 0 ? 0 : Convert.ToInt64(sum / (count * days));
                 }
+                dr["Suga"] = Convert.ToInt64(dr["Suga"]) * 100;
                 dr["Count"] = (count * 100).ToString("0");
                 dr["OneTimeMediDose"] = Convert.ToDecimal(dr["OneTimeMediDose"] == DBNull.Value ? 0 : dr["OneTimeMediDose"]) * 10000;
             }
