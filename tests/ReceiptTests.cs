@@ -61,6 +61,37 @@ namespace iProCloud.Tests
             }
         }
 
+        // 상세수납 › 카드 승인 with the Koces IC reader (설정 › 카드 단말기, 구분 I): the card dialog opens with the amount; closed
+        // unapproved, nothing is saved.
+        [Fact]
+        public void CardApprovalOnTheICReader()
+        {
+            string id = OwingPatient(), mac = Util.Common.getMacAddress() ?? "";
+            var selected = Main.SelectPatientInfo;
+            Screen.LoggedIn();
+            Run("INSERT INTO CreditIcSetting (Valid, MacAddress, ComPort, Gubun, PrintCnt) VALUES ('Y', @p0, 1, 'I', 1);", mac);
+            welroRen.VariableMgr.Koces.gUseFlag = true;
+            Main.SelectPatientInfo = new PatientInfo(id);
+            try
+            {
+                var shown = Screen.Run(() => new Receipt.CreateDetailReceipt(id, Today), f =>
+                {
+                    f.Get<GridView>("gridView3").SetRowCellValue(0, "CardPrice", 30000);
+                    f.Press("btnCreditReceipt");
+                });
+                Assert.Contains(shown, m => m.Contains("승인 요청") && m.Contains("30,000"));
+                Assert.Equal("0", One("SELECT COUNT(*) FROM Receipt WHERE ID = @p0", id));
+            }
+            finally
+            {
+                welroRen.VariableMgr.Koces.gUseFlag = false;
+                Main.SelectPatientInfo = selected;
+                Run("DELETE FROM CreditIcSetting WHERE MacAddress = @p0;", mac);
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
         // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타).
         [Fact]
         public void PrintedReceiptLines()

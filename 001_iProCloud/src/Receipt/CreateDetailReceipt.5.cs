@@ -372,10 +372,9 @@ namespace iProCloud.Receipt
                 Util.Common.WriteLog("Detail KocesNew신용카드승인폼 생성중 오류 : " + ex.ToString());
             }
 
-            // Only the approval codes G1 and G3 open the form. For any other work code the method
-            // does nothing more after building the form, and cancellation goes through
-            // mfnAuthCancelKocesCard.
-            if (astrWorkGubun.Equals("G1") || astrWorkGubun.Equals("G3"))  //승인
+            // The approval codes open the form: G1 and G3 of the NEW terminal, F1 and H3 of the IC
+            // reader. Cancellation goes through mfnAuthCancelKocesCard.
+            if (astrWorkGubun.Equals("G1") || astrWorkGubun.Equals("G3") || astrWorkGubun.Equals("F1") || astrWorkGubun.Equals("H3"))  //승인
             {
                 if (frmCreditCard.ShowDialog() == DialogResult.OK)
                 {
