@@ -61,6 +61,41 @@ namespace iProCloud.Tests
             }
         }
 
+        // 상세수납 › 본인부담금 면제 on an earlier day: the exemption counts as the day's discount at once (할인, 오늘의 미수), and
+        // after 저장 the total is the patient's whole balance, today's day too, not only the days up to the one paid.
+        [Fact]
+        public void ExemptionOnAnEarlierDay()
+        {
+            string id = OwingPatient(), earlier = DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd");
+            int day = new Random().Next(100000000, 999999999);
+            Run("INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionFee, TotalTreatFee, SelfFee, NonInsuranceAmount) VALUES (@p0, @p1, 'Y', @p2, 7000, 10000, 3000, 0);" +
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DoctorID, DiseaseKind) VALUES (@p2, @p2, 'Y', '0001', '1');" +
+                "INSERT INTO GalreriaTreatDetail (InsuranceDiv, MediPayDiv, ItemsCode, ItemsName, Count, Price, Valid, GalreriaDayID, GalreriaTreatID) VALUES ('1', '1', 'U0010', '충전', 1, 10000, 'Y', @p2, @p2);", id, earlier.Replace("-", ""), day);
+            Screen.LoggedIn();
+            var seen = new List<string>();
+            try
+            {
+                Screen.Run(() => new Receipt.CreateDetailReceipt(id, Today), f =>
+                {
+                    var days = f.Get<GridView>("gridView1");
+                    days.FocusedRowHandle = days.LocateByValue("TreatDate", earlier);
+                    f.Call("GrdReceiptDetail_Click", null, EventArgs.Empty);
+                    f.Get<CheckEdit>("chkExemption").Checked = true;
+                    f.Get<GridView>("gridView3").SetRowCellValue(0, "CashPrice", 2000);
+                    seen.Add(Box(f, "txtDiscountPrice") + " " + Box(f, "txtTodayMisu"));
+                    f.Press("btnSave");
+                    seen.Add(Box(f, "txtMisu") + " " + Box(f, "textEdit10"));
+                }, d => { if (d is Receipt.CreateSelfPriceExem) { d.Get<TextEdit>("txtExemPrice").Text = "1000"; d.Press("btnOK"); } });
+                Assert.Equal(new[] { "1000 0", "59000 총 미수금" }, seen);
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Receipt WHERE ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
         // 상세수납 › 카드 승인 with the Koces IC reader (설정 › 카드 단말기, 구분 I): the card dialog opens with the amount; closed
         // unapproved, nothing is saved.
         [Fact]

@@ -14,8 +14,9 @@ namespace iProCloud.DBService
         private DataSet getPatientInfo(List<MySqlParameter> param)
 		{
 			// Returns two result tables: the insurance type names with the latest one issued on or
-			// before @TreatDate first, then the outstanding balance as a single row. Callers read
-			// the tables by position, so this order must be kept.
+			// before @TreatDate first, then the patient's whole outstanding balance (every day, not
+			// only those up to @TreatDate) as a single row. Callers read the tables by position, so
+			// this order must be kept.
 			string sql = @"SELECT (SELECT CodeName FROM EtcCode x WHERE x.SystemID = 'RX' AND x.CodeKind = 'A04' AND x.Code = b.UnionType) AS InsName
 										FROM Patient a 
 										JOIN InsInfo b ON a.ID = b.ID  
@@ -24,7 +25,7 @@ namespace iProCloud.DBService
 										ORDER BY b.IssueDate DESC; 
 								
 								-- 미수금
-								SELECT  fn_PatientMisu(@PatientID, @TreatDate) as Blance; ";
+								SELECT  fn_PatientMisu(@PatientID, '99999999') as Blance; ";
 			
             return Util.Sql.ExecuteDataSet(sql, param);
 		}

@@ -339,6 +339,7 @@ namespace iProCloud.Receipt
                             if (string.IsNullOrEmpty(lstItem[0].AUD.ToString())) lstItem[0].AUD = "U";
                             gridView3.RefreshData();
                             mfnSumPriceReceive();
+                            mfnTodayDiscount();
                         }
                     }
                 }
@@ -351,6 +352,7 @@ namespace iProCloud.Receipt
                 if (string.IsNullOrEmpty(lstItem[0].AUD.ToString())) lstItem[0].AUD = "U";
                 gridView3.RefreshData();
                 mfnSumPriceReceive();
+                mfnTodayDiscount();
                 gridView3.RefreshData();
             }
         }
