@@ -127,7 +127,8 @@ namespace iProCloud.Tests
             }
         }
 
-        // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타).
+        // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타);
+        // 저장 keeps ⑩ 납부할 금액 as the patient's share (⑧ − ⑨), not what was paid.
         [Fact]
         public void PrintedReceiptLines()
         {
@@ -139,10 +140,13 @@ namespace iProCloud.Tests
                 {
                     var rows = (System.Data.DataTable)f.Call("mfnFormRows");
                     Assert.Equal("기타 59000 / 합계 59000", string.Join(" / ", new[] { 21, 27 }.Select(i => rows.Rows[i]["Gubun"] + " " + Convert.ToInt32(rows.Rows[i]["NonPrice"]))));
+                    f.Press("btnSave");
                 });
+                Assert.Equal("59000 59000 59000", One("SELECT CONCAT_WS(' ', ROUND(SelfFee), ROUND(RealFee), ROUND(DefaultFee)) FROM Document2 WHERE ID = @p0", id));
             }
             finally
             {
+                Run("DELETE FROM Document2 WHERE ID = @p0;", id);
                 Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
                 Run("DELETE FROM Patient WHERE ID = @p0;", id);
             }

@@ -164,7 +164,7 @@ namespace iProCloud.Receipt
                 new MySqlParameter("@iTreatDateF", _dateF), new MySqlParameter("@iTreatDateT", _dateT),
                 new MySqlParameter("@iTreatDept", "치과"), new MySqlParameter("@iPaientGubun", txtPatientGubun.Text),
                 new MySqlParameter("@iTotalFee", self + (decimal)tot["UnionPrice"]), new MySqlParameter("@iSelfFee", self),
-                new MySqlParameter("@iAlreadyFee", 0), new MySqlParameter("@iRealFee", paid),
+                new MySqlParameter("@iAlreadyFee", 0), new MySqlParameter("@iRealFee", self),
                 new MySqlParameter("@iCardFee", _drPay == null ? 0 : mfnDec(_drPay["CardPrice"])),
                 new MySqlParameter("@iCashReceiptFee", _drPay == null ? 0 : mfnDec(_drPay["DCashPrice"])),
                 new MySqlParameter("@iCashFee", _drPay == null ? 0 : mfnDec(_drPay["CashPrice"])),
@@ -208,7 +208,7 @@ namespace iProCloud.Receipt
             var header = new Dictionary<string, object>
             {
                 { "ReceiptDate", DateTime.Now.ToString() }, { "TreatDate", lblDate.Text.Replace("진료기간 ", "").Split(new[] { "   " }, StringSplitOptions.None)[0] },
-                { "TotalFee", self + (decimal)tot["UnionPrice"] }, { "SelfFee", self }, { "AlreadyFee", 0 }, { "RealFee", card + cashReceipt + cash },
+                { "TotalFee", self + (decimal)tot["UnionPrice"] }, { "SelfFee", self }, { "AlreadyFee", 0 }, { "RealFee", self },
                 { "CardFee", card }, { "CashReceiptFee", cashReceipt }, { "CashFee", cash }, { "SumFee", card + cashReceipt + cash },
                 { "DefaultFee", self - card - cashReceipt - cash }, { "ChkCashReceipt", _cashApprove != "" ? "V" : "" }, { "CashReceiptNo", _cashNo },
                 { "CashReceiptApprove", _cashApprove }, { "ClinicMemo", txtMemo.Text }, { "Et01", "기타" }, { "Et02", "" },
