@@ -61,7 +61,74 @@ namespace iProCloud.Tests
             }
         }
 
-        // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타).
+        // 상세수납 › 본인부담금 면제 on an earlier day: the exemption counts as the day's discount at once (할인, 오늘의 미수), and
+        // after 저장 the total is the patient's whole balance, today's day too, not only the days up to the one paid.
+        [Fact]
+        public void ExemptionOnAnEarlierDay()
+        {
+            string id = OwingPatient(), earlier = DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd");
+            int day = new Random().Next(100000000, 999999999);
+            Run("INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid, GalreriaDayId, UnionFee, TotalTreatFee, SelfFee, NonInsuranceAmount) VALUES (@p0, @p1, 'Y', @p2, 7000, 10000, 3000, 0);" +
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, GalreriaTreatId, Valid, DoctorID, DiseaseKind) VALUES (@p2, @p2, 'Y', '0001', '1');" +
+                "INSERT INTO GalreriaTreatDetail (InsuranceDiv, MediPayDiv, ItemsCode, ItemsName, Count, Price, Valid, GalreriaDayID, GalreriaTreatID) VALUES ('1', '1', 'U0010', '충전', 1, 10000, 'Y', @p2, @p2);", id, earlier.Replace("-", ""), day);
+            Screen.LoggedIn();
+            var seen = new List<string>();
+            try
+            {
+                Screen.Run(() => new Receipt.CreateDetailReceipt(id, Today), f =>
+                {
+                    var days = f.Get<GridView>("gridView1");
+                    days.FocusedRowHandle = days.LocateByValue("TreatDate", earlier);
+                    f.Call("GrdReceiptDetail_Click", null, EventArgs.Empty);
+                    f.Get<CheckEdit>("chkExemption").Checked = true;
+                    f.Get<GridView>("gridView3").SetRowCellValue(0, "CashPrice", 2000);
+                    seen.Add(Box(f, "txtDiscountPrice") + " " + Box(f, "txtTodayMisu"));
+                    f.Press("btnSave");
+                    seen.Add(Box(f, "txtMisu") + " " + Box(f, "textEdit10"));
+                }, d => { if (d is Receipt.CreateSelfPriceExem) { d.Get<TextEdit>("txtExemPrice").Text = "1000"; d.Press("btnOK"); } });
+                Assert.Equal(new[] { "1000 0", "59000 총 미수금" }, seen);
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Receipt WHERE ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
+        // 상세수납 › 카드 승인 with the Koces IC reader (설정 › 카드 단말기, 구분 I): the card dialog opens with the amount; closed
+        // unapproved, nothing is saved.
+        [Fact]
+        public void CardApprovalOnTheICReader()
+        {
+            string id = OwingPatient(), mac = Util.Common.getMacAddress() ?? "";
+            var selected = Main.SelectPatientInfo;
+            Screen.LoggedIn();
+            Run("INSERT INTO CreditIcSetting (Valid, MacAddress, ComPort, Gubun, PrintCnt) VALUES ('Y', @p0, 1, 'I', 1);", mac);
+            welroRen.VariableMgr.Koces.gUseFlag = true;
+            Main.SelectPatientInfo = new PatientInfo(id);
+            try
+            {
+                var shown = Screen.Run(() => new Receipt.CreateDetailReceipt(id, Today), f =>
+                {
+                    f.Get<GridView>("gridView3").SetRowCellValue(0, "CardPrice", 30000);
+                    f.Press("btnCreditReceipt");
+                });
+                Assert.Contains(shown, m => m.Contains("승인 요청") && m.Contains("30,000"));
+                Assert.Equal("0", One("SELECT COUNT(*) FROM Receipt WHERE ID = @p0", id));
+            }
+            finally
+            {
+                welroRen.VariableMgr.Koces.gUseFlag = false;
+                Main.SelectPatientInfo = selected;
+                Run("DELETE FROM CreditIcSetting WHERE MacAddress = @p0;", mac);
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
+        // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타);
+        // 저장 keeps ⑩ 납부할 금액 as the patient's share (⑧ − ⑨), not what was paid.
         [Fact]
         public void PrintedReceiptLines()
         {
@@ -73,10 +140,13 @@ namespace iProCloud.Tests
                 {
                     var rows = (System.Data.DataTable)f.Call("mfnFormRows");
                     Assert.Equal("기타 59000 / 합계 59000", string.Join(" / ", new[] { 21, 27 }.Select(i => rows.Rows[i]["Gubun"] + " " + Convert.ToInt32(rows.Rows[i]["NonPrice"]))));
+                    f.Press("btnSave");
                 });
+                Assert.Equal("59000 59000 59000", One("SELECT CONCAT_WS(' ', ROUND(SelfFee), ROUND(RealFee), ROUND(DefaultFee)) FROM Document2 WHERE ID = @p0", id));
             }
             finally
             {
+                Run("DELETE FROM Document2 WHERE ID = @p0;", id);
                 Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
                 Run("DELETE FROM Patient WHERE ID = @p0;", id);
             }

@@ -143,6 +143,13 @@ namespace iProCloud.GALRERIA
 
             string path = EdiComm.GetChargeEDIPath(EdiComm.GetEDIProGubun());
             if (path == "") return;
+            // 송신되지 않은 청구 파일은 새 청구서가 덮어쓰므로, 재료대신고(MakeFileReport)처럼 지울지 묻는다.
+            string[] files = { "MEDLOG.ENC", "BCG.enc", VariableMgr.ClinicInfo.gClinicNo + ".B61", VariableMgr.ClinicInfo.gClinicNo + ".C61", VariableMgr.ClinicInfo.gClinicNo + ".CAR" };
+            if (files.Skip(1).Any(f => File.Exists(path + "\\" + f)))
+            {
+                if (iProMessageBox.Show("송신되지 않은 보험 청구 문서가 남아있습니다." + Environment.NewLine + "삭제 후 송신하시겠습니까?", "보험청구", MessageBoxButtons.YesNo) == DialogResult.No) return;
+                foreach (string f in files) File.Delete(path + "\\" + f);
+            }
 
             string chargeDate = dteFrom.DateTime.ToString("yyyyMM");
             // the loaded tables stay as they are shown; the claim is made from a copy
@@ -155,7 +162,7 @@ namespace iProCloud.GALRERIA
 
         /// <summary>
         /// 청구번호를 따고 청구 자료를 쓴다. 명세서마다 그 청구서 구분의 청구번호를, 딸린 상병·진료내역·처방·특정내역마다
-        /// 그 명세서의 청구번호를 적고, 횟수는 100배·1회투여량은 10000배(저장할 때 나눈다), 진료내역 금액은 진료내역의 금액 합으로 채운다.
+        /// 그 명세서의 청구번호를 적고, 단가·횟수는 100배·1회투여량은 10000배(횟수·투여량은 저장할 때, 단가는 청구내역확인이 읽을 때 나눈다), 진료내역 금액은 진료내역의 금액 합으로 채운다.
         /// Returns the demand numbers of the 건강보험, 의료급여 and 보훈 claims ("" where there is none).
         /// </summary>
         private string[] mfnMakeCharge(DataSet ds, DataRow[] targets, string chargeDate)
@@ -205,6 +212,7 @@ namespace iProCloud.GALRERIA
                     dr["Price"] = Convert.ToInt64(sum);
                     dr["Suga"] = count == 0 ? 0 : Convert.ToInt64(sum / (count * days));
                 }
+                dr["Suga"] = Convert.ToInt64(dr["Suga"]) * 100;
                 dr["Count"] = (count * 100).ToString("0");
                 dr["OneTimeMediDose"] = Convert.ToDecimal(dr["OneTimeMediDose"] == DBNull.Value ? 0 : dr["OneTimeMediDose"]) * 10000;
             }
