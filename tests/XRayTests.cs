@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading;
+using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using iProCloud.Model;
