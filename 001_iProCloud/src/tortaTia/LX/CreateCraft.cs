@@ -172,7 +172,7 @@ namespace iProCloud.LX
 
             try
             {
-                return CloudMgr.DownloadFile(filename, "", "C");
+                return CloudMgr.DownloadFile(filename, "", VariableMgr.ClinicInfo.gLocalVersion ? "L" : "C");
             }
             catch (Exception) { }
             return null;
