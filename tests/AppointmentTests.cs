@@ -129,6 +129,45 @@ namespace iProCloud.Tests
             });
         }
 
+        // 예약: a booking is double-clicked, its editor closed without saving (the dialog takes the button's release), then the
+        // mouse goes on over the book and drags the booking to 12:00: the editor does not open again and the booking moves there.
+        [Fact]
+        public void MoveAfterTheEditorWasClosed()
+        {
+            string id = "M" + Guid.NewGuid().ToString("N").Substring(0, 8), today = DateTime.Today.ToString("yyyyMMdd");
+            Run("INSERT INTO Patient (ID, ChartID, Name, Valid) VALUES (@p0, @p0, @p0, 'Y');" +
+                "INSERT INTO DoctorChoice (PCName, UserID, FormGubun, OrderBy, DoctorID, Choice) VALUES (@p1, '0001', 'A', '1', '0001', 'Y');" +
+                "INSERT INTO AppTime (ID, Name, AppDate, AppTime, DoctorID, Slot, Duration, AppType, TreatmentKind, ChangeType, Valid, KeyValue)" +
+                " VALUES (@p0, @p0, @p2, '10:00', '0001', (SELECT MIN(Seq) FROM SetDoctorChair WHERE DoctorID = '0001'), 30, '0', '0', '1', 'Y', 0);",
+                id, Environment.MachineName, today);
+            try
+            {
+                DateTime moved = default;
+                var shown = OnScreen(() =>
+                {
+                    using (var host = new Form { Size = new System.Drawing.Size(1200, 800) })
+                    {
+                        var echart = (iProControl.RxControl.ucAppointment_echart)F(OpenBook(host), "mAppointment");
+                        Set(echart, "mstrMsgFlag", "N");   // no 예약 입력자 question
+                        var book = (DevExpress.XtraScheduler.SchedulerControl)F(echart, "schedulerControl1");
+                        Func<Func<DevExpress.XtraScheduler.Drawing.SchedulerViewCellBase, bool>, System.Drawing.Point> at = hit => Enumerable.Range(0, book.Height)
+                            .Select(y => new System.Drawing.Point(300, y)).First(p => hit(book.ActiveView.ViewInfo.CalcHitInfo(p, false).ViewInfo));
+                        Func<int, System.Drawing.Point> cell = hour => at(v => v?.Interval?.Start.Hour == hour);
+                        Action<int, int, System.Drawing.Point> send = (msg, button, p) =>
+                            M(book, "WndProc", Message.Create(book.Handle, msg, (IntPtr)button, (IntPtr)(p.Y << 16 | p.X)));
+                        var from = at(v => v is DevExpress.XtraScheduler.Drawing.AppointmentViewInfo);
+                        send(0x201, 1, from); send(0x202, 0, from); send(0x203, 1, from);   // double-click: the editor opens and is closed
+                        send(0x200, 0, cell(15));   // on over the book
+                        send(0x201, 1, from); send(0x200, 1, cell(12)); send(0x202, 0, cell(12));
+                        moved = book.DataStorage.Appointments.Items.Single().Start;
+                    }
+                });
+                Assert.Single(shown);
+                Assert.Equal(12, moved.Hour);
+            }
+            finally { Run("DELETE FROM AppTime WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0; DELETE FROM DoctorChoice WHERE PCName = @p1;", id, Environment.MachineName); }
+        }
+
         // 예약증: the card goes to the card terminal (with none attached, Koces reports its port), asked first after a booking;
         // a cancelled booking gets none.
         [Fact]

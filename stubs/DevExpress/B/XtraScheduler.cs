@@ -557,8 +557,16 @@ namespace DevExpress.XtraScheduler
             }
         }
 
+        int downTime; Point downAt; bool doubled;
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            // a double-click is a second press within the system's double-click time and distance of the last single one, as on
+            // Windows; Mono counts every press as a second one while it has not seen the release of a double-click (a dialog took it)
+            doubled = !doubled && e.Clicks > 1 && Environment.TickCount - downTime <= SystemInformation.DoubleClickTime
+                && Math.Abs(e.X - downAt.X) * 2 <= SystemInformation.DoubleClickSize.Width && Math.Abs(e.Y - downAt.Y) * 2 <= SystemInformation.DoubleClickSize.Height;
+            downTime = Environment.TickCount; downAt = e.Location;
+            if (e.Clicks > 1 && !doubled) e = new MouseEventArgs(e.Button, 1, e.X, e.Y, e.Delta);
             var hit = Views.DayView.ViewInfo.CalcHitInfo(e.Location, false);
             SelectedAppointments.Clear();
             if (hit.ViewInfo is AppointmentViewInfo av) SelectedAppointments.Add(av.Appointment);
@@ -571,14 +579,31 @@ namespace DevExpress.XtraScheduler
 
         Appointment dragged;
 
-        /// <summary>Dropping a dragged appointment on another cell moves it there (Drag/Drop events, then the storage's AppointmentChanging).</summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            var a = dragged; dragged = null;
-            if (a == null || !CellAt(e.Location, out var res, out var cell)) return;
+            Drop(e.Location);
+            dragged = null;
+        }
+
+        /// <summary>The scheduler's mouse handler knows only presses, moves and releases: a press whose release went to a dialog opened
+        /// from its MouseDown is still a drag, which the next move with no button held out of its cell drops there, as a drag begun
+        /// with no button held drops at once.</summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (e.Button == MouseButtons.None) Drop(e.Location);
+        }
+
+        /// <summary>Dropping a dragged appointment on another cell moves it there (Drag/Drop events, then the storage's AppointmentChanging);
+        /// one the storage no longer holds (it was read again) is not dragged.</summary>
+        void Drop(Point pt)
+        {
+            var a = dragged;
+            if (a == null || !storage.Appointments.Items.Contains(a) || !CellAt(pt, out var res, out var cell)) return;
             var start = cell.Start <= a.Start && a.Start < cell.End ? a.Start : cell.Start;
             if (start == a.Start && (res.Id == null || res.Id is EmptyResourceId || Equals(Convert.ToString(res.Id), Convert.ToString(a.ResourceId)))) return;
+            dragged = null;
             var edited = new Appointment(start, start + a.Duration) { ResourceId = res.Id ?? a.ResourceId };
             var args = new AppointmentDragEventArgs(a, edited);
             AppointmentDrag?.Invoke(this, args);
@@ -593,6 +618,7 @@ namespace DevExpress.XtraScheduler
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
+            if (!doubled) return;
             var apt = SelectedAppointments.FirstOrDefault();
             if (apt == null)
             {   // an empty cell opens the form for a new appointment in that cell
