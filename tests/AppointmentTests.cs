@@ -164,6 +164,7 @@ namespace iProCloud.Tests
                 });
                 Assert.Single(shown);
                 Assert.Equal(12, moved.Hour);
+                Assert.Equal("12:00", One("SELECT AppTime FROM AppTime WHERE ID = @p0 AND Valid = 'Y'", id));
             }
             finally { Run("DELETE FROM AppTime WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0; DELETE FROM DoctorChoice WHERE PCName = @p1;", id, Environment.MachineName); }
         }

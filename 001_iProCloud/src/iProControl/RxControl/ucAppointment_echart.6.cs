@@ -482,6 +482,7 @@ namespace iProCloud.iProControl.RxControl
             else if (DoubleClickAppSetPopupOpen)
             {
                 DoubleClickAppSetPopupOpen = false;
+                mbolAppRemoval = false;
                 e.AllowAll = false;
             }
             else if (e.CopyEffect)
