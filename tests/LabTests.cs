@@ -84,7 +84,8 @@ namespace iProCloud.Tests
             finally { Drop(id); }
         }
 
-        // 기공 › an order of the list opens by its treatment key, with its number and lab.
+        // 기공 › an order of the list opens by its treatment key, with its number and lab; its order sheet prints the item's
+        // title and both articles (the label grows to its lines).
         [Fact]
         public void OrderOpensByItsTreatmentKey()
         {
@@ -96,6 +97,12 @@ namespace iProCloud.Tests
                 {
                     Pump(() => Field<Control>(f, "txtChartId").Text != "");
                     Assert.Equal(no + "/" + lab, Field<Control>(f, "txtChartId").Text + "/" + Field<iProControl.ucCombo>(f, "cboCompany").SearchCode);
+                    var sheet = new Report.PrintCraftArticle { CraftData = Field<object[]>(f, "BtnData"), CraftDetailData = Field<object[]>(f, "BtnDetailData") };
+                    sheet.StartPrint();
+                    sheet.CreateDocument();
+                    var items = Field<System.Collections.IEnumerable>(sheet.Pages[0], "Items").Cast<object>();
+                    var craft = items.Single(i => (i.GetType().GetField("Text").GetValue(i) as string ?? "").Contains("Zirconia"));
+                    Assert.True(((System.Drawing.RectangleF)craft.GetType().GetField("Bounds").GetValue(craft)).Height > 3 * 12.5f, "the item's text is cut to one line");
                 });
             }
             finally { Drop(id); }

@@ -207,15 +207,15 @@ namespace DevExpress.XtraReports.UI
         void PrintBand(Band band, bool fixedPlace = false)
         {
             if (band == null || !Prepare(band)) return;
+            float h = band.Grow(this);
             if (!fixedPlace)
             {
                 if (band.PageBreak == PageBreak.BeforeBand && !(band is DetailBand)) NewPage();
-                if (y + band.HeightF > bottom && y > report.Margins.Top) NewPage();
+                if (y + h > bottom && y > report.Margins.Top) NewPage();
             }
             BreakAfterBand = false;
-            foreach (XRControl c in band.Controls.ToList())
-                if (Prepare(c)) c.Emit(this, left, y);
-            y += band.HeightF;
+            foreach (XRControl c in band.Printed) c.Emit(this, left, y);
+            y += h;
             band.RaiseAfterPrint();
             if (!fixedPlace && (BreakAfterBand || (band.PageBreak == PageBreak.AfterBand && !(band is DetailBand)))) NewPage();
         }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraReports.UI): report controls that keep their text, look and bindings,
 // and put themselves on a page (hundredths of an inch) when a report builds its document.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -195,14 +196,33 @@ namespace DevExpress.XtraReports.UI
         public virtual void EndInit() { }
 
         /// <summary>Puts this control (at its place inside a parent whose page position is x, y) on a page.</summary>
-        internal virtual void Emit(ReportBuilder b, float x, float y) => EmitIn(b, new RectangleF(x + LeftF, y + TopF, WidthF, HeightF));
+        internal virtual void Emit(ReportBuilder b, float x, float y) => EmitIn(b, new RectangleF(x + LeftF, y + TopF + Shift, WidthF, Grown));
 
         internal virtual void EmitIn(ReportBuilder b, RectangleF r)
         {
             EmitFrame(b, r);
             EmitContent(b, r);
-            foreach (XRControl c in Controls.ToList())
-                if (b.Prepare(c)) c.Emit(b, r.X, r.Y);
+            foreach (XRControl c in Printed) c.Emit(b, r.X, r.Y);
+        }
+
+        internal List<XRControl> Printed = new List<XRControl>();
+        internal float Shift, Grown;
+
+        /// <summary>Prepares the children to print and lays them out as the suite does: a child that can grow takes the
+        /// height its content needs and pushes down those under it. Returns the height this control then takes.</summary>
+        internal virtual float Grow(ReportBuilder b)
+        {
+            Printed = Controls.Where(b.Prepare).ToList();
+            float h = HeightF;
+            var done = new List<XRControl>();
+            foreach (XRControl c in Printed.OrderBy(c => c.TopF))
+            {
+                c.Shift = done.Where(a => a.TopF + a.HeightF <= c.TopF && a.LeftF < c.LeftF + c.WidthF && c.LeftF < a.LeftF + a.WidthF).Select(a => a.Shift + a.Grown - a.HeightF).DefaultIfEmpty(0).Max();
+                c.Grown = c.Grow(b);
+                done.Add(c);
+                h = Math.Max(h, c.TopF + c.Shift + c.Grown - Math.Max(0, c.TopF + c.HeightF - HeightF));
+            }
+            return CanGrow ? h : HeightF;
         }
 
         internal void EmitFrame(ReportBuilder b, RectangleF r)
@@ -255,6 +275,19 @@ namespace DevExpress.XtraReports.UI
         public XRSummary Summary { get; set; }
         public float Angle { get; set; }
         internal override void EmitContent(ReportBuilder b, RectangleF r) => EmitText(b, r, Text);
+
+        static readonly Graphics Measuring = Measurer();
+        static Graphics Measurer() { var b = new Bitmap(1, 1); b.SetResolution(100, 100); return Graphics.FromImage(b); }   // as pages are drawn: a pixel is a hundredth of an inch
+        /// <summary>A label that can grow is as tall as its text (wrapped to its width); a table cell is as tall as its row, and
+        /// a turned label's text runs along its height.</summary>
+        internal override float Grow(ReportBuilder b)
+        {
+            float h = base.Grow(b);
+            if (!CanGrow || string.IsNullOrEmpty(Text) || this is XRTableCell || Angle != 0) return h;
+            PaddingInfo pad = Padding;
+            SizeF s = Measuring.MeasureString(Text, Font, new SizeF(Math.Max(1, WidthF - pad.Left - pad.Right), 100000), Format(TextAlignment, WordWrap || Multiline));
+            return Math.Max(h, (float)Math.Ceiling(s.Height) + pad.Top + pad.Bottom);
+        }
     }
 
     public class XRTableCell : XRLabel
@@ -287,7 +320,7 @@ namespace DevExpress.XtraReports.UI
             foreach (XRTableCell c in cells)
             {
                 float w = total > 0 ? (float)(r.Width * (c.Weight > 0 ? c.Weight : 0) / total) : c.WidthF;
-                if (b.Prepare(c)) c.EmitIn(b, new RectangleF(x, r.Y, w, r.Height));
+                if (b.Prepare(c)) { c.Grow(b); c.EmitIn(b, new RectangleF(x, r.Y, w, r.Height)); }
                 x += w;
             }
         }
@@ -307,6 +340,7 @@ namespace DevExpress.XtraReports.UI
         public XRTableRowCollection Rows => (XRTableRowCollection)Controls;
         public void BeginUpdate() { }
         public void EndUpdate() { }
+        internal override float Grow(ReportBuilder b) => HeightF;
 
         internal override void EmitIn(ReportBuilder b, RectangleF r)
         {
