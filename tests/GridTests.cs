@@ -194,6 +194,54 @@ namespace iProCloud.Tests
                     "DELETE FROM TxSetting WHERE DoctorID = @p0; DELETE FROM Patient WHERE ID = @p0;", id, kind);
             }
         }
+        // 수납자료 › 진료내역승인: the screen opens on 전체 (its radio items carry no value) and lists today's approval; picking
+        // 승인취소 lists the cancelled ones only.
+        [Fact]
+        public void HealthApprovalsListedByState()
+        {
+            string id = NewVisit();
+            Run("INSERT INTO HealthApp (CfhcCfrNo, ID, CancelFlag, AddDate, AppDate, Valid) VALUES ('T', @p0, 'N', NOW(), @p1, 'Y');", id, Today);
+            Func<Form, bool> listed = f => ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(f, "GrdPatient").DataSource).Rows.Cast<System.Data.DataRow>().Any(r => r["ID"].ToString() == id);
+            try
+            {
+                OnScreen(() => new iProCloud.RX.CreateHealthApproval(),
+                    f =>
+                    {
+                        Field<DevExpress.XtraEditors.SimpleButton>(f, "btnRead").PerformClick();
+                        Assert.True(listed(f));
+                        var cancelled = (RadioButton)Field<DevExpress.XtraEditors.RadioGroup>(f, "RdoFlag").Controls[0].Controls[2];
+                        Click(cancelled, new Point(5, 5));
+                        Assert.False(listed(f));
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM HealthApp WHERE ID = @p0; DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+        // 설정 › 수가설정 › 약제: picking 항생제 (the kinds' radio items carry no value) leaves the antibiotics in the list.
+        [Fact]
+        public void MedicineKindFiltersTheList()
+        {
+            string code = "T" + new Random().Next(10000000, 99999999);
+            Run("INSERT INTO MMedicine (Code, Valid, Name, Clause, Item, ClassNum) VALUES (@p0, 'Y', @p0, '01', '01', '611'), (CONCAT(@p0, 'X'), 'Y', @p0, '01', '01', '114');" +
+                "INSERT INTO MMedicineTime (ApplyDate, Code, Valid, MediPayDiv, Price) VALUES ('20200101', @p0, 'Y', 1, 100), ('20200101', CONCAT(@p0, 'X'), 'Y', 1, 100);", code);
+            try
+            {
+                OnScreen(() => new iProCloud.GALRERIA.CreateSugaSetting(),
+                    f =>
+                    {
+                        Field<DevExpress.XtraTab.XtraTabControl>(f, "tabMain").SelectedTabPageIndex = 2;
+                        var kinds = Field<DevExpress.XtraEditors.RadioGroup>(f, "rdoGM2");
+                        Click((RadioButton)kinds.Controls[0].Controls[1], new Point(5, 5));
+                        var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(f, "grdMedicine").MainView;
+                        var shown = Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "Code").ToString()).ToList();
+                        Assert.Equal(1, kinds.SelectedIndex);
+                        Assert.Contains(code, shown);
+                        Assert.DoesNotContain(code + "X", shown);
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM MMedicine WHERE Code IN (@p0, CONCAT(@p0, 'X')); DELETE FROM MMedicineTime WHERE Code IN (@p0, CONCAT(@p0, 'X'));", code); }
+        }
         /// <summary>Answers the message box open now (iProMessageBox) as the user would.</summary>
         internal static bool Answer(DialogResult answer)
         {

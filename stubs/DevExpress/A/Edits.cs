@@ -622,18 +622,26 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutItems(); }
         protected override void UpdateInner() => UpdateRadios();
+        /// <summary>The item picked while EditValue is its Value (items may share one, e.g. none given), else the first item of EditValue.</summary>
+        int IndexOf(object value) => selectedIndex >= 0 && selectedIndex < Properties.Items.Count && Equals(Properties.Items[selectedIndex].Value, value) ? selectedIndex : Properties.Items.GetItemIndexByValue(value);
         public int SelectedIndex
         {
-            get => selectedIndex;
-            set { if (value != selectedIndex) SetEditValue(value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null); }
+            get => IndexOf(EditValue);
+            set
+            {
+                if (value == SelectedIndex) return;
+                selectedIndex = value;
+                object v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+                if (!Equals(v, EditValue)) SetEditValue(v);
+                else { UpdateRadios(); Properties.RaiseSelectedIndexChanged(this); }
+            }
         }
-        void UpdateRadios() { int i = Properties.Items.GetItemIndexByValue(EditValue); if (Inner is Panel p) foreach (RadioButton rb in p.Controls) rb.Checked = (int)rb.Tag == i; }
+        void UpdateRadios() { int i = SelectedIndex; if (Inner is Panel p) foreach (RadioButton rb in p.Controls) rb.Checked = (int)rb.Tag == i; }
         protected override void OnEditValueChanged()
         {
-            int old = selectedIndex;
-            selectedIndex = Properties.Items.GetItemIndexByValue(EditValue);
+            int old = IndexOf(OldEditValue);
             base.OnEditValueChanged();
-            if (old != selectedIndex) { UpdateRadios(); Properties.RaiseSelectedIndexChanged(this); }
+            if (old != SelectedIndex) { UpdateRadios(); Properties.RaiseSelectedIndexChanged(this); }
         }
     }
 
