@@ -161,7 +161,7 @@ namespace iProCloud.Tests
         }
 
         // The plan screen opens on 새 계획 when the patient has none; a term double-clicked for the picked tooth adds a line,
-        // 저장 and 계획 확정 keep it and its total, and the plan opens again with them.
+        // 저장 and 계획 확정 keep it and its total, and the plan opens again with them; its tooth cell double-clicked opens 치아별 분할.
         [Fact]
         public void NewTreatmentPlan()
         {
@@ -192,10 +192,14 @@ namespace iProCloud.Tests
                         f.Show(); Pump();
                         var lines = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "GrdTreatView");
                         shown = lines.RowCount + " " + lines.GetRowCellValue(0, "MedicalName").ToString().Trim() + " " + lines.GetRowCellValue(0, "Price") + " " + F<TextEdit>(f, "txtTotalSum").Text;
+                        var grid = GridTests.Rows(F<DevExpress.XtraGrid.GridControl>(f, "GrdTreat"));   // the line's tooth cell double-clicked
+                        var cell = grid.GetCellDisplayRectangle(0, 0, false);
+                        GridTests.Click(grid, new System.Drawing.Point(cell.X + 5, cell.Y + 5));
+                        Call(grid, "OnDoubleClick", EventArgs.Empty);
                     }
-                }, d => { if (d.Name == "makeNewPlan") ((Button)d.Controls[1]).PerformClick(); });
+                }, d => { if (d.Name == "makeNewPlan") ((Button)d.Controls[1]).PerformClick(); if (d is CreateToothDevision) { shown += " 분할"; d.Close(); } });
                 Assert.Equal(1, rows);
-                Assert.Equal("1 크라운 500000 500000", shown);
+                Assert.Equal("1 크라운 500000 500000 분할", shown);
             }
             finally
             {

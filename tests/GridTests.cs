@@ -242,6 +242,58 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM MMedicine WHERE Code IN (@p0, CONCAT(@p0, 'X')); DELETE FROM MMedicineTime WHERE Code IN (@p0, CONCAT(@p0, 'X'));", code); }
         }
+        // 수가설정 › 비보험 › 구분 › 신규: the kind typed in the edit form is added (the new row has the new-item row's handle, so
+        // the screen takes its insert path).
+        [Fact]
+        public void NonInsuranceKindAdded()
+        {
+            string name = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            try
+            {
+                OnScreen(() => new iProCloud.GALRERIA.CreateGalreriaEtcCode { CodeKind = "A32" },
+                    f => { f.BeginInvoke((Action)Field<Button>(f, "btnStatusNew").PerformClick); return true; },
+                    f => EditForm() != null,
+                    f =>
+                    {
+                        var form = EditForm();
+                        ((DevExpress.XtraEditors.TextEdit)Editor(form, "CodeName")).MaskBox.Text = name;
+                        f.BeginInvoke((Action)All(form).OfType<DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormUpdateButton>().Single().PerformClick);
+                        return true;
+                    },
+                    f => Answer(DialogResult.OK),   // "saved"
+                    f => EditForm() == null);
+                Assert.Equal("1", One("SELECT COUNT(*) FROM EtcCode WHERE CodeKind = 'A32' AND CodeName = @p0", name));
+            }
+            finally { Run("DELETE FROM EtcCode WHERE CodeKind = 'A32' AND CodeName = @p0;", name); }
+        }
+        // 상세수납 › 카드변경: a cash-receipt row changed to cash 20,000 and online 10,000 in the grid is saved (the row's edit
+        // ends before the screen's checks read its table).
+        [Fact]
+        public void CardChangeSavesTypedAmounts()
+        {
+            string id = NewVisit();
+            Run("INSERT INTO CreditReceipt2 (ConfirmNum, WorkGubun, Valid, ReceiptDate, ConfirmDate, ID, TotalAmount, ServiceGubun, TAX, ReceiptNote, AddDate) VALUES ('T', 'H1', 'Y', @p1, @p1, @p0, 30000, 'CR', '0', '', NOW() - INTERVAL 1 DAY);" +
+                "INSERT INTO Receipt (TreatDate, Valid, CashPrice, CardPrice, OnlinePrice, ID, ReceiptDate, DoctorId, CardFeePrice, DiscountRate, DiscountPrice, ExceptCash, ExceptCard, ExceptOnline, InsSelfPrice, NonTreatPrice, BeautiPrice, BeautiVat, CreditReceiptID, Receiptor)" +
+                "  VALUES (@p1, 'Y', 0, 30000, 0, @p0, @p1, '0001', 0, 0, 0, 0, 0, 0, 30000, 0, 0, 0, LAST_INSERT_ID(), '0001');", id, Today);
+            var screen = new iProCloud.Receipt.CreateReceiptCardModify(One("SELECT CreditReceiptID FROM Receipt WHERE ID = @p0", id));
+            var grid = Field<DevExpress.XtraGrid.GridControl>(screen, "grdReceipt");
+            try
+            {
+                OnScreen(() => screen,
+                    f =>
+                    {
+                        Type(grid, 0, "CardPrice", "0");
+                        Type(grid, 0, "CashPrice", "20000");
+                        Type(grid, 0, "OnlinePrice", "10000");
+                        f.BeginInvoke((Action)Field<DevExpress.XtraEditors.SimpleButton>(f, "BtnReceipt").PerformClick);
+                        return true;
+                    },
+                    f => Answer(DialogResult.OK),   // "saved"
+                    f => !Application.OpenForms.OfType<DevExpress.XtraEditors.XtraMessageBoxForm>().Any());
+                Assert.Equal("0/20000/10000", One("SELECT CONCAT(CardPrice, '/', CashPrice, '/', OnlinePrice) FROM Receipt WHERE ID = @p0 AND Valid = 'Y'", id));
+            }
+            finally { Run("DELETE FROM Receipt WHERE ID = @p0; DELETE FROM CreditReceipt2 WHERE ID = @p0; DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
         /// <summary>Answers the message box open now (iProMessageBox) as the user would.</summary>
         internal static bool Answer(DialogResult answer)
         {

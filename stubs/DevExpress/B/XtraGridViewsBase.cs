@@ -141,7 +141,10 @@ namespace DevExpress.XtraGrid.Views.Base
             return ListBindingHelper.GetListItemProperties(list).Find(field, true);
         }
 
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
+        public bool IsValidRowHandle(int rowHandle) { rowHandle = Index(rowHandle); return rowHandle >= 0 && rowHandle < RowCount; }
+        /// <summary>A row added by AddNewRow has the new-item row's handle until it is updated or left, as in the real view.</summary>
+        object newItem;
+        int Index(int rowHandle) => rowHandle == GridControl.NewItemRowHandle && newItem != null ? List.IndexOf(newItem) : rowHandle;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
         public bool IsGroupRow(int rowHandle) => false;
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
@@ -158,7 +161,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int prev = focused;
             focused = handle;
-            if (moveGrid) MoveGrid(handle);
+            if (handle != GridControl.NewItemRowHandle) newItem = null;
+            if (moveGrid) MoveGrid(Index(handle));
             if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
         }
 
@@ -166,12 +170,16 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null || wired != g || handle < 0 || handle >= g.Rows.Count) return;
-            var col = g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible && c.Tag is GridColumn);
-            if (col == null || (g.CurrentCell != null && g.CurrentCell.RowIndex == handle)) return;
+            // the focused cell is in the view's focused column, the first one until another is focused, as in the real view
+            var cols = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Tag is GridColumn).ToList();
+            var col = cols.FirstOrDefault(c => c.Tag == FocusedColumn) ?? cols.FirstOrDefault();
+            if (col == null) return;
+            FocusedColumn = (GridColumn)col.Tag;
+            if (g.CurrentCell != null && g.CurrentCell.RowIndex == handle && g.CurrentCell.ColumnIndex == col.Index) return;
             try { rebuilding = true; g.CurrentCell = g.Rows[handle].Cells[col.Index]; } catch (InvalidOperationException) { } finally { rebuilding = false; }
         }
 
-        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[rowHandle] : null;
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[Index(rowHandle)] : null;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
@@ -242,7 +250,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var pd = row is DataRowView ? null : GetProperty(fieldName);
                 if (pd != null && !pd.IsReadOnly) pd.SetValue(row, To(value, pd.PropertyType));
                 else unbound[Tuple.Create(row, fieldName)] = value;
-                if (Grid != null && rowHandle < Grid.Rows.Count) Grid.InvalidateRow(rowHandle);
+                RefreshRow(Index(rowHandle));
             }
             var col = Columns.ColumnByFieldName(fieldName);
             if (col != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col, value));   // a field with no column changes quietly, as in the real view
@@ -405,7 +413,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 RefreshData();
             }
             finally { rebuilding = false; }
-            if (handle != GridControl.InvalidRowHandle) { OnInitNewRow(handle); FocusedRowHandle = handle; }
+            if (handle != GridControl.InvalidRowHandle) { newItem = list[handle]; OnInitNewRow(GridControl.NewItemRowHandle); FocusedRowHandle = GridControl.NewItemRowHandle; }
         }
 
         protected virtual void OnInitNewRow(int rowHandle) { }
@@ -420,7 +428,9 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = new ValidateRowEventArgs(FocusedRowHandle, GetFocusedRow());
             ValidateRow?.Invoke(this, e);
             if (!e.Valid) return false;
+            Manager?.EndCurrentEdit();
             RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, GetFocusedRow()));
+            if (focused == GridControl.NewItemRowHandle) SetFocus(Index(focused), false);
             return true;
         }
         public void CancelUpdateCurrentRow() => Grid?.CancelEdit();
@@ -455,9 +465,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null || GridControl.DataSource == null || g.BindingContext == null || posting) { g?.Invalidate(); return; }   // while an edit is posted, rebinding would post it again
-            if ((filtered != null ? g.BindingContext[filtered] : g.BindingContext[GridControl.DataSource, GridControl.DataMember]) is CurrencyManager cm) cm.Refresh();
+            if (Manager is CurrencyManager cm) { cm.EndCurrentEdit(); cm.Refresh(); }   // the row being edited is ended first, as the real view does: its values become the row's current ones (DataTable.Select sees them)
             g.Invalidate();
         }
+
+        CurrencyManager Manager { get { var g = Grid; return g?.BindingContext == null || GridControl.DataSource == null ? null : (filtered != null ? g.BindingContext[filtered] : g.BindingContext[GridControl.DataSource, GridControl.DataMember]) as CurrencyManager; } }
 
         internal void ColumnsChanged()
         {
@@ -544,7 +556,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (rebuilding || g.CurrentCell == null) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
                 if (col != null && col != FocusedColumn) { var prev = FocusedColumn; FocusedColumn = col; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, col)); }
-                if (g.CurrentCell.RowIndex != focused) SetFocus(g.CurrentCell.RowIndex, false);
+                if (g.CurrentCell.RowIndex != Index(focused)) SetFocus(g.CurrentCell.RowIndex, false);
             };
             g.CellValueChanged += (s, e) =>
             {   // raised while the edit is being posted: a CloseEditor in the handlers has nothing more to post
@@ -563,7 +575,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             g.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             g.DataError += (s, e) => e.ThrowException = false;
-            g.DataBindingComplete += (s, e) => { if (focused >= 0 && focused < g.Rows.Count) MoveGrid(focused); RowCountChanged?.Invoke(this, EventArgs.Empty); };
+            g.DataBindingComplete += (s, e) => { if (Index(focused) >= 0 && Index(focused) < g.Rows.Count) MoveGrid(Index(focused)); RowCountChanged?.Invoke(this, EventArgs.Empty); };
             g.ColumnDisplayIndexChanged += (s, e) => { if (!rebuilding) ColumnPositionChanged?.Invoke(this, EventArgs.Empty); };
             g.CellFormatting += (s, e) => OnCellFormatting(e);
             g.CellPainting += (s, e) =>
