@@ -96,14 +96,15 @@ namespace iProCloud.Tests
             Assert.Equal("N", One("SELECT UseYN FROM TxSetting WHERE DoctorID = '0001' AND Code = '008';"));
         }
 
-        // 대분류 추가 on the treatment tree stores the group under its 24-digit key.
+        // 대분류 추가 on the treatment tree stores the group under its 24-digit key; a right click on the group opens its menu
+        // (진료 추가 and the rest) for it.
         [Fact]
         public void TreeGroupAdd()
         {
             string name = "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
-                OnSta(() =>
+                LabTests.Sta(() =>   // the tree loads in a background worker, whose end comes back through this thread
                 {
                     using (var f = new CreateTxTree { TreatDoctor = "0001" })
                     {
@@ -111,6 +112,20 @@ namespace iProCloud.Tests
                         F<SimpleButton>(f, "btnAddGroup").PerformClick();
                         F<TextEdit>(f, "txtGroup").Text = name;
                         F<SimpleButton>(f, "btnConfirm").PerformClick();
+                        LabTests.Pump(() => !F<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker").IsBusy);
+                        F<TileControl>(f, "tileControl1").Groups[0].Items.Cast<TileItem>().Single(i => i.Text == name).PerformItemClick();
+                        var tree = F<DevExpress.XtraTreeList.TreeList>(f, "TreeTxTreat");
+                        var view = tree.Controls.OfType<TreeView>().Single();
+                        Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+                        all = ns => ns.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                        LabTests.Pump(() => all(view.Nodes).Any(n => n.Text.Contains(name)));
+                        var node = all(view.Nodes).Single(n => n.Text.Contains(name)).Bounds;
+                        var at = new System.Drawing.Point(node.X + 5, node.Y + node.Height / 2);
+                        Cursor.Position = view.PointToScreen(at);
+                        GridTests.Click(view, at, MouseButtons.Right);
+                        Pump();
+                        Assert.True(F<ContextMenuStrip>(f, "contextMenuStrip4").Visible);
+                        Assert.Contains(name, tree.FocusedNode.GetValue("GroupName").ToString());
                     }
                 });
                 string key = One("SELECT GroupId FROM txtree WHERE GroupName = @p0;", name);

@@ -84,7 +84,7 @@ namespace DevExpress.XtraTreeList
             Tree.MouseClick += (s, e) => OnMouseClick(e);
             Tree.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             Tree.MouseDown += (s, e) => OnMouseDown(e);
-            Tree.MouseUp += (s, e) => OnMouseUp(e);
+            Tree.MouseUp += (s, e) => { OnMouseUp(e); if (e.Button == MouseButtons.Right) PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs { Point = e.Location }); };   // a right click asks for the menu, as in the real tree
             Tree.MouseMove += (s, e) => OnMouseMove(e);
             Tree.KeyDown += (s, e) => OnKeyDown(e);
             Tree.KeyUp += (s, e) => OnKeyUp(e);
