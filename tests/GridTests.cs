@@ -194,6 +194,45 @@ namespace iProCloud.Tests
                     "DELETE FROM TxSetting WHERE DoctorID = @p0; DELETE FROM Patient WHERE ID = @p0;", id, kind);
             }
         }
+        // 통계 › 진료 › 묶음버튼: the period's bundle buttons are counted and summed in the pivot (건수, 금액, 치아수 stay in its
+        // data area as the groups ticked in 행 구성 move to its rows; the 묶음버튼 search combo's first entry filters nothing).
+        [Fact]
+        public void BundleStatisticsCountsAndSums()
+        {
+            string day = "2" + new Random().Next(100, 999) + "0615", id = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            int group = new Random().Next(100000, 999999);
+            Run("INSERT INTO Patient (ID, Name, ChartID, Valid) VALUES (@p0, @p0, @p0, 'Y');" +
+                "INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, UpperGroupID, Valid) VALUES (@p2, 'A', 'Default', '1', '0', 'Y'), (@p2 + 1, 'B', 'Default', '2', @p2, 'Y'), (@p2 + 2, @p0, 'Default', '3', @p2 + 1, 'Y');" +
+                "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid) VALUES (@p0, @p1, 'Y');" +
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, DoctorID, ToothNumber, Valid) VALUES (LAST_INSERT_ID(), '0001', '11', 'Y');" +
+                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, Price, GroupID) SELECT GalreriaDayID, LAST_INSERT_ID(), 'Y', 'U0010', 4321, @p2 + 2 FROM GalreriaTreatDay WHERE ID = @p0;", id, day, group);
+            var screen = new iProCloud.REX.ReadRexBundleGroup();
+            var pivot = Field<DevExpress.XtraPivotGrid.PivotGridControl>(screen, "pivotGridControl1");
+            try
+            {
+                OnScreen(() => screen,
+                    f =>
+                    {
+                        Field<RadioButton>(f, "rdoPeriod").Checked = true;
+                        Field<DevExpress.XtraEditors.DateEdit>(f, "dteDateF").DateTime = Field<DevExpress.XtraEditors.DateEdit>(f, "dteDateT").DateTime = DateTime.ParseExact(day, "yyyyMMdd", null);
+                        Field<DevExpress.XtraEditors.SimpleButton>(f, "btnSearch").PerformClick();
+                        return true;
+                    },
+                    f => pivot.DataSource != null && Field<Form>(f, "wating") == null,
+                    f =>
+                    {
+                        var cells = pivot.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.FormattedValue).Replace(",", ""));
+                        Assert.Contains(id, cells);
+                        Assert.Contains("4321", cells);
+                        return true;
+                    });
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;" +
+                    "DELETE FROM BundleGroupCode WHERE GroupId BETWEEN @p1 AND @p1 + 2; DELETE FROM Patient WHERE ID = @p0;", id, group);
+            }
+        }
         // 수납자료 › 진료내역승인: the screen opens on 전체 (its radio items carry no value) and lists today's approval; picking
         // 승인취소 lists the cancelled ones only.
         [Fact]

@@ -371,6 +371,7 @@ namespace iProCloud.REX
             // colCnt
             // 
             this.colCnt.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.colCnt.AllowedAreas = DevExpress.XtraPivotGrid.PivotGridAllowedAreas.DataArea;
             this.colCnt.Caption = "건수";
             this.colCnt.FieldName = "Cnt";
             this.colCnt.Name = "colCnt";
@@ -380,6 +381,7 @@ namespace iProCloud.REX
             // pivotGridField1
             // 
             this.pivotGridField1.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pivotGridField1.AllowedAreas = DevExpress.XtraPivotGrid.PivotGridAllowedAreas.DataArea;
             this.pivotGridField1.Caption = "금액";
             this.pivotGridField1.FieldName = "Price";
             this.pivotGridField1.Name = "pivotGridField1";
@@ -389,6 +391,7 @@ namespace iProCloud.REX
             // pivotGridField2
             // 
             this.pivotGridField2.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pivotGridField2.AllowedAreas = DevExpress.XtraPivotGrid.PivotGridAllowedAreas.DataArea;
             this.pivotGridField2.Caption = "치아수";
             this.pivotGridField2.FieldName = "Tooth";
             this.pivotGridField2.Name = "pivotGridField2";

@@ -371,7 +371,7 @@ ORDER BY TreatDate Desc; ";
             // The placeholder captions are the first combo items and mean "no filter". A field
             // outside the row area also clears the filter instead of adding one.
             if (pivotGridField.Area == DevExpress.XtraPivotGrid.PivotArea.RowArea
-                && strKeyword != "진료의사" && strKeyword != "치과위생사" && strKeyword != "대분류" && strKeyword != "중분류" && strKeyword != "진료용어" && strKeyword != null)
+                && strKeyword != "진료의사" && strKeyword != "치과위생사" && strKeyword != "대분류" && strKeyword != "중분류" && strKeyword != "묶음버튼" && strKeyword != null)
             {
                 // New conditions are ANDed onto whatever filter is already active. The else branch
                 // clears every condition, not only this field's.

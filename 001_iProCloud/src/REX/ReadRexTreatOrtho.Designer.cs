@@ -411,6 +411,7 @@ namespace iProCloud.REX
             // colCnt
             // 
             this.colCnt.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.colCnt.AllowedAreas = DevExpress.XtraPivotGrid.PivotGridAllowedAreas.DataArea;
             this.colCnt.Caption = "건수";
             this.colCnt.FieldName = "Cnt";
             this.colCnt.Name = "colCnt";

@@ -414,6 +414,7 @@ namespace iProCloud.REX
             // colCnt
             // 
             this.colCnt.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.colCnt.AllowedAreas = DevExpress.XtraPivotGrid.PivotGridAllowedAreas.DataArea;
             this.colCnt.Caption = "건수";
             this.colCnt.FieldName = "Cnt";
             this.colCnt.Name = "colCnt";
@@ -423,6 +424,7 @@ namespace iProCloud.REX
             // pivotGridField2
             // 
             this.pivotGridField2.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pivotGridField2.AllowedAreas = DevExpress.XtraPivotGrid.PivotGridAllowedAreas.DataArea;
             this.pivotGridField2.Caption = "치아수";
             this.pivotGridField2.FieldName = "ToothCnt";
             this.pivotGridField2.Name = "pivotGridField2";

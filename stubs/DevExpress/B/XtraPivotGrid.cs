@@ -20,6 +20,7 @@ namespace DevExpress.XtraPivotGrid
     public enum PivotTotalsVisibility { AutomaticTotals, CustomTotals, None }
     public enum PivotGridHitTest { None, Value, Cell, HeadersArea }
     public enum PivotSummaryType { Count, Sum, Min, Max, Average }
+    [Flags] public enum PivotGridAllowedAreas { RowArea = 1, ColumnArea = 2, FilterArea = 4, DataArea = 8, All = 15 }
 
     public class PivotGridAppearances
     {
@@ -67,7 +68,10 @@ namespace DevExpress.XtraPivotGrid
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
-        public PivotArea Area { get; set; }
+        PivotArea area;
+        /// <summary>A field is not moved into an area its AllowedAreas leaves out.</summary>
+        public PivotArea Area { get => area; set { if ((AllowedAreas & (PivotGridAllowedAreas)(1 << (int)value)) != 0) area = value; } }
+        public PivotGridAllowedAreas AllowedAreas { get; set; } = PivotGridAllowedAreas.All;
         public int AreaIndex { get; set; } = -1;
         public bool Visible { get; set; } = true;
         public int Width { get; set; } = 100;
