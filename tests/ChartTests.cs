@@ -96,14 +96,15 @@ namespace iProCloud.Tests
             Assert.Equal("N", One("SELECT UseYN FROM TxSetting WHERE DoctorID = '0001' AND Code = '008';"));
         }
 
-        // 대분류 추가 on the treatment tree stores the group under its 24-digit key.
+        // 대분류 추가 on the treatment tree stores the group under its 24-digit key; a right click on the group opens its menu
+        // (진료 추가 and the rest) for it.
         [Fact]
         public void TreeGroupAdd()
         {
             string name = "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
-                OnSta(() =>
+                LabTests.Sta(() =>   // the tree loads in a background worker, whose end comes back through this thread
                 {
                     using (var f = new CreateTxTree { TreatDoctor = "0001" })
                     {
@@ -111,6 +112,20 @@ namespace iProCloud.Tests
                         F<SimpleButton>(f, "btnAddGroup").PerformClick();
                         F<TextEdit>(f, "txtGroup").Text = name;
                         F<SimpleButton>(f, "btnConfirm").PerformClick();
+                        LabTests.Pump(() => !F<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker").IsBusy);
+                        F<TileControl>(f, "tileControl1").Groups[0].Items.Cast<TileItem>().Single(i => i.Text == name).PerformItemClick();
+                        var tree = F<DevExpress.XtraTreeList.TreeList>(f, "TreeTxTreat");
+                        var view = tree.Controls.OfType<TreeView>().Single();
+                        Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+                        all = ns => ns.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                        LabTests.Pump(() => all(view.Nodes).Any(n => n.Text.Contains(name)));
+                        var node = all(view.Nodes).Single(n => n.Text.Contains(name)).Bounds;
+                        var at = new System.Drawing.Point(node.X + 5, node.Y + node.Height / 2);
+                        Cursor.Position = view.PointToScreen(at);
+                        GridTests.Click(view, at, MouseButtons.Right);
+                        Pump();
+                        Assert.True(F<ContextMenuStrip>(f, "contextMenuStrip4").Visible);
+                        Assert.Contains(name, tree.FocusedNode.GetValue("GroupName").ToString());
                     }
                 });
                 string key = One("SELECT GroupId FROM txtree WHERE GroupName = @p0;", name);
@@ -161,7 +176,7 @@ namespace iProCloud.Tests
         }
 
         // The plan screen opens on 새 계획 when the patient has none; a term double-clicked for the picked tooth adds a line,
-        // 저장 and 계획 확정 keep it and its total, and the plan opens again with them.
+        // 저장 and 계획 확정 keep it and its total, and the plan opens again with them; its tooth cell double-clicked opens 치아별 분할.
         [Fact]
         public void NewTreatmentPlan()
         {
@@ -192,10 +207,14 @@ namespace iProCloud.Tests
                         f.Show(); Pump();
                         var lines = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "GrdTreatView");
                         shown = lines.RowCount + " " + lines.GetRowCellValue(0, "MedicalName").ToString().Trim() + " " + lines.GetRowCellValue(0, "Price") + " " + F<TextEdit>(f, "txtTotalSum").Text;
+                        var grid = GridTests.Rows(F<DevExpress.XtraGrid.GridControl>(f, "GrdTreat"));   // the line's tooth cell double-clicked
+                        var cell = grid.GetCellDisplayRectangle(0, 0, false);
+                        GridTests.Click(grid, new System.Drawing.Point(cell.X + 5, cell.Y + 5));
+                        Call(grid, "OnDoubleClick", EventArgs.Empty);
                     }
-                }, d => { if (d.Name == "makeNewPlan") ((Button)d.Controls[1]).PerformClick(); });
+                }, d => { if (d.Name == "makeNewPlan") ((Button)d.Controls[1]).PerformClick(); if (d is CreateToothDevision) { shown += " 분할"; d.Close(); } });
                 Assert.Equal(1, rows);
-                Assert.Equal("1 크라운 500000 500000", shown);
+                Assert.Equal("1 크라운 500000 500000 분할", shown);
             }
             finally
             {

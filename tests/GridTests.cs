@@ -194,6 +194,145 @@ namespace iProCloud.Tests
                     "DELETE FROM TxSetting WHERE DoctorID = @p0; DELETE FROM Patient WHERE ID = @p0;", id, kind);
             }
         }
+        // 통계 › 진료 › 묶음버튼: the period's bundle buttons are counted and summed in the pivot (건수, 금액, 치아수 stay in its
+        // data area as the groups ticked in 행 구성 move to its rows; the 묶음버튼 search combo's first entry filters nothing).
+        [Fact]
+        public void BundleStatisticsCountsAndSums()
+        {
+            string day = "2" + new Random().Next(100, 999) + "0615", id = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            int group = new Random().Next(100000, 999999);
+            Run("INSERT INTO Patient (ID, Name, ChartID, Valid) VALUES (@p0, @p0, @p0, 'Y');" +
+                "INSERT INTO BundleGroupCode (GroupId, GroupName, DoctorID, GroupDiv, UpperGroupID, Valid) VALUES (@p2, 'A', 'Default', '1', '0', 'Y'), (@p2 + 1, 'B', 'Default', '2', @p2, 'Y'), (@p2 + 2, @p0, 'Default', '3', @p2 + 1, 'Y');" +
+                "INSERT INTO GalreriaTreatDay (ID, TreatDate, Valid) VALUES (@p0, @p1, 'Y');" +
+                "INSERT INTO GalreriaTreatNum (GalreriaDayID, DoctorID, ToothNumber, Valid) VALUES (LAST_INSERT_ID(), '0001', '11', 'Y');" +
+                "INSERT INTO GalreriaTreatDetail (GalreriaDayID, GalreriaTreatID, Valid, ItemsCode, Price, GroupID) SELECT GalreriaDayID, LAST_INSERT_ID(), 'Y', 'U0010', 4321, @p2 + 2 FROM GalreriaTreatDay WHERE ID = @p0;", id, day, group);
+            var screen = new iProCloud.REX.ReadRexBundleGroup();
+            var pivot = Field<DevExpress.XtraPivotGrid.PivotGridControl>(screen, "pivotGridControl1");
+            try
+            {
+                OnScreen(() => screen,
+                    f =>
+                    {
+                        Field<RadioButton>(f, "rdoPeriod").Checked = true;
+                        Field<DevExpress.XtraEditors.DateEdit>(f, "dteDateF").DateTime = Field<DevExpress.XtraEditors.DateEdit>(f, "dteDateT").DateTime = DateTime.ParseExact(day, "yyyyMMdd", null);
+                        Field<DevExpress.XtraEditors.SimpleButton>(f, "btnSearch").PerformClick();
+                        return true;
+                    },
+                    f => pivot.DataSource != null && Field<Form>(f, "wating") == null,
+                    f =>
+                    {
+                        var cells = pivot.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.FormattedValue).Replace(",", ""));
+                        Assert.Contains(id, cells);
+                        Assert.Contains("4321", cells);
+                        return true;
+                    });
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;" +
+                    "DELETE FROM BundleGroupCode WHERE GroupId BETWEEN @p1 AND @p1 + 2; DELETE FROM Patient WHERE ID = @p0;", id, group);
+            }
+        }
+        // 수납자료 › 진료내역승인: the screen opens on 전체 (its radio items carry no value) and lists today's approval; picking
+        // 승인취소 lists the cancelled ones only.
+        [Fact]
+        public void HealthApprovalsListedByState()
+        {
+            string id = NewVisit();
+            Run("INSERT INTO HealthApp (CfhcCfrNo, ID, CancelFlag, AddDate, AppDate, Valid) VALUES ('T', @p0, 'N', NOW(), @p1, 'Y');", id, Today);
+            Func<Form, bool> listed = f => ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(f, "GrdPatient").DataSource).Rows.Cast<System.Data.DataRow>().Any(r => r["ID"].ToString() == id);
+            try
+            {
+                OnScreen(() => new iProCloud.RX.CreateHealthApproval(),
+                    f =>
+                    {
+                        Field<DevExpress.XtraEditors.SimpleButton>(f, "btnRead").PerformClick();
+                        Assert.True(listed(f));
+                        var cancelled = (RadioButton)Field<DevExpress.XtraEditors.RadioGroup>(f, "RdoFlag").Controls[0].Controls[2];
+                        Click(cancelled, new Point(5, 5));
+                        Assert.False(listed(f));
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM HealthApp WHERE ID = @p0; DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
+        // 설정 › 수가설정 › 약제: picking 항생제 (the kinds' radio items carry no value) leaves the antibiotics in the list.
+        [Fact]
+        public void MedicineKindFiltersTheList()
+        {
+            string code = "T" + new Random().Next(10000000, 99999999);
+            Run("INSERT INTO MMedicine (Code, Valid, Name, Clause, Item, ClassNum) VALUES (@p0, 'Y', @p0, '01', '01', '611'), (CONCAT(@p0, 'X'), 'Y', @p0, '01', '01', '114');" +
+                "INSERT INTO MMedicineTime (ApplyDate, Code, Valid, MediPayDiv, Price) VALUES ('20200101', @p0, 'Y', 1, 100), ('20200101', CONCAT(@p0, 'X'), 'Y', 1, 100);", code);
+            try
+            {
+                OnScreen(() => new iProCloud.GALRERIA.CreateSugaSetting(),
+                    f =>
+                    {
+                        Field<DevExpress.XtraTab.XtraTabControl>(f, "tabMain").SelectedTabPageIndex = 2;
+                        var kinds = Field<DevExpress.XtraEditors.RadioGroup>(f, "rdoGM2");
+                        Click((RadioButton)kinds.Controls[0].Controls[1], new Point(5, 5));
+                        var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(f, "grdMedicine").MainView;
+                        var shown = Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "Code").ToString()).ToList();
+                        Assert.Equal(1, kinds.SelectedIndex);
+                        Assert.Contains(code, shown);
+                        Assert.DoesNotContain(code + "X", shown);
+                        return true;
+                    });
+            }
+            finally { Run("DELETE FROM MMedicine WHERE Code IN (@p0, CONCAT(@p0, 'X')); DELETE FROM MMedicineTime WHERE Code IN (@p0, CONCAT(@p0, 'X'));", code); }
+        }
+        // 수가설정 › 비보험 › 구분 › 신규: the kind typed in the edit form is added (the new row has the new-item row's handle, so
+        // the screen takes its insert path).
+        [Fact]
+        public void NonInsuranceKindAdded()
+        {
+            string name = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            try
+            {
+                OnScreen(() => new iProCloud.GALRERIA.CreateGalreriaEtcCode { CodeKind = "A32" },
+                    f => { f.BeginInvoke((Action)Field<Button>(f, "btnStatusNew").PerformClick); return true; },
+                    f => EditForm() != null,
+                    f =>
+                    {
+                        var form = EditForm();
+                        ((DevExpress.XtraEditors.TextEdit)Editor(form, "CodeName")).MaskBox.Text = name;
+                        f.BeginInvoke((Action)All(form).OfType<DevExpress.XtraGrid.EditForm.Helpers.Controls.EditFormUpdateButton>().Single().PerformClick);
+                        return true;
+                    },
+                    f => Answer(DialogResult.OK),   // "saved"
+                    f => EditForm() == null);
+                Assert.Equal("1", One("SELECT COUNT(*) FROM EtcCode WHERE CodeKind = 'A32' AND CodeName = @p0", name));
+            }
+            finally { Run("DELETE FROM EtcCode WHERE CodeKind = 'A32' AND CodeName = @p0;", name); }
+        }
+        // 상세수납 › 카드변경: a cash-receipt row changed to cash 20,000 and online 10,000 in the grid is saved (the row's edit
+        // ends before the screen's checks read its table).
+        [Fact]
+        public void CardChangeSavesTypedAmounts()
+        {
+            string id = NewVisit();
+            Run("INSERT INTO CreditReceipt2 (ConfirmNum, WorkGubun, Valid, ReceiptDate, ConfirmDate, ID, TotalAmount, ServiceGubun, TAX, ReceiptNote, AddDate) VALUES ('T', 'H1', 'Y', @p1, @p1, @p0, 30000, 'CR', '0', '', NOW() - INTERVAL 1 DAY);" +
+                "INSERT INTO Receipt (TreatDate, Valid, CashPrice, CardPrice, OnlinePrice, ID, ReceiptDate, DoctorId, CardFeePrice, DiscountRate, DiscountPrice, ExceptCash, ExceptCard, ExceptOnline, InsSelfPrice, NonTreatPrice, BeautiPrice, BeautiVat, CreditReceiptID, Receiptor)" +
+                "  VALUES (@p1, 'Y', 0, 30000, 0, @p0, @p1, '0001', 0, 0, 0, 0, 0, 0, 30000, 0, 0, 0, LAST_INSERT_ID(), '0001');", id, Today);
+            var screen = new iProCloud.Receipt.CreateReceiptCardModify(One("SELECT CreditReceiptID FROM Receipt WHERE ID = @p0", id));
+            var grid = Field<DevExpress.XtraGrid.GridControl>(screen, "grdReceipt");
+            try
+            {
+                OnScreen(() => screen,
+                    f =>
+                    {
+                        Type(grid, 0, "CardPrice", "0");
+                        Type(grid, 0, "CashPrice", "20000");
+                        Type(grid, 0, "OnlinePrice", "10000");
+                        f.BeginInvoke((Action)Field<DevExpress.XtraEditors.SimpleButton>(f, "BtnReceipt").PerformClick);
+                        return true;
+                    },
+                    f => Answer(DialogResult.OK),   // "saved"
+                    f => !Application.OpenForms.OfType<DevExpress.XtraEditors.XtraMessageBoxForm>().Any());
+                Assert.Equal("0/20000/10000", One("SELECT CONCAT(CardPrice, '/', CashPrice, '/', OnlinePrice) FROM Receipt WHERE ID = @p0 AND Valid = 'Y'", id));
+            }
+            finally { Run("DELETE FROM Receipt WHERE ID = @p0; DELETE FROM CreditReceipt2 WHERE ID = @p0; DELETE FROM Visit WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
+        }
         /// <summary>Answers the message box open now (iProMessageBox) as the user would.</summary>
         internal static bool Answer(DialogResult answer)
         {

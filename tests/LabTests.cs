@@ -85,7 +85,8 @@ namespace iProCloud.Tests
         }
 
         // 기공 › an order of the list opens by its treatment key, with its number and lab, and the picture of a file added
-        // to it (from the local copy of the image server's file; its path had backslashes, which GDI+ does not read).
+        // to it (from the local copy of the image server's file; its path had backslashes, which GDI+ does not read); its order
+        // sheet prints the item's title and both articles (the label grows to its lines).
         [Fact]
         public void OrderOpensByItsTreatmentKey()
         {
@@ -101,6 +102,12 @@ namespace iProCloud.Tests
                     Pump(() => Field<Control>(f, "txtChartId").Text != "");
                     Assert.Equal(no + "/" + lab, Field<Control>(f, "txtChartId").Text + "/" + Field<iProControl.ucCombo>(f, "cboCompany").SearchCode);
                     Assert.IsAssignableFrom<System.Drawing.Image>(Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdXrayListView").GetRowCellValue(0, "Thumb"));
+                    var sheet = new Report.PrintCraftArticle { CraftData = Field<object[]>(f, "BtnData"), CraftDetailData = Field<object[]>(f, "BtnDetailData") };
+                    sheet.StartPrint();
+                    sheet.CreateDocument();
+                    var items = Field<System.Collections.IEnumerable>(sheet.Pages[0], "Items").Cast<object>();
+                    var craft = items.Single(i => (i.GetType().GetField("Text").GetValue(i) as string ?? "").Contains("Zirconia"));
+                    Assert.True(((System.Drawing.RectangleF)craft.GetType().GetField("Bounds").GetValue(craft)).Height > 3 * 12.5f, "the item's text is cut to one line");
                 });
             }
             finally { Drop(id); System.IO.Directory.Delete(year, true); }
