@@ -284,6 +284,31 @@ namespace iProCloud.Tests
             Assert.True(pages > 0, "no statement pages");
         }
 
+        // 영수증 › 진료비세부산정내역 of the day: each insured item with its unit price, amount and 본인/공단 shares (they showed 0),
+        // and the 계/끝수처리/합계 lines; 저장출력 keeps them as shown.
+        [Fact]
+        public void DetailStatementPricesTheItems()
+        {
+            string shown = null, saved = null;
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                Combo(f, "CboUnionType").ItemIndex = 1;   // 국민건강보험
+                OnDialog = d => d is Receipt.ReadIssueReceiptDetail && Act(d, () =>
+                {
+                    Func<DataRow, string> line = r => string.Join(" ", new[] { "ItemsCode", "UnitPrice", "SumPrice", "SelfPrice", "UnionPrice" }.Select(c => r[c]));
+                    shown = string.Join(" / ", ((DataTable)F(d, "_dt")).AsEnumerable().Select(line));
+                    Click(d, "btnSave_Click");
+                    saved = One("SELECT GROUP_CONCAT(CONCAT_WS(' ', ItemsCode, UnitPrice, SumPrice, SelfPrice, UnionPrice) ORDER BY Sort, ItemsCode SEPARATOR ' / ') FROM Document4 WHERE ID = @p0", p);
+                    Run("DELETE FROM Document4 WHERE ID = @p0", p);
+                    d.Close();
+                });
+                Click(f, "TsmiIssueReceiptDetail_Click");
+            });
+            Assert.Equal("AA100 17000 17000 5100 11900 / U0010 5000 5000 1500 3500 / Total 0 22000 6600 15400 / TotalCut 0 0 0 0 / TotalAll 0 22000 6600 15400", shown);
+            Assert.Equal("AA100 17000 17000 5100 11900 / U0010 5000 5000 1500 3500 / Total 0 22000 6600 15400 / TotalAll 0 22000 6600 15400 / TotalCut 0 0 0 0", saved);
+        }
+
         // A 의료급여 day at a 의원 costs the patient the fixed self-pay; 승인 opens 진료내역승인, where an approval number given by
         // phone (ARS) approves it once: the button turns to 취소, also when the day is reopened.
         [Fact]

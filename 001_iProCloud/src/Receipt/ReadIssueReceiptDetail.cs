@@ -23,7 +23,6 @@ namespace iProCloud.Receipt
         private int _seq = -1;
         private string _printDate;
         private DataTable _dt;
-        private static readonly string[] Sums = { "SumPrice", "SelfPrice", "UnionPrice", "AllSelfPrice", "NonInsPrice" };
 
         public ReadIssueReceiptDetail(string strID, string strDate) : this(strID, new List<string> { strDate }) { }
 
@@ -56,7 +55,10 @@ namespace iProCloud.Receipt
             DataTable dtGubun = _db.ExecuteData(Name, "PatientGubun", new List<MySqlParameter> { new MySqlParameter("@iID", _id), new MySqlParameter("@iDateF", _dateF), new MySqlParameter("@iDateT", _dateT) });
             if (dtGubun.Rows.Count > 0) txtPatientGubun.Text = dtGubun.Rows[0]["PatientGubun"].ToString();
             DataSet ds = _db.ExecuteDataSet(Name, "SelProc8", new List<MySqlParameter> { new MySqlParameter("@iID", _id), new MySqlParameter("@iFromDate", _dateF), new MySqlParameter("@iToDate", _dateT) });
-            _dt = ds.Tables[1];
+            // 급여 항목의 단가, 금액, 본인/공단부담과 계/끝수처리/합계 줄은 영수증 계산(CalcMakeReceipt)이 진료일별로 채운다.
+            string[] days = ds.Tables[1].AsEnumerable().Where(r => Convert.ToInt32(r["Sort"]) != 99).Select(r => r["INXDAYID"].ToString()).Distinct().ToArray();
+            velbeVex.CalcMakeReceipt.mfnLoadData(_id, days);
+            _dt = velbeVex.CalcMakeReceipt.mfnLoadData(_id, days, ds.Tables[1]);
             GrdDetail.DataSource = _dt;
         }
 
@@ -70,17 +72,10 @@ namespace iProCloud.Receipt
             var dtSave = new DataTable();
             string[] cols = { "ID", "PrintDate", "Sort", "TreatDate", "ItemsCode", "ItemsName", "Gubun", "Count", "Days", "UnitPrice", "SumPrice", "SelfPrice", "UnionPrice", "AllSelfPrice", "NonInsPrice", "PatientGubun", "Memo", "SubName", "Relation", "AllUnderFlag", "SEQ" };
             foreach (string c in cols) dtSave.Columns.Add(c, typeof(object));
+            // 계, 끝수처리, 합계 줄(Sort 999)은 인쇄일자로 저장한다.
             foreach (DataRow r in _dt.Rows)
-                dtSave.Rows.Add(_id, _printDate, r["Sort"], r["TreatDate"].ToString().Replace("-", ""), r["ItemsCode"], r["ItemsName"], r["Gubun"], r["Count"], r["Days"],
+                dtSave.Rows.Add(_id, _printDate, r["Sort"], Convert.ToInt32(r["Sort"]) == 999 ? _printDate : r["TreatDate"].ToString().Replace("-", ""), r["ItemsCode"], r["ItemsName"], r["Gubun"], r["Count"], r["Days"],
                     r["UnitPrice"], r["SumPrice"], r["SelfPrice"], r["UnionPrice"], r["AllSelfPrice"], r["NonInsPrice"], txtPatientGubun.Text, "", "", "", r["AllUnderFlag"], _seq);
-            // 합계, 절사, 절사합계 줄은 인쇄일자로 저장한다.
-            foreach (string code in new[] { "Total", "TotalCut", "TotalAll" })
-            {
-                var row = dtSave.Rows.Add(_id, _printDate, 999, _printDate, code, code == "TotalCut" ? "절사" : "합계", "", 0, 0, 0, 0, 0, 0, 0, 0, txtPatientGubun.Text, "", "", "", "", _seq);
-                if (code != "TotalCut")
-                    foreach (string c in Sums)
-                        row[c] = _dt.AsEnumerable().Sum(r => ReadIssueReceiptNew.mfnDec(r[c]));
-            }
             _db.ExecuteNonQuery(Name, "SaveProc", dtSave, null);
             btnSave.Enabled = false;
             mfnPrint();
