@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using DevExpress.XtraReports.UI;
 using iProCloud.DBService;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -83,6 +84,8 @@ namespace iProCloud.Tests
         }
 
         // 출력 (PrintStatisticsDay): the cash row reads label, amount, share; the other-income cash has its own row, not the total's.
+        // 월별 (PrintStatisticsMonYear): 건생비 on its row, the day rows in the ledger screen's columns with the date on one line,
+        // and the summary line under the title within its label.
         [Fact]
         public void DailyPrintRows()
         {
@@ -101,6 +104,21 @@ namespace iProCloud.Tests
                     Assert.Equal("카드|보험|2,000|67%|비보험|0|0%", row("xrTableRow42"));
                     Assert.Equal(new[] { "현영발행", "현영미발행" }, new[] { row("xrTableRow43"), row("xrTableRow46") }.Select(r => r.Split('|')[0]));
                     Assert.All(new[] { "Sheet6TotPrice", "Sheet4TotPatient", "Sheet4TotVisit", "Sheet4TotApp" }, n => Assert.True(LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, n).LeftF > 100));
+
+                    var month = new REX.PrintStatisticsMonYear("M", Day.Substring(0, 6), true, true, "");
+                    Assert.Equal("건생비||0", string.Join("|", LabTests.Field<XRTableRow>(month, "xrTableRow6").Cells.Cast<XRTableCell>().Select(c => c.Text)));
+                    var cells = LabTests.Field<XRTableRow>(month, "xrTableRow29").Cells.Cast<XRTableCell>().ToList();
+                    var screen = new DBStatistics().ExecuteDataSet("ReadStatisticsMonth", "QM", new List<MySqlParameter> { new MySqlParameter("@iYYYYMM", Day.Substring(0, 6)) }).Tables[1];
+                    Assert.Equal(screen.Columns.Cast<DataColumn>().Select(c => "Detail1." + c.ColumnName), cells.Select(c => c.DataBindings.Count > 0 ? c.DataBindings[0].DataMember : ""));
+                    var info = LabTests.Field<XRLabel>(month, "labTotalInfo");
+                    var page = new System.Drawing.Bitmap(1, 1);
+                    page.SetResolution(100, 100);
+                    using (var g = System.Drawing.Graphics.FromImage(page))
+                    {
+                        g.ScaleTransform(0.96f, 0.96f);   // as the preview draws: a unit is a hundredth of an inch, at 96 dots per inch
+                        Assert.True(g.MeasureString(Day, cells[0].Font).Width <= 750 * cells[0].Weight / cells.Sum(c => c.Weight));
+                        Assert.True(g.MeasureString(info.Text, info.Font, (int)info.WidthF).Height <= info.HeightF);
+                    }
                 });
             }
             finally { Drop(); }

@@ -208,12 +208,12 @@ namespace iProCloud.REX
             // 
             this.labTotalInfo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 22F);
             this.labTotalInfo.Name = "labTotalInfo";
-            this.labTotalInfo.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.labTotalInfo.SizeF = new System.Drawing.SizeF(750F, 44F);
             // 
             // ReportHeader
             // 
             this.ReportHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.labTitleDate, this.labTotalInfo });
-            this.ReportHeader.HeightF = 44F;
+            this.ReportHeader.HeightF = 88F;
             this.ReportHeader.Name = "ReportHeader";
             // 
             // xrTable1
@@ -222,8 +222,8 @@ namespace iProCloud.REX
             this.xrTable1.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.xrTable1.Name = "xrTable1";
-            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow1, this.xrTableRow3, this.xrTableRow2, this.xrTableRow4, this.xrTableRow5, this.xrTableRow7, this.xrTableRow6, this.xrTableRow8 });
-            this.xrTable1.SizeF = new System.Drawing.SizeF(750F, 176F);
+            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow1, this.xrTableRow3, this.xrTableRow2, this.xrTableRow4, this.xrTableRow7, this.xrTableRow6, this.xrTableRow8 });
+            this.xrTable1.SizeF = new System.Drawing.SizeF(750F, 154F);
             this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell1, this.xrTableCell2, this.Sheet1CashPrice, this.Sheet1CashPricePer });
             this.xrTableRow1.Name = "xrTableRow1";
             this.xrTableRow1.Weight = 1D;
@@ -313,11 +313,12 @@ namespace iProCloud.REX
             this.Sheet1DonePrice.Name = "Sheet1DonePrice";
             this.Sheet1DonePrice.Weight = 1D;
             this.Sheet1DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell16, this.xrTableCell17 });
+            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell16, this.xrTableCell17, this.Sheet1ReceiptHealthCashPrice });
             this.xrTableRow6.Name = "xrTableRow6";
             this.xrTableRow6.Weight = 1D;
             this.xrTableCell16.Name = "xrTableCell16";
             this.xrTableCell16.Weight = 1D;
+            this.xrTableCell16.Text = "건생비";
             this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell17.Name = "xrTableCell17";
             this.xrTableCell17.Weight = 1D;
@@ -340,7 +341,7 @@ namespace iProCloud.REX
             // 
             this.xrTable2.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable2.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
-            this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 176F);
+            this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 352F);
             this.xrTable2.Name = "xrTable2";
             this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow9, this.xrTableRow10, this.xrTableRow11, this.xrTableRow12, this.xrTableRow13, this.xrTableRow14, this.xrTableRow15, this.xrTableRow16 });
             this.xrTable2.SizeF = new System.Drawing.SizeF(750F, 176F);
@@ -489,10 +490,10 @@ namespace iProCloud.REX
             // 
             this.xrTable3.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable3.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
-            this.xrTable3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 352F);
+            this.xrTable3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 176F);
             this.xrTable3.Name = "xrTable3";
-            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow17, this.xrTableRow18, this.xrTableRow19, this.xrTableRow25, this.xrTableRow20, this.xrTableRow21, this.xrTableRow22, this.xrTableRow23, this.xrTableRow24 });
-            this.xrTable3.SizeF = new System.Drawing.SizeF(750F, 198F);
+            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow17, this.xrTableRow18, this.xrTableRow19, this.xrTableRow25, this.xrTableRow20, this.xrTableRow22, this.xrTableRow24 });
+            this.xrTable3.SizeF = new System.Drawing.SizeF(750F, 154F);
             this.xrTableRow17.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell58, this.xrTableCell61, this.Sheet2OutCashPrice, this.Sheet2OutCashPricePer });
             this.xrTableRow17.Name = "xrTableRow17";
             this.xrTableRow17.Weight = 1D;
@@ -616,20 +617,20 @@ namespace iProCloud.REX
             // 
             // xrLabel1
             // 
-            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 550F);
+            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 154F);
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.SizeF = new System.Drawing.SizeF(750F, 22F);
             // 
             // xrLabel3
             // 
-            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 572F);
+            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 330F);
             this.xrLabel3.Name = "xrLabel3";
             this.xrLabel3.SizeF = new System.Drawing.SizeF(750F, 22F);
             // 
             // Chk1
             // 
             this.Chk1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable1, this.xrTable2, this.xrTable3, this.xrLabel1, this.xrLabel3 });
-            this.Chk1.HeightF = 594F;
+            this.Chk1.HeightF = 550F;
             this.Chk1.Name = "Chk1";
             // 
             // Chk2
@@ -645,11 +646,11 @@ namespace iProCloud.REX
             this.xrTable5.Name = "xrTable5";
             this.xrTable5.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow29 });
             this.xrTable5.SizeF = new System.Drawing.SizeF(750F, 22F);
-            this.xrTableRow29.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.ReceiptDate, this.InCashPrice, this.InCardPrice, this.InOnlinePrice, this.InDoneCashPrice, this.OutCashPrice, this.OutCardPrice, this.OutOnlinePrice, this.CardFeePrice, this.InTOTReceiptPrice, this.OutTOTReceiptPrice, this.TOTReceiptPrice, this.Sheet1ReceiptHealthCashPrice });
+            this.xrTableRow29.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.ReceiptDate, this.InCashPrice, this.InCardPrice, this.InOnlinePrice, this.InDoneCashPrice, this.OutCashPrice, this.OutCardPrice, this.OutOnlinePrice, this.CardFeePrice, this.InTOTReceiptPrice, this.OutTOTReceiptPrice, this.TOTReceiptPrice });
             this.xrTableRow29.Name = "xrTableRow29";
             this.xrTableRow29.Weight = 1D;
             this.ReceiptDate.Name = "ReceiptDate";
-            this.ReceiptDate.Weight = 1D;
+            this.ReceiptDate.Weight = 1.2D;
             this.ReceiptDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.InCashPrice.Name = "InCashPrice";
             this.InCashPrice.Weight = 1D;
@@ -698,11 +699,11 @@ namespace iProCloud.REX
             // 
             this.xrTable4.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable4.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
-            this.xrTable4.LocationFloat = new DevExpress.Utils.PointFloat(57.69F, 0F);
+            this.xrTable4.LocationFloat = new DevExpress.Utils.PointFloat(73.77F, 0F);
             this.xrTable4.Name = "xrTable4";
             this.xrTable4.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow27, this.xrTableRow26 });
-            this.xrTable4.SizeF = new System.Drawing.SizeF(692.31F, 44F);
-            this.xrTableRow27.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell12, this.xrTableCell36, this.xrTableCell46, this.xrTableCell51, this.xrTableCell32, this.xrTableCell54 });
+            this.xrTable4.SizeF = new System.Drawing.SizeF(676.23F, 44F);
+            this.xrTableRow27.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell12, this.xrTableCell36, this.xrTableCell46, this.xrTableCell51, this.xrTableCell32 });
             this.xrTableRow27.Name = "xrTableRow27";
             this.xrTableRow27.Weight = 1D;
             this.xrTableCell12.Name = "xrTableCell12";
@@ -726,7 +727,7 @@ namespace iProCloud.REX
             this.xrTableCell54.Text = "건강보험";
             this.xrTableCell54.Weight = 1D;
             this.xrTableCell54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.xrTableRow26.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell3, this.xrTableCell39, this.xrTableCell27, this.xrTableCell43, this.xrTableCell6, this.xrTableCell47, this.xrTableCell31, this.xrTableCell50, this.xrTableCell9, this.xrTableCell52, this.xrTableCell35, this.xrTableCell55 });
+            this.xrTableRow26.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell3, this.xrTableCell39, this.xrTableCell27, this.xrTableCell43, this.xrTableCell6, this.xrTableCell47, this.xrTableCell31, this.xrTableCell50, this.xrTableCell9, this.xrTableCell52, this.xrTableCell35 });
             this.xrTableRow26.Name = "xrTableRow26";
             this.xrTableRow26.Weight = 1D;
             this.xrTableCell3.Name = "xrTableCell3";
@@ -779,16 +780,17 @@ namespace iProCloud.REX
             // 
             this.cellDate.LocationFloat = new DevExpress.Utils.PointFloat(0.00F, 0F);
             this.cellDate.Name = "cellDate";
-            this.cellDate.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.cellDate.SizeF = new System.Drawing.SizeF(73.77F, 44F);
             this.cellDate.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.cellDate.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.cellDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel7
             // 
-            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(519.21F, 0F);
+            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(565.57F, 0F);
             this.xrLabel7.Name = "xrLabel7";
-            this.xrLabel7.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.xrLabel7.SizeF = new System.Drawing.SizeF(61.48F, 44F);
+            this.xrLabel7.BackColor = System.Drawing.Color.White;
             this.xrLabel7.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel7.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrLabel7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -796,9 +798,10 @@ namespace iProCloud.REX
             // 
             // xrLabel6
             // 
-            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(576.90F, 0F);
+            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(627.05F, 0F);
             this.xrLabel6.Name = "xrLabel6";
-            this.xrLabel6.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.xrLabel6.SizeF = new System.Drawing.SizeF(61.48F, 44F);
+            this.xrLabel6.BackColor = System.Drawing.Color.White;
             this.xrLabel6.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel6.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -806,9 +809,10 @@ namespace iProCloud.REX
             // 
             // xrLabel5
             // 
-            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(634.59F, 0F);
+            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(688.52F, 0F);
             this.xrLabel5.Name = "xrLabel5";
-            this.xrLabel5.SizeF = new System.Drawing.SizeF(57.69F, 44F);
+            this.xrLabel5.SizeF = new System.Drawing.SizeF(61.48F, 44F);
+            this.xrLabel5.BackColor = System.Drawing.Color.White;
             this.xrLabel5.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel5.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
