@@ -94,7 +94,7 @@ namespace iProCloud.Receipt
                 new MySqlParameter("@iID", _id), new MySqlParameter("@iDateF", _dateF), new MySqlParameter("@iDateT", _dateT),
                 new MySqlParameter("@iPrintDate", _printDate), new MySqlParameter("@iSeq", _seq),
             });
-            var report = new XtraReport();
+            var report = new XtraReport { Margins = new System.Drawing.Printing.Margins(40, 40, 40, 40) };   // the 760 wide table within the page
             var header = new ReportHeaderBand { HeightF = 110F };
             var detail = new DetailBand { HeightF = 22F };
             var footer = new ReportFooterBand { HeightF = 70F };
