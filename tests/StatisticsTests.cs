@@ -85,13 +85,14 @@ namespace iProCloud.Tests
 
         // 출력 (PrintStatisticsDay): the cash row reads label, amount, share; the other-income cash has its own row, not the total's.
         // 월별 (PrintStatisticsMonYear): 건생비 on its row, the day rows in the ledger screen's columns with the date on one line,
-        // and the summary line under the title within its label.
+        // and the summary line under the title within its label. Both: the 수입/상세수입/지출 tables without empty rows, each
+        // row's cells on the fullest row's columns.
         [Fact]
         public void DailyPrintRows()
         {
             try
             {
-                Run("INSERT INTO Receipt (ReceiptDate, Valid, CashPrice, CardPrice, OnlinePrice) VALUES (@p0, 'Y', 1000, 2000, 0);");
+                Run("INSERT INTO Receipt (ReceiptDate, Valid, CashPrice, CardPrice, OnlinePrice, HealthAppPrice) VALUES (@p0, 'Y', 1000, 2000, 0, 700);");
                 Run("INSERT INTO EtcReceipt (EtcDate, Valid, InOutGubun, CashPrice, CardPrice, OnlinePrice) VALUES (@p0, 'Y', 'I', 500, 0, 0);");
                 LabTests.Sta(() =>
                 {
@@ -106,7 +107,15 @@ namespace iProCloud.Tests
                     Assert.All(new[] { "Sheet6TotPrice", "Sheet4TotPatient", "Sheet4TotVisit", "Sheet4TotApp" }, n => Assert.True(LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, n).LeftF > 100));
 
                     var month = new REX.PrintStatisticsMonYear("M", Day.Substring(0, 6), true, true, "");
-                    Assert.Equal("건생비||0", string.Join("|", LabTests.Field<XRTableRow>(month, "xrTableRow6").Cells.Cast<XRTableCell>().Select(c => c.Text)));
+                    Assert.Equal("건생비||700", string.Join("|", LabTests.Field<XRTableRow>(month, "xrTableRow6").Cells.Cast<XRTableCell>().Select(c => c.Text)));
+                    Assert.Equal("건생비||700", row("xrTableRow6"));
+                    Func<List<XRTableCell>, IEnumerable<double>> edges = cs => cs.Select((c, i) => Math.Round(cs.Take(i + 1).Sum(x => x.Weight) / cs.Sum(x => x.Weight), 3));
+                    foreach (var table in new XtraReport[] { report, month }.SelectMany(r => new[] { "xrTable1", "xrTable2", "xrTable3" }.Select(t => LabTests.Field<XRTable>(r, t))))
+                    {
+                        var rows = table.Rows.Cast<XRTableRow>().Select(x => x.Cells.Cast<XRTableCell>().ToList()).ToList();
+                        var cols = edges(rows.OrderByDescending(cs => cs.Count).First());
+                        Assert.All(rows, cs => Assert.True(cs.Any(c => c.Text != "") && !edges(cs).Except(cols).Any(), string.Join("|", cs.Select(c => c.Text))));
+                    }
                     var cells = LabTests.Field<XRTableRow>(month, "xrTableRow29").Cells.Cast<XRTableCell>().ToList();
                     var screen = new DBStatistics().ExecuteDataSet("ReadStatisticsMonth", "QM", new List<MySqlParameter> { new MySqlParameter("@iYYYYMM", Day.Substring(0, 6)) }).Tables[1];
                     Assert.Equal(screen.Columns.Cast<DataColumn>().Select(c => "Detail1." + c.ColumnName), cells.Select(c => c.DataBindings.Count > 0 ? c.DataBindings[0].DataMember : ""));

@@ -949,7 +949,7 @@ namespace iProCloud.REX
             this.xrTableCell48.Text = "현금영수증";
             this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5DonePrice.Name = "Sheet5DonePrice";
-            this.Sheet5DonePrice.Weight = 1D;
+            this.Sheet5DonePrice.Weight = 2D;
             this.Sheet5DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell59, this.xrTableCell70, this.Sheet5TotPrice });
             this.xrTableRow16.Name = "xrTableRow16";
@@ -959,7 +959,7 @@ namespace iProCloud.REX
             this.xrTableCell59.Text = "합계";
             this.xrTableCell59.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5TotPrice.Name = "Sheet5TotPrice";
-            this.Sheet5TotPrice.Weight = 1D;
+            this.Sheet5TotPrice.Weight = 2D;
             this.Sheet5TotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableCell63.Name = "xrTableCell63";
             this.xrTableCell63.Weight = 1D;
@@ -980,10 +980,10 @@ namespace iProCloud.REX
             this.xrTableCell68.Weight = 1D;
             this.xrTableCell68.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell69.Name = "xrTableCell69";
-            this.xrTableCell69.Weight = 1D;
+            this.xrTableCell69.Weight = 2D;
             this.xrTableCell69.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell70.Name = "xrTableCell70";
-            this.xrTableCell70.Weight = 1D;
+            this.xrTableCell70.Weight = 2D;
             this.xrTableCell70.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5EtcCashPrice.Name = "Sheet5EtcCashPrice";
             this.Sheet5EtcCashPrice.Weight = 1D;
@@ -1072,8 +1072,8 @@ namespace iProCloud.REX
             this.xrTable3.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrTable3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 22F);
             this.xrTable3.Name = "xrTable3";
-            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow17, this.xrTableRow18, this.xrTableRow19, this.xrTableRow25, this.xrTableRow20, this.xrTableRow21, this.xrTableRow22, this.xrTableRow23, this.xrTableRow24 });
-            this.xrTable3.SizeF = new System.Drawing.SizeF(750F, 198F);
+            this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow17, this.xrTableRow18, this.xrTableRow19, this.xrTableRow25, this.xrTableRow20, this.xrTableRow22, this.xrTableRow24 });
+            this.xrTable3.SizeF = new System.Drawing.SizeF(750F, 154F);
             this.xrTableRow17.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell58, this.xrTableCell61, this.Sheet2OutCashPrice, this.Sheet2OutCashPricePer });
             this.xrTableRow17.Name = "xrTableRow17";
             this.xrTableRow17.Weight = 1D;
@@ -1133,7 +1133,7 @@ namespace iProCloud.REX
             this.xrTableCell81.Weight = 1D;
             this.xrTableCell81.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2OutTotPrice.Name = "Sheet2OutTotPrice";
-            this.Sheet2OutTotPrice.Weight = 1D;
+            this.Sheet2OutTotPrice.Weight = 2D;
             this.Sheet2OutTotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow21.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell83, this.xrTableCell84, this.xrTableCell85, this.xrTableCell86 });
             this.xrTableRow21.Name = "xrTableRow21";
@@ -1158,7 +1158,7 @@ namespace iProCloud.REX
             this.xrTableCell87.Text = "부가세";
             this.xrTableCell87.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2ReceiptVatPrice.Name = "Sheet2ReceiptVatPrice";
-            this.Sheet2ReceiptVatPrice.Weight = 1D;
+            this.Sheet2ReceiptVatPrice.Weight = 2D;
             this.Sheet2ReceiptVatPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow23.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell91, this.xrTableCell99 });
             this.xrTableRow23.Name = "xrTableRow23";
@@ -1201,7 +1201,7 @@ namespace iProCloud.REX
             // grphExpenses
             // 
             this.grphExpenses.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel3, this.xrTable3 });
-            this.grphExpenses.HeightF = 220F;
+            this.grphExpenses.HeightF = 176F;
             this.grphExpenses.Name = "grphExpenses";
             // 
             // xrTable1
@@ -1210,8 +1210,8 @@ namespace iProCloud.REX
             this.xrTable1.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
             this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.xrTable1.Name = "xrTable1";
-            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow1, this.xrTableRow3, this.xrTableRow2, this.xrTableRow5, this.xrTableRow7, this.xrTableRow6, this.xrTableRow8, this.xrTableRow4 });
-            this.xrTable1.SizeF = new System.Drawing.SizeF(750F, 176F);
+            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow1, this.xrTableRow3, this.xrTableRow2, this.xrTableRow4, this.xrTableRow7, this.xrTableRow6, this.xrTableRow8 });
+            this.xrTable1.SizeF = new System.Drawing.SizeF(750F, 154F);
             this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell1, this.xrTableCell2, this.Sheet1CashPrice, this.Sheet1CashPricePer });
             this.xrTableRow1.Name = "xrTableRow1";
             this.xrTableRow1.Weight = 1D;
@@ -1286,13 +1286,14 @@ namespace iProCloud.REX
             this.xrTableCell20.Weight = 1D;
             this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1DonePrice.Name = "Sheet1DonePrice";
-            this.Sheet1DonePrice.Weight = 1D;
+            this.Sheet1DonePrice.Weight = 2D;
             this.Sheet1DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell16, this.xrTableCell17 });
+            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell16, this.xrTableCell17, this.Sheet1ReceiptHealthCashPrice });
             this.xrTableRow6.Name = "xrTableRow6";
             this.xrTableRow6.Weight = 1D;
             this.xrTableCell16.Name = "xrTableCell16";
             this.xrTableCell16.Weight = 1D;
+            this.xrTableCell16.Text = "건생비";
             this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell17.Name = "xrTableCell17";
             this.xrTableCell17.Weight = 1D;
@@ -1308,7 +1309,7 @@ namespace iProCloud.REX
             this.xrTableCell23.Weight = 1D;
             this.xrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1UnionFee.Name = "Sheet1UnionFee";
-            this.Sheet1UnionFee.Weight = 1D;
+            this.Sheet1UnionFee.Weight = 2D;
             this.Sheet1UnionFee.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell10, this.xrTableCell11, this.Sheet1TotPrice });
             this.xrTableRow4.Name = "xrTableRow4";
@@ -1321,19 +1322,19 @@ namespace iProCloud.REX
             this.xrTableCell11.Weight = 1D;
             this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1TotPrice.Name = "Sheet1TotPrice";
-            this.Sheet1TotPrice.Weight = 1D;
+            this.Sheet1TotPrice.Weight = 2D;
             this.Sheet1TotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // xrLabel1
             // 
-            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 176F);
+            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 154F);
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.SizeF = new System.Drawing.SizeF(750F, 22F);
             // 
             // grphIncome
             // 
             this.grphIncome.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable1, this.xrLabel1 });
-            this.grphIncome.HeightF = 198F;
+            this.grphIncome.HeightF = 176F;
             this.grphIncome.Name = "grphIncome";
             // 
             // repReceipt
@@ -1570,7 +1571,7 @@ namespace iProCloud.REX
             this.xrTable14.Name = "xrTable14";
             this.xrTable14.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow54, this.xrTableRow55 });
             this.xrTable14.SizeF = new System.Drawing.SizeF(750F, 44F);
-            this.xrTableRow54.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.cellIncomeDate, this.xrTableCell232, this.Sheet1ReceiptHealthCashPrice });
+            this.xrTableRow54.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.cellIncomeDate });
             this.xrTableRow54.Name = "xrTableRow54";
             this.xrTableRow54.Weight = 1D;
             this.cellIncomeDate.Name = "cellIncomeDate";
@@ -1612,7 +1613,7 @@ namespace iProCloud.REX
             this.xrTableCell238.Text = "총금액";
             this.xrTableCell238.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1ReceiptHealthCashPrice.Name = "Sheet1ReceiptHealthCashPrice";
-            this.Sheet1ReceiptHealthCashPrice.Weight = 1D;
+            this.Sheet1ReceiptHealthCashPrice.Weight = 2D;
             this.Sheet1ReceiptHealthCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // GroupHeader2

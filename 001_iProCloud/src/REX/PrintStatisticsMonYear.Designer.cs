@@ -283,7 +283,7 @@ namespace iProCloud.REX
             this.xrTableCell11.Weight = 1D;
             this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1TotPrice.Name = "Sheet1TotPrice";
-            this.Sheet1TotPrice.Weight = 1D;
+            this.Sheet1TotPrice.Weight = 2D;
             this.Sheet1TotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell13, this.xrTableCell14, this.xrTableCell53, this.xrTableCell15 });
             this.xrTableRow5.Name = "xrTableRow5";
@@ -311,7 +311,7 @@ namespace iProCloud.REX
             this.xrTableCell20.Weight = 1D;
             this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1DonePrice.Name = "Sheet1DonePrice";
-            this.Sheet1DonePrice.Weight = 1D;
+            this.Sheet1DonePrice.Weight = 2D;
             this.Sheet1DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell16, this.xrTableCell17, this.Sheet1ReceiptHealthCashPrice });
             this.xrTableRow6.Name = "xrTableRow6";
@@ -334,7 +334,7 @@ namespace iProCloud.REX
             this.xrTableCell23.Weight = 1D;
             this.xrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1UnionFee.Name = "Sheet1UnionFee";
-            this.Sheet1UnionFee.Weight = 1D;
+            this.Sheet1UnionFee.Weight = 2D;
             this.Sheet1UnionFee.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // xrTable2
@@ -467,10 +467,10 @@ namespace iProCloud.REX
             this.xrTableCell48.Text = "현금영수증";
             this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell69.Name = "xrTableCell69";
-            this.xrTableCell69.Weight = 1D;
+            this.xrTableCell69.Weight = 2D;
             this.xrTableCell69.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5DonePrice.Name = "Sheet5DonePrice";
-            this.Sheet5DonePrice.Weight = 1D;
+            this.Sheet5DonePrice.Weight = 2D;
             this.Sheet5DonePrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell59, this.xrTableCell70, this.Sheet5TotPrice });
             this.xrTableRow16.Name = "xrTableRow16";
@@ -480,10 +480,10 @@ namespace iProCloud.REX
             this.xrTableCell59.Text = "합계";
             this.xrTableCell59.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell70.Name = "xrTableCell70";
-            this.xrTableCell70.Weight = 1D;
+            this.xrTableCell70.Weight = 2D;
             this.xrTableCell70.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5TotPrice.Name = "Sheet5TotPrice";
-            this.Sheet5TotPrice.Weight = 1D;
+            this.Sheet5TotPrice.Weight = 2D;
             this.Sheet5TotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // xrTable3
@@ -569,7 +569,7 @@ namespace iProCloud.REX
             this.xrTableCell81.Weight = 1D;
             this.xrTableCell81.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2OutTotPrice.Name = "Sheet2OutTotPrice";
-            this.Sheet2OutTotPrice.Weight = 1D;
+            this.Sheet2OutTotPrice.Weight = 2D;
             this.Sheet2OutTotPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow21.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell83, this.xrTableCell84, this.xrTableCell85, this.xrTableCell86 });
             this.xrTableRow21.Name = "xrTableRow21";
@@ -597,7 +597,7 @@ namespace iProCloud.REX
             this.xrTableCell87.Weight = 1D;
             this.xrTableCell87.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2ReceiptVatPrice.Name = "Sheet2ReceiptVatPrice";
-            this.Sheet2ReceiptVatPrice.Weight = 1D;
+            this.Sheet2ReceiptVatPrice.Weight = 2D;
             this.Sheet2ReceiptVatPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableRow23.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell91 });
             this.xrTableRow23.Name = "xrTableRow23";
@@ -686,7 +686,7 @@ namespace iProCloud.REX
             this.TOTReceiptPrice.Weight = 1D;
             this.TOTReceiptPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.Sheet1ReceiptHealthCashPrice.Name = "Sheet1ReceiptHealthCashPrice";
-            this.Sheet1ReceiptHealthCashPrice.Weight = 1D;
+            this.Sheet1ReceiptHealthCashPrice.Weight = 2D;
             this.Sheet1ReceiptHealthCashPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // Detail1
