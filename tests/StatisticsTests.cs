@@ -86,7 +86,8 @@ namespace iProCloud.Tests
         // 출력 (PrintStatisticsDay): the cash row reads label, amount, share; the other-income cash has its own row, not the total's.
         // 월별 (PrintStatisticsMonYear): 건생비 on its row, the day rows in the ledger screen's columns with the date on one line,
         // and the summary line under the title within its label. Both: the 수입/상세수입/지출 tables without empty rows, each
-        // row's cells on the fullest row's columns.
+        // row's cells on the fullest row's columns, the rows printed beside their group's label as on the ledger screen (수입,
+        // 지출, 상세수입 with 진료비 and 기타수입).
         [Fact]
         public void DailyPrintRows()
         {
@@ -98,17 +99,17 @@ namespace iProCloud.Tests
                 {
                     var report = new REX.PrintStatisticsDay(Day, true, true, true, true, true, true, false, true, "");
                     Func<string, string> row = name => string.Join("|", LabTests.Field<DevExpress.XtraReports.UI.XRTableRow>(report, name).Cells.Cast<DevExpress.XtraReports.UI.XRTableCell>().Select(c => c.Text));
-                    Assert.Equal("현금||1,500|43%", row("xrTableRow1"));
-                    Assert.Equal("현금|||500|14%", row("xrTableRow12"));
-                    Assert.Equal("합계||3,500", row("xrTableRow16"));
+                    Assert.Equal("|현금|1,500|43%", row("xrTableRow1"));
+                    Assert.Equal("||현금|500|14%", row("xrTableRow12"));
+                    Assert.Equal("|합계|3,500", row("xrTableRow16"));
                     // 수납내역상세: a row per kind, 보험 then 비보험; the totals stand over their rows beside their 계
                     Assert.Equal("카드|보험|2,000|67%|비보험|0|0%", row("xrTableRow42"));
                     Assert.Equal(new[] { "현영발행", "현영미발행" }, new[] { row("xrTableRow43"), row("xrTableRow46") }.Select(r => r.Split('|')[0]));
                     Assert.All(new[] { "Sheet6TotPrice", "Sheet4TotPatient", "Sheet4TotVisit", "Sheet4TotApp" }, n => Assert.True(LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, n).LeftF > 100));
 
                     var month = new REX.PrintStatisticsMonYear("M", Day.Substring(0, 6), true, true, "");
-                    Assert.Equal("건생비||700", string.Join("|", LabTests.Field<XRTableRow>(month, "xrTableRow6").Cells.Cast<XRTableCell>().Select(c => c.Text)));
-                    Assert.Equal("건생비||700", row("xrTableRow6"));
+                    Assert.Equal("|건생비|700", string.Join("|", LabTests.Field<XRTableRow>(month, "xrTableRow6").Cells.Cast<XRTableCell>().Select(c => c.Text)));
+                    Assert.Equal("|건생비|700", row("xrTableRow6"));
                     Func<List<XRTableCell>, IEnumerable<double>> edges = cs => cs.Select((c, i) => Math.Round(cs.Take(i + 1).Sum(x => x.Weight) / cs.Sum(x => x.Weight), 3));
                     foreach (var table in new XtraReport[] { report, month }.SelectMany(r => new[] { "xrTable1", "xrTable2", "xrTable3" }.Select(t => LabTests.Field<XRTable>(r, t))))
                     {
@@ -127,6 +128,15 @@ namespace iProCloud.Tests
                         g.ScaleTransform(0.96f, 0.96f);   // as the preview draws: a unit is a hundredth of an inch, at 96 dots per inch
                         Assert.True(g.MeasureString(Day, cells[0].Font).Width <= 750 * cells[0].Weight / cells.Sum(c => c.Weight));
                         Assert.True(g.MeasureString(info.Text, info.Font, (int)info.WidthF).Height <= info.HeightF);
+                    }
+                    foreach (var printed in new XtraReport[] { report, month })
+                    {
+                        printed.CreateDocument();
+                        var items = LabTests.Field<System.Collections.IEnumerable>(printed.Pages[0], "Items").Cast<object>()
+                            .Select(i => (text: i.GetType().GetField("Text").GetValue(i) as string, at: (System.Drawing.RectangleF)i.GetType().GetField("Bounds").GetValue(i))).ToList();
+                        Func<string, string, bool> beside = (label, text) => items.Any(l => l.text == label && items.Any(r => r.text == text &&
+                            l.at.Right <= r.at.Left + 1 && l.at.Top <= r.at.Top + 1 && r.at.Bottom <= l.at.Bottom + 1));
+                        Assert.True(beside("수입", "공단부담금") && beside("지출", "부가세") && beside("상세수입", "기타수입") && beside("진료비", "온라인") && beside("기타수입", "온라인"));
                     }
                 });
             }

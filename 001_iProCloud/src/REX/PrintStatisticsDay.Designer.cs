@@ -2,6 +2,12 @@ namespace iProCloud.REX
 {
     public partial class PrintStatisticsDay
     {
+        // the group labels that stand over the first columns of the 수입, 지출 and 상세수입 tables, as on the ledger screen
+        private DevExpress.XtraReports.UI.XRLabel labIncome;
+        private DevExpress.XtraReports.UI.XRLabel labExpense;
+        private DevExpress.XtraReports.UI.XRLabel labDetailIncome;
+        private DevExpress.XtraReports.UI.XRLabel labTreatIncome;
+        private DevExpress.XtraReports.UI.XRLabel labEtcIncome;
         /// <summary>
         /// Bands, tables and labels of the report; the values are filled in by the binding code.
         /// </summary>
@@ -257,6 +263,11 @@ namespace iProCloud.REX
             this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel10 = new DevExpress.XtraReports.UI.XRLabel();
+            this.labIncome = new DevExpress.XtraReports.UI.XRLabel();
+            this.labExpense = new DevExpress.XtraReports.UI.XRLabel();
+            this.labDetailIncome = new DevExpress.XtraReports.UI.XRLabel();
+            this.labTreatIncome = new DevExpress.XtraReports.UI.XRLabel();
+            this.labEtcIncome = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel9 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel8 = new DevExpress.XtraReports.UI.XRLabel();
             this.repReceipt = new DevExpress.XtraReports.UI.DetailReportBand();
@@ -853,10 +864,10 @@ namespace iProCloud.REX
             this.xrTableRow9.Weight = 1D;
             this.xrTableCell25.Name = "xrTableCell25";
             this.xrTableCell25.Weight = 1D;
-            this.xrTableCell25.Text = "현금";
             this.xrTableCell25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell26.Name = "xrTableCell26";
             this.xrTableCell26.Weight = 1D;
+            this.xrTableCell26.Text = "현금";
             this.xrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5ReceiptCashPrice.Name = "Sheet5ReceiptCashPrice";
             this.Sheet5ReceiptCashPrice.Weight = 1D;
@@ -869,10 +880,10 @@ namespace iProCloud.REX
             this.xrTableRow10.Weight = 1D;
             this.xrTableCell29.Name = "xrTableCell29";
             this.xrTableCell29.Weight = 1D;
-            this.xrTableCell29.Text = "카드";
             this.xrTableCell29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell30.Name = "xrTableCell30";
             this.xrTableCell30.Weight = 1D;
+            this.xrTableCell30.Text = "카드";
             this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5ReceiptCardPrice.Name = "Sheet5ReceiptCardPrice";
             this.Sheet5ReceiptCardPrice.Weight = 1D;
@@ -885,10 +896,10 @@ namespace iProCloud.REX
             this.xrTableRow11.Weight = 1D;
             this.xrTableCell33.Name = "xrTableCell33";
             this.xrTableCell33.Weight = 1D;
-            this.xrTableCell33.Text = "온라인";
             this.xrTableCell33.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell34.Name = "xrTableCell34";
             this.xrTableCell34.Weight = 1D;
+            this.xrTableCell34.Text = "온라인";
             this.xrTableCell34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5ReceiptOnlinePrice.Name = "Sheet5ReceiptOnlinePrice";
             this.Sheet5ReceiptOnlinePrice.Weight = 1D;
@@ -901,10 +912,10 @@ namespace iProCloud.REX
             this.xrTableRow12.Weight = 1D;
             this.xrTableCell37.Name = "xrTableCell37";
             this.xrTableCell37.Weight = 1D;
-            this.xrTableCell37.Text = "현금";
             this.xrTableCell37.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell38.Name = "xrTableCell38";
             this.xrTableCell38.Weight = 1D;
+            this.xrTableCell38.Text = "현금";
             this.xrTableCell38.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5EtcCashPricePer.Name = "Sheet5EtcCashPricePer";
             this.Sheet5EtcCashPricePer.Weight = 1D;
@@ -914,10 +925,10 @@ namespace iProCloud.REX
             this.xrTableRow13.Weight = 1D;
             this.xrTableCell40.Name = "xrTableCell40";
             this.xrTableCell40.Weight = 1D;
-            this.xrTableCell40.Text = "카드";
             this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell41.Name = "xrTableCell41";
             this.xrTableCell41.Weight = 1D;
+            this.xrTableCell41.Text = "카드";
             this.xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5EtcCardPrice.Name = "Sheet5EtcCardPrice";
             this.Sheet5EtcCardPrice.Weight = 1D;
@@ -930,10 +941,10 @@ namespace iProCloud.REX
             this.xrTableRow14.Weight = 1D;
             this.xrTableCell44.Name = "xrTableCell44";
             this.xrTableCell44.Weight = 1D;
-            this.xrTableCell44.Text = "온라인";
             this.xrTableCell44.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell45.Name = "xrTableCell45";
             this.xrTableCell45.Weight = 1D;
+            this.xrTableCell45.Text = "온라인";
             this.xrTableCell45.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5EtcOnlinePrice.Name = "Sheet5EtcOnlinePrice";
             this.Sheet5EtcOnlinePrice.Weight = 1D;
@@ -946,7 +957,6 @@ namespace iProCloud.REX
             this.xrTableRow15.Weight = 1D;
             this.xrTableCell48.Name = "xrTableCell48";
             this.xrTableCell48.Weight = 1D;
-            this.xrTableCell48.Text = "현금영수증";
             this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5DonePrice.Name = "Sheet5DonePrice";
             this.Sheet5DonePrice.Weight = 2D;
@@ -956,7 +966,6 @@ namespace iProCloud.REX
             this.xrTableRow16.Weight = 1D;
             this.xrTableCell59.Name = "xrTableCell59";
             this.xrTableCell59.Weight = 1D;
-            this.xrTableCell59.Text = "합계";
             this.xrTableCell59.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5TotPrice.Name = "Sheet5TotPrice";
             this.Sheet5TotPrice.Weight = 2D;
@@ -981,9 +990,11 @@ namespace iProCloud.REX
             this.xrTableCell68.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell69.Name = "xrTableCell69";
             this.xrTableCell69.Weight = 2D;
+            this.xrTableCell69.Text = "현금영수증";
             this.xrTableCell69.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell70.Name = "xrTableCell70";
             this.xrTableCell70.Weight = 2D;
+            this.xrTableCell70.Text = "합계";
             this.xrTableCell70.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet5EtcCashPrice.Name = "Sheet5EtcCashPrice";
             this.Sheet5EtcCashPrice.Weight = 1D;
@@ -1053,10 +1064,34 @@ namespace iProCloud.REX
             this.Sheet3CloseMemo.Name = "Sheet3CloseMemo";
             this.Sheet3CloseMemo.Weight = 1D;
             this.Sheet3CloseMemo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.labDetailIncome.BackColor = System.Drawing.Color.White;
+            this.labDetailIncome.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.labDetailIncome.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.labDetailIncome.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.labDetailIncome.Name = "labDetailIncome";
+            this.labDetailIncome.SizeF = new System.Drawing.SizeF(150F, 176F);
+            this.labDetailIncome.Text = "상세수입";
+            this.labDetailIncome.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.labTreatIncome.BackColor = System.Drawing.Color.White;
+            this.labTreatIncome.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.labTreatIncome.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.labTreatIncome.LocationFloat = new DevExpress.Utils.PointFloat(150F, 0F);
+            this.labTreatIncome.Name = "labTreatIncome";
+            this.labTreatIncome.SizeF = new System.Drawing.SizeF(150F, 66F);
+            this.labTreatIncome.Text = "진료비";
+            this.labTreatIncome.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.labEtcIncome.BackColor = System.Drawing.Color.White;
+            this.labEtcIncome.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.labEtcIncome.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.labEtcIncome.LocationFloat = new DevExpress.Utils.PointFloat(150F, 66F);
+            this.labEtcIncome.Name = "labEtcIncome";
+            this.labEtcIncome.SizeF = new System.Drawing.SizeF(150F, 66F);
+            this.labEtcIncome.Text = "기타수입";
+            this.labEtcIncome.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // grphTVA
             // 
-            this.grphTVA.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable2, this.xrTable4 });
+            this.grphTVA.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable2, this.xrTable4, this.labDetailIncome, this.labTreatIncome, this.labEtcIncome });
             this.grphTVA.HeightF = 308F;
             this.grphTVA.Name = "grphTVA";
             // 
@@ -1079,10 +1114,10 @@ namespace iProCloud.REX
             this.xrTableRow17.Weight = 1D;
             this.xrTableCell58.Name = "xrTableCell58";
             this.xrTableCell58.Weight = 1D;
-            this.xrTableCell58.Text = "현금";
             this.xrTableCell58.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell61.Name = "xrTableCell61";
             this.xrTableCell61.Weight = 1D;
+            this.xrTableCell61.Text = "현금";
             this.xrTableCell61.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2OutCashPrice.Name = "Sheet2OutCashPrice";
             this.Sheet2OutCashPrice.Weight = 1D;
@@ -1095,10 +1130,10 @@ namespace iProCloud.REX
             this.xrTableRow18.Weight = 1D;
             this.xrTableCell72.Name = "xrTableCell72";
             this.xrTableCell72.Weight = 1D;
-            this.xrTableCell72.Text = "카드";
             this.xrTableCell72.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell73.Name = "xrTableCell73";
             this.xrTableCell73.Weight = 1D;
+            this.xrTableCell73.Text = "카드";
             this.xrTableCell73.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2OutCardPrice.Name = "Sheet2OutCardPrice";
             this.Sheet2OutCardPrice.Weight = 1D;
@@ -1111,10 +1146,10 @@ namespace iProCloud.REX
             this.xrTableRow19.Weight = 1D;
             this.xrTableCell76.Name = "xrTableCell76";
             this.xrTableCell76.Weight = 1D;
-            this.xrTableCell76.Text = "온라인";
             this.xrTableCell76.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell77.Name = "xrTableCell77";
             this.xrTableCell77.Weight = 1D;
+            this.xrTableCell77.Text = "온라인";
             this.xrTableCell77.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2OutOnlinePrice.Name = "Sheet2OutOnlinePrice";
             this.Sheet2OutOnlinePrice.Weight = 1D;
@@ -1127,10 +1162,10 @@ namespace iProCloud.REX
             this.xrTableRow20.Weight = 1D;
             this.xrTableCell80.Name = "xrTableCell80";
             this.xrTableCell80.Weight = 1D;
-            this.xrTableCell80.Text = "합계";
             this.xrTableCell80.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell81.Name = "xrTableCell81";
             this.xrTableCell81.Weight = 1D;
+            this.xrTableCell81.Text = "합계";
             this.xrTableCell81.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2OutTotPrice.Name = "Sheet2OutTotPrice";
             this.Sheet2OutTotPrice.Weight = 2D;
@@ -1155,7 +1190,6 @@ namespace iProCloud.REX
             this.xrTableRow22.Weight = 1D;
             this.xrTableCell87.Name = "xrTableCell87";
             this.xrTableCell87.Weight = 1D;
-            this.xrTableCell87.Text = "부가세";
             this.xrTableCell87.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2ReceiptVatPrice.Name = "Sheet2ReceiptVatPrice";
             this.Sheet2ReceiptVatPrice.Weight = 2D;
@@ -1180,10 +1214,10 @@ namespace iProCloud.REX
             this.xrTableRow25.Weight = 1D;
             this.xrTableCell100.Name = "xrTableCell100";
             this.xrTableCell100.Weight = 1D;
-            this.xrTableCell100.Text = "카드수수료";
             this.xrTableCell100.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell101.Name = "xrTableCell101";
             this.xrTableCell101.Weight = 1D;
+            this.xrTableCell101.Text = "카드수수료";
             this.xrTableCell101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet2ReceiptCardFeePrice.Name = "Sheet2ReceiptCardFeePrice";
             this.Sheet2ReceiptCardFeePrice.Weight = 1D;
@@ -1193,14 +1227,23 @@ namespace iProCloud.REX
             this.Sheet2ReceiptCardFeePricePer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableCell88.Name = "xrTableCell88";
             this.xrTableCell88.Weight = 1D;
+            this.xrTableCell88.Text = "부가세";
             this.xrTableCell88.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell99.Name = "xrTableCell99";
             this.xrTableCell99.Weight = 1D;
             this.xrTableCell99.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.labExpense.BackColor = System.Drawing.Color.White;
+            this.labExpense.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.labExpense.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.labExpense.LocationFloat = new DevExpress.Utils.PointFloat(0F, 22F);
+            this.labExpense.Name = "labExpense";
+            this.labExpense.SizeF = new System.Drawing.SizeF(187.5F, 132F);
+            this.labExpense.Text = "지출";
+            this.labExpense.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // grphExpenses
             // 
-            this.grphExpenses.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel3, this.xrTable3 });
+            this.grphExpenses.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel3, this.xrTable3, this.labExpense });
             this.grphExpenses.HeightF = 176F;
             this.grphExpenses.Name = "grphExpenses";
             // 
@@ -1217,10 +1260,10 @@ namespace iProCloud.REX
             this.xrTableRow1.Weight = 1D;
             this.xrTableCell1.Name = "xrTableCell1";
             this.xrTableCell1.Weight = 1D;
-            this.xrTableCell1.Text = "현금";
             this.xrTableCell1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell2.Name = "xrTableCell2";
             this.xrTableCell2.Weight = 1D;
+            this.xrTableCell2.Text = "현금";
             this.xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1CashPricePer.Name = "Sheet1CashPricePer";
             this.Sheet1CashPricePer.Weight = 1D;
@@ -1233,10 +1276,10 @@ namespace iProCloud.REX
             this.xrTableRow3.Weight = 1D;
             this.xrTableCell7.Name = "xrTableCell7";
             this.xrTableCell7.Weight = 1D;
-            this.xrTableCell7.Text = "카드";
             this.xrTableCell7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell8.Name = "xrTableCell8";
             this.xrTableCell8.Weight = 1D;
+            this.xrTableCell8.Text = "카드";
             this.xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1CardPrice.Name = "Sheet1CardPrice";
             this.Sheet1CardPrice.Weight = 1D;
@@ -1249,10 +1292,10 @@ namespace iProCloud.REX
             this.xrTableRow2.Weight = 1D;
             this.xrTableCell4.Name = "xrTableCell4";
             this.xrTableCell4.Weight = 1D;
-            this.xrTableCell4.Text = "온라인";
             this.xrTableCell4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell5.Name = "xrTableCell5";
             this.xrTableCell5.Weight = 1D;
+            this.xrTableCell5.Text = "온라인";
             this.xrTableCell5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1OnlinePrice.Name = "Sheet1OnlinePrice";
             this.Sheet1OnlinePrice.Weight = 1D;
@@ -1280,10 +1323,10 @@ namespace iProCloud.REX
             this.xrTableRow7.Weight = 1D;
             this.xrTableCell19.Name = "xrTableCell19";
             this.xrTableCell19.Weight = 1D;
-            this.xrTableCell19.Text = "현금영수증";
             this.xrTableCell19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell20.Name = "xrTableCell20";
             this.xrTableCell20.Weight = 1D;
+            this.xrTableCell20.Text = "현금영수증";
             this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1DonePrice.Name = "Sheet1DonePrice";
             this.Sheet1DonePrice.Weight = 2D;
@@ -1293,20 +1336,20 @@ namespace iProCloud.REX
             this.xrTableRow6.Weight = 1D;
             this.xrTableCell16.Name = "xrTableCell16";
             this.xrTableCell16.Weight = 1D;
-            this.xrTableCell16.Text = "건생비";
             this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell17.Name = "xrTableCell17";
             this.xrTableCell17.Weight = 1D;
+            this.xrTableCell17.Text = "건생비";
             this.xrTableCell17.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell22, this.xrTableCell23, this.Sheet1UnionFee });
             this.xrTableRow8.Name = "xrTableRow8";
             this.xrTableRow8.Weight = 1D;
             this.xrTableCell22.Name = "xrTableCell22";
             this.xrTableCell22.Weight = 1D;
-            this.xrTableCell22.Text = "공단부담금";
             this.xrTableCell22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell23.Name = "xrTableCell23";
             this.xrTableCell23.Weight = 1D;
+            this.xrTableCell23.Text = "공단부담금";
             this.xrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1UnionFee.Name = "Sheet1UnionFee";
             this.Sheet1UnionFee.Weight = 2D;
@@ -1316,10 +1359,10 @@ namespace iProCloud.REX
             this.xrTableRow4.Weight = 1D;
             this.xrTableCell10.Name = "xrTableCell10";
             this.xrTableCell10.Weight = 1D;
-            this.xrTableCell10.Text = "합계";
             this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell11.Name = "xrTableCell11";
             this.xrTableCell11.Weight = 1D;
+            this.xrTableCell11.Text = "합계";
             this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.Sheet1TotPrice.Name = "Sheet1TotPrice";
             this.Sheet1TotPrice.Weight = 2D;
@@ -1330,10 +1373,18 @@ namespace iProCloud.REX
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 154F);
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.SizeF = new System.Drawing.SizeF(750F, 22F);
+            this.labIncome.BackColor = System.Drawing.Color.White;
+            this.labIncome.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.labIncome.Font = new System.Drawing.Font("맑은 고딕", 8.5F);
+            this.labIncome.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.labIncome.Name = "labIncome";
+            this.labIncome.SizeF = new System.Drawing.SizeF(187.5F, 154F);
+            this.labIncome.Text = "수입";
+            this.labIncome.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // grphIncome
             // 
-            this.grphIncome.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable1, this.xrLabel1 });
+            this.grphIncome.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTable1, this.xrLabel1, this.labIncome });
             this.grphIncome.HeightF = 176F;
             this.grphIncome.Name = "grphIncome";
             // 
