@@ -114,16 +114,7 @@ namespace iProCloud.Tests
                         F<SimpleButton>(f, "btnConfirm").PerformClick();
                         LabTests.Pump(() => !F<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker").IsBusy);
                         F<TileControl>(f, "tileControl1").Groups[0].Items.Cast<TileItem>().Single(i => i.Text == name).PerformItemClick();
-                        var tree = F<DevExpress.XtraTreeList.TreeList>(f, "TreeTxTreat");
-                        var view = tree.Controls.OfType<TreeView>().Single();
-                        Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
-                        all = ns => ns.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
-                        LabTests.Pump(() => all(view.Nodes).Any(n => n.Text.Contains(name)));
-                        var node = all(view.Nodes).Single(n => n.Text.Contains(name)).Bounds;
-                        var at = new System.Drawing.Point(node.X + 5, node.Y + node.Height / 2);
-                        Cursor.Position = view.PointToScreen(at);
-                        GridTests.Click(view, at, MouseButtons.Right);
-                        Pump();
+                        var tree = RightClickNode(f, name);
                         Assert.True(F<ContextMenuStrip>(f, "contextMenuStrip4").Visible);
                         Assert.Contains(name, tree.FocusedNode.GetValue("GroupName").ToString());
                     }
@@ -133,6 +124,46 @@ namespace iProCloud.Tests
                 Assert.StartsWith("2000", key);
             }
             finally { Run("DELETE FROM txtree WHERE GroupName = @p0;", name); }
+        }
+
+        // Right-clicks the tree's node whose text holds the given one, once the tree shows it.
+        static DevExpress.XtraTreeList.TreeList RightClickNode(CreateTxTree f, string text)
+        {
+            var tree = F<DevExpress.XtraTreeList.TreeList>(f, "TreeTxTreat");
+            var view = tree.Controls.OfType<TreeView>().Single();
+            Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+            all = ns => ns.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            LabTests.Pump(() => all(view.Nodes).Any(n => n.Text.Contains(text)));
+            var node = all(view.Nodes).Single(n => n.Text.Contains(text)).Bounds;
+            var at = new System.Drawing.Point(node.X + 5, node.Y + node.Height / 2);
+            Cursor.Position = view.PointToScreen(at);
+            GridTests.Click(view, at, MouseButtons.Right);
+            Pump();
+            return tree;
+        }
+
+        // 치료계획용어 (the tree in plan mode): a right click on a term below a group opens its menu, 치료계획용어 삭제 among it
+        // (the menu read the rows' Depth and Valid, fields the tree's rows lack).
+        [Fact]
+        public void TreePlanTermMenu()
+        {
+            string name = "P" + Guid.NewGuid().ToString("N").Substring(0, 8), group = "2500" + new Random().Next(10000000, 99999999) + "000000000000";
+            Run("INSERT INTO txtree (GroupName, GroupId, DoctorID, UpperGroupId, Valid, Sort, TreatKind) VALUES (@p1, @p1, '0001', '250000000000000000000000', 'Y', 1, '2500')," +
+                " (@p0, CONCAT(LEFT(@p1, 23), '1'), '0001', @p1, 'Y', 1, '2500');" +
+                "INSERT INTO txtreetreat (DoctorID, TXKey, GroupId, TreatKind, TXName, Valid) VALUES ('0001', LEFT(@p1, 10), CONCAT(LEFT(@p1, 23), '1'), '2500', @p0, 'Y');", name, group);
+            try
+            {
+                LabTests.Sta(() =>
+                {
+                    using (var f = new CreateTxTree { TreatPlanMode = true, TreatDoctor = "0001" })
+                    {
+                        f.Show(); Pump();
+                        RightClickNode(f, name);
+                        Assert.True(F<ContextMenuStrip>(f, "contextMenuStrip4").Visible && F<ToolStripMenuItem>(f, "tsmDeleteTreat").Visible);
+                    }
+                });
+            }
+            finally { Run("DELETE FROM txtree WHERE GroupId LIKE CONCAT(LEFT(@p1, 23), '%'); DELETE FROM txtreetreat WHERE TXName = @p0;", name, group); }
         }
 
         // A template saved on the 서식/동의서 settings page is listed under its kind.

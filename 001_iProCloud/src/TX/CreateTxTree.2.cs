@@ -187,8 +187,9 @@ Select
                 tsmAddAda.Visible = false;
                 tsmRecoverTreat.Visible = false;
 
-                // Depth "1" nodes get the same add and delete tab options as main categories.
-                if (TreeTxTreat.FocusedNode.GetValue("Depth").ToString().Equals("1"))
+                // Depth "1" nodes get the same add and delete tab options as main categories. The tree's
+                // rows carry no Depth (nor, in plan mode, Valid): a field the rows lack reads as "".
+                if (Convert.ToString(TreeTxTreat.FocusedNode.GetValue("Depth")).Equals("1"))
                 {
                     tsmDeleteTab.Visible = true;
                     tsmAddGroup.Visible = true;
@@ -213,7 +214,7 @@ Select
                 }
 
                 //삭제된 항목
-                if (TreeTxTreat.FocusedNode.GetValue("Valid").ToString().Equals("0"))
+                if (Convert.ToString(TreeTxTreat.FocusedNode.GetValue("Valid")).Equals("0"))
                 {
                     //그룹진료명
                     if (string.IsNullOrEmpty(TreeTxTreat.FocusedNode.GetValue("TxKey").ToString()))
