@@ -10,8 +10,8 @@ namespace iProCloud.Tests
     /// <summary>Main-window jobs that run on their own: the appointment alarm, and the LG Centrex caller-ID agent's login (009).</summary>
     public class MainTests
     {
-        // The alarm lists today's appointments still not kept N minutes past their time: not one that came (ChangeType 9),
-        // was cancelled (C/A), or is not yet N minutes late.
+        // The alarm lists today's appointments still not kept N minutes past their time (booked as HH:mm, listed so): not one
+        // that came (ChangeType 9), was cancelled (C/A), or is not yet N minutes late.
         [Fact]
         public void AlarmListsAppointmentsNotKept()
         {
@@ -23,14 +23,14 @@ namespace iProCloud.Tests
                 Run("INSERT INTO Patient (ID, Name, ChartID, Valid) VALUES (@p0, @p0, @p0, 'Y');" +
                     "INSERT INTO AppTime (ID, AppDate, AppTime, AppType, Valid, ChangeType, ExecuteFlag, AddID) VALUES " +
                     "(@p0, @p1, @p2, '0', 'Y', '1', '', 'late'), (@p0, @p1, @p2, '0', 'Y', '9', '', 'came'), (@p0, @p1, @p2, '0', 'Y', '1', 'C', 'ca')," +
-                    "(@p0, @p1, @p3, '0', 'Y', '1', '', 'soon');", id, now.ToString("yyyyMMdd"), now.AddMinutes(-40).ToString("HHmm"), now.AddMinutes(-10).ToString("HHmm"));
+                    "(@p0, @p1, @p3, '0', 'Y', '1', '', 'soon');", id, now.ToString("yyyyMMdd"), now.AddMinutes(-40).ToString("HH:mm"), now.AddMinutes(-10).ToString("HH:mm"));
                 LabTests.Sta(() =>
                 {
                     using (var alarm = new SearchAppointmentAlarm())
                     {
                         DataTable dt = alarm.Check(30);
-                        var mine = dt.Rows.Cast<DataRow>().Where(r => r["ID"].ToString() == id).Select(r => r["Seq"].ToString()).ToList();
-                        Assert.Equal(new[] { One("SELECT Seq FROM AppTime WHERE ID = @p0 AND AddID = 'late'", id) }, mine);
+                        var mine = dt.Rows.Cast<DataRow>().Where(r => r["ID"].ToString() == id).Select(r => r["Seq"] + " " + r["예약시간"]).ToList();
+                        Assert.Equal(new[] { One("SELECT Seq FROM AppTime WHERE ID = @p0 AND AddID = 'late'", id) + " " + now.AddMinutes(-40).ToString("HH:mm") }, mine);
                         Assert.True(alarm.Visible);
                     }
                 });

@@ -42,14 +42,14 @@ namespace iProCloud
         {
             DateTime now = DateTime.Now;
             DataTable dt = Util.Sql.ExecuteData(@"
-SELECT a.Seq, CONCAT(LEFT(a.AppTime, 2), ':', SUBSTRING(a.AppTime, 3, 2)) 예약시간
+SELECT a.Seq, a.AppTime 예약시간
      , CASE WHEN a.AppType = '9' THEN a.Name ELSE p.Name END 환자, IFNULL(p.ChartID, '') 차트번호
      , IFNULL((SELECT Name FROM Doctor WHERE DoctorID = a.DoctorID), '') 의사, IFNULL(p.ID, '') ID
   FROM AppTime a LEFT JOIN Patient p ON p.ID = a.ID AND a.AppType <> '9'
  WHERE a.AppDate = @iDate AND a.Valid = 'Y' AND IFNULL(a.ChangeType, '') <> '9' AND IFNULL(a.ExecuteFlag, '') NOT IN ('C', 'B')
    AND a.AppTime <= @iTime
  ORDER BY a.AppTime;", new List<MySqlParameter> { new MySqlParameter("@iDate", now.ToString("yyyyMMdd")),
-                new MySqlParameter("@iTime", now.AddMinutes(-elapsedMinutes).ToString("HHmm")) });
+                new MySqlParameter("@iTime", now.AddMinutes(-elapsedMinutes).ToString("HH:mm")) });
 
             bool fresh = false;
             foreach (DataRow r in dt.Rows) fresh |= alerted.Add(r["Seq"].ToString());
