@@ -127,6 +127,38 @@ namespace iProCloud.Tests
             }
         }
 
+        // 데스크 › 수납 widget › 키오스크수납: the card amount waits for the kiosk, the save is reported and the widget, which
+        // tells its desk through its Parent chain, reads the day again (its button now 키오스크 대기취소).
+        [Fact]
+        public void KioskReceiptOnTheDesk()
+        {
+            string id = OwingPatient(), button = null;
+            var selected = Main.SelectPatientInfo;
+            Screen.LoggedIn();
+            Main.SelectPatientInfo = new PatientInfo(id);   // the patient picked on the desk
+            try
+            {
+                var shown = Screen.Run(() => { var f = new Form { Width = 1600, Height = 900 }; f.Controls.Add(new iProControl.ucDeskMain2 { Dock = DockStyle.Fill }); return f; }, f =>
+                {
+                    var receipt = (iProControl.RxControl.ucReceipt)((DevExpress.XtraBars.Docking2010.Views.Widget.Document)F(f.Controls[0], "docReceipt")).Control;
+                    receipt.SendSearchedPatientInfo(id);
+                    ((GridView)F(receipt, "gridView3")).SetRowCellValue(0, "CardPrice", 59000);
+                    Click(receipt, "btnKiosk_Click");
+                    button = ((SimpleButton)F(receipt, "btnKiosk")).Text;
+                });
+                Assert.Contains(shown, m => m.Contains(welroRen.VariableMgr.Message.MESSAGE_SAVE));
+                Assert.Equal("키오스크 대기취소", button);
+                Assert.Equal("59000", One("SELECT CardPrice FROM KioskReceipt WHERE ID = @p0", id));
+            }
+            finally
+            {
+                Main.SelectPatientInfo = selected;
+                Run("DELETE FROM KioskReceipt WHERE ID = @p0;", id);
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
         // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타);
         // 저장 keeps ⑩ 납부할 금액 as the patient's share (⑧ − ⑨), not what was paid.
         [Fact]

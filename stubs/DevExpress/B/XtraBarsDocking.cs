@@ -508,36 +508,38 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             c.SuspendLayout();
             if (host != null) { foreach (var d in Documents) d.Control?.Parent?.Controls.Remove(d.Control); host.Dispose(); }
             cells.Clear();
-            host = new Panel { Dock = DockStyle.Fill };
+            var roots = new List<DockingContainer>();
+            host = new WidgetLayoutPanel(roots) { Dock = DockStyle.Fill };
             var used = new HashSet<Document>();
-            if (RootContainer.Nodes.Count > 0) host.Controls.Add(BuildNode(RootContainer, used));
+            if (RootContainer.Nodes.Count > 0) { roots.Add(RootContainer); AddCells(RootContainer, used); }
             var rest = Documents.OfType<Document>().Where(d => !used.Contains(d)).ToList();
             if (rest.Count > 0)
             {
                 var root = new WidgetDockingContainer { Orientation = Orientation.Horizontal };
                 foreach (var d in rest) root.Nodes.Add(new WidgetDockingContainer { Element = d });
-                host.Controls.Add(BuildNode(root, used));
+                roots.Add(root); AddCells(root, used);
             }
             c.Controls.Add(host);
             host.BringToFront();
             c.ResumeLayout(true);
         }
 
-        Control BuildNode(DockingContainer node, HashSet<Document> used)
+        /// <summary>Each widget's cell stands in the host itself, as the real view's document containers stand in its documents host
+        /// (a widget's Parent.Parent.Parent is the manager's container, the desk); the host places them by the container tree.</summary>
+        void AddCells(DockingContainer node, HashSet<Document> used)
         {
             if (node is WidgetDockingContainer w && w.Element != null)
             {
                 used.Add(w.Element);
-                var cell = new Panel { Dock = DockStyle.Fill, Tag = node };
+                var cell = new Panel { Tag = node };
                 cells.Add(cell);
                 var ctl = Query(w.Element);
                 if (ctl != null) { ctl.Dock = DockStyle.Fill; cell.Controls.Add(ctl); }
                 if (DocumentProperties.ShowBorders) cell.Controls.Add(Caption(w));
-                return cell;
+                host.Controls.Add(cell);
+                return;
             }
-            var panel = new WidgetLayoutPanel(node) { Dock = DockStyle.Fill, Tag = node };
-            foreach (var child in node.Nodes) { var cc = BuildNode(child, used); cc.Dock = DockStyle.None; cc.Tag = child; panel.Controls.Add(cc); }
-            return panel;
+            foreach (var child in node.Nodes) AddCells(child, used);
         }
 
         /// <summary>A widget's caption bar while borders are shown: its close button, and dragging by it where the document may be dragged.</summary>
@@ -558,19 +560,27 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         static bool Allowed(DefaultBoolean own, bool view) => own == DefaultBoolean.True || own == DefaultBoolean.Default && view;
     }
 
-    /// <summary>Places its children side by side (Horizontal) or stacked (Vertical): pixel lengths as given, star lengths share the rest.</summary>
+    /// <summary>Places the widgets' cells by the container tree: a container's nodes side by side (Horizontal) or stacked (Vertical),
+    /// pixel lengths as given, star lengths share the rest.</summary>
     internal class WidgetLayoutPanel : Panel
     {
-        readonly DockingContainer node;
-        public WidgetLayoutPanel(DockingContainer node) { this.node = node; }
+        readonly List<DockingContainer> roots;
+        public WidgetLayoutPanel(List<DockingContainer> roots) { this.roots = roots; }
 
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            foreach (var root in roots) Place(root, ClientRectangle);
+        }
+
+        void Place(DockingContainer node, Rectangle r)
+        {
+            var cell = Controls.Cast<Control>().FirstOrDefault(k => k.Tag == node);
+            if (cell != null) { cell.Bounds = r; return; }
             bool horz = node.Orientation == Orientation.Horizontal;
-            var kids = Controls.Cast<Control>().ToList();
-            Length L(Control k) => horz ? ((DockingContainer)k.Tag).Size.Width : ((DockingContainer)k.Tag).Size.Height;
-            int total = horz ? ClientSize.Width : ClientSize.Height;
+            var kids = node.Nodes;
+            Length L(DockingContainer k) => horz ? k.Size.Width : k.Size.Height;
+            int total = horz ? r.Width : r.Height;
             double pixels = kids.Where(k => L(k).UnitType == LengthUnitType.Pixel).Sum(k => L(k).UnitValue);
             double stars = kids.Where(k => L(k).UnitType == LengthUnitType.Star).Sum(k => L(k).UnitValue);
             double scale = pixels > total && stars == 0 && pixels > 0 ? total / pixels : 1;
@@ -582,7 +592,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
                 var l = L(kids[i]);
                 int len = l.UnitType == LengthUnitType.Pixel ? (int)(l.UnitValue * scale) : stars > 0 ? (int)(free * l.UnitValue / stars) : 0;
                 if (i == kids.Count - 1) len = Math.Max(len, total - pos);
-                kids[i].Bounds = horz ? new Rectangle(pos, 0, len, ClientSize.Height) : new Rectangle(0, pos, ClientSize.Width, len);
+                Place(kids[i], horz ? new Rectangle(r.Left + pos, r.Top, len, r.Height) : new Rectangle(r.Left, r.Top + pos, r.Width, len));
                 pos += len;
             }
         }
