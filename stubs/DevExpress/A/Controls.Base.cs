@@ -254,6 +254,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (e.KeyCode == Keys.Enter && !e.Handled) OnClick(EventArgs.Empty); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); Invalidate(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected virtual Image ButtonImage => null;
         protected virtual bool DrawPushed => pressed;
         protected override void OnPaint(PaintEventArgs e)
