@@ -245,6 +245,19 @@ namespace iProCloud.Tests
             }
         }
 
+        // 설정 › 병원 정보 › 병원정보: 저장 with another 팩스 keeps the clinic's kind, which the fees are priced by (it went out empty).
+        [Fact]
+        public void ClinicKeepsItsKind()
+        {
+            Screen.LoggedIn();
+            try
+            {
+                Screen.Run(() => new JX.CreateClinic(), f => f.SaveFields("Fax", "02-000-0000"));
+                Assert.Equal("0 02-000-0000", One("SELECT CONCAT(ClinicKind, ' ', Fax) FROM Clinic"));
+            }
+            finally { Run("UPDATE Clinic SET ClinicKind = '0', Fax = '';"); }
+        }
+
         // 설정 › 예약 › 예약 출력: the frame shows the appointment print settings with the items the printout reads (not the recall settings).
         [Fact]
         public void AppointmentPrintSettings()

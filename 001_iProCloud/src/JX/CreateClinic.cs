@@ -15,7 +15,11 @@ namespace iProCloud.JX
             "TelNo4", "CellPhone", "CellPhone2", "Fax", "Email", "Agency", "AgencyName", "AgencySsn", "AgencyCorp", "RequestName", "RequestSsn",
             "AccessId", "AccessPwd", "IndNo", "UID", "HandlerNum", "RegisterID", "ReqCellPhone", "Reporter", "DrugPerson" }) { }
 
-        protected override DataTable Read() { return _db.ExecuteData(Name, "Q"); }
+        protected override DataTable Read()
+        {
+            Fields["ClinicKind"].Text = Util.Sql.ExecuteData("SELECT ClinicKind FROM Clinic LIMIT 1;", null).Rows[0][0].ToString();   // the page's read (Q) selects no ClinicKind, which U writes
+            return _db.ExecuteData(Name, "Q");
+        }
 
         protected override void Save()
         {
