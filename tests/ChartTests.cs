@@ -223,6 +223,38 @@ namespace iProCloud.Tests
             }
         }
 
+        // 교정: a term button and 저장 keep the record with the term as its item (TX1686 under the term's TxKey), as 통계 › Ortho counts it.
+        [Fact]
+        public void OrthoSavesItsItems()
+        {
+            string id = NewPatient();
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind) VALUES ('교정장치', '300000000000000000000901', '0001', '300000000000000000000000', 'Y', 1, '3000');" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid) VALUES ('0001', '3000000901', '300000000000000000000901', '3000', '브라켓', 'Y');" +
+                "INSERT INTO txtreecode (TreatKind, TXKey, TXName, Valid) VALUES ('3000', '3000000901', '브라켓', 'Y');");
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var ortho = new ucOrtho { PatientInfo = new PatientInfo(id), DoctorID = "0001", TreatDate = DateTime.Now.ToShortDateString(), Dock = DockStyle.Fill };
+                        host.Controls.Add(ortho);
+                        host.Show(); ortho.Open(); Pump();
+                        var group = GridTests.All(ortho).OfType<iProControl.GalreriaControl.GALRERIA_ButtonGroup>().Single(g => g.Title == "교정장치");
+                        GridTests.Click(group, new System.Drawing.Point(group.Width - 5, 10));   // its one button, right of the group's title
+                        try { F<SimpleButton>(ortho, "btnSave").PerformClick(); }
+                        catch (NullReferenceException) { }   // last, the main window (none open here) reloads its chart
+                    }
+                });
+                Assert.Equal("3000 브라켓", One("SELECT CONCAT(a.C85, ' ', b.C11) FROM Tx0124 a JOIN TX1686 b ON b.C34 = a.C34 AND b.C79 = '3000000901' WHERE a.C21 = @p0 AND a.C76 = 'Y';", id));
+            }
+            finally
+            {
+                Run("DELETE b FROM TX1686 b JOIN Tx0124 a ON a.C34 = b.C34 WHERE a.C21 = @p0; DELETE FROM Tx0124 WHERE C21 = @p0; DELETE FROM Patient WHERE ID = @p0;" +
+                    "DELETE FROM txtree WHERE groupid = '300000000000000000000901'; DELETE FROM txtreetreat WHERE TXKey = '3000000901'; DELETE FROM txtreecode WHERE TXKey = '3000000901';", id);
+            }
+        }
+
         // 조회 on the e-signing screen lists today's unsigned chart records by date.
         [Fact]
         public void UnsignedRecordsListed()

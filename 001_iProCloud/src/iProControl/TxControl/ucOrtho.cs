@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using iProCloud.DBService;
 using iProCloud.Interface;
@@ -18,13 +19,15 @@ namespace iProCloud.iProControl.TxControl
 {
     /// <summary>
     /// The chart's ortho tab (kinds 3000-3092): the ortho kind, the doctor's ortho buttons (txtree kind 3000, set up in
-    /// CreateTxOrthoSetting), a memo and teeth, saved as a chart record (TX0124) of the chosen kind.
+    /// CreateTxOrthoSetting), a memo and teeth, saved as a chart record (TX0124) of the chosen kind with the buttons pressed
+    /// as its items (TX1686: C79 the term's TxKey, C11 its name), as ucPI saves its own.
     /// </summary>
     public partial class ucOrtho : UserControl, ITXFind, ITXSendF8
     {
         private string _doctorID = string.Empty;
         private string _treatKind = "3000";
         private readonly DBChartMain _dbChartMain = new DBChartMain();
+        private readonly List<TXSelectItem> _txSelectItem = new List<TXSelectItem>();
 
         public string DoctorID
         {
@@ -93,6 +96,8 @@ namespace iProCloud.iProControl.TxControl
                 txtMemo.TextRtf = txChart.TxMemo;
                 ucMiniTeeth1.SetSelectedTeeth(txChart.Tooth);
                 Elastic = txChart.EtcMemos;
+                _txSelectItem.Clear();
+                _txSelectItem.AddRange(txChart.TXSelectItem ?? new List<TXSelectItem>());
             }
         }
 
@@ -140,8 +145,9 @@ SELECT A.TXKey, A.TXName, a.GroupID FROM TxTreeTreat a, TxTreeCode b
                 group.MaxWidth = layoutControl1.Width - 20;
                 group.TxMode = false;
                 List<GalreriaButton> buttons = new List<GalreriaButton>();
+                // keyed by the serial after the kind: as TX buttons, keyed by the whole TXKey, 3000xxxxxx overflowed Int32 and was never painted
                 foreach (DataRow drIn in ds.Tables[1].Select("GroupID = '" + dr["GroupID"].ToString() + "'"))
-                    buttons.Add(new GalreriaButton { GroupName = drIn["TXName"].ToString(), TXKey = drIn["TXKey"].ToString(), Selected = false, TX = true });
+                    buttons.Add(new GalreriaButton { GroupName = drIn["TXName"].ToString(), TXKey = drIn["TXKey"].ToString(), GroupID = Convert.ToInt32(drIn["TXKey"].ToString().Substring(4)), Selected = false });
                 group.GalreriaButtonList = buttons;
                 group.GalreriaButtonClick_Event += new GALRERIA_ButtonGroup.GalreriaButtonClick_Delegate(Group_GalreriaButtonClick_Event);
                 group.GalreriaButtonDelClick_Event += new GALRERIA_ButtonGroup.GalreriaButtonDelClick_Delegate(Group_GalreriaButtonDelClick_Event);
@@ -158,11 +164,13 @@ SELECT A.TXKey, A.TXName, a.GroupID FROM TxTreeTreat a, TxTreeCode b
         {
             if (galreriaButton.RightFlag) return;
             txtMemo.Text = txtMemo.Text + galreriaButton.GroupName + Environment.NewLine;
+            _txSelectItem.Add(new TXSelectItem { MedicalNo = galreriaButton.TXKey, MedicalName = galreriaButton.GroupName });
         }
 
         private void Group_GalreriaButtonDelClick_Event(GalreriaButton galreriaButton)
         {
             txtMemo.Text = txtMemo.Text.Replace(galreriaButton.GroupName + "\n", "");
+            _txSelectItem.Remove(_txSelectItem.FirstOrDefault(t => t.MedicalNo == galreriaButton.TXKey));
         }
 
         public void NewMode(bool teethClear = true)
@@ -171,6 +179,10 @@ SELECT A.TXKey, A.TXName, a.GroupID FROM TxTreeTreat a, TxTreeCode b
             txChart = null;
             Elastic = null;
             txtMemo.Text = "";
+            _txSelectItem.Clear();
+            foreach (GALRERIA_ButtonGroup group in layoutControl1.Controls.OfType<GALRERIA_ButtonGroup>())
+                group.GalreriaButtonList.ForEach(b => b.Selected = false);
+            layoutControl1.Refresh();
             if (teethClear) ucMiniTeeth1.Clear();
         }
 
@@ -218,11 +230,26 @@ SELECT A.TXKey, A.TXName, a.GroupID FROM TxTreeTreat a, TxTreeCode b
 
             if (masterKey > 0)
             {
+                SaveDetail(masterKey);
                 NewMode();
                 ((ITXRefresh)Program.MainForm).RefreshChart(TreatDate == DateTime.Now.ToShortDateString() ? TreatDate : null);
             }
             else if (masterKey == 0)
                 iProMessageBox.Show(VariableMgr.Message.MESSAGE_VALID_DELETE);
+        }
+
+        /// <summary>The items under the saved record's key; an edit's new record takes them and the old record's rows are marked 'N'.</summary>
+        private void SaveDetail(int key)
+        {
+            List<MySqlParameter> param = new List<MySqlParameter> { new MySqlParameter("@pKey", key), new MySqlParameter("@pOldKey", MasterKey), new MySqlParameter("@pUserID", LoginInfo.UserID) };
+            StringBuilder sql = new StringBuilder(MasterKey > 0 ? "UPDATE Tx1686 SET C14 = 'N', C98 = @pUserID, C99 = NOW() WHERE C34 = @pOldKey;" : "");
+            for (int i = 0; i < _txSelectItem.Count; i++)
+            {
+                sql.AppendFormat("INSERT INTO TX1686 (C34, C47, C79, C11, C55, C14, C96, C97) VALUES (@pKey, {0}, @pMedicalNo{0}, @pMedicalName{0}, 1, 'Y', @pUserID, NOW());", i + 1);
+                param.Add(new MySqlParameter("@pMedicalNo" + (i + 1), _txSelectItem[i].MedicalNo));
+                param.Add(new MySqlParameter("@pMedicalName" + (i + 1), _txSelectItem[i].MedicalName));
+            }
+            if (sql.Length > 0) Sql.ExecuteNonQuery(sql.ToString(), param);
         }
 
         public void FindKeyWord(string keyWord)
@@ -241,7 +268,7 @@ SELECT A.TXKey, A.TXName, a.GroupID FROM TxTreeTreat a, TxTreeCode b
                         GALRERIA_ButtonGroup group = con as GALRERIA_ButtonGroup;
                         if (group == null) continue;
                         if (group.GalreriaButtonList.Any(b => b.TXKey == txKey))
-                            group.findButtonIndex = Convert.ToInt32(txKey);
+                            group.findButtonIndex = Convert.ToInt32(txKey.Substring(4));
                         group.Invalidate();
                     }
                 }
