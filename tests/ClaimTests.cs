@@ -293,6 +293,28 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM " + table + "Time WHERE Code = @p0; DELETE FROM " + table + " WHERE Code = @p0;", code); }
         }
 
+        // 의약품 구입내역 통보 › 약품명 찾기: the medicine picked fills 약품코드 beside its name (the name's change cleared the code written first).
+        [Fact]
+        public void MedicinePickedKeepsItsCode()
+        {
+            string code = "S" + Guid.NewGuid().ToString("N").Substring(0, 7), picked = null;
+            try
+            {
+                Run("INSERT INTO MMedicine (Code, Name, Valid) VALUES (@p0, '검색시험', 'Y'); INSERT INTO MMedicineTime (Code, ApplyDate, Price, MaxPrice, Valid) VALUES (@p0, DATE_FORMAT(NOW(), '%Y0101'), 100, 100, 'Y');", code);
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.CreateMedicineNotify();
+                    Call(f, "CreateMedicineNotify_Load", null, EventArgs.Empty);
+                    Call(f, "btnNew_Click", null, EventArgs.Empty);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "TxtMName").Text = code;
+                    Call(f, "BtnHelpMedicine_Click", null, EventArgs.Empty);
+                    picked = Field<DevExpress.XtraEditors.TextEdit>(f, "TxtMCode").Text + " " + Field<DevExpress.XtraEditors.TextEdit>(f, "TxtMName").Text;
+                }, d => d is GALRERIAPopUp.SearchInsurance && Call(d, "GrdListView_DoubleClick", null, EventArgs.Empty) == null);
+                Assert.Equal(code + " 검색시험", picked);
+            }
+            finally { Run("DELETE FROM MMedicineTime WHERE Code = @p0; DELETE FROM MMedicine WHERE Code = @p0;", code); }
+        }
+
         // 수신내역확인: a receipt notice listed with its date as yyyy-MM-dd opens with its rows.
         [Fact]
         public void ReceiptNoticeOpensByItsDate()

@@ -10,7 +10,8 @@ namespace iProCloud.GALRERIAPopUp
 {
     /// <summary>
     /// 기본정보 조회(page SearchInsurance, tag = 종류 + "List": Treat/Act/Medicine/Material): 코드나 명칭으로 찾아
-    /// 고른 줄의 코드, 명칭, 금액, 규격, 단위, 업체를 넘겨받은 입력칸에 차례로 적는다.
+    /// 고른 줄의 코드, 명칭, 금액, 규격, 단위, 업체를 넘겨받은 입력칸에 뒤에서부터 적는다: 코드는 맨 나중, 명칭 다음이다
+    /// (CreateMedicineNotify는 약품명이 바뀌면 약품코드를 비운다).
     /// </summary>
     public partial class SearchInsurance : XtraForm
     {
@@ -37,7 +38,7 @@ namespace iProCloud.GALRERIAPopUp
         {
             DataRow dr = GrdListView.GetFocusedDataRow();
             if (dr == null) return;
-            for (int i = 0; i < _targets.Length && i < Fields.Length; i++)
+            for (int i = Math.Min(_targets.Length, Fields.Length) - 1; i >= 0; i--)
                 if (_targets[i] != null && dr.Table.Columns.Contains(Fields[i])) _targets[i].Text = dr[Fields[i]].ToString();
             this.DialogResult = DialogResult.OK;
         }
