@@ -135,6 +135,43 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM txtree WHERE GroupName = @p0;", name); }
         }
 
+        // 진료트리 › 케이스 저장: a term's counted ADA rows saved as a case under the term's 24-digit group key come back as its tile.
+        [Fact]
+        public void TreeCaseSaved()
+        {
+            string tab = "200000000000000000009901", term = "200000000000000000009902";
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind) VALUES ('케이스', @p0, 'Default', '200000000000000000000000', 'Y', 1, '2000'), ('근관', @p1, 'Default', @p0, 'Y', 1, '2000');" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid) VALUES ('Default', 'T9902', @p1, '2000', '근관', 'Y');" +
+                "INSERT INTO txtreetreatsub (DetailTXKey, TXName, Valid, GroupId, DoctorID, TxKey, TreatKind, Sort) VALUES ('D9902', '근관확대', 'Y', @p1, 'Default', 'T9902', '6000', 1);", tab, term);
+            try
+            {
+                int tiles = -1;
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var tree = new ucTxTree { Dock = DockStyle.Fill, DoctorID = "0001", UseDefaultSetting = true };
+                        host.Controls.Add(tree);
+                        host.Show(); Pump();
+                        tree.Open(tab);
+                        var list = F<DevExpress.XtraTreeList.TreeList>(tree, "treeList1");
+                        list.FocusedNode = list.FindNodeByKeyID(term);
+                        Call(tree, "NodeOpen");
+                        F<DevExpress.XtraGrid.Views.Grid.GridView>(tree, "grdAdaListView").SetRowCellValue(0, "Cnt", 1);
+                        Call(tree, "btnAdd_Click", null, EventArgs.Empty);
+                        tiles = F<DevExpress.XtraBars.Navigation.TileBar>(tree, "tileBar").Groups[0].Items.Count;
+                    }
+                }, d => { if (d is CreateTxCase) d.Controls.OfType<SimpleButton>().Single().PerformClick(); });
+                Assert.Equal(1, tiles);
+                Assert.Equal(term, One("SELECT MAX(GroupId) FROM txcase WHERE TxKey = 'T9902';"));
+            }
+            finally
+            {
+                Run("DELETE FROM txcase WHERE TxKey = 'T9902'; DELETE FROM txtreetreatsub WHERE TxKey = 'T9902'; DELETE FROM txtreetreat WHERE TXKey = 'T9902';" +
+                    "DELETE FROM txtree WHERE groupid IN (@p0, @p1);", tab, term);
+            }
+        }
+
         // A template saved on the 서식/동의서 settings page is listed under its kind.
         [Fact]
         public void TemplateListedUnderItsKind()
