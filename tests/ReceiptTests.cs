@@ -127,6 +127,37 @@ namespace iProCloud.Tests
             }
         }
 
+        // 상세수납 › 카드변경 saved with other amounts: the patient's 상세수납 opens again with its days (the save left 할인율 empty,
+        // which the receipt list cannot read).
+        [Fact]
+        public void DetailReceiptOpensAfterCardChange()
+        {
+            string id = OwingPatient();
+            Screen.LoggedIn();
+            Run("INSERT INTO CreditReceipt2 (ConfirmNum, WorkGubun, Valid, ReceiptDate, ConfirmDate, ID, TotalAmount, ServiceGubun, TAX, ReceiptNote, AddDate) VALUES ('T', 'H1', 'Y', @p1, @p1, @p0, 30000, 'CR', '0', '', NOW() - INTERVAL 1 DAY);" +
+                "INSERT INTO Receipt (TreatDate, Valid, CashPrice, CardPrice, OnlinePrice, ID, ReceiptDate, DoctorId, CardFeePrice, DiscountRate, DiscountPrice, ExceptCash, ExceptCard, ExceptOnline, InsSelfPrice, NonTreatPrice, BeautiPrice, BeautiVat, CreditReceiptID, Receiptor)" +
+                "  VALUES (@p1, 'Y', 0, 30000, 0, @p0, @p1, '0001', 0, 0, 0, 0, 0, 0, 30000, 0, 0, 0, LAST_INSERT_ID(), '0001');", id, Today);
+            try
+            {
+                Screen.Run(() => new Receipt.CreateReceiptCardModify(One("SELECT CreditReceiptID FROM Receipt WHERE ID = @p0", id)), f =>
+                {
+                    var rows = f.Get<GridView>("gridView7");
+                    rows.SetRowCellValue(0, "CardPrice", 0);
+                    rows.SetRowCellValue(0, "CashPrice", 30000);
+                    f.Press("BtnReceipt");
+                });
+                int days = 0;
+                var shown = Screen.Run(() => new Receipt.CreateDetailReceipt(id, Today), f => days = f.Get<GridView>("gridView1").RowCount);
+                Assert.DoesNotContain(shown, m => m.Contains("DBNull"));
+                Assert.True(days > 0);
+            }
+            finally
+            {
+                Run("DELETE d, n, t FROM GalreriaTreatDay t JOIN GalreriaTreatNum n ON n.GalreriaDayID = t.GalreriaDayId JOIN GalreriaTreatDetail d ON d.GalreriaDayID = t.GalreriaDayId WHERE t.ID = @p0;", id);
+                Run("DELETE FROM Receipt WHERE ID = @p0; DELETE FROM CreditReceipt2 WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id);
+            }
+        }
+
         // 진료비 영수증 › 출력: the national form's lines take the screen's lines once, the total on the 합계 line (not added to 기타);
         // 저장 keeps ⑩ 납부할 금액 as the patient's share (⑧ − ⑨), not what was paid.
         [Fact]

@@ -5096,7 +5096,7 @@ CREATE TABLE IF NOT EXISTS `Receipt` (
   `ReceiptCode` VARCHAR(50),
   `Note` TEXT,
   `CardFeePrice` DOUBLE,
-  `DiscountRate` DOUBLE,
+  `DiscountRate` DOUBLE NOT NULL DEFAULT 0,
   `DiscountPrice` DOUBLE,
   `AddDisPrice` DOUBLE,
   `CardCode` VARCHAR(50),
