@@ -242,6 +242,41 @@ namespace iProCloud.Tests
             }
         }
 
+        // 의약품 › 구입기관 도움: a supplier made in 거래처 under the kind 의약품 is offered as the purchase's 구입기관.
+        [Fact]
+        public void MedicineSupplierMade()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                DataTable offered = null;
+                bool made = false;
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.CreateMedicineNotify();
+                    Call(f, "CreateMedicineNotify_Load", null, EventArgs.Empty);
+                    Call(f, "BtnHelpCompany_Click", null, EventArgs.Empty);
+                    offered = Field<DataTable>(f, "dtCompany");
+                }, d =>
+                {
+                    if (!(d is JX.CreateMaterialCompany)) return false;
+                    if (made) return true;
+                    made = true;
+                    d.BeginInvoke((Action)(() =>   // after this tick, which answers the messages the save may show
+                    {
+                        var kind = Field<DevExpress.XtraEditors.LookUpEdit>(d, "cboType");
+                        kind.EditValue = ((DataTable)kind.Properties.DataSource).Select("CodeName = '의약품'").Select(r => r["Code"]).FirstOrDefault();
+                        Field<DevExpress.XtraEditors.TextEdit[]>(d, "edits")[0].Text = name;
+                        Call(d, "btnSave_Click", null, EventArgs.Empty);
+                        d.Close();
+                    }));
+                    return true;
+                });
+                Assert.Single(offered.Select("Name = '" + name + "'"));
+            }
+            finally { Run("DELETE FROM MaterialCompany WHERE Name = @p0;", name); }
+        }
+
         // 마약류 보고: a purchase line saved through the screen under its report number (text), then deleted (kept, marked invalid).
         [Fact]
         public void DrugPurchaseSavedAndDeleted()

@@ -100,9 +100,11 @@ INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, U
 ('TX', 'J01', '046', '상세 보기', 10, 'N', 'N', 'T', '', '', 'admin', NOW()),
 ('TX', 'J01', '047', '치료계획 보기', 11, 'N', 'N', 'T', '', '', 'admin', NOW());
 
--- Company types of the material companies (JX/J13): the lab screens list type 1 (기공소).
+-- Company types of the material companies (JX/J13): the lab screens list type 1 (기공소), the 재료/의약품 purchase screens the others.
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
-('JX', 'J13', '1', '기공소', 1, 'Y', 'Y', 'admin', NOW());
+('JX', 'J13', '1', '기공소', 1, 'Y', 'Y', 'admin', NOW()),
+('JX', 'J13', '2', '재료', 2, 'Y', 'Y', 'admin', NOW()),
+('JX', 'J13', '3', '의약품', 3, 'Y', 'Y', 'admin', NOW());
 
 -- The appointment book's one settings row (the settings screens only update it): 30-minute slots, 09:00 to 18:00 every day,
 -- 30-minute treatment terms (the recall popup); the basic settings dialog's own values: doctor view (DefaultFlag 1), white grid cells, options off.
