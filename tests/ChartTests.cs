@@ -432,6 +432,41 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM SExam WHERE ID = @p0; DELETE FROM SEPatient WHERE Id = @p0;", id); }
         }
 
+        // 구강검진 › 문진표 of the other exams (학생, 학교밖 청소년, 영유아 18/30/42/54개월): the questions show with their answers, and
+        // a 영유아 one answered "no dental visit" gives the result page's advice for it.
+        [Fact]
+        public void OtherExamQuestionnairesShow()
+        {
+            var seen = new List<string>();
+            OnSta(() =>
+            {
+                foreach (string type in new[] { "S", "G3", "18", "30", "42", "54" })
+                    using (var host = new Form { Width = 900, Height = 700 })
+                    {
+                        var input = new iProControl.Question.ucOralExamInput { Dock = DockStyle.Fill, ExamType = type, ExamDate = DateTime.Today.ToString("yyyyMMdd"), ExamEnabled = true };
+                        host.Controls.Add(input);
+                        host.Show();
+                        input.DisplayQuestion();
+                        foreach (var radio in F<FlowLayoutPanel>(input, "flowLayoutPanel1").Controls.Cast<Control>().Select(p => p.Controls.OfType<RadioButton>().FirstOrDefault()).Where(r => r != null))
+                            radio.Checked = true;
+                        bool youth = int.TryParse(type, out int months);
+                        if (youth) ((RadioButton)input.Controls.Find("ITEM13_2", true)[0]).Checked = true;   // no dental visit
+                        var items = input.saveOralExamItem();
+                        string shown = type + " " + items.Count;
+                        if (youth)
+                        {
+                            var result = new iProControl.Question.ucOralExamResult { ExamType = type, ExamDate = input.ExamDate, ExamEnabled = true };
+                            host.Controls.Add(result);
+                            result.DisplayQuestion();
+                            result.bindOralExamItem(items, null);
+                            shown += " " + F<TextBox>(result, "txtImprove").Text.Contains("연 1회 이상 치과 방문하기");
+                        }
+                        seen.Add(shown);
+                    }
+            });
+            Assert.Equal(new[] { "S 15", "G3 15", "18 14 True", "30 18 True", "42 18 True", "54 18 True" }, seen);
+        }
+
         // 동의서: a signed consent, its image where the signing left it (the local copy of the image store), shows when clicked.
         [Fact]
         public void SignedConsentShows()

@@ -219,7 +219,7 @@ SELECT l, 20 + 200 * ((n - 1) % 3), 20 + 40 * FLOOR((n - 1) / 3), t, v, '맑은�
 INSERT INTO smtpserver (Server, Port, ID, PassWd, Email, UseSSL) SELECT 'smtp.naver.com', '587', '', '', '', 'Y' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM smtpserver);
 
 -- 검진 › 문진표: the general exam's questionnaire (oralexam ExamType 'G', ApplyDate 20240101, Gubun 'E'), the items ITEM12-ITEM25 and
--- answer values that ucOralExamResult scores. The other exam types' questionnaires are not seeded.
+-- answer values that ucOralExamResult scores.
 INSERT INTO oralexam (Seq, ExamType, Question, RadioType, checkType, TextType, ApplyDate, Gubun)
 SELECT s, 'G', q, 1, 0, 0, '20240101', 'E' FROM (
             SELECT 12 s, '최근 1년 동안 치과 병(의)원에 간 적이 있습니까?' q
@@ -253,6 +253,58 @@ SELECT o, v, CONCAT('ITEM', o), v, a FROM (
   UNION ALL SELECT 24, 1, '안 먹음' UNION ALL SELECT 24, 2, '1번' UNION ALL SELECT 24, 3, '2번' UNION ALL SELECT 24, 4, '3번' UNION ALL SELECT 24, 5, '4번 이상'
   UNION ALL SELECT 25, 1, '안 먹음' UNION ALL SELECT 25, 2, '1번' UNION ALL SELECT 25, 3, '2번' UNION ALL SELECT 25, 4, '3번' UNION ALL SELECT 25, 5, '4번 이상'
 ) a WHERE NOT EXISTS (SELECT 1 FROM oralexamitem);
+
+-- The other exams' questionnaires, read the same way: 학생 'S' and 학교밖 청소년 'G3' (one set, ITEM4-ITEM18, the fields of the G3
+-- claim file), and 영유아 '18', '30', '42', '54' (ITEM13-ITEM26 for 18 months, ITEM13-ITEM30 for the others, as the youth result page,
+-- its prints and claim file read them: ITEM13 치과 방문, ITEM16 충치, ITEM17 약, then 분유병 (18), 간식/음료 1-5, 칫솔질 (ITEM21-25 the
+-- times ticked, 30-54), 불소치약, 치약 양, 불소도포); 18, 30 and 42 also under ApplyDate 20260101, which exams from 2026 read.
+-- A question's Seq (from 100 up, G has 12-25) keys its answers; kinds: C boxes ticked (each its own ITEM), T text, else radios.
+CREATE TEMPORARY TABLE oq (s INT, x VARCHAR(5), q VARCHAR(100));
+INSERT INTO oq VALUES
+(104, 'YN', '최근 1년 동안 치과 병(의)원에 간 적이 있습니까?'), (105, 'YN', '최근 3개월 동안, 치아가 쑤시거나 욱신거리거나 아픈 적이 있습니까?'),
+(106, 'YN', '최근 3개월 동안, 잇몸이 아프거나 피가 난 적이 있습니까?'), (107, 'YN', '치아가 깨지거나 부러진 곳이 있습니까?'),
+(108, 'YN', '뜨겁거나 찬 음식을 먹을 때 치아가 시리거나 아픕니까?'), (109, 'YN', '턱을 움직일 때 소리가 나거나 아픈 적이 있습니까?'),
+(110, 'YN', '입 냄새가 난다는 말을 들은 적이 있습니까?'), (111, 'B', '어제 하루 동안 칫솔질을 몇 번 하였습니까?'),
+(112, 'A', '잠자기 전에 칫솔질을 합니까?'), (113, 'D', '치실이나 치간칫솔을 사용합니까?'), (114, 'YNM', '불소가 든 치약을 사용합니까?'),
+(115, 'CNT', '하루에 과자, 사탕 같은 단 간식을 몇 번 먹습니까?'), (116, 'CNT', '하루에 탄산음료, 주스 같은 단 음료를 몇 번 마십니까?'),
+(117, 'SM', '담배를 피웁니까?'), (118, 'H', '자신의 구강건강이 어떻다고 생각합니까?'),
+(213, 'YN', '최근 1년 동안 검진이나 예방을 위해 치과 병(의)원에 간 적이 있습니까?'), (214, 'YN', '아이의 치아와 잇몸이 건강하다고 생각하십니까?'),
+(215, 'YN', '아이가 치아나 잇몸이 아프다고 한 적이 있습니까?'), (216, 'YNM', '아이에게 충치가 있습니까?'),
+(217, 'YN', '아이가 앓고 있는 병이 있거나 먹고 있는 약이 있습니까?'),
+(318, 'YN', '아이가 젖병(분유병)을 뗐습니까?'), (319, 'CNT', '하루에 과자, 사탕 같은 단 간식을 몇 번 먹습니까?'),
+(320, 'CNT', '하루에 탄산음료, 주스 같은 단 음료를 몇 번 마십니까?'), (321, 'YN', '아이의 이를 규칙적으로 닦아 줍니까?'),
+(322, 'BR', '하루에 몇 번 아이의 이를 닦아 줍니까?'), (323, 'YNM', '불소가 든 치약을 사용합니까?'), (324, 'P', '치약을 얼마나 짜서 닦아 줍니까?'),
+(325, 'YN', '정기적으로(6개월마다) 치과에서 불소도포를 받습니까?'), (326, 'T', '그 밖에 아이의 구강건강에 대해 궁금한 점을 적어 주십시오.'),
+(418, 'CNT', '하루에 과자, 사탕 같은 단 간식을 몇 번 먹습니까?'), (419, 'CNT', '하루에 탄산음료, 주스 같은 단 음료를 몇 번 마십니까?'),
+(420, 'YN', '아이의 이를 규칙적으로 닦아 줍니까?'), (421, 'C', '아이의 이를 닦아 주는 때를 모두 고르십시오.'),
+(426, 'YNM', '불소가 든 치약을 사용합니까?'), (427, 'P', '치약을 얼마나 짜서 닦아 줍니까?'),
+(428, 'YN', '최근 1년 동안 치과에서 불소도포를 받은 적이 있습니까?'), (429, 'YN', '정기적으로(6개월마다) 치과에서 불소도포를 받습니까?'),
+(430, 'T', '그 밖에 아이의 구강건강에 대해 궁금한 점을 적어 주십시오.');
+
+INSERT INTO oralexam (Seq, ExamType, Question, RadioType, checkType, TextType, ApplyDate, Gubun)
+SELECT q.s, t.t, q.q, q.x NOT IN ('C', 'T'), q.x = 'C', q.x = 'T', t.d, 'E' FROM oq q JOIN (
+            SELECT 'S' t, '20240101' d, 1 a, 1 b UNION ALL SELECT 'G3', '20240101', 1, 1 UNION ALL SELECT '54', '20240101', 2, 4
+  UNION ALL SELECT '18', '20240101', 2, 3 UNION ALL SELECT '30', '20240101', 2, 4 UNION ALL SELECT '42', '20240101', 2, 4
+  UNION ALL SELECT '18', '20260101', 2, 3 UNION ALL SELECT '30', '20260101', 2, 4 UNION ALL SELECT '42', '20260101', 2, 4
+) t ON q.s DIV 100 IN (t.a, t.b) WHERE NOT EXISTS (SELECT 1 FROM oralexam WHERE ExamType = 'S');
+
+INSERT INTO oralexamitem (OralSeq, Seq, ItemKey, ItemValue, Answer)
+SELECT q.s, a.v, CONCAT('ITEM', IF(q.x = 'C', a.v, q.s % 100)), a.v, a.a FROM oq q JOIN (
+            SELECT 'YN' x, 1 v, '예' a UNION ALL SELECT 'YN', 2, '아니오'
+  UNION ALL SELECT 'YNM', 1, '예' UNION ALL SELECT 'YNM', 2, '아니오' UNION ALL SELECT 'YNM', 3, '모름'
+  UNION ALL SELECT 'B', 0, '안 함' UNION ALL SELECT 'B', 1, '1번' UNION ALL SELECT 'B', 2, '2번' UNION ALL SELECT 'B', 3, '3번 이상'
+  UNION ALL SELECT 'A', 1, '항상' UNION ALL SELECT 'A', 2, '가끔' UNION ALL SELECT 'A', 3, '안 함'
+  UNION ALL SELECT 'D', 1, '매일' UNION ALL SELECT 'D', 2, '가끔' UNION ALL SELECT 'D', 3, '안 함'
+  UNION ALL SELECT 'CNT', 1, '안 먹음' UNION ALL SELECT 'CNT', 2, '1번' UNION ALL SELECT 'CNT', 3, '2번' UNION ALL SELECT 'CNT', 4, '3번' UNION ALL SELECT 'CNT', 5, '4번 이상'
+  UNION ALL SELECT 'SM', 1, '피운 적 없음' UNION ALL SELECT 'SM', 2, '피움' UNION ALL SELECT 'SM', 3, '끊었음'
+  UNION ALL SELECT 'H', 1, '매우 좋음' UNION ALL SELECT 'H', 2, '좋음' UNION ALL SELECT 'H', 3, '보통' UNION ALL SELECT 'H', 4, '나쁨' UNION ALL SELECT 'H', 5, '매우 나쁨'
+  UNION ALL SELECT 'BR', 1, '안 닦음' UNION ALL SELECT 'BR', 2, '가끔' UNION ALL SELECT 'BR', 3, '하루 1번' UNION ALL SELECT 'BR', 4, '하루 2번' UNION ALL SELECT 'BR', 5, '하루 3번 이상'
+  UNION ALL SELECT 'P', 1, '쌀알 크기만큼' UNION ALL SELECT 'P', 2, '작은 완두콩 크기만큼' UNION ALL SELECT 'P', 3, '칫솔머리의 반만큼'
+  UNION ALL SELECT 'P', 4, '칫솔머리 전체 길이만큼' UNION ALL SELECT 'P', 5, '치약을 사용하지 않음'
+  UNION ALL SELECT 'C', 21, '아침 식후' UNION ALL SELECT 'C', 22, '점심 식후' UNION ALL SELECT 'C', 23, '저녁 식후' UNION ALL SELECT 'C', 24, '간식 후'
+  UNION ALL SELECT 'C', 25, '잠자기 전' UNION ALL SELECT 'T', 0, ''
+) a ON a.x = q.x WHERE NOT EXISTS (SELECT 1 FROM oralexamitem WHERE OralSeq > 100);
+DROP TEMPORARY TABLE oq;
 
 -- Fee reference data. The national fee tables (HIRA's) are not shipped; these are the smallest sample rows the fee engine reads, valid
 -- from 1 January of the year the schema is loaded: 진찰구분 (GALRERIA/A01: Desc4 초진 1/재진 2, Desc3 the kind, 000 = plain, 010 야간,
