@@ -389,6 +389,33 @@ namespace iProCloud.Tests
             Assert.Contains(messages, m => m.Contains("상병은 하나 이상 등록 해야 합니다."));
         }
 
+        // 내역추가 of a 재료 of the fee table (수가설정's 재료 tab) adds it to the day, priced per its packing unit.
+        [Fact]
+        public void MaterialItemIsAdded()
+        {
+            string code = "L72" + new Random().Next(10000, 99999);
+            Run("INSERT INTO MTreatMaterial (Code, Valid, Name, Clause, Item, CalcFlag, CodeDiv, Unit) VALUES (@p0, 'Y', '시험재료', '04', '01', '', '1', 1);" +
+                "INSERT INTO MTreatMaterialTime (Code, ApplyDate, Valid, MediPayDiv, MaxPrice, Price, DuplicationYN, AllUnderA, AllUnderB) VALUES (@p0, '20000101', 'Y', 1, 1000, 1000, 'N', 'N', 'N');", code);
+            try
+            {
+                OnInsurance((f, p) =>
+                {
+                    EnterDay(f);
+                    OnDialog = d => d is CreateSugaSetting && Act(d, () =>
+                    {
+                        ((DevExpress.XtraTab.XtraTabControl)F(d, "tabMain")).SelectedTabPageIndex = 1;
+                        var list = (GridView)F(d, "grdMaterialView");
+                        list.FocusedRowHandle = list.LocateByValue("Code", code);
+                        Click(d, "grid_DoubleClick");
+                    });
+                    Click(F(f, "TreatDetail"), "내역추가ToolStripMenuItem_Click");
+                    var items = ((velbeVex.MakeGalreriaTreatment)F(f, "makeGalreriaTreatment")).TreatItemsList;
+                    Assert.Contains(items.Rows.Cast<DataRow>(), r => r["ItemsCode"].ToString() == code);
+                });
+            }
+            finally { Run("DELETE FROM MTreatMaterial WHERE Code = @p0; DELETE FROM MTreatMaterialTime WHERE Code = @p0;", code); }
+        }
+
         // ---- the way there ----
 
         static Func<Form, bool> OnDialog;

@@ -4371,7 +4371,7 @@ CREATE TABLE IF NOT EXISTS `MTreatMaterial` (
   `CalcFlag` VARCHAR(20),
   `CodeDiv` VARCHAR(20),
   `Standard` VARCHAR(100),
-  `Unit` VARCHAR(50),
+  `Unit` INT,
   `Company` VARCHAR(100),
   `Material` VARCHAR(100),
   `Offer` VARCHAR(100),
