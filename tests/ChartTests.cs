@@ -166,6 +166,43 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM txtree WHERE GroupId LIKE CONCAT(LEFT(@p1, 23), '%'); DELETE FROM txtreetreat WHERE TXName = @p0;", name, group); }
         }
 
+        // 진료트리 › 케이스 저장: a term's counted ADA rows saved as a case under the term's 24-digit group key come back as its tile.
+        [Fact]
+        public void TreeCaseSaved()
+        {
+            string tab = "200000000000000000009901", term = "200000000000000000009902";
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind) VALUES ('케이스', @p0, 'Default', '200000000000000000000000', 'Y', 1, '2000'), ('근관', @p1, 'Default', @p0, 'Y', 1, '2000');" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid) VALUES ('Default', 'T9902', @p1, '2000', '근관', 'Y');" +
+                "INSERT INTO txtreetreatsub (DetailTXKey, TXName, Valid, GroupId, DoctorID, TxKey, TreatKind, Sort) VALUES ('D9902', '근관확대', 'Y', @p1, 'Default', 'T9902', '6000', 1);", tab, term);
+            try
+            {
+                int tiles = -1;
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var tree = new ucTxTree { Dock = DockStyle.Fill, DoctorID = "0001", UseDefaultSetting = true };
+                        host.Controls.Add(tree);
+                        host.Show(); Pump();
+                        tree.Open(tab);
+                        var list = F<DevExpress.XtraTreeList.TreeList>(tree, "treeList1");
+                        list.FocusedNode = list.FindNodeByKeyID(term);
+                        Call(tree, "NodeOpen");
+                        F<DevExpress.XtraGrid.Views.Grid.GridView>(tree, "grdAdaListView").SetRowCellValue(0, "Cnt", 1);
+                        Call(tree, "btnAdd_Click", null, EventArgs.Empty);
+                        tiles = F<DevExpress.XtraBars.Navigation.TileBar>(tree, "tileBar").Groups[0].Items.Count;
+                    }
+                }, d => { if (d is CreateTxCase) d.Controls.OfType<SimpleButton>().Single().PerformClick(); });
+                Assert.Equal(1, tiles);
+                Assert.Equal(term, One("SELECT MAX(GroupId) FROM txcase WHERE TxKey = 'T9902';"));
+            }
+            finally
+            {
+                Run("DELETE FROM txcase WHERE TxKey = 'T9902'; DELETE FROM txtreetreatsub WHERE TxKey = 'T9902'; DELETE FROM txtreetreat WHERE TXKey = 'T9902';" +
+                    "DELETE FROM txtree WHERE groupid IN (@p0, @p1);", tab, term);
+            }
+        }
+
         // A template saved on the 서식/동의서 settings page is listed under its kind.
         [Fact]
         public void TemplateListedUnderItsKind()
@@ -456,6 +493,41 @@ namespace iProCloud.Tests
                 Assert.Equal(14, Newtonsoft.Json.JsonConvert.DeserializeObject<List<OralExamItem>>(row["OralExam"].ToString()).Count);
             }
             finally { Run("DELETE FROM SExam WHERE ID = @p0; DELETE FROM SEPatient WHERE Id = @p0;", id); }
+        }
+
+        // 구강검진 › 문진표 of the other exams (학생, 학교밖 청소년, 영유아 18/30/42/54개월): the questions show with their answers, and
+        // a 영유아 one answered "no dental visit" gives the result page's advice for it.
+        [Fact]
+        public void OtherExamQuestionnairesShow()
+        {
+            var seen = new List<string>();
+            OnSta(() =>
+            {
+                foreach (string type in new[] { "S", "G3", "18", "30", "42", "54" })
+                    using (var host = new Form { Width = 900, Height = 700 })
+                    {
+                        var input = new iProControl.Question.ucOralExamInput { Dock = DockStyle.Fill, ExamType = type, ExamDate = DateTime.Today.ToString("yyyyMMdd"), ExamEnabled = true };
+                        host.Controls.Add(input);
+                        host.Show();
+                        input.DisplayQuestion();
+                        foreach (var radio in F<FlowLayoutPanel>(input, "flowLayoutPanel1").Controls.Cast<Control>().Select(p => p.Controls.OfType<RadioButton>().FirstOrDefault()).Where(r => r != null))
+                            radio.Checked = true;
+                        bool youth = int.TryParse(type, out int months);
+                        if (youth) ((RadioButton)input.Controls.Find("ITEM13_2", true)[0]).Checked = true;   // no dental visit
+                        var items = input.saveOralExamItem();
+                        string shown = type + " " + items.Count;
+                        if (youth)
+                        {
+                            var result = new iProControl.Question.ucOralExamResult { ExamType = type, ExamDate = input.ExamDate, ExamEnabled = true };
+                            host.Controls.Add(result);
+                            result.DisplayQuestion();
+                            result.bindOralExamItem(items, null);
+                            shown += " " + F<TextBox>(result, "txtImprove").Text.Contains("연 1회 이상 치과 방문하기");
+                        }
+                        seen.Add(shown);
+                    }
+            });
+            Assert.Equal(new[] { "S 15", "G3 15", "18 14 True", "30 18 True", "42 18 True", "54 18 True" }, seen);
         }
 
         // 동의서: a signed consent, its image where the signing left it (the local copy of the image store), shows when clicked.
