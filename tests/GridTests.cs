@@ -446,6 +446,22 @@ namespace iProCloud.Tests
                     return true;
                 });
         }
+        // CRM: the category tiles (a tile view with no template) show their visible columns, and a click on 리콜 filters the
+        // target list by it.
+        [Fact]
+        public void CrmCategoryTileFilters()
+        {
+            var screen = new iProCloud.CRM.CreateCRMMain();
+            OnScreen(() => Host(screen),
+                f =>
+                {
+                    var g = Rows(Field<DevExpress.XtraGrid.GridControl>(screen, "grdSum"));
+                    g.CurrentCell = g[0, 2];   // the strip shows a tile at a time: the arrow keys bring 리콜 into it
+                    Click(g, new Point(5, 5));
+                    Assert.Contains("리콜", Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grdAutoSearchView").ActiveFilterString);
+                    return true;
+                });
+        }
         // 데스크 › 주소 › 자주 쓰는 주소: a favourite's zip code is taken as it is (the box's "999-999" mask formats nothing).
         [Fact]
         public void FavouriteAddressKeepsItsZipCode()

@@ -512,8 +512,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.MultiSelect = MultiSelect2;
             g.ColumnHeadersVisible = !(this is DevExpress.XtraGrid.Views.Tile.TileView);   // tiles show their values, no column headings
             if (CheckSelect) g.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, ReadOnly = true, Tag = Selector, SortMode = DataGridViewColumnSortMode.NotSortable });
-            var tile = this as DevExpress.XtraGrid.Views.Tile.TileView;   // a tile shows the columns of its template's elements
-            foreach (var c in tile != null ? tile.TileTemplate.Select(t => t.Column).Where(c => c != null).ToList() : VisibleColumns)
+            var tile = this as DevExpress.XtraGrid.Views.Tile.TileView;   // a tile shows the columns of its template's elements, its visible columns when it has no template
+            foreach (var c in tile != null && tile.TileTemplate.Count > 0 ? tile.TileTemplate.Select(t => t.Column).Where(c => c != null).ToList() : VisibleColumns)
             {
                 var type = c.ColumnType;
                 bool check = type == typeof(bool) || c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit;
