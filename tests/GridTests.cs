@@ -462,6 +462,33 @@ namespace iProCloud.Tests
                     return true;
                 });
         }
+        // 설정 › CRM › 자동조회 › 예약: a rule of the clinic's own is deleted by the delete button in its row (the page's 삭제 is hidden).
+        [Fact]
+        public void CrmRuleDeletedByItsRowButton()
+        {
+            string title = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Run("INSERT INTO CrmSetting (Gubun, Type, Title, UseToday, Days, Flag1, Doctors, Filter, Valid) VALUES ('App', 'U', @p0, 'N', -3, 'N', '', '[{\"Name\":\"TreatmentKind\",\"Value\":\"01\"},{\"Name\":\"Todo\",\"Value\":\"\"}]', 'Y');", title);
+            var frame = new iProCloud.CRM.CRMSetting.CreateCrmSettingFrame("CrmSetting");
+            var page = frame.Controls.OfType<iProCloud.CRM.CRMSetting.CreateCrmSetting>().Single();
+            try
+            {
+                OnScreen(() => frame,
+                    f =>
+                    {
+                        Field<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControl2").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(page, "xtraTabPage18");
+                        var grid = Field<DevExpress.XtraGrid.GridControl>(page, "grdCrmSetting");
+                        var g = Rows(grid);
+                        var cell = g.GetCellDisplayRectangle(g.Columns.Count - 1, ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).LocateByValue("Title", title), false);
+                        Assert.True(cell.Right <= g.ClientSize.Width, "the delete cell lies past the list's right edge");
+                        f.BeginInvoke((Action)(() => Click(g, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2))));
+                        return true;
+                    },
+                    f => Answer(DialogResult.OK),   // "삭제되었습니다"
+                    f => !Application.OpenForms.OfType<DevExpress.XtraEditors.XtraMessageBoxForm>().Any());
+                Assert.Equal("N", One("SELECT Valid FROM CrmSetting WHERE Title = @p0", title));
+            }
+            finally { Run("DELETE FROM CrmSetting WHERE Title = @p0;", title); }
+        }
         // 데스크 › 주소 › 자주 쓰는 주소: a favourite's zip code is taken as it is (the box's "999-999" mask formats nothing).
         [Fact]
         public void FavouriteAddressKeepsItsZipCode()

@@ -214,11 +214,11 @@ namespace DevExpress.XtraEditors
                 if (!b.Visible || !ShowsButton(b)) continue;
                 var eb = b;
                 var img = b.ImageOptions.Image;
-                Func<bool> glyph = () => eb.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(eb.Caption);   // a caption shows only on a Glyph button; the others draw their kind's sign
+                Func<bool> glyph = () => Glyph(eb);
                 var btn = new Label   // a label, not a button: Mono draws no text on a button lower than its text and margins (a 19 px calendar combo)
                 {
                     TextAlign = ContentAlignment.MiddleCenter,
-                    Text = img != null ? "" : glyph() ? b.Caption : b.Kind == ButtonPredefines.Ellipsis ? "…" : b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : b.Kind == ButtonPredefines.Plus ? "+" : b.Kind == ButtonPredefines.Delete || b.Kind == ButtonPredefines.Close ? "×" : b.Kind == ButtonPredefines.Up ? "▲" : b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinDown ? "▼" : b.Kind == ButtonPredefines.Left ? "◀" : b.Kind == ButtonPredefines.Right ? "▶" : "",
+                    Text = img != null ? "" : Sign(b),
                     Image = img, Enabled = b.Enabled, Margin = Padding.Empty, TabStop = false,
                     Width = b.Width > 0 ? b.Width : Math.Max(20, !glyph() ? 20 : TextRenderer.MeasureText(b.Caption, Font).Width + 8),
                     Height = Math.Max(Height, 18)
@@ -229,6 +229,9 @@ namespace DevExpress.XtraEditors
             }
         }
         protected override void OnResize(EventArgs e) { base.OnResize(e); if (strip != null) foreach (Control c in strip.Controls) c.Height = Height; }
+        /// <summary>What a button shows: a caption shows only on a Glyph button; the others draw their kind's sign.</summary>
+        static bool Glyph(EditorButton b) => b.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(b.Caption);
+        internal static string Sign(EditorButton b) => Glyph(b) ? b.Caption : b.Kind == ButtonPredefines.Ellipsis ? "…" : b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "▼" : b.Kind == ButtonPredefines.Plus ? "+" : b.Kind == ButtonPredefines.Delete || b.Kind == ButtonPredefines.Close ? "×" : b.Kind == ButtonPredefines.Up ? "▲" : b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinDown ? "▼" : b.Kind == ButtonPredefines.Left ? "◀" : b.Kind == ButtonPredefines.Right ? "▶" : "";
     }
 
     /// <summary>Editors with a drop-down.</summary>

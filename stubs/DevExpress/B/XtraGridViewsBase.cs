@@ -538,6 +538,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (gv.ColumnPanelRowHeight > 0) { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = gv.ColumnPanelRowHeight; }
                 // a taller row height is kept (the treatment plan's list draws a plan's status, date and name on two lines); a smaller one leaves the text's height, as the real grid does
                 if (gv.RowHeight > g.RowTemplate.Height) g.RowTemplate.Height = gv.RowHeight;
+                // the columns share the view's width in the proportions of theirs, as the real view's ColumnAutoWidth lays them out (a fixed-width column keeps its own)
+                if (gv.OptionsView.ColumnAutoWidth) foreach (DataGridViewColumn dc in g.Columns) if (dc.Tag is GridColumn c && !c.OptionsColumn.FixedWidth) { dc.FillWeight = dc.Width; dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; }
             }
         }
 
@@ -595,7 +597,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 var col = e.RowIndex < 0 ? null : ColumnAt(e.ColumnIndex);
                 if (col == null) return;
-                bool own = g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || col.ColumnEdit != null && col.ColumnEdit.HasOwnPainter;
+                bool own = g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || col.ColumnEdit != null && col.ColumnEdit.HasOwnPainter || Buttons(col) != null;
                 if (CustomDrawCell != null)
                 {   // as the real grid: the handler draws over the cell's background, and unless it handles the cell its text is drawn over that, in the appearance it set
                     bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
@@ -618,6 +620,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                     PaintCheck(e, IsChecked(GetRowCellValue(e.RowIndex, col), (col.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)?.ValueChecked ?? true));
                 else if (col.ColumnEdit != null && col.ColumnEdit.HasOwnPainter) PaintWithEditor(col.ColumnEdit, e);
+                else if (Buttons(col) is DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit be && (col.ShowButtonMode == ShowButtonModeEnum.ShowAlways || e.RowIndex == FocusedRowHandle)) PaintButtons(be, e);
             };
             g.Click += (s, e) => RaiseClick(e);
             g.DoubleClick += (s, e) => RaiseDoubleClick(e is MouseEventArgs ? e : new MouseEventArgs(Control.MouseButtons, 2, g.PointToClient(Control.MousePosition).X, g.PointToClient(Control.MousePosition).Y, 0));
@@ -631,7 +634,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.KeyPress += (s, e) => RaiseKeyPress(e);
             g.GotFocus += (s, e) => RaiseGotFocus(e);
             g.LostFocus += (s, e) => RaiseLostFocus(e);
-            g.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0) ClickCheck(e.RowIndex, e.ColumnIndex); OnCellMouseClick(e); };
+            g.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0) { ClickCheck(e.RowIndex, e.ColumnIndex); if (ClickButton(e.RowIndex, e.ColumnIndex, e.Location)) return; } OnCellMouseClick(e); };
             g.SelectionChanged += (s, e) => { if (!rebuilding) OnSelectionChanged(); };
             g.CellValidating += (s, e) => { if (g.IsCurrentCellInEditMode) e.Cancel = !OnValidatingEditor(e); };
             g.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) OnHorzScroll(); };
@@ -710,6 +713,59 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             catch (Exception) { e.PaintContent(e.ClipBounds); }
             e.Handled = true;
+        }
+
+        /// <summary>A column edited by a plain button editor shows the editor's buttons in its cells (all of them with ShowAlways,
+        /// else the focused row's), over the cell's width when its text box is hidden; a left click on one presses it through an
+        /// in-place editor of the item, whose ButtonClick handlers see that editor as sender, as the real grid's editor raises it
+        /// (the editor takes that click: no RowCellClick).</summary>
+        static DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Buttons(GridColumn col) =>
+            col?.ColumnEdit?.GetType() == typeof(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit) ? (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)col.ColumnEdit : null;
+
+        static List<Tuple<DevExpress.XtraEditors.Controls.EditorButton, Rectangle>> ButtonBounds(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit item, Rectangle cell)
+        {
+            var buttons = item.Buttons.Where(b => b.Visible).ToList();
+            int x = cell.Right;
+            return buttons.AsEnumerable().Reverse().Select(b =>
+            {
+                int w = item.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor ? cell.Width / buttons.Count : b.Width > 0 ? b.Width : 20;
+                x -= w;
+                return Tuple.Create(b, new Rectangle(x, cell.Y, w, cell.Height));
+            }).ToList();
+        }
+
+        static void PaintButtons(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit item, DataGridViewCellPaintingEventArgs e)
+        {
+            e.Paint(e.ClipBounds, item.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor ? DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground : DataGridViewPaintParts.All);
+            foreach (var b in ButtonBounds(item, Rectangle.Inflate(e.CellBounds, -1, -1)))
+            {
+                ControlPaint.DrawButton(e.Graphics, b.Item2, b.Item1.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                TextRenderer.DrawText(e.Graphics, DevExpress.XtraEditors.ButtonEdit.Sign(b.Item1), e.CellStyle.Font, b.Item2, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            e.Handled = true;
+        }
+
+        bool ClickButton(int row, int index, Point at)
+        {
+            var col = ColumnAt(index);
+            var item = Buttons(col);
+            if (item == null || !IsValidRowHandle(row) || !Editable2 || !col.OptionsColumn.AllowEdit) return false;
+            var cell = Grid.GetCellDisplayRectangle(index, row, false);
+            var b = ButtonBounds(item, new Rectangle(0, 0, cell.Width, cell.Height)).FirstOrDefault(t => t.Item2.Contains(at))?.Item1;
+            if (b == null || !b.Enabled) return false;
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            if (ce.Cancel) return false;
+            var value = GetRowCellValue(row, col);
+            Grid.BeginInvoke((MethodInvoker)(() =>
+            {   // once the grid's own click is done with the cell, which the handlers may take away (the row deleted, the list read again)
+                using (var ed = (DevExpress.XtraEditors.ButtonEdit)item.CreateEditor())
+                {
+                    ed.InitEditValue(value);
+                    ed.PerformClick(b);
+                }
+            }));
+            return true;
         }
 
         protected virtual void OnGridMouseUp(MouseEventArgs e) { }
