@@ -389,6 +389,29 @@ namespace iProCloud.Tests
             Assert.Contains(messages, m => m.Contains("상병은 하나 이상 등록 해야 합니다."));
         }
 
+        // 청구자료점검 › 청구오류 lists its findings (a query's result, which the list showed empty): a day of a patient with no
+        // insurance record.
+        [Fact]
+        public void ChargeErrorsListed()
+        {
+            int dayId = 870000 + new Random().Next(1, 9999);
+            string id = Treated(dayId);
+            Run("INSERT INTO sdb_PatientSafe (Id, data) VALUES (@p0, '');", id);   // as a patient's registration stores it
+            try
+            {
+                GridTests.OnScreen(() => new GALRERIA.ReadGalreriaChargeCheck(),
+                    f =>
+                    {
+                        Field<System.Windows.Forms.DateTimePicker>(f, "dteVisit").Value = DateTime.ParseExact(Day, "yyyyMMdd", null);
+                        Call(f, "btnReLoad_Click", null, EventArgs.Empty);
+                        return true;
+                    },
+                    f => GridTests.Rows(Field<DevExpress.XtraGrid.GridControl>(f, "grdList")).Rows.Cast<DataGridViewRow>()
+                        .Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => c.OwningColumn.DataPropertyName == "Remark" && Equals(c.Value, "보험정보가 없습니다."))));
+            }
+            finally { Drop(id, dayId); Run("DELETE FROM sdb_PatientSafe WHERE Id = @p0;", id); }
+        }
+
         // ---- the way there ----
 
         static Func<Form, bool> OnDialog;

@@ -86,9 +86,10 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() => EndInit();
         public void ForceInitialize() => RefreshDataSource();
 
-        // a plain IEnumerable (a LINQ query) is shown read-only, as its rows when first read
+        // a plain IEnumerable (a LINQ query) is shown read-only, as its rows when first read: the rows bind that list
         internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList ?? (enumerated ?? (enumerated = (dataSource as IEnumerable)?.Cast<object>().ToList()));
         IList enumerated;
+        internal object Bound => List != null && List == enumerated ? enumerated : dataSource;
 
         public void RefreshDataSource()
         {

@@ -469,7 +469,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.Invalidate();
         }
 
-        CurrencyManager Manager { get { var g = Grid; return g?.BindingContext == null || GridControl.DataSource == null ? null : (filtered != null ? g.BindingContext[filtered] : g.BindingContext[GridControl.DataSource, GridControl.DataMember]) as CurrencyManager; } }
+        CurrencyManager Manager { get { var g = Grid; return g?.BindingContext == null || GridControl.DataSource == null ? null : (filtered != null ? g.BindingContext[filtered] : g.BindingContext[GridControl.Bound, GridControl.DataMember]) as CurrencyManager; } }
 
         internal void ColumnsChanged()
         {
@@ -493,7 +493,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 filtered = list != null && !(list is DataView) && filter != "" ? Filter(list, filter) : null;
                 BuildColumns();
                 g.DataMember = filtered != null ? "" : GridControl.DataMember;
-                g.DataSource = filtered ?? GridControl.DataSource;
+                g.DataSource = filtered ?? GridControl.Bound;
             }
             finally { rebuilding = false; }
             int count = RowCount;
