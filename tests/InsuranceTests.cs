@@ -389,6 +389,22 @@ namespace iProCloud.Tests
             Assert.Contains(messages, m => m.Contains("상병은 하나 이상 등록 해야 합니다."));
         }
 
+        // 내역삭제 from the menu of a line whose cell is in edit: the line goes and the grid's editor with it (the refresh threw).
+        [Fact]
+        public void ItemDeletedWhileItsCellIsEdited()
+        {
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                var detail = F(f, "TreatDetail");
+                var g = GridTests.Rows((DevExpress.XtraGrid.GridControl)F(detail, "grdTreatItems"));
+                g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly);
+                g.BeginEdit(true);
+                Click(detail, "내역삭제ToolStripMenuItem_Click");
+                Assert.Null(g.EditingControl);
+            });
+        }
+
         // 청구자료점검 › 청구오류 lists its findings (a query's result, which the list showed empty): a day of a patient with no
         // insurance record.
         [Fact]

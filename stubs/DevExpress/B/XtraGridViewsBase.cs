@@ -492,6 +492,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (list is DataView dv && filter != "") dv.RowFilter = filter;
                 filtered = list != null && !(list is DataView) && filter != "" ? Filter(list, filter) : null;
                 BuildColumns();
+                Watch(filtered ?? list);
                 g.DataMember = filtered != null ? "" : GridControl.DataMember;
                 g.DataSource = filtered ?? GridControl.Bound;
             }
@@ -500,6 +501,17 @@ namespace DevExpress.XtraGrid.Views.Base
             int handle = count == 0 ? GridControl.InvalidRowHandle : (focused >= 0 && focused < count ? focused : 0);
             SetFocus(handle, true);
         }
+
+        /// <summary>The editor closes when rows go from the bound list, as the real grid's does (Mono's grid kept it drawn over a
+        /// row that was gone and then threw on leaving its cell); the list is watched before the grid binds it, so this comes first.</summary>
+        IBindingList watched;
+        void Watch(IList list)
+        {
+            if (!(list is IBindingList bl) || bl == watched) return;
+            if (watched != null) watched.ListChanged -= ListChanged;
+            (watched = bl).ListChanged += ListChanged;
+        }
+        void ListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset) Grid?.CancelEdit(); }
 
         internal virtual bool Editable2 => true;
         internal virtual bool MultiSelect2 => false;
