@@ -416,6 +416,45 @@ namespace iProCloud.Tests
             finally { Run("DELETE FROM MTreatMaterial WHERE Code = @p0; DELETE FROM MTreatMaterialTime WHERE Code = @p0;", code); }
         }
 
+        // 내역삭제 from the menu of a line whose cell is in edit: the line goes and the grid's editor with it (the refresh threw).
+        [Fact]
+        public void ItemDeletedWhileItsCellIsEdited()
+        {
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                var detail = F(f, "TreatDetail");
+                var g = GridTests.Rows((DevExpress.XtraGrid.GridControl)F(detail, "grdTreatItems"));
+                g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly);
+                g.BeginEdit(true);
+                Click(detail, "내역삭제ToolStripMenuItem_Click");
+                Assert.Null(g.EditingControl);
+            });
+        }
+
+        // 청구자료점검 › 청구오류 lists its findings (a query's result, which the list showed empty): a day of a patient with no
+        // insurance record.
+        [Fact]
+        public void ChargeErrorsListed()
+        {
+            int dayId = 870000 + new Random().Next(1, 9999);
+            string id = Treated(dayId);
+            Run("INSERT INTO sdb_PatientSafe (Id, data) VALUES (@p0, '');", id);   // as a patient's registration stores it
+            try
+            {
+                GridTests.OnScreen(() => new GALRERIA.ReadGalreriaChargeCheck(),
+                    f =>
+                    {
+                        Field<System.Windows.Forms.DateTimePicker>(f, "dteVisit").Value = DateTime.ParseExact(Day, "yyyyMMdd", null);
+                        Call(f, "btnReLoad_Click", null, EventArgs.Empty);
+                        return true;
+                    },
+                    f => GridTests.Rows(Field<DevExpress.XtraGrid.GridControl>(f, "grdList")).Rows.Cast<DataGridViewRow>()
+                        .Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => c.OwningColumn.DataPropertyName == "Remark" && Equals(c.Value, "보험정보가 없습니다."))));
+            }
+            finally { Drop(id, dayId); Run("DELETE FROM sdb_PatientSafe WHERE Id = @p0;", id); }
+        }
+
         // ---- the way there ----
 
         static Func<Form, bool> OnDialog;
