@@ -599,5 +599,31 @@ namespace iProCloud.Tests
                     return true;
                 });
         }
+        // 설정 › 사용자관리 › 삭제 of the list's last user: the user leaves the list (the refresh threw "list position" and the row stayed).
+        [Fact]
+        public void LastUserDeletedLeavesTheList()
+        {
+            string doctor = "t" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Run("INSERT INTO Doctor (DoctorID, Name, Gubun, Valid, WorkFlag, DefaultFlag) VALUES (CONCAT(@p0, 'a'), @p0, '1', 'Y', '1', 'N'), (@p0, @p0, '1', 'Y', '1', 'N');", doctor);
+            DevExpress.XtraGrid.Views.Grid.GridView view = null;
+            try
+            {
+                OnScreen(() => new iProCloud.JX.CreateUser(),
+                    f =>
+                    {
+                        view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdDoctorView");
+                        var cell = Rows(view.GridControl).GetCellDisplayRectangle(0, view.RowCount - 1, false);
+                        Click(Rows(view.GridControl), new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+                        Assert.Equal(doctor, view.GetFocusedRowCellValue("DoctorID"));
+                        f.BeginInvoke((Action)Field<DevExpress.XtraEditors.SimpleButton>(f, "btnDelete").PerformClick);
+                        return true;
+                    },
+                    f => Answer(DialogResult.Yes),
+                    f => Answer(DialogResult.OK),   // "삭제되었습니다"
+                    f => !Application.OpenForms.OfType<DevExpress.XtraEditors.XtraMessageBoxForm>().Any() && view.LocateByValue("DoctorID", doctor) < 0
+                        && Rows(view.GridControl).Rows.Count == view.RowCount);
+            }
+            finally { Run("DELETE FROM Doctor WHERE Name = @p0;", doctor); }
+        }
     }
 }

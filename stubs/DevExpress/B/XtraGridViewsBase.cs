@@ -465,7 +465,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null || GridControl.DataSource == null || g.BindingContext == null || posting) { g?.Invalidate(); return; }   // while an edit is posted, rebinding would post it again
-            if (Manager is CurrencyManager cm) { cm.EndCurrentEdit(); cm.Refresh(); }   // the row being edited is ended first, as the real view does: its values become the row's current ones (DataTable.Select sees them)
+            // the row being edited is ended first, as the real view does: its values become the row's current ones (DataTable.Select sees them);
+            // none is when the manager still stands past the list's end (the last item gone from a plain list), where Mono's manager would throw
+            if (Manager is CurrencyManager cm) { if (cm.Position < cm.Count) cm.EndCurrentEdit(); cm.Refresh(); }
             g.Invalidate();
         }
 
