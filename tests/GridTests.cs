@@ -625,5 +625,22 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM Doctor WHERE Name = @p0;", doctor); }
         }
+        // 데스크 › 재료관리 › 조회: the list's shown columns still span the list (they kept the widths shared out among all its columns, hidden ones too).
+        [Fact]
+        public void MaterialListColumnsSpanAfterSearch()
+        {
+            OnScreen(() => new iProCloud.RX.CreateMaterial(),
+                f =>
+                {
+                    All(f).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "조회").PerformClick();
+                    return true;
+                },
+                f =>
+                {
+                    var g = Field<DataGridView>(f, "grid");
+                    Assert.InRange(g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width), g.ClientSize.Width - 10, g.ClientSize.Width);
+                    return true;
+                });
+        }
     }
 }

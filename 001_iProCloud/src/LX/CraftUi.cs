@@ -14,6 +14,8 @@ namespace iProCloud.LX
         public static DataGridView Grid(Form form, FlowLayoutPanel side)
         {
             DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = System.Drawing.Color.White };
+            // the pages hide columns once the list is bound; Mono's grid shares out the width among the shown ones only on a layout
+            grid.DataBindingComplete += (s, e) => grid.BeginInvoke((MethodInvoker)grid.PerformLayout);
             form.Controls.Add(grid);
             form.Controls.Add(side);
             grid.BringToFront();
