@@ -242,5 +242,37 @@ namespace iProCloud.Tests
             Assert.Equal(before, One(row));
             Assert.DoesNotContain(shown, m => m.Contains(welroRen.VariableMgr.Message.MESSAGE_ERRSVAE));
         }
+
+        // 예약: two bookings of one doctor at 10:00 share the column side by side, and the menu acts on the one under the mouse.
+        [Fact]
+        public void SameTimeBookingsSideBySide()
+        {
+            string id = "S" + Guid.NewGuid().ToString("N").Substring(0, 8), today = DateTime.Today.ToString("yyyyMMdd");
+            Run("INSERT INTO DoctorChoice (PCName, UserID, FormGubun, OrderBy, DoctorID, Choice) VALUES (@p1, '0001', 'A', '1', '0001', 'Y');" +
+                "INSERT INTO AppTime (ID, Name, AppDate, AppTime, DoctorID, Slot, Duration, AppType, TreatmentKind, ChangeType, Valid, KeyValue)" +
+                " SELECT CONCAT(@p0, n), CONCAT(@p0, n), @p2, '10:00', '0001', (SELECT MIN(Seq) FROM SetDoctorChair WHERE DoctorID = '0001'), 30, '0', '0', '1', 'Y', 0" +
+                " FROM (SELECT 'a' n UNION SELECT 'b') x;", id, Environment.MachineName, today);
+            try
+            {
+                var seqs = new HashSet<string>();
+                OnScreen(() =>
+                {
+                    using (var host = new Form { Size = new System.Drawing.Size(1200, 800) })
+                    {
+                        var echart = (iProControl.RxControl.ucAppointment_echart)F(OpenBook(host), "mAppointment");
+                        var book = (DevExpress.XtraScheduler.SchedulerControl)F(echart, "schedulerControl1");
+                        int y = Enumerable.Range(0, book.Height).First(v => book.ActiveView.ViewInfo.CalcHitInfo(new System.Drawing.Point(300, v), false).ViewInfo?.Interval?.Start.Hour == 10);
+                        foreach (int x in Enumerable.Range(60, book.Width - 60))   // right of the time ruler
+                        {
+                            Set(echart, "MouseLoc", new System.Drawing.Point(x, y + 2));   // where the right button went down
+                            var apt = echart.GetSelectedApp;
+                            if (apt != null) seqs.Add(apt.CustomFields["Seq"].ToString());
+                        }
+                    }
+                });
+                Assert.Equal(new[] { id + "a", id + "b" }, seqs.Select(q => One("SELECT ID FROM AppTime WHERE Seq = @p0", q)).OrderBy(n => n));
+            }
+            finally { Run("DELETE FROM AppTime WHERE ID IN (@p0, @p1); DELETE FROM DoctorChoice WHERE PCName = @p2;", id + "a", id + "b", Environment.MachineName); }
+        }
     }
 }

@@ -515,15 +515,9 @@ namespace DevExpress.XtraScheduler
                 if (Views.DayView.TimeRulers.Count == 0 || Views.DayView.TimeRulers[0].Visible)
                     TextRenderer.DrawText(g, t.ToString(@"hh\:mm"), Font, new Rectangle(0, y, Ruler, SlotHeight), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
             }
-            var day = Start.Date;
-            foreach (var a in apts.Where(a => a.Start.Date == day))
+            foreach (var vi in DayLayout())
             {
-                int c = res.FindIndex(r => r.Id == null || r.Id is EmptyResourceId ? true : Equals(Convert.ToString(r.Id), Convert.ToString(a.ResourceId)));
-                if (c < 0) continue;
-                double top = (a.Start - day - vt.Start).Ticks / (double)Scale.Ticks, h = Math.Max(1, (a.End - a.Start).Ticks / (double)Scale.Ticks);
-                var rect = new Rectangle(Ruler + c * colW + 2, Header + (int)(top * SlotHeight), colW - 4, (int)(h * SlotHeight) - 1);
-                var appearance = new AppearanceObject { BackColor = Color.FromArgb(220, 235, 255) };
-                var vi = new AppointmentViewInfo(a, appearance) { Bounds = rect, Resource = res[c], Selected = SelectedAppointments.Contains(a) };
+                var a = vi.Appointment; var rect = vi.Bounds; var appearance = vi.Appearance;
                 AppointmentViewInfoCustomizing?.Invoke(this, new AppointmentViewInfoCustomizingEventArgs(vi));
                 var text = new AppointmentDisplayTextEventArgs(vi, a.Subject);
                 InitAppointmentDisplayText?.Invoke(this, text);
@@ -535,6 +529,44 @@ namespace DevExpress.XtraScheduler
                 g.DrawRectangle(vi.Selected ? Pens.Blue : SystemPens.ControlDark, rect);
                 TextRenderer.DrawText(g, text.Text, Font, rect, appearance.ForeColor.IsEmpty ? Color.Black : appearance.ForeColor, TextFormatFlags.WordBreak);
             }
+        }
+
+        /// <summary>The shown day's appointments as the day view lays them out: in a resource column, those whose drawn spans meet share
+        /// its width side by side, each in the first part that the ones before it (by start, the longer first) leave free.</summary>
+        internal List<AppointmentViewInfo> DayLayout()
+        {
+            var res = VisibleResources();
+            int colW = Math.Max(1, (Width - Ruler) / res.Count);
+            var day = Start.Date; var vt = Views.DayView.VisibleTime;
+            var laid = new List<AppointmentViewInfo>(); var parts = new List<int>();
+            foreach (var col in (storage?.Appointments.Items ?? new AppointmentCollection()).Where(a => a.Start.Date == day)
+                .GroupBy(a => res.FindIndex(r => r.Id == null || r.Id is EmptyResourceId ? true : Equals(Convert.ToString(r.Id), Convert.ToString(a.ResourceId)))).Where(g => g.Key >= 0))
+            {
+                int c = col.Key, first = laid.Count;
+                var ends = new List<double>();   // how far down each part of the width is taken, in the group of spans that meet
+                void Share()
+                {   // the group's items, from first on, get their part of the column's width shared in as many
+                    for (int i = first; i < laid.Count; i++)
+                    {
+                        int l = (colW - 4) * parts[i] / ends.Count, r = (colW - 4) * (parts[i] + 1) / ends.Count;
+                        laid[i].Bounds = new Rectangle(Ruler + c * colW + 2 + l, laid[i].Bounds.Y, r - l - (parts[i] + 1 < ends.Count ? 2 : 0), laid[i].Bounds.Height);
+                    }
+                    first = laid.Count; ends.Clear();
+                }
+                foreach (var a in col.OrderBy(a => a.Start).ThenByDescending(a => a.End))
+                {
+                    double top = (a.Start - day - vt.Start).Ticks / (double)Scale.Ticks, h = Math.Max(1, (a.End - a.Start).Ticks / (double)Scale.Ticks);
+                    if (ends.Count > 0 && ends.Max() <= top) Share();
+                    int part = ends.FindIndex(e => e <= top);
+                    if (part < 0) { part = ends.Count; ends.Add(0); }
+                    ends[part] = top + h;
+                    parts.Add(part);
+                    var appearance = new AppearanceObject { BackColor = Color.FromArgb(220, 235, 255) };
+                    laid.Add(new AppointmentViewInfo(a, appearance) { Bounds = new Rectangle(0, Header + (int)(top * SlotHeight), 0, (int)(h * SlotHeight) - 1), Resource = res[c], Selected = SelectedAppointments.Contains(a) });
+                }
+                Share();
+            }
+            return laid;
         }
 
         void PaintMonth(Graphics g, AppointmentCollection apts)
@@ -829,9 +861,8 @@ namespace DevExpress.XtraScheduler.Drawing
         {
             var hi = new SchedulerHitInfo { HitPoint = pt };
             if (!control.CellAt(pt, out var res, out var interval)) return hi;
-            var apt = control.DataStorage?.Appointments.Items.FirstOrDefault(a => a.Start < interval.End && a.End > interval.Start
-                && (res.Id == null || res.Id is EmptyResourceId || Convert.ToString(res.Id) == Convert.ToString(a.ResourceId)));
-            if (apt != null) { hi.ViewInfo = new AppointmentViewInfo(apt, new AppearanceObject()) { Resource = res }; hi.HitTest = SchedulerHitTest.AppointmentContent; }
+            var apt = control.DayLayout().FirstOrDefault(a => a.Bounds.Contains(pt));
+            if (apt != null) { hi.ViewInfo = apt; hi.HitTest = SchedulerHitTest.AppointmentContent; }
             else { hi.ViewInfo = new SchedulerViewCellBase { Resource = res, Interval = interval }; hi.HitTest = SchedulerHitTest.Cell; }
             return hi;
         }
