@@ -563,5 +563,25 @@ namespace iProCloud.Tests
             using (var report = new PrintDentalExam(true, false, null))
                 Assert.Contains("1. 최근 1년 동안 치과 병(의)원에 간 적이 있습니까?" + Environment.NewLine + "      □ 예   □ 아니오", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblBox").Text);
         }
+
+        // 구강검진 › a 학교 밖 청소년 subject's 검진결과 출력: the notice's rows are captioned, and the result ticks its answer in its row.
+        [Fact]
+        public void SchoolOutResultCaptioned()
+        {
+            var results = new List<OralExamItem> { new OralExamItem { ItemKey = "ITEM4", ItemValue = "2" } };
+            using (var report = new PrintSchoolExamResult(DateTime.Today.ToString("yyyy"), "0001", false, results))
+            {
+                report.CreateDocument();
+                var items = LabTests.Field<System.Collections.IEnumerable>(report.Pages[0], "Items").Cast<object>()
+                    .Select(i => (text: i.GetType().GetField("Text").GetValue(i) as string, at: (System.Drawing.RectangleF)i.GetType().GetField("Bounds").GetValue(i))).ToList();
+                Func<string, string> ticked = caption =>
+                {
+                    var row = items.Single(i => i.text == caption).at;
+                    int tick = items.FindIndex(i => i.text == "V" && i.at.Top >= row.Top && i.at.Bottom <= row.Bottom);
+                    return tick < 0 ? null : items[tick + 1].text;
+                };
+                Assert.Equal("있음", ticked("우식 치아"));
+            }
+        }
     }
 }
