@@ -564,11 +564,12 @@ namespace iProCloud.Tests
                 Assert.Contains("1. 최근 1년 동안 치과 병(의)원에 간 적이 있습니까?" + Environment.NewLine + "      □ 예   □ 아니오", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblBox").Text);
         }
 
-        // 구강검진 › a 학교 밖 청소년 subject's 검진결과 출력: the notice's rows are captioned, and the result ticks its answer in its row.
+        // 구강검진 › a 학교 밖 청소년 subject's 검진결과 출력: the notice's rows are captioned, and the result ticks its answer in its row
+        // (제3대구치 정상 in its first box, as the 학생 notice ticks it).
         [Fact]
         public void SchoolOutResultCaptioned()
         {
-            var results = new List<OralExamItem> { new OralExamItem { ItemKey = "ITEM4", ItemValue = "2" } };
+            var results = new List<OralExamItem> { new OralExamItem { ItemKey = "ITEM4", ItemValue = "2" }, new OralExamItem { ItemKey = "ITEM15", ItemValue = "1" } };
             using (var report = new PrintSchoolExamResult(DateTime.Today.ToString("yyyy"), "0001", false, results))
             {
                 report.CreateDocument();
@@ -580,7 +581,7 @@ namespace iProCloud.Tests
                     int tick = items.FindIndex(i => i.text == "V" && i.at.Top >= row.Top && i.at.Bottom <= row.Bottom);
                     return tick < 0 ? null : items[tick + 1].text;
                 };
-                Assert.Equal("있음", ticked("우식 치아"));
+                Assert.Equal("있음/정상", ticked("우식 치아") + "/" + ticked("제3대구치"));
             }
         }
     }

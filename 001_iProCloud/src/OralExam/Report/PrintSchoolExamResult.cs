@@ -304,7 +304,7 @@ namespace iProCloud.OralExam.Report
                 { "ITEM19", ( chkQ8No, chkQ8Yes ) },
                 { "ITEM25", ( chkQ9No, chkQ9Yes) },
                 { "ITEM14",  ( chkQ10No, chkQ10Yes) },
-                { "ITEM15",  ( chkQ11No, chkQ11Yes) }
+                { "ITEM15",  ( chkQ11Yes, chkQ11No) }
             };
 
             // Answers with three choices. The stored value "1", "2" or "3" selects Type1, Type2 or
