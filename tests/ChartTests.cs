@@ -584,5 +584,18 @@ namespace iProCloud.Tests
                 Assert.Equal("있음/정상", ticked("우식 치아") + "/" + ticked("제3대구치"));
             }
         }
+
+        // 빈 문진표 출력 of 영유아 (42개월 here) and 학생: the type's questionnaire is listed as the 문진표 screen shows it.
+        [Fact]
+        public void BlankYouthAndSchoolQuestionnairesListQuestions()
+        {
+            using (var youth = new PrintYouthDentalExam2(false, null))
+            using (var school = new PrintSchoolExam(false, null))
+            {
+                string box = LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(youth, "lblBox").Text;
+                Assert.Contains("14. 그 밖에 아이의 구강건강에 대해 궁금한 점을 적어 주십시오.", box);
+                Assert.Contains("15. 자신의 구강건강이 어떻다고 생각합니까?", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(school, "lblBox").Text);
+            }
+        }
     }
 }

@@ -1,9 +1,12 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using iProCloud.Model;
 using iProCloud.Util;
+using MySql.Data.MySqlClient;
 
 namespace iProCloud.OralExam.Report
 {
@@ -73,6 +76,24 @@ namespace iProCloud.OralExam.Report
             this.lblBox.LocationFloat = new DevExpress.Utils.PointFloat(0F, mfTop + 10F);
             this.lblBox.SizeF = new SizeF(747F, 1040F - mfTop);
             return values;
+        }
+
+        /// <summary>Lists a questionnaire's questions in the box, each with its answers to tick, as the 문진표 screen reads them
+        /// (ucOralExamInput: the exam type's set in force today); a question answered in words gets an empty line.</summary>
+        protected void AddQuestions(string astrExamType)
+        {
+            DataSet ds = Sql.ExecuteDataSet(@"SELECT Seq, Question FROM oralexam WHERE ApplyDate = (SELECT MAX(ApplyDate) FROM oralexam WHERE ExamType = @iType AND Gubun = 'E' AND ApplyDate <= @iDate)
+                                                 AND ExamType = @iType AND Gubun = 'E' ORDER BY Seq;
+                                              SELECT b.OralSeq, b.Answer FROM oralexam a, oralexamitem b WHERE a.Seq = b.OralSeq AND b.Answer != ''
+                                                 AND a.ApplyDate = (SELECT MAX(ApplyDate) FROM oralexam WHERE ExamType = @iType AND Gubun = 'E' AND ApplyDate <= @iDate)
+                                                 AND a.ExamType = @iType AND a.Gubun = 'E' ORDER BY a.Seq, b.Seq;",
+                new List<MySqlParameter> { new MySqlParameter("@iDate", System.DateTime.Now.ToString("yyyyMMdd")), new MySqlParameter("@iType", astrExamType) });
+            int n = 0;
+            foreach (DataRow q in ds.Tables[0].Rows)
+            {
+                lblBox.Text += (++n) + ". " + q["Question"] + System.Environment.NewLine + "      "
+                    + string.Join("   ", ds.Tables[1].Select("OralSeq = " + q["Seq"]).Select(a => "□ " + a["Answer"])) + System.Environment.NewLine + System.Environment.NewLine;
+            }
         }
 
         private static XRLabel Box(string text, float x, float y, float w, float h, TextAlignment align)

@@ -8,6 +8,7 @@ namespace iProCloud.OralExam.Report
         public PrintSchoolExam(bool blChkPatientInfo, DataTable dtPatient)
             : base("학생구강검진 문진표", blChkPatientInfo, dtPatient)
         {
+            AddQuestions("S");
         }
     }
 }

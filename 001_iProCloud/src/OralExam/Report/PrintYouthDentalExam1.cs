@@ -8,6 +8,7 @@ namespace iProCloud.OralExam.Report
         public PrintYouthDentalExam1(bool blChkPatientInfo, DataTable dtPatient)
             : base("영유아 구강검진 문진표 2세(18~29개월)", blChkPatientInfo, dtPatient)
         {
+            AddQuestions("18");
         }
     }
 }

@@ -8,6 +8,7 @@ namespace iProCloud.OralExam.Report
         public PrintYouthDentalExam2(bool blChkPatientInfo, DataTable dtPatient)
             : base("영유아 구강검진 문진표 4세(42~53개월)", blChkPatientInfo, dtPatient)
         {
+            AddQuestions("42");
         }
     }
 }

@@ -8,6 +8,7 @@ namespace iProCloud.OralExam.Report
         public PrintYouthDentalExam3(bool blChkPatientInfo, DataTable dtPatient)
             : base("영유아 구강검진 문진표 5세(54~65개월)", blChkPatientInfo, dtPatient)
         {
+            AddQuestions("54");
         }
     }
 }

@@ -8,6 +8,7 @@ namespace iProCloud.OralExam.Report
         public PrintYouthDentalExam4(bool blChkPatientInfo, DataTable dtPatient)
             : base("영유아 구강검진 문진표 3세(30~41개월)", blChkPatientInfo, dtPatient)
         {
+            AddQuestions("30");
         }
     }
 }
