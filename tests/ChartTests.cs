@@ -563,5 +563,39 @@ namespace iProCloud.Tests
             using (var report = new PrintDentalExam(true, false, null))
                 Assert.Contains("1. 최근 1년 동안 치과 병(의)원에 간 적이 있습니까?" + Environment.NewLine + "      □ 예   □ 아니오", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblBox").Text);
         }
+
+        // 구강검진 › a 학교 밖 청소년 subject's 검진결과 출력: the notice's rows are captioned, and the result ticks its answer in its row
+        // (제3대구치 정상 in its first box, as the 학생 notice ticks it).
+        [Fact]
+        public void SchoolOutResultCaptioned()
+        {
+            var results = new List<OralExamItem> { new OralExamItem { ItemKey = "ITEM4", ItemValue = "2" }, new OralExamItem { ItemKey = "ITEM15", ItemValue = "1" } };
+            using (var report = new PrintSchoolExamResult(DateTime.Today.ToString("yyyy"), "0001", false, results))
+            {
+                report.CreateDocument();
+                var items = LabTests.Field<System.Collections.IEnumerable>(report.Pages[0], "Items").Cast<object>()
+                    .Select(i => (text: i.GetType().GetField("Text").GetValue(i) as string, at: (System.Drawing.RectangleF)i.GetType().GetField("Bounds").GetValue(i))).ToList();
+                Func<string, string> ticked = caption =>
+                {
+                    var row = items.Single(i => i.text == caption).at;
+                    int tick = items.FindIndex(i => i.text == "V" && i.at.Top >= row.Top && i.at.Bottom <= row.Bottom);
+                    return tick < 0 ? null : items[tick + 1].text;
+                };
+                Assert.Equal("있음/정상", ticked("우식 치아") + "/" + ticked("제3대구치"));
+            }
+        }
+
+        // 빈 문진표 출력 of 영유아 (42개월 here) and 학생: the type's questionnaire is listed as the 문진표 screen shows it.
+        [Fact]
+        public void BlankYouthAndSchoolQuestionnairesListQuestions()
+        {
+            using (var youth = new PrintYouthDentalExam2(false, null))
+            using (var school = new PrintSchoolExam(false, null))
+            {
+                string box = LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(youth, "lblBox").Text;
+                Assert.Contains("14. 그 밖에 아이의 구강건강에 대해 궁금한 점을 적어 주십시오.", box);
+                Assert.Contains("15. 자신의 구강건강이 어떻다고 생각합니까?", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(school, "lblBox").Text);
+            }
+        }
     }
 }
