@@ -455,6 +455,24 @@ namespace iProCloud.Tests
             finally { Drop(id, dayId); Run("DELETE FROM sdb_PatientSafe WHERE Id = @p0;", id); }
         }
 
+        // 장애인 ticked on a 78-year-old's 야간 초진 under 국민건강보험: the 진찰료 the engine builds for it (AA100910) is priced and
+        // the 65세 이상 share reckoned (it was saved at -1, or threw reading a missing rate), the day kept at 22,000.
+        [Fact]
+        public void DisabledNightVisitOfAnElderIsPriced()
+        {
+            OnInsurance((f, p) =>
+            {
+                EnterDay(f);
+                Run("UPDATE Patient SET BirthDate = @p1 WHERE ID = @p0;", p, DateTime.Today.AddYears(-78).ToString("yyyyMMdd"));
+                f.SelectPatient = new PatientInfo(p);
+                M(f, "mfnDataLoad", false);
+                Combo(f, "CboUnionType").ItemIndex = 1;   // 국민건강보험
+                ((CheckEdit)F(F(f, "TreatInfo"), "ChkDisabled")).Checked = true;
+                Assert.Equal("AA100910/17000", One("SELECT CONCAT(d.ItemsCode, '/', d.Price) FROM GalreriaTreatDetail d JOIN GalreriaTreatDay y ON y.GalreriaDayId = d.GalreriaDayId WHERE y.ID = @p0 AND d.ItemsCode LIKE 'AA%' AND d.Valid = 'Y'", p));
+                Assert.Equal("22000", DayOf(p, "TotalTreatFee"));
+            }, "20:00");
+        }
+
         // ---- the way there ----
 
         static Func<Form, bool> OnDialog;

@@ -423,6 +423,34 @@ SELECT c, DATE_FORMAT(NOW(), '%Y0101'), p, 0, '1', d, 'N', 'Y', 'admin', NOW() F
 INSERT INTO MBasePointTime (ApplyDate, Code, Gubun, Point)
 SELECT DATE_FORMAT(NOW(), '%Y0101'), c, 'E', p FROM (SELECT 'IBP28' c, 0 p UNION ALL SELECT 'IBP30', 1000 UNION ALL SELECT 'IBP31', 1500) a
  WHERE NOT EXISTS (SELECT 1 FROM MBasePointTime m WHERE m.Code = a.c);
+-- Insurance entry (보험): the other 진찰료 codes the engine builds (velbeVex CalcTreat) at a 의원, priced as the plain ones:
+-- 장애인 (the kind's first digit 9) and 검진당일 (its last 3) with 야간/공휴 and with each other; a child's under six (6th character
+-- 6) or under one (1), with the kind's 야간 (7th 1) or 공휴 (5), a visit between 20 and 7 o'clock (7th 2), 검진당일 (8th 2); and
+-- the 토요가산 a plain visit on a Saturday adds as its own line, at 30% of the 진찰료. And the rates the self-pay reckoning reads
+-- besides: IBP03 a child's (under six) share %, IBP04 the fixed share of one 65 or over whose day is at or under IBP11, and the
+-- share % of a day marked 정신건강의학과 입원 중 타과 진료 (MT001 E), the inpatient one: IBP55 건강보험, IBP56 의료급여.
+CREATE TEMPORARY TABLE aa (s VARCHAR(3), n VARCHAR(50), r INT);
+INSERT INTO aa VALUES ('910', '야간 장애인', 100), ('950', '공휴 장애인', 100), ('013', '야간 검진당일', 100), ('053', '공휴 검진당일', 100),
+('903', '장애인 검진당일', 100), ('913', '야간 장애인 검진당일', 100), ('953', '공휴 장애인 검진당일', 100),
+('600', '6세 미만', 100), ('610', '6세 미만 야간', 100), ('650', '6세 미만 공휴', 100), ('620', '6세 미만 심야', 100),
+('602', '6세 미만 검진당일', 100), ('612', '6세 미만 야간 검진당일', 100), ('652', '6세 미만 공휴 검진당일', 100), ('622', '6세 미만 심야 검진당일', 100),
+('100', '1세 미만', 100), ('110', '1세 미만 야간', 100), ('150', '1세 미만 공휴', 100), ('120', '1세 미만 심야', 100),
+('102', '1세 미만 검진당일', 100), ('112', '1세 미만 야간 검진당일', 100), ('152', '1세 미만 공휴 검진당일', 100), ('122', '1세 미만 심야 검진당일', 100),
+('030', '토요가산', 30), ('033', '토요가산 검진당일', 30), ('930', '토요가산 장애인', 30), ('933', '토요가산 장애인 검진당일', 30),
+('630', '토요가산 6세 미만', 30), ('632', '토요가산 6세 미만 검진당일', 30), ('130', '토요가산 1세 미만', 30), ('132', '토요가산 1세 미만 검진당일', 30);
+INSERT INTO MAct (Code, Name, Clause, Item, Department, OperationDiv, CalcFlag, CalcCodeName, Frequency, Valid)
+SELECT CONCAT(v.c, aa.s), CONCAT(v.n, '진찰료(', aa.n, ')'), '01', '01', '0', '0', '', '', '1', 'Y'
+  FROM (SELECT 'AA100' c, '초진' n UNION ALL SELECT 'AA200', '재진') v, aa
+ WHERE NOT EXISTS (SELECT 1 FROM MAct m WHERE m.Code = CONCAT(v.c, aa.s));
+INSERT INTO MActTime (Code, ApplyDate, Price, Point, OneTwoDiv, MediPayDiv, DuplicationYN, Valid, AddId, AddDate)
+SELECT CONCAT(v.c, aa.s), DATE_FORMAT(NOW(), '%Y0101'), v.p * aa.r / 100, 0, '1', 0, 'N', 'Y', 'admin', NOW()
+  FROM (SELECT 'AA100' c, 17000 p UNION ALL SELECT 'AA200', 12000) v, aa
+ WHERE NOT EXISTS (SELECT 1 FROM MActTime m WHERE m.Code = CONCAT(v.c, aa.s));
+DROP TEMPORARY TABLE aa;
+INSERT INTO MBasePointTime (ApplyDate, Code, Gubun, Point)
+SELECT DATE_FORMAT(NOW(), '%Y0101'), c, 'E', p FROM (SELECT 'IBP03' c, 21 p UNION ALL SELECT 'IBP04', 1500
+  UNION ALL SELECT 'IBP55', 20 UNION ALL SELECT 'IBP56', 10) a
+ WHERE NOT EXISTS (SELECT 1 FROM MBasePointTime m WHERE m.Code = a.c);
 -- Insurance entry (보험), 처방전: the prescription kinds (GALRERIA/A08) that the screen sets from the visit's insurance kind:
 -- 001 for 건강보험 (1-3), 002 for 의료급여 (4-7), 003 for 산재 (10), 004 for 자동차보험 (9), 005 for 일반 (0, 8) and non-covered drugs.
 INSERT IGNORE INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, Valid, UnUseYn, AddId, AddDate) VALUES
