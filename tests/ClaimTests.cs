@@ -400,5 +400,37 @@ namespace iProCloud.Tests
             }
             finally { Drop(id); }
         }
+
+        // 재료 › 저장: the supplier picked in 구입처 keeps its code once the user moves on to 구입량, so the purchase is saved
+        // (unit price from total and amount) and listed.
+        [Fact]
+        public void MaterialSupplierPickedIsSaved()
+        {
+            string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            int listed = -1;
+            try
+            {
+                Run("INSERT INTO MTreatMaterial (Code, Valid, Name, Standard) VALUES (@p0, 'Y', '시험재료', '1EA');" +
+                    "INSERT INTO MaterialCompany (Name, BizNo, CompanyType, Valid, Note) VALUES ('재료상', '1234567890', '2', 'Y', @p0);", code);
+                string company = One("SELECT CompanyCode FROM MaterialCompany WHERE Note = @p0", code);
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.CreateTreatMaterialNotify();
+                    Call(f, "CreateTreatMaterialNotify_Load", null, EventArgs.Empty);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtMCode").Text = code;
+                    var combo = Field<iProControl.ucCombo>(f, "cboCompany");
+                    var list = Field<DevExpress.XtraEditors.LookUpEdit>(combo, "cboList");
+                    list.ItemIndex = ((DataTable)list.Properties.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => r["CompanyCode"].ToString() == company);
+                    Call(combo, "cboList_Leave", list, EventArgs.Empty);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtAmount").Text = "5";
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "txtBuyPrice").Text = "12,500";
+                    Call(f, "txtBuyPrice_Leave", null, EventArgs.Empty);
+                    Call(f, "btnSave_Click", null, EventArgs.Empty);
+                    listed = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grdListView").LocateByValue("Mcode", code);
+                });
+                Assert.True(listed >= 0);
+            }
+            finally { Run("DELETE FROM TreatMaterialIO WHERE MaterialCode = @p0; DELETE FROM MTreatMaterial WHERE Code = @p0; DELETE FROM MaterialCompany WHERE Note = @p0;", code); }
+        }
     }
 }

@@ -284,6 +284,7 @@ namespace iProCloud.GALRERIA
             lblCompany.SetBounds(190, 41, 50, 16);
             this.cboCompany.Name = "cboCompany";
             this.cboCompany.SetBounds(240, 38, 200, 22);
+            this.cboCompany.ComboTextEdit = false;
             this.cboCompany.DTComboSelectedValue += new iProControl.ucCombo.ComboBoxEventHandler(this.cboCompany_DTComboSelectedValue);
             this.chkSuga.Name = "chkSuga";
             this.chkSuga.Text = "수가 반영";
