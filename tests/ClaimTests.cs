@@ -432,5 +432,33 @@ namespace iProCloud.Tests
             }
             finally { Run("DELETE FROM TreatMaterialIO WHERE MaterialCode = @p0; DELETE FROM MTreatMaterial WHERE Code = @p0; DELETE FROM MaterialCompany WHERE Note = @p0;", code); }
         }
+
+        // 의약품 › 저장: a new purchase (구입금액 1,200, 수량 10) is written as the medicine's purchase row.
+        [Fact]
+        public void MedicinePurchaseSaved()
+        {
+            string code = "S" + Guid.NewGuid().ToString("N").Substring(0, 7);
+            try
+            {
+                Run("INSERT INTO MaterialCompany (Name, BizNo, CompanyType, Valid, Note) VALUES ('약품상', '1234567891', '3', 'Y', @p0);", code);
+                string company = One("SELECT CompanyCode FROM MaterialCompany WHERE Note = @p0", code);
+                OnSta(() =>
+                {
+                    var f = new GALRERIA.CreateMedicineNotify();
+                    Call(f, "CreateMedicineNotify_Load", null, EventArgs.Empty);
+                    Call(f, "btnNew_Click", null, EventArgs.Empty);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "TxtMCode").Text = code;
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "TxtStandard").Text = "1";
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "TxtUnit").Text = "정";
+                    Field<iProControl.ucCombo>(f, "cboCompany").DTSetComboCode(company);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "TxtBuyPrice").Text = "1,200";
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "TxtAmount").Text = "10";
+                    Call(f, "TxtAmount_Leave", null, EventArgs.Empty);
+                    Call(f, "btnSave_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal("120 " + company, One("SELECT CONCAT(Price, ' ', CompanyCode) FROM MedicineIO WHERE MedicineCode = @p0 AND Valid = 'Y'", code));
+            }
+            finally { Run("DELETE FROM MedicineIO WHERE MedicineCode = @p0; DELETE FROM Medicine WHERE MedicineCode = @p0; DELETE FROM MaterialCompany WHERE Note = @p0;", code); }
+        }
     }
 }

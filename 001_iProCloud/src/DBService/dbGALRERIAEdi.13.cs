@@ -190,7 +190,7 @@ namespace iProCloud.DBService
             query += "DELETE FROM MedicineIO WHERE MedicineCode = @iMCode And BuyDate = @iBuyDate And Valid = 'N'; ";
             // A value starting with "A" adds a new purchase row. Any other value rewrites the row
             // found at @iCurBuyDate, which may also move it to @iBuyDate.
-            if (param[14].Value.ToString().Substring(0, 1).Equals("A"))
+            if (param[0].Value.ToString().Substring(0, 1).Equals("A"))
             {
                 query += @"Insert Into MedicineIO (MedicineCode, BuyDate, CompanyCode, Amount, BuyPrice, Price, BuyGubun, AddAverage, Confirm, Note, Valid, AddId, AddDate)
 						  Values(@iMCode, @iBuyDate, @iComCode, CAST(@iAmount as unsigned), CAST(@iBuyPrice as unsigned), CAST(@iPrice as unsigned), @iBuyGubun, CAST(@iPrice as unsigned), 'N', @iNote, 'Y', @iUserId, NOW()); ";
@@ -214,7 +214,8 @@ namespace iProCloud.DBService
 								And BuyDate =@iCurBuyDate; ";
             }
             // The Medicine upsert, the removal of the soft-deleted same-day row and the MedicineIO
-            // write all go in one call, in that order.
+            // write all go in one call, in that order; the write's row count is the screen's mark of done.
+            query += "SELECT ROW_COUNT();";
             return (DataTable)Sql.ExecuteData(query, param);
         }
         #endregion
