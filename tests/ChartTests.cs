@@ -563,5 +563,29 @@ namespace iProCloud.Tests
             using (var report = new PrintDentalExam(true, false, null))
                 Assert.Contains("1. 최근 1년 동안 치과 병(의)원에 간 적이 있습니까?" + Environment.NewLine + "      □ 예   □ 아니오", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblBox").Text);
         }
+
+        // 검진 비용 설정 (학교 설정): a 1학년 fee typed into the last school's cell, then Down to the empty row below and 저장: the fee is kept.
+        [Fact]
+        public void SchoolFeeSaved()
+        {
+            string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Screen.LoggedIn();
+            try
+            {
+                Run("INSERT INTO EtcCode (SystemID, CodeKind, Code, CodeName, DisSeq, UnUseYn, Valid) VALUES ('GALRERIA', 'A34', @p0, @p0, 9999, 'N', 'Y');", code);
+                Screen.Run(() => new OralExam.CreateSchoolExam(), f =>
+                {
+                    var grid = f.Get<DataGridView>("grdSchool");
+                    var row = grid.Rows.Cast<DataGridViewRow>().First(r => code.Equals(r.Cells["Code"].Value));
+                    grid.CurrentCell = row.Cells["Desc1"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "15000";
+                    Call(grid, "ProcessDownKey", Keys.Down);
+                    f.Call("BtnSave_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal("15000", One("SELECT Desc1 FROM EtcCode WHERE SystemID = 'GALRERIA' AND CodeKind = 'A34' AND Code = @p0;", code));
+            }
+            finally { Run("DELETE FROM EtcCode WHERE SystemID = 'GALRERIA' AND CodeKind = 'A34' AND Code = @p0;", code); }
+        }
     }
 }

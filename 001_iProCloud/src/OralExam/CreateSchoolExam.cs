@@ -43,6 +43,8 @@ namespace iProCloud.OralExam
             Controls.Add(grdSchool);
             Controls.Add(pnlApi);
             Controls.Add(pnlButtons);
+            // a row's edit ends when the grid leaves it (Mono's grid drops it on moving into the new row below)
+            grdSchool.RowLeave += (s, e) => BindingContext[_schools].EndCurrentEdit();
             Load += (s, e) => Open();
         }
 
@@ -82,6 +84,7 @@ namespace iProCloud.OralExam
         private void BtnSave_Click(object sender, EventArgs e)
         {
             grdSchool.EndEdit();
+            BindingContext[_schools].EndCurrentEdit();
             foreach (string code in _deleted)
                 _db.ExecuteNonQuery("CreateSchoolExam", "D", new List<MySqlParameter> { new MySqlParameter("@iCode", code), new MySqlParameter("@iUserId", LoginInfo.UserID) });
             ArrayList sort = new ArrayList();
