@@ -563,5 +563,47 @@ namespace iProCloud.Tests
             using (var report = new PrintDentalExam(true, false, null))
                 Assert.Contains("1. 최근 1년 동안 치과 병(의)원에 간 적이 있습니까?" + Environment.NewLine + "      □ 예   □ 아니오", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblBox").Text);
         }
+
+        // 진료트리: a right press on a saved case's tile opens the case menu, and its 케이스 삭제 deletes that case (the tile picked
+        // by the press).
+        [Fact]
+        public void TreeCaseDeletedFromItsTile()
+        {
+            string tab = "200000000000000000009903", term = "200000000000000000009904";
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind) VALUES ('케이스', @p0, 'Default', '200000000000000000000000', 'Y', 1, '2000'), ('근관', @p1, 'Default', @p0, 'Y', 1, '2000');" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid) VALUES ('Default', 'T9903', @p1, '2000', '근관', 'Y');" +
+                "INSERT INTO txcase (TxKey, DetailTXKey, Cnt, CaseID, CaseName, Sort, GroupId, DoctorID, Valid) VALUES ('T9903', 'D9903', 1, 9903, '지울 케이스', 1, @p1, '0001', 'Y');", tab, term);
+            try
+            {
+                bool menu = false;
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var tree = new ucTxTree { Dock = DockStyle.Fill, DoctorID = "0001", UseDefaultSetting = true };
+                        host.Controls.Add(tree);
+                        host.Show(); Pump();
+                        tree.Open(tab);
+                        var list = F<DevExpress.XtraTreeList.TreeList>(tree, "treeList1");
+                        list.FocusedNode = list.FindNodeByKeyID(term);
+                        Call(tree, "NodeOpen");
+                        Pump();
+                        var tile = F<DevExpress.XtraBars.Navigation.TileBar>(tree, "tileBar").Controls[0];
+                        var buttons = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", BindingFlags.NonPublic | BindingFlags.Static);
+                        buttons.SetValue(null, MouseButtons.Right);   // the right button down, as X reports it while its press is handled
+                        try { GridTests.Click(tile, new System.Drawing.Point(5, 5), MouseButtons.Right); } finally { buttons.SetValue(null, MouseButtons.None); }
+                        var strip = F<ContextMenuStrip>(tree, "contextMenuStrip1");
+                        menu = strip.Visible;
+                        strip.Items[0].PerformClick();
+                    }
+                });
+                Assert.True(menu);
+                Assert.Equal("0", One("SELECT COUNT(*) FROM txcase WHERE TxKey = 'T9903';"));
+            }
+            finally
+            {
+                Run("DELETE FROM txcase WHERE TxKey = 'T9903'; DELETE FROM txtreetreat WHERE TXKey = 'T9903'; DELETE FROM txtree WHERE groupid IN (@p0, @p1);", tab, term);
+            }
+        }
     }
 }

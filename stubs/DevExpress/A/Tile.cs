@@ -78,6 +78,8 @@ namespace DevExpress.XtraEditors
             Control?.OnItemClick(this);
         }
         internal void PerformRightClick() { RightItemClick?.Invoke(this, new TileItemEventArgs(this)); Control?.OnRightItemClick(this); }
+        // a right press selects the item and raises ItemPress, as a press of either button does in the real tile
+        internal void PerformRightPress() { if (Control != null) Control.SelectedItem = this; ItemPress?.Invoke(this, new TileItemEventArgs(this)); }
     }
 
     public class TileItemCollection : Collection<TileItem>
@@ -154,6 +156,7 @@ namespace DevExpress.XtraEditors
                     var back = it.AppearanceItem.Normal.Options.UseBackColor ? it.AppearanceItem.Normal.BackColor : AppearanceItem.Normal.BackColor;
                     if (it == selected || it.Checked) back = AppearanceItem.Selected.Options.UseBackColor ? AppearanceItem.Selected.BackColor : SystemColors.Highlight;
                     if (!back.IsEmpty) b.BackColor = back;
+                    b.MouseDown += (s, e) => { if (e.Button == MouseButtons.Right) it.PerformRightPress(); };
                     b.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) it.PerformRightClick(); };
                     b.Click += (s, e) => it.PerformItemClick();
                     Controls.Add(b);
