@@ -551,5 +551,21 @@ namespace iProCloud.Tests
             }
             finally { DeskTests.Run("DELETE FROM Recall WHERE ID = @p0; DELETE FROM Patient WHERE ID = @p0;", id); }
         }
+
+        // CRM main: the category strip shows its tiles side by side, 전체 to 예약 in view, and a click on 예약 filters the target list.
+        [Fact]
+        public void CrmCategoryStripShowsItsTiles()
+        {
+            var crm = new CRM.CreateCRMMain();
+            GridTests.OnScreen(() => GridTests.Host(crm), f =>
+            {
+                var strip = F<DevExpress.XtraGrid.GridControl>(crm, "grdSum");
+                var tile = GridTests.All(strip).Single(c => c.Visible && c.Text.Split('\n')[0] == "예약");
+                Assert.True(strip.ClientRectangle.Contains(strip.RectangleToClient(tile.RectangleToScreen(tile.ClientRectangle))));
+                GridTests.Click(tile, new System.Drawing.Point(5, 5));
+                Assert.Contains("예약", F<DevExpress.XtraGrid.Views.Grid.GridView>(crm, "grdAutoSearchView").ActiveFilterString);
+                return true;
+            });
+        }
     }
 }

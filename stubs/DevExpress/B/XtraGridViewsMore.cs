@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.TableLayout;
@@ -163,8 +164,8 @@ namespace DevExpress.XtraGrid.Views.Tile
 
     public class TileView : ColumnView
     {
-        public TileView() { }
-        public TileView(GridControl grid) : base(grid) { }
+        public TileView() { RowCountChanged += (s, e) => LayRow(); }
+        public TileView(GridControl grid) : base(grid) { RowCountChanged += (s, e) => LayRow(); }
         public TileViewOptionsTiles OptionsTiles { get; } = new TileViewOptionsTiles();
         public TileViewItemElementCollection TileTemplate { get; } = new TileViewItemElementCollection();
         public List<TableRowDefinition> TileRows { get; } = new List<TableRowDefinition>();
@@ -188,6 +189,38 @@ namespace DevExpress.XtraGrid.Views.Tile
         {
             if (e.RowIndex >= 0) ItemClick?.Invoke(this, new TileViewItemClickEventArgs(new TileViewItem(this, e.RowIndex)));
         }
+
+        // The real view in its horizontal orientation fills a column of tiles to its height, then the next one to the right: where the
+        // height holds one tile (CRM's category strip) the tiles stand side by side in a row, which the grid's list (a column) cannot
+        // show, so tiles of the view's column texts (no template) are laid out over it; a click on one focuses its row and raises
+        // ItemClick, as a click on the list's row does.
+        FlowLayoutPanel row;
+        void LayRow()
+        {
+            var gc = GridControl;
+            var size = OptionsTiles.ItemSize;
+            if (gc == null || OptionsTiles.Orientation != Orientation.Horizontal || gc.Height >= 2 * size.Height || TileTemplate.Count > 0) return;
+            if (row == null)
+            {
+                gc.Controls.Add(row = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true, BackColor = SystemColors.Window });
+                row.BringToFront();
+                FocusedRowChanged += (s, e) => MarkRow();
+            }
+            row.Controls.Clear();
+            for (int i = 0; i < RowCount; i++)
+            {
+                int r = i;
+                var b = new Button
+                {
+                    FlatStyle = FlatStyle.Flat, Width = size.Width, Height = Math.Min(size.Height, gc.Height - SystemInformation.HorizontalScrollBarHeight),
+                    Margin = new Padding(0, 0, Math.Max(OptionsTiles.IndentBetweenItems, 0), 0), Text = string.Join("\n", VisibleColumns.Select(c => GetRowCellDisplayText(r, c)))
+                };
+                b.Click += (s, e) => { FocusedRowHandle = r; ItemClick?.Invoke(this, new TileViewItemClickEventArgs(new TileViewItem(this, r))); };
+                row.Controls.Add(b);
+            }
+            MarkRow();
+        }
+        void MarkRow() { for (int i = 0; i < row.Controls.Count; i++) row.Controls[i].BackColor = i == FocusedRowHandle ? SystemColors.Highlight : SystemColors.Window; }
     }
 
     /// <summary>One tile: the row it shows; the indexer reads a field of that row.</summary>
