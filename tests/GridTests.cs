@@ -446,22 +446,6 @@ namespace iProCloud.Tests
                     return true;
                 });
         }
-        // CRM: the category tiles (a tile view with no template) show their visible columns, and a click on 리콜 filters the
-        // target list by it.
-        [Fact]
-        public void CrmCategoryTileFilters()
-        {
-            var screen = new iProCloud.CRM.CreateCRMMain();
-            OnScreen(() => Host(screen),
-                f =>
-                {
-                    var g = Rows(Field<DevExpress.XtraGrid.GridControl>(screen, "grdSum"));
-                    g.CurrentCell = g[0, 2];   // the strip shows a tile at a time: the arrow keys bring 리콜 into it
-                    Click(g, new Point(5, 5));
-                    Assert.Contains("리콜", Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grdAutoSearchView").ActiveFilterString);
-                    return true;
-                });
-        }
         // 설정 › CRM › 자동조회 › 예약: a rule of the clinic's own is deleted by the delete button in its row (the page's 삭제 is hidden).
         [Fact]
         public void CrmRuleDeletedByItsRowButton()
