@@ -19,7 +19,7 @@ namespace iProCloud.OralExam
     public class CreateSchoolExam : XtraForm
     {
         readonly dbOralExam _db = new dbOralExam();
-        readonly DataGridView grdSchool = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+        readonly DataGridView grdSchool = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         readonly TextEdit txtApi = new TextEdit { Dock = DockStyle.Fill };
         readonly List<string> _deleted = new List<string>();
         DataTable _schools;
@@ -45,6 +45,8 @@ namespace iProCloud.OralExam
             Controls.Add(pnlButtons);
             // a row's edit ends when the grid leaves it (Mono's grid drops it on moving into the new row below)
             grdSchool.RowLeave += (s, e) => BindingContext[_schools].EndCurrentEdit();
+            // a school is added in the blank row kept last (Mono's own new row adds list rows as soon as it is entered and loses the name)
+            grdSchool.CellEndEdit += (s, e) => { if (e.RowIndex == grdSchool.RowCount - 1) _schools.Rows.Add(); };
             Load += (s, e) => Open();
         }
 
@@ -52,6 +54,7 @@ namespace iProCloud.OralExam
         {
             _deleted.Clear();
             _schools = _db.ExecuteData("CreateSchoolExam", "Q", new List<MySqlParameter>());
+            _schools.Rows.Add();
             grdSchool.DataSource = _schools;
             string[] captions = { "코드", "학교명", "순서", "1학년", "2학년", "3학년", "4학년", "5학년", "6학년", "구분" };
             for (int i = 0; i < captions.Length && i < grdSchool.Columns.Count; i++) grdSchool.Columns[i].HeaderText = captions[i];
