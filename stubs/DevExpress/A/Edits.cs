@@ -618,7 +618,7 @@ namespace DevExpress.XtraEditors
         {
             if (!(Inner is Panel p) || p.Controls.Count == 0) return;
             // Columns 0: as many columns as the widest item fits across, in a group tall enough for more than one row (수가설정's kinds)
-            int n = p.Controls.Count, rowH = Math.Max(Font.Height + 6, 20), widest = p.Controls.Cast<Control>().Max(c => c.PreferredSize.Width);
+            int n = p.Controls.Count, rowH = Math.Max(p.Font.Height + 6, 20), widest = p.Controls.Cast<Control>().Max(c => c.PreferredSize.Width);
             int cols = Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : p.ClientSize.Height >= 2 * rowH ? Math.Max(1, Math.Min(n, p.ClientSize.Width / Math.Max(1, widest))) : n, rowsN = (n + cols - 1) / cols;
             int w = Math.Max(1, p.ClientSize.Width / cols), h = Math.Max(1, p.ClientSize.Height / rowsN);
             for (int i = 0; i < n; i++) p.Controls[i].SetBounds(i % cols * w + 2, i / cols * h, w - 2, Math.Min(h, rowH));
