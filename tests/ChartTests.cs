@@ -563,5 +563,106 @@ namespace iProCloud.Tests
             using (var report = new PrintDentalExam(true, false, null))
                 Assert.Contains("1. 최근 1년 동안 치과 병(의)원에 간 적이 있습니까?" + Environment.NewLine + "      □ 예   □ 아니오", LabTests.Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblBox").Text);
         }
+
+        // 전자차트 › the history list: a saved 교정, PI and 진료트리 record, double-clicked, opens in its own tab with its items
+        // (the term buttons pressed, the tree's ADA row counted), and 저장 keeps them on the new record.
+        [Fact]
+        public void HistoryRecordsReopenWithTheirItems()
+        {
+            string id = NewPatient(), tab = "200000000000000000009911", node = "200000000000000000009912";
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind, AddDate, UpdDate) VALUES ('교정장치', '300000000000000000009911', 'Default', '300000000000000000000000', 'Y', 1, '3000', NOW(), NOW())," +
+                " ('PI그룹', '003200000000000000009911', 'Default', '003200000000000000000000', 'Y', 1, '0032', NOW(), NOW()), ('보존', @p0, 'Default', '200000000000000000000000', 'Y', 1, '2000', NOW(), NOW()), ('근관', @p1, 'Default', @p0, 'Y', 1, '2000', NOW(), NOW());" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid, Sort, AddDate, UpdDate) VALUES ('Default', '3000009911', '300000000000000000009911', '3000', '브라켓', 'Y', 1, NOW(), NOW())," +
+                " ('Default', '3000009912', '300000000000000000009911', '3000', '와이어', 'Y', 2, NOW(), NOW()), ('Default', '0032009911', '003200000000000000009911', '0032', '스케일링', 'Y', 1, NOW(), NOW()), ('Default', '2000009912', @p1, '2000', '근관치료', 'Y', 1, NOW(), NOW());" +
+                "INSERT INTO txtreecode (TreatKind, TXKey, TXName, Valid, AddDate, UpdDate) VALUES ('3000', '3000009911', '브라켓', 'Y', NOW(), NOW()), ('3000', '3000009912', '와이어', 'Y', NOW(), NOW()), ('0032', '0032009911', '스케일링', 'Y', NOW(), NOW());" +
+                "INSERT INTO txtreetreatsub (DetailTXKey, TXName, Valid, GroupId, DoctorID, TxKey, TreatKind, Sort) VALUES ('6000009911', '근관확대', 'Y', @p1, 'Default', '2000009912', '6000', 1);", tab, node);
+            foreach (string kind in new[] { "3000", "0032", "2000" })
+                Run("INSERT INTO TX1686 (C34, C47, C79, C11, C55, C14) SELECT @p1, 1, TXKey, TXName, 1, 'Y' FROM txtreetreat WHERE TreatKind = @p0 AND doctorid = 'Default' AND TXKey LIKE '%991_';" +
+                    "INSERT INTO TX1686 (C34, C47, C79, C11, C55, C14) SELECT @p1, 2, '6000009911', '근관확대', 2, 'Y' FROM DUAL WHERE @p0 = '2000';" +
+                    "UPDATE Tx0124 SET C37 = @p2, C58 = @p3, C67 = @p4, Tooth1 = '13N|' WHERE C34 = @p1;", kind, NewRecord(id, kind), node, tab, @"{\rtf1 test}");
+            try
+            {
+                var pressed = new List<string>();
+                OnSta(() =>
+                {
+                    var form = new Form { Width = 1600, Height = 900 };
+                    var chart = new iProControl.ucChartMain { Dock = DockStyle.Fill };
+                    form.Controls.Add(chart);
+                    form.Show(); Pump();
+                    chart.txSettingItems = Items().Concat(new[] { new TxSettingItem { Gubun = "T", Code = "033", UseYn = "N" } }).ToList();   // as Main reads them, with EtcCode's
+                    chart.LoadSetting();
+                    DeskTests.Set(chart, "_selectPatient", new PatientInfo(id));   // what picking the patient sets, with the doctors listed
+                    var doctor = F<iProControl.ucDoctorCombo>(chart, "ucDoctorCombo1");
+                    doctor.DTComboBind();
+                    doctor.DTSetComboCode("0001");
+                    var history = F<ucChart>(chart, "ucChart1");
+                    history.PatientInfo = new PatientInfo(id);
+                    foreach (string kind in new[] { "3000", "0032", "2000" })
+                    {
+                        history.Open();
+                        TXChart row = ((List<TXChart>)F<DevExpress.XtraGrid.GridControl>(history, "grdTreat").DataSource).Single(r => r.KindNo == kind);
+                        Call(chart, "UcChart1_DTDoubleClickRow", history, new ucChart.ChartRowEventArgs(row)); Pump();
+                        Control editor = kind == "3000" ? (Control)F<ucOrtho>(chart, "ucOrtho1") : kind == "0032" ? (Control)F<ucPI>(chart, "ucPI1") : F<ucTxTree>(chart, "ucTxTree1");
+                        Assert.True(editor.Visible, kind);
+                        if (kind == "2000") pressed.Add(Convert.ToString(F<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "grdAdaListView").GetRowCellValue(0, "Cnt")));
+                        else pressed.AddRange(GridTests.All(editor).OfType<iProControl.GalreriaControl.GALRERIA_ButtonGroup>().SelectMany(g => g.GalreriaButtonList).Where(b => b.Selected).Select(b => b.GroupName));
+                        try { Call(editor, kind == "2000" ? "btnInsert_Click" : "btnSave_Click", null, EventArgs.Empty); }
+                        catch (TargetInvocationException e) when (e.InnerException is NullReferenceException) { }   // last, the main window (none open here) reloads its chart
+                    }
+                    form.Close();
+                }, d => d.Close());   // no other window should open (a tree record whose node the tree lacks opens apart)
+                Assert.Equal(new[] { "브라켓", "와이어", "스케일링", "2" }, pressed);
+                Assert.Equal("0032 스케일링 0, 2000 근관치료 1, 2000 근관확대 2, 3000 브라켓 1, 3000 와이어 1",
+                    One("SELECT GROUP_CONCAT(CONCAT(a.C85, ' ', b.C11, ' ', b.C55) ORDER BY a.C85, b.C47 SEPARATOR ', ') FROM Tx0124 a JOIN TX1686 b ON b.C34 = a.C34 AND b.C14 = 'Y' WHERE a.C21 = @p0 AND a.C76 = 'Y';", id));
+            }
+            finally
+            {
+                Run("DELETE b FROM TX1686 b JOIN Tx0124 a ON a.C34 = b.C34 WHERE a.C21 = @p0; DELETE FROM Tx0124 WHERE C21 = @p0; DELETE FROM Patient WHERE ID = @p0;" +
+                    "DELETE FROM txtree WHERE groupid LIKE '%9911' OR groupid LIKE '%9912'; DELETE FROM txtreetreat WHERE TXKey LIKE '%991_'; DELETE FROM txtreecode WHERE TXKey LIKE '%991_';" +
+                    "DELETE FROM txtreetreatsub WHERE TxKey = '2000009912';", id);
+            }
+        }
+
+        // 진료트리: a saved record with an ADA item the tree no longer holds opens in a window of its own, with the items still held
+        // (that window's treatment-tree input found the item missing too and opened another window, without end).
+        [Fact]
+        public void TreeRecordWithDroppedItemOpensApart()
+        {
+            string id = NewPatient(), tab = "200000000000000000009931", node = "200000000000000000009932";
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind) VALUES ('보존', @p0, '0001', '200000000000000000000000', 'Y', 1, '2000'), ('근관', @p1, '0001', @p0, 'Y', 1, '2000');" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid) VALUES ('0001', '2000009932', @p1, '2000', '근관치료', 'Y');" +
+                "INSERT INTO txtreetreatsub (DetailTXKey, TXName, Valid, GroupId, DoctorID, TxKey, TreatKind, Sort) VALUES ('6000009931', '근관확대', 'Y', @p1, '0001', '2000009932', '6000', 1), ('6000009932', '근관충전', 'N', @p1, '0001', '2000009932', '6000', 2);" +
+                "INSERT INTO TX1686 (C34, C47, C79, C11, C55, C14) VALUES (@p2, 1, '2000009932', '근관치료', 1, 'Y'), (@p2, 2, '6000009931', '근관확대', 2, 'Y'), (@p2, 3, '6000009932', '근관충전', 1, 'Y');" +
+                "UPDATE Tx0124 SET C37 = @p1, C58 = @p0 WHERE C34 = @p2;", tab, node, NewRecord(id, "2000"));
+            try
+            {
+                string apart = null;
+                OnSta(() =>
+                {
+                    using (var host = new Form())
+                    {
+                        var chart = new ucChart { PatientInfo = new PatientInfo(id), DoctorID = "0001", Dock = DockStyle.Left };
+                        var tree = new ucTxTree { Dock = DockStyle.Fill, PatientInfo = chart.PatientInfo, DoctorID = "0001", TreatKind = "2000" };
+                        host.Controls.Add(tree); host.Controls.Add(chart);
+                        host.Show(); chart.Open(); Pump();
+                        TXChart row = ((List<TXChart>)F<DevExpress.XtraGrid.GridControl>(chart, "grdTreat").DataSource).Single();
+                        tree.MasterKey = row.MasterKey; tree.NodeGroupID = row.DetailKey; tree.txChart = row;   // as the chart opens its record
+                        tree.Open(row.EtcMemos);
+                        tree.DisaplySavedData();
+                    }
+                }, d =>
+                {
+                    var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(F<ucTxTreeInput>(d, "ucTxTreeInput1"), "grdAdaListView");
+                    apart = d.Text + " " + view.GetRowCellValue(0, "TXName") + " " + view.GetRowCellValue(0, "Cnt");
+                    d.Close();
+                });
+                Assert.Equal("진료 트리 근관확대 2", apart);
+            }
+            finally
+            {
+                Run("DELETE b FROM TX1686 b JOIN Tx0124 a ON a.C34 = b.C34 WHERE a.C21 = @p0; DELETE FROM Tx0124 WHERE C21 = @p0; DELETE FROM Patient WHERE ID = @p0;" +
+                    "DELETE FROM txtreetreatsub WHERE TxKey = '2000009932'; DELETE FROM txtreetreat WHERE TXKey = '2000009932'; DELETE FROM txtree WHERE groupid IN (@p1, @p2);", id, tab, node);
+            }
+        }
     }
 }

@@ -356,15 +356,16 @@ SELECT w.Word, w.Cv FROM (SELECT '<이름>' Word, '홍길동' Cv UNION ALL SELEC
         UNION ALL SELECT '<미수금>', '10,000원') w
  WHERE NOT EXISTS (SELECT 1 FROM SMSMSGWordReplace r WHERE r.Word = w.Word);
 
--- Chart: the kinds whose tabs the chart shows (진료노트 0010, PI 0032, 진료트리 2000 as a tree, 교정 3000, Next 0800, 서식 8000, Tablet 4000),
+-- Chart: the kinds whose tabs the chart shows (진료노트 0010 as a list, PI 0032, 진료트리 2000 as a tree, 교정 3000, Next 0800, 서식 8000, Tablet 4000;
+-- a kind with a tab of its own takes no input type, which would open its records in the list's, tree's or ortho's tab),
 -- the kinds that the chart's other forms write (Gubun 'C'), and the per-doctor chart options (Gubun 'E') that the chart
 -- settings screen (CreateTxSetting) only updates, for the 'Default' template and the seeded doctor; none is added by a screen.
 INSERT INTO TxSetting (DoctorID, Gubun, Code, CodeName, DefaultUse, InputType, ChartShowYn, UseYn, KindColor, ListColor, SetValue, DefaultSetUse, Sort, Valid, AddId, AddDate)
 SELECT d.DoctorID, k.g, k.c, k.n, 'N', k.t, 'Y', IF(k.g = 'E', 'N', 'Y'), -1, -1, k.v, IF(d.DoctorID = 'Default', '', 'Y'), k.o, 'Y', 'admin', NOW()
   FROM (SELECT 'Default' AS DoctorID UNION ALL SELECT '0001') d,
-  (SELECT 'M' g, '0010' c, '진료노트' n, '0' t, '' v, 3 o UNION ALL SELECT 'M', '0032', 'PI', '0', '', 4 UNION ALL SELECT 'M', '2000', '진료트리', '1', '', 5
-   UNION ALL SELECT 'M', '3000', '교정', '2', '', 6 UNION ALL SELECT 'M', '0800', 'Next', '0', '', 7 UNION ALL SELECT 'M', '8000', '서식', '0', '', 8
-   UNION ALL SELECT 'M', '4000', 'Tablet', '0', '', 9 UNION ALL SELECT 'C', '0090', '근관치료', '', '', 10 UNION ALL SELECT 'C', '0091', '치주차트', '', '', 11
+  (SELECT 'M' g, '0010' c, '진료노트' n, '0' t, '' v, 3 o UNION ALL SELECT 'M', '0032', 'PI', '', '', 4 UNION ALL SELECT 'M', '2000', '진료트리', '1', '', 5
+   UNION ALL SELECT 'M', '3000', '교정', '2', '', 6 UNION ALL SELECT 'M', '0800', 'Next', '', '', 7 UNION ALL SELECT 'M', '8000', '서식', '', '', 8
+   UNION ALL SELECT 'M', '4000', 'Tablet', '', '', 9 UNION ALL SELECT 'C', '0090', '근관치료', '', '', 10 UNION ALL SELECT 'C', '0091', '치주차트', '', '', 11
    UNION ALL SELECT 'C', '0093', '구강건강교육', '', '', 12 UNION ALL SELECT 'C', '0094', '치수검사', '', '', 13 UNION ALL SELECT 'C', '0095', '의뢰서', '', '', 14
    UNION ALL SELECT 'C', '0810', '치료계획', '', '', 15 UNION ALL SELECT 'C', '8700', '동의서', '', '', 16 UNION ALL SELECT 'C', '9030', '기공', '', '', 17
    UNION ALL SELECT 'C', '9040', '서류발급', '', '', 18 UNION ALL SELECT 'C', '9060', 'ISQ', '', '', 19

@@ -174,8 +174,8 @@ namespace iProCloud.iProControl.TxControl
                 tx.MedicalName = Str(dr, "C66");
                 tx.TxMemo = Str(dr, "C67") != "" ? Str(dr, "C67") : Str(dr, "C66");
                 tx.FilterMedicalName = Regex.Replace(Str(dr, "C66"), "<[^>]*>", "");
-                tx.DetailKey = Str(dr, "C58");
-                tx.EtcMemos = Str(dr, "C37");
+                tx.DetailKey = Str(dr, "C37");
+                tx.EtcMemos = Str(dr, "C58");
                 tx.DoctorNo = Str(dr, "C23");
                 tx.Doctor = DoctorName(tx.DoctorNo);
                 tx.NurseID = Str(dr, "C88");
@@ -192,8 +192,11 @@ namespace iProCloud.iProControl.TxControl
                 tx.PrintYN = tx.RichTextYN = tx.TreatImportPop = "N";
                 if (details != null && details.Columns.Contains("C11"))
                 {
-                    var names = details.Select("C34 = " + tx.MasterKey).Select(d => d["C11"].ToString()).ToList();
-                    if (names.Count > 0) tx.TxSelectNames = string.Join(", ", names);
+                    DataRow[] items = details.Select("C34 = " + tx.MasterKey);
+                    if (items.Length > 0) tx.TxSelectNames = string.Join(", ", items.Select(d => d["C11"].ToString()));
+                    // The record's items as its editor reads them back (ucOrtho, ucPI, ucTxTree): term, name, count, memo and selections.
+                    tx.TXSelectItem = items.Select(d => new TXSelectItem { MedicalNo = d["C79"].ToString(), MedicalName = d["C11"].ToString(), MedicalMemo = d["C69"].ToString(),
+                        DetailNo = d["C16"].ToString(), DetailName = d["C87"].ToString(), Count = double.TryParse(d["C55"].ToString(), out double count) ? count : 0 }).ToList();
                 }
                 DataRow img = images != null && images.Columns.Contains("C34") ? images.Select("C34 = " + tx.MasterKey).FirstOrDefault() : null;
                 if (img != null)

@@ -98,6 +98,11 @@ namespace iProCloud.iProControl.TxControl
                 Elastic = txChart.EtcMemos;
                 _txSelectItem.Clear();
                 _txSelectItem.AddRange(txChart.TXSelectItem ?? new List<TXSelectItem>());
+                // the record's items show as pressed buttons (the doctor's, built if the tab was not shown yet), as ucPI shows its own
+                getButtonList();
+                foreach (GALRERIA_ButtonGroup group in layoutControl1.Controls.OfType<GALRERIA_ButtonGroup>())
+                    group.GalreriaButtonList.ForEach(b => b.Selected = _txSelectItem.Any(t => t.MedicalNo == b.TXKey));
+                layoutControl1.Refresh();
             }
         }
 
