@@ -374,5 +374,35 @@ namespace iProCloud.Tests
                 Run("DELETE FROM BundleGroupCode WHERE GroupName LIKE @p0;", name + "%");
             }
         }
+
+        // 설정 › 전자차트 › 트리용어: a term's ADA entries are listed by their names and codes (the list's columns named no field,
+        // so its rows stood blank).
+        [Fact]
+        public void TreeTermAdaListNamed()
+        {
+            string tab = "200000000000000000009921", term = "200000000000000000009922";
+            Run("INSERT INTO txtree (GroupName, groupid, DoctorID, uppergroupid, Valid, Sort, TreatKind) VALUES ('ADA탭', @p0, '0001', '200000000000000000000000', 'Y', 1, '2000'), ('ADA용어', @p1, '0001', @p0, 'Y', 1, '2000');" +
+                "INSERT INTO txtreetreat (doctorid, TXKey, GROUPID, TreatKind, TXName, Valid) VALUES ('0001', '2000009922', @p1, '2000', 'ADA용어', 'Y');" +
+                "INSERT INTO txtreetreatsub (DetailTXKey, TXName, Valid, GroupId, DoctorID, TxKey, TreatKind, Sort) VALUES ('6000009921', '근관확대', 'Y', @p1, '0001', '2000009922', '6000', 1), ('6000009922', '근관충전', 'Y', @p1, '0001', '2000009922', '6000', 2);", tab, term);
+            try
+            {
+                var shown = new List<string>();
+                LabTests.Screen(() => new TX.CreateTxTree { TreatDoctor = "0001" }, f =>   // the tree loads in a background worker, whose end comes back through this thread
+                {
+                    f.Get<DevExpress.XtraEditors.TileControl>("tileControl1").Groups[0].Items.Cast<DevExpress.XtraEditors.TileItem>().Single(i => i.Name == tab).PerformItemClick();
+                    LabTests.Pump(() => !f.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker").IsBusy);
+                    var tree = f.Get<DevExpress.XtraTreeList.TreeList>("TreeTxTreat");
+                    LabTests.Pump(() => tree.FindNodeByKeyID(term) != null);
+                    tree.FocusedNode = tree.FindNodeByKeyID(term);
+                    foreach (DataGridViewRow row in GridTests.Rows(f.Get<DevExpress.XtraGrid.GridControl>("grdAdaList")).Rows)
+                        shown.Add(string.Join(" ", row.Cells.Cast<DataGridViewCell>().Where(c => c.Visible).Take(2).Select(c => c.FormattedValue)));
+                });
+                Assert.Equal(new[] { "근관확대 6000009921", "근관충전 6000009922" }, shown);
+            }
+            finally
+            {
+                Run("DELETE FROM txtreetreatsub WHERE TxKey = '2000009922'; DELETE FROM txtreetreat WHERE TXKey = '2000009922'; DELETE FROM txtree WHERE groupid IN (@p0, @p1);", tab, term);
+            }
+        }
     }
 }
